@@ -1,0 +1,58 @@
+using System;
+using System.ComponentModel;
+using System.Collections;
+using Syberix.Ubl2.Common.UnqualifiedDataTypes;
+using Syberix.Ubl2.Common.CoreComponents;
+using Syberix.Ubl2.Common.BasicComponents;
+using Syberix.Ubl2.Common.AggregateComponents;
+using Syberix.Ubl2.Common.ExtensionComponents;
+
+namespace Syberix.Ubl2.BillOfLading
+{
+	/// <summary>Defines a collection of DocumentReference objects for use with a Bill Of Lading.
+	/// </summary>
+	[Serializable(), EditorBrowsable(EditorBrowsableState.Advanced)]
+	public class DocumentReferenceCollection : ArrayList
+    {
+	    /// <summary>Adds an instance of DocumentReference to the end of the collection.</summary>
+	    public DocumentReference Add(DocumentReference obj)
+	    {
+		    // Returning the argument lets callers add an item and keep configuring it in one
+		    // expression. A null argument is stored as is.
+		    base.Add(obj);
+		    return obj;
+	    }
+
+	    /// <summary>Adds a new instance of DocumentReference to the end of the collection.</summary>
+	    public DocumentReference Add()
+	    {
+		    // The new empty item is appended and returned so the caller can fill it in.
+		    return this.Add(new DocumentReference());
+	    }
+	    
+	    /// <summary>Inserts a DocumentReference into the collection at the specified location.</summary>
+	    public void Insert(int index, DocumentReference obj)
+	    {
+		    // The index must be between 0 and Count inclusive. ArrayList throws
+		    // ArgumentOutOfRangeException otherwise.
+		    base.Insert(index, obj);
+	    }
+	    
+	    /// <summary>Removes the first occurrence of a specific DocumentReference from the collection.</summary>
+	    public void Remove(DocumentReference obj)
+	    {
+		    // If the item is not present, nothing happens. Only the first match, found by Equals,
+		    // is removed.
+		    base.Remove(obj);
+	    }
+	    
+	    /// <summary>DocumentReference objects in the collection</summary>
+	    public new DocumentReference this[int index] 
+	    {
+		    // The cast throws InvalidCastException if an element of another type was stored
+		    // through the untyped ArrayList members. A stored null comes back as null.
+		    get { return ((DocumentReference)(base[index])); }
+		    set { base[index] = value; }
+	    }
+    } // class DocumentReferenceCollection
+}

@@ -1,0 +1,58 @@
+using System;
+using System.ComponentModel;
+using System.Collections;
+using Syberix.Ubl2.Common.UnqualifiedDataTypes;
+using Syberix.Ubl2.Common.CoreComponents;
+using Syberix.Ubl2.Common.BasicComponents;
+using Syberix.Ubl2.Common.AggregateComponents;
+using Syberix.Ubl2.Common.ExtensionComponents;
+
+namespace Syberix.Ubl2.BillOfLading
+{
+	/// <summary>Defines a collection of OtherInstruction objects for use with a Bill Of Lading.
+	/// </summary>
+	[Serializable(), EditorBrowsable(EditorBrowsableState.Advanced)]
+	public class OtherInstructionCollection : ArrayList
+    {
+	    /// <summary>Adds an instance of OtherInstruction to the end of the collection.</summary>
+	    public OtherInstruction Add(OtherInstruction obj)
+	    {
+		    // Returning the argument lets callers add an item and keep configuring it in one
+		    // expression. A null argument is stored as is.
+		    base.Add(obj);
+		    return obj;
+	    }
+
+	    /// <summary>Adds a new instance of OtherInstruction to the end of the collection.</summary>
+	    public OtherInstruction Add()
+	    {
+		    // The new empty item is appended and returned so the caller can fill it in.
+		    return this.Add(new OtherInstruction());
+	    }
+	    
+	    /// <summary>Inserts a OtherInstruction into the collection at the specified location.</summary>
+	    public void Insert(int index, OtherInstruction obj)
+	    {
+		    // The index must be between 0 and Count inclusive. ArrayList throws
+		    // ArgumentOutOfRangeException otherwise.
+		    base.Insert(index, obj);
+	    }
+	    
+	    /// <summary>Removes the first occurrence of a specific OtherInstruction from the collection.</summary>
+	    public void Remove(OtherInstruction obj)
+	    {
+		    // If the item is not present, nothing happens. Only the first match, found by Equals,
+		    // is removed.
+		    base.Remove(obj);
+	    }
+	    
+	    /// <summary>OtherInstruction objects in the collection</summary>
+	    public new OtherInstruction this[int index] 
+	    {
+		    // The cast throws InvalidCastException if an element of another type was stored
+		    // through the untyped ArrayList members. A stored null comes back as null.
+		    get { return ((OtherInstruction)(base[index])); }
+		    set { base[index] = value; }
+	    }
+    } // class OtherInstructionCollection
+}

@@ -1,0 +1,58 @@
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+    /// <summary>
+    /// true | false
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="CatalogueIndicatorType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents" +
+        "-2")]
+    [System.Serializable()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class CatalogueIndicatorType {
+        
+        /// <summary>
+        /// This field is serialized as the element text using the xsd boolean form.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool __MixedValue;
+
+        /// <summary>
+        /// The serializer ignores this flag. It is set to true only by the MixedValue setter, so
+        /// writing __MixedValue directly leaves the flag false.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool __MixedValueSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool MixedValue {
+            get {
+                return this.__MixedValue;
+            }
+            set {
+                this.__MixedValue = value;
+                this.__MixedValueSpecified = true;
+            }
+        }
+        
+        public CatalogueIndicatorType() {
+        }
+        
+        /// <summary>
+        /// Has nothing to repair, because a bool always holds either true or false.
+        /// </summary>
+        public void MakeSchemaCompliant() {
+        }
+        
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        
+        /// <summary>
+        /// There is no base type, so the walk ends after the hook fires. This node has no children.
+        /// </summary>
+        public void DepthFirstTraversal(object parent, object context) {
+            if (DepthFirstTraversalEvent != null) {
+                DepthFirstTraversalEvent(this, parent, context);
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using Syberix.Ubl2;
+
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+	[Serializable]
+	[XmlType(Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", TypeName="FreeOfChargeIndicatorType")]
+	[EditorBrowsable(EditorBrowsableState.Advanced)]
+	public partial class FreeOfChargeIndicatorType
+	{
+		/// <summary>
+		/// Serialized as xs:boolean text; the default false is indistinguishable from an explicit
+		/// false without the flag.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		[XmlText(DataType="boolean")]
+		public bool __MixedValue;
+
+		[XmlIgnore] // UBLSchemaType has field element declared out side sequence.
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public bool __MixedValueSpecified;
+
+		[XmlIgnore]
+		public bool MixedValue
+		{
+			get { return __MixedValue; }
+			// Assigning false still marks the flag present, so an explicit false is kept apart
+			// from an unset value.
+			set { __MixedValue = value; __MixedValueSpecified = true; }
+		}
+
+
+		// Remove unspecified element nodes as they show up as null in XMLSpy
+		// even though MinOccurs = 0.
+		public void MakeSchemaCompliant()
+		{
+		}
+
+
+
+		//Event to allow customization of traversal and actions on elements.
+		public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+
+		//See CommonAggregateSchemaComponents for implementation.
+		//Performs actions based on the configured traversal 
+		//and DepthFirstTraversalEvent handler.
+		public void DepthFirstTraversal(object parent, object context)
+		{
+			// The static event is shared by all instances; there is no base traversal after it.
+			if (DepthFirstTraversalEvent != null)
+				DepthFirstTraversalEvent(this, parent, context);
+		}
+	}
+}

@@ -1,0 +1,84 @@
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+    #pragma warning disable 1591
+
+    /// <summary>
+    /// An identifier in the CommonBasicComponents-2 namespace. Value and attributes come from
+    /// IdentifierType.
+    /// </summary>
+    [System.Serializable]
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Xml.Serialization.XmlType(TypeName="JobIDType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    public class JobIDType : Syberix.Ubl2.Types.UnqualifiedData.IdentifierType
+    {
+        
+        /// <summary>
+        /// This static field shadows the base list. Handlers registered here run only for this
+        /// exact type.
+        /// </summary>
+        private static DepthFirstTraversalDelegate DepthFirstTraversalHandler;
+        
+        public JobIDType()
+        {
+        }
+        
+        /// <summary>
+        /// Delegates to the base. Because it is declared with new, a call through an IdentifierType
+        /// reference bypasses it.
+        /// </summary>
+        public new void MakeSchemaCompliant()
+        {
+            base.MakeSchemaCompliant();
+        }
+        
+        /// <summary>
+        /// The handler list is shared by all instances. Adds and removes retry through
+        /// compare-and-swap until no other thread has interfered.
+        /// </summary>
+        public static new event DepthFirstTraversalDelegate DepthFirstTraversalEvent
+        {
+            add
+            {
+                DepthFirstTraversalDelegate oldHandler;
+                DepthFirstTraversalDelegate newHandler;
+                DepthFirstTraversalDelegate handler = JobIDType.DepthFirstTraversalHandler;
+                do
+                {
+                    oldHandler = handler;
+                    newHandler = (DepthFirstTraversalDelegate)System.Delegate.Combine(oldHandler, value);
+                    handler =  System.Threading.Interlocked.CompareExchange<DepthFirstTraversalDelegate>(ref JobIDType.DepthFirstTraversalHandler, newHandler, oldHandler);
+                }
+                while (handler != oldHandler);
+            }
+            remove
+            {
+                DepthFirstTraversalDelegate oldHandler;
+                DepthFirstTraversalDelegate newHandler;
+                DepthFirstTraversalDelegate handler = JobIDType.DepthFirstTraversalHandler;
+                do
+                {
+                    oldHandler = handler;
+                    newHandler = (DepthFirstTraversalDelegate)System.Delegate.Remove(oldHandler, value);
+                    handler =  System.Threading.Interlocked.CompareExchange<DepthFirstTraversalDelegate>(ref JobIDType.DepthFirstTraversalHandler, newHandler, oldHandler);
+                }
+                while (handler != oldHandler);
+            }
+            
+        }
+        
+        /// <summary>
+        /// This type's handlers run first, then the base handlers, so the most specific listeners
+        /// always come first.
+        /// </summary>
+        public new void DepthFirstTraversal(object parent, object context)
+        {
+            if ( JobIDType.DepthFirstTraversalHandler != null )
+            {
+                JobIDType.DepthFirstTraversalHandler(this, parent, context);
+            }
+            base.DepthFirstTraversal(parent, context);
+        }
+    }
+    
+    #pragma warning restore 1591
+}

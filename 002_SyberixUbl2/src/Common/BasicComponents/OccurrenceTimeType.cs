@@ -1,0 +1,74 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+using Syberix.Ubl2.Types;
+using Syberix.Ubl2.Types.UnqualifiedData;
+using Syberix.Ubl2.Common;
+
+
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="OccurrenceTimeType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public class OccurrenceTimeType 
+{
+	/// <summary>
+	/// Written with the xsd time type, so only the time of day is serialized and the date part is
+	/// dropped.
+	/// </summary>
+	[System.Xml.Serialization.XmlTextAttribute(DataType="time")]
+	[EditorBrowsable(EditorBrowsableState.Advanced)]
+	public System.DateTime __MixedValue;
+	
+	/// <summary>
+	/// Only the property setters set this flag; assigning __MixedValue directly does not.
+	/// </summary>
+	[System.Xml.Serialization.XmlIgnoreAttribute()]	
+	[EditorBrowsable(EditorBrowsableState.Advanced)]
+	public bool __MixedValueSpecified;
+
+	[System.Xml.Serialization.XmlIgnoreAttribute()]
+	public System.DateTime MixedValue
+	{
+	    get { return this.__MixedValue;  }
+	    // Any assignment marks the value present, including midnight.
+	    set { this.__MixedValue = value; __MixedValueSpecified = true; }
+	}
+
+	[System.Xml.Serialization.XmlIgnoreAttribute()]
+	public System.DateTime MixedValueUtc
+	{
+	    get { return this.__MixedValue.ToUniversalTime();  }
+	    // The value is stored as local time, so a UTC input comes out shifted by the machine's
+	    // offset.
+	    set { this.__MixedValue = value.ToLocalTime(); __MixedValueSpecified = true; }
+	}
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        public  OccurrenceTimeType()  {
+        }
+
+        /// <summary>
+        /// Has nothing to normalize because the class is a single text value.
+        /// </summary>
+        public void MakeSchemaCompliant ()
+        {
+        }
+        // Called as each instance of this class is traversed,
+        // with each instances parent, and a context object.
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+
+        /// <summary>
+        /// A leaf type with no base class, so no further traversal follows the event.
+        /// </summary>
+        public void DepthFirstTraversal (object parent, object context)
+        {
+	    if (DepthFirstTraversalEvent != null)
+	    {
+	        DepthFirstTraversalEvent(this, parent, context);
+	    }
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+using Syberix.Ubl2.Types;
+using Syberix.Ubl2.Types.UnqualifiedData;
+using Syberix.Ubl2.Common;
+
+
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+    /// <summary>
+    /// Maps to the OrderableIndicatorType schema type and holds a single boolean as element text.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="OrderableIndicatorType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public class OrderableIndicatorType 
+{
+	[System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
+	[EditorBrowsable(EditorBrowsableState.Advanced)]
+	public bool __MixedValue;
+	
+	/// <summary>
+	/// The serializer ignores this flag; only the MixedValue setter sets it.
+	/// </summary>
+	[System.Xml.Serialization.XmlIgnoreAttribute()]	
+	[EditorBrowsable(EditorBrowsableState.Advanced)]
+	public bool __MixedValueSpecified;
+
+	[System.Xml.Serialization.XmlIgnoreAttribute()]
+	public bool MixedValue
+	{
+	    get { return this.__MixedValue;  }
+	    // An explicit false still counts as specified.
+	    set { this.__MixedValue = value; __MixedValueSpecified = true; }
+	}
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        public  OrderableIndicatorType()  {
+        }
+
+        /// <summary>
+        /// Has nothing to normalize.
+        /// </summary>
+        public void MakeSchemaCompliant ()
+        {
+        }
+        // Called as each instance of this class is traversed,
+        // with each instances parent, and a context object.
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+
+        /// <summary>
+        /// A leaf with no base class, so the event is the whole traversal.
+        /// </summary>
+        public void DepthFirstTraversal (object parent, object context)
+        {
+	    if (DepthFirstTraversalEvent != null)
+	    {
+	        DepthFirstTraversalEvent(this, parent, context);
+	    }
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+
+namespace Syberix.Ubl2.Common.BasicComponents {
+    
+    
+    /// <summary>
+    ///     ISO 11179 Basic Core Component (BCC).Time
+    ///     Time. Time. Unrestricted
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="RequestedDespatchTimeType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class RequestedDespatchTimeType {
+        
+        /// <summary>
+        /// Written as xsd:time, so only the time of day reaches the XML and the date part is not
+        /// kept.
+        /// </summary>
+        [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.DateTime __MixedValue;
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool __MixedValueSpecified;
+
+        /// <summary>
+        /// Stores the DateTime unchanged and marks it specified. Writing the raw field directly
+        /// leaves the flag untouched.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public System.DateTime MixedValue {
+            get {
+                return this.__MixedValue;
+            }
+            set {
+                this.__MixedValue = value;
+                this.__MixedValueSpecified = true;
+            }
+        }
+        
+        /// <summary>
+        /// Converts to UTC on read and to local time on write. With a UTC+1 zone, setting 08:00 UTC
+        /// stores 09:00 local.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public System.DateTime MixedValueUtc {
+            get {
+                return this.__MixedValue.ToUniversalTime();
+            }
+            set {
+                // An Unspecified Kind is taken as UTC by ToLocalTime, so the stored time shifts by
+                // the local offset.
+                this.__MixedValue = value.ToLocalTime();
+                this.__MixedValueSpecified = true;
+            }
+        }
+        
+        public RequestedDespatchTimeType() {
+        }
+        
+        /// <summary>
+        ///     Performs a deep Make Schema Compliant
+        /// </summary>
+        public void MakeSchemaCompliant() {
+        }
+        
+        /// <summary>
+        /// Static and shared by every instance. The walk ends at this leaf.
+        /// </summary>
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        /// <summary>
+        ///     Performs a deep Depth First Traversal
+        /// </summary>
+        public void DepthFirstTraversal(object parent, object context) {
+            if (DepthFirstTraversalEvent != null)
+                DepthFirstTraversalEvent(this, parent, context);
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using Syberix.Ubl2.Types.UnqualifiedData;
+
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+	/// <summary>
+	/// Identification of a buyer order that constitutes the basis for a sales order (on the supplier's side).
+	/// </summary>
+	[XmlType(TypeName = "SalesOrderIDType", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+	[Serializable]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class SalesOrderIDType : IdentifierType
+	{
+
+		/// <summary>
+		/// This static field is separate from IdentifierType's handler list. It is shared by all
+		/// SalesOrderIDType instances.
+		/// </summary>
+		private static DepthFirstTraversalDelegate depthFirstTraversalHandler;
+
+		/// <summary>
+		/// For Internal Use Only.
+		/// </summary>
+		public SalesOrderIDType()
+		{
+
+		}
+		/// <summary>
+		/// For Internal Use Only.
+		/// </summary>
+		public new void MakeSchemaCompliant()
+		{
+			// The method is hidden with new, so a call through an IdentifierType reference runs
+			// only the base version.
+			base.MakeSchemaCompliant();
+		}
+
+		/// <summary>
+		/// For Internal Use Only.
+		/// </summary>
+		public static new event DepthFirstTraversalDelegate DepthFirstTraversalEvent { add { DepthFirstTraversalDelegate current = depthFirstTraversalHandler; DepthFirstTraversalDelegate previous; do { previous = current; DepthFirstTraversalDelegate updated = (DepthFirstTraversalDelegate) Delegate.Combine( previous, value); current = System.Threading.Interlocked.CompareExchange( ref depthFirstTraversalHandler, updated, previous ); }  while ( (object)current != (object)previous); }  remove { DepthFirstTraversalDelegate current = depthFirstTraversalHandler; DepthFirstTraversalDelegate previous; do { previous = current; DepthFirstTraversalDelegate updated = (DepthFirstTraversalDelegate) Delegate.Remove( previous, value); current = System.Threading.Interlocked.CompareExchange( ref depthFirstTraversalHandler, updated, previous ); }  while ( (object)current != (object)previous); } }
+
+		/// <summary>
+		/// For Internal Use Only.
+		/// </summary>
+		public new void DepthFirstTraversal(object parent, object context)
+		{
+			// SalesOrderIDType subscribers are notified before the IdentifierType subscribers.
+			if (depthFirstTraversalHandler != null)
+			{
+				depthFirstTraversalHandler(this, parent, context);
+			}
+
+			// This call passes the same parent and context up, so base subscribers see this
+			// instance as well.
+			base.DepthFirstTraversal(parent, context);
+		}
+	}
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using Syberix.Ubl2.Types.UnqualifiedData;
+
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+	/// <summary>
+	/// A code specifying the type of the issuer who issued the seal.
+	/// </summary>
+	[XmlType(TypeName = "SealIssuerTypeCodeType", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+	[Serializable]
+	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class SealIssuerTypeCodeType : CodeType
+	{
+
+		/// <summary>
+		/// This static field is separate from CodeType's handler list. It is shared by all
+		/// SealIssuerTypeCodeType instances.
+		/// </summary>
+		private static DepthFirstTraversalDelegate depthFirstTraversalHandler;
+
+		/// <summary>
+		/// For Internal Use Only.
+		/// </summary>
+		public SealIssuerTypeCodeType()
+		{
+
+		}
+		/// <summary>
+		/// For Internal Use Only.
+		/// </summary>
+		public new void MakeSchemaCompliant()
+		{
+			// The method is hidden with new, so a call through a CodeType reference skips this
+			// version.
+			base.MakeSchemaCompliant();
+		}
+
+		/// <summary>
+		/// For Internal Use Only.
+		/// </summary>
+		public static new event DepthFirstTraversalDelegate DepthFirstTraversalEvent { add { DepthFirstTraversalDelegate current = depthFirstTraversalHandler; DepthFirstTraversalDelegate previous; do { previous = current; DepthFirstTraversalDelegate updated = (DepthFirstTraversalDelegate) Delegate.Combine( previous, value); current = System.Threading.Interlocked.CompareExchange( ref depthFirstTraversalHandler, updated, previous ); }  while ( (object)current != (object)previous); }  remove { DepthFirstTraversalDelegate current = depthFirstTraversalHandler; DepthFirstTraversalDelegate previous; do { previous = current; DepthFirstTraversalDelegate updated = (DepthFirstTraversalDelegate) Delegate.Remove( previous, value); current = System.Threading.Interlocked.CompareExchange( ref depthFirstTraversalHandler, updated, previous ); }  while ( (object)current != (object)previous); } }
+
+		/// <summary>
+		/// For Internal Use Only.
+		/// </summary>
+		public new void DepthFirstTraversal(object parent, object context)
+		{
+			// SealIssuerTypeCodeType subscribers run before the CodeType subscribers.
+			if (depthFirstTraversalHandler != null)
+			{
+				depthFirstTraversalHandler(this, parent, context);
+			}
+
+			// This call forwards the traversal so CodeType subscribers also receive this instance.
+			base.DepthFirstTraversal(parent, context);
+		}
+	}
+}

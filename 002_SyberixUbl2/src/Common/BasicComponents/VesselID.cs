@@ -1,0 +1,41 @@
+using System.Xml.Serialization;
+
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+    
+    
+    [System.Xml.Serialization.XmlRootAttribute(ElementName="VesselID", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", IsNullable=false)]
+    [System.Serializable()]
+    public class VesselID : VesselIDType
+    {
+
+        /// <summary>
+        /// Only the parameterless constructor is used when deserializing; it adds no state beyond
+        /// the base.
+        /// </summary>
+        public VesselID() : base()
+        {
+        }
+
+        public new void MakeSchemaCompliant()
+        {
+            base.MakeSchemaCompliant();
+            return;
+        }
+
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+
+        /// <summary>
+        /// This hides rather than overrides, so callers holding a VesselIDType reference never
+        /// raise this event.
+        /// </summary>
+        public new void DepthFirstTraversal(object parent, object context)
+        {
+            if ((DepthFirstTraversalEvent != null))
+            {
+                DepthFirstTraversalEvent(this, parent, context);
+            }
+            base.DepthFirstTraversal(parent, context);
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Xml.Serialization;
+
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+    
+    
+    [System.Xml.Serialization.XmlRootAttribute(ElementName="WeightMeasure", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", IsNullable=false)]
+    [System.Serializable()]
+    public class WeightMeasure : WeightMeasureType
+    {
+
+        public WeightMeasure() : base()
+        {
+        }
+
+        public new void MakeSchemaCompliant()
+        {
+            base.MakeSchemaCompliant();
+            return;
+        }
+
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+
+        /// <summary>
+        /// This hides rather than overrides, so callers holding a WeightMeasureType reference never
+        /// raise this event.
+        /// </summary>
+        public new void DepthFirstTraversal(object parent, object context)
+        {
+            // This node is reported first, then the base walk runs.
+            if ((DepthFirstTraversalEvent != null))
+            {
+                DepthFirstTraversalEvent(this, parent, context);
+            }
+            base.DepthFirstTraversal(parent, context);
+        }
+    }
+}

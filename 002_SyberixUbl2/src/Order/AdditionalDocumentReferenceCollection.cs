@@ -1,0 +1,51 @@
+namespace Syberix.Ubl2.Order
+{
+    using System;
+
+    /// <summary>
+    /// Typed wrapper over ArrayList; the untyped base members still accept any object.
+    /// </summary>
+    [Serializable]
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+
+	public class AdditionalDocumentReferenceCollection : System.Collections.ArrayList
+	{
+        public Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference Add(Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference obj)
+        {
+            // Returns the same reference, so the caller can keep editing the added entry.
+            base.Add(obj);
+            return obj;
+        }
+
+        /// <summary>
+        /// Appends a new empty AdditionalDocumentReference and returns it for filling in.
+        /// </summary>
+        public Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference Add()
+        {
+            return Add(new Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference());
+        }
+
+        public void Insert(int index, Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference obj)
+        {
+            base.Insert(index, obj);
+        }
+
+        public void Remove(Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference obj)
+        {
+            base.Remove(obj);
+        }
+
+        public new Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference this[int index]
+        {
+            get
+            {
+                // The cast fails if some other type was stored through the untyped base list.
+                return (Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference) base[index];
+            }
+            set
+            {
+                base[index] = value;
+            }
+        }
+	}
+}

@@ -1,0 +1,52 @@
+namespace Syberix.Ubl2.Reminder
+{
+    using System.Xml.Serialization;
+    using System.Collections;
+    using System.ComponentModel;
+    using Syberix.Ubl2.Common.AggregateComponents;
+    using System;
+    
+    /// <summary>
+    /// Typed wrapper over ArrayList. The base non-generic members remain public, so items of other
+    /// types can still be added through an ArrayList reference.
+    /// </summary>
+    [Serializable()]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public class PaymentMeansCollection : System.Collections.ArrayList
+    {
+	
+	    public PaymentMeans Add(PaymentMeans obj) {
+	        base.Add(obj);
+	        return obj;
+	    }
+	    
+	    /// <summary>
+	    /// Appends a new empty payment means and returns it so the caller can fill it in.
+	    /// </summary>
+	    public PaymentMeans Add() {
+	        return this.Add(new PaymentMeans());
+	    }
+	    
+	    public void Insert(int index, PaymentMeans obj) {
+	        base.Insert(index, obj);
+	    }
+	    
+	    public void Remove(PaymentMeans obj) {
+	        base.Remove(obj);
+	    }
+	    
+	    /// <summary>
+	    /// Gets or sets the element at the given index.
+	    /// </summary>
+	    public new PaymentMeans this[int index] {
+	        get {
+	            // Throws InvalidCastException if an item of another type was stored through the
+	            // base list.
+	            return ((PaymentMeans)(base[index]));
+	        }
+	        set {
+	            base[index] = value;
+	        }
+	    }
+    }
+}

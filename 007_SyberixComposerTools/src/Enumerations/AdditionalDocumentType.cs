@@ -1,0 +1,11 @@
+namespace Syberix.Composer.Tools.Enumerations
+{
+    public enum AdditionalDocumentType
+    {
+        /// <summary>
+        /// The numeric values are explicit; keep them stable if the enum is stored or serialized.
+        /// </summary>
+        Invoice = 0,
+        Other = 1
+    }
+}

@@ -1,0 +1,6 @@
+using System.Xml.Serialization;
+using LogicNP.CryptoLicensing;
+
+namespace Syberix.Ubl21.Common.BasicComponents
+{
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Syberix.Utility
+{
+    public interface IDateTimeProvider
+    {
+        DateTime Now { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Syberix.Common.Contracts.Caching
+{
+    public interface ICacheable<out TValue>
+    {
+        string GetKey();
+        TValue GetValue();
+    }
+}

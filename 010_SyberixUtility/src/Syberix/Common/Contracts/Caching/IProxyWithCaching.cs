@@ -1,0 +1,10 @@
+using System;
+
+namespace Syberix.Common.Contracts.Caching
+{
+    public interface IProxyWithCaching
+    {
+        void PrefetchAllData();
+        TimeSpan DefaultCacheDuration { get; set; }
+    }
+}
