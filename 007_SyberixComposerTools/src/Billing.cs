@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Syberix.Composer.Ubl21;
-using Syberix.Composer.Ubl21.Helper;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Composer.Tools.Utils;
 using Syberix.Utility.Exceptions;
@@ -329,7 +328,7 @@ namespace Syberix.Composer.Tools
             string customerContactId = oorHelper.BuyerContactId;
 
             bcoCreator.SetCustomerInfo(customerName, customerStreetAndNo, customerCity, customerPostCode, customerCountryCode, customerRegion);
-            bcoCreator.AddCustomerLegalEntity(customerLegalEntityIdSchemeId, customerLegalEntityAgencyId, customerLegalEntityCompanyId);
+            bcoCreator.AddCustomerLegalEntity(customerLegalEntityIdSchemeId, customerLegalEntityAgencyId, customerLegalEntityCompanyId, "");
             bcoCreator.SetCustomerContact(customerContactId, customerContactName, customerContactMail, customerContactPhone, customerContactFax);
             // An endpoint is added only when the buyer contact has an email address. The address
             // itself becomes the endpoint value, with the fixed "EMAIL" and "ZZZ" codes.

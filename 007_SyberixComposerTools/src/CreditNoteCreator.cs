@@ -88,7 +88,7 @@ namespace Syberix.Composer.Tools
 
                 case "NESP8-2.0":
                     return "urn:www.nesubl.eu:profiles:profile8:ver2.0";
-                case "BilSim-1.0":
+                case "OIO-BS-1.0-2.02":
                     return "Procurement-BilSim-1.0";
             }
             throw new UserException(string.Format("Abbreviated profile identifier '{0}' not mapped to a credit note.", abbreviatedProfileId));
@@ -130,7 +130,7 @@ namespace Syberix.Composer.Tools
                     return "urn:cen.eu:en16931:2017#compliant#urn:fdc:peppol.eu:2017:poacc:billing:3.0:CII";
 
                 case "OIO-NESP5-2.02":
-                case "Procurement-BilSim-1.0":
+                case "OIO-BS-1.0-2.02":
                     return "OIOUBL-2.02";
             }
             return "";

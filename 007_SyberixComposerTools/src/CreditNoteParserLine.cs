@@ -740,9 +740,9 @@ namespace Syberix.Composer.Tools
                     return 0.0M;
                 }
 
-                // Svefaktura in the CenBii family reads discounts from the price, like the other
+                // UBL 2.0 syntax in the CenBii family reads discounts from the price, like the other
                 // families, rather than from the line.
-                var allowanceCharges = _creditNoteParser._codeResolver.ProfileFamily == ProfileFamily.CenBii && _creditNoteParser._codeResolver.SyntaxType != SyntaxTypes.Svefaktura
+                var allowanceCharges = _creditNoteParser._codeResolver.ProfileFamily == ProfileFamily.CenBii && _creditNoteParser._codeResolver.SyntaxType != SyntaxType.Ubl20
                     ? _creditNoteLine.AllowanceChargeList
                     : _creditNoteLine.Price.AllowanceChargeList;
 

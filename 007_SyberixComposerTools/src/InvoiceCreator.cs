@@ -121,7 +121,7 @@ namespace Syberix.Composer.Tools
                 case "BISENCII-3.0":
                     return "urn:cen.eu:en16931:2017#compliant#urn:fdc:peppol.eu:2017:poacc:billing:3.0:CII";
                 case "OIO-NESP5-2.02":
-                case "Procurement-BilSim-1.0":
+                case "OIO-BS-1.0-2.02":
                     return "OIOUBL-2.02";
             }
             // Ids with no customization mapping get an empty CustomizationID instead of an error.

@@ -63,7 +63,7 @@ namespace Syberix.Composer.Tools
         /// <value>The document type identifier.</value>
         public string DocumentTypeId
         {
-            // Joins the two identifiers with "##"; for "UMZQuotations-1.0" this yields
+            // Joins the two identifiers with "##"; for "ALTEFENQuotations-1.0" this yields
             // "urn:syberix.com:profile:quotations:ver1.0##urn:syberix.com:transaction:request-quotation:ver1.0".
             get { return _profileId + "##" + _customizationId; }
         }
@@ -85,7 +85,7 @@ namespace Syberix.Composer.Tools
             // Identify profile and customization identifier.
             this._profileId = GetRequestForQuotationProfileId(abbreviatedTransactionId);
             // The profile lookup on the previous line runs first and throws for any abbreviation
-            // other than "UMZQuotations-1.0", so construction fails before this lookup is reached
+            // other than "ALTEFENQuotations-1.0", so construction fails before this lookup is reached
             // with an unmapped value.
             this._customizationId = GetRequestForQuotationCustomizationId(abbreviatedTransactionId);
         }
@@ -100,7 +100,7 @@ namespace Syberix.Composer.Tools
         /// <exception cref="Utility.Exceptions.UserException">Error text.</exception>
         private string GetRequestForQuotationProfileId(string abbreviatedProfileId)
         {
-            if (abbreviatedProfileId == "UMZQuotations-1.0")
+            if (abbreviatedProfileId == "ALTEFENQuotations-1.0")
             {
                 return "urn:syberix.com:profile:quotations:ver1.0";
             }
@@ -117,7 +117,7 @@ namespace Syberix.Composer.Tools
         /// <returns>Full blown profile identifier.</returns>
         private string GetRequestForQuotationCustomizationId(string abbreviatedProfileId)
         {
-            if (abbreviatedProfileId == "UMZQuotations-1.0")
+            if (abbreviatedProfileId == "ALTEFENQuotations-1.0")
             {
                 return "urn:syberix.com:transaction:request-quotation:ver1.0";
             }

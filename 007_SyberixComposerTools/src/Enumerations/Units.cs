@@ -3,11 +3,12 @@ namespace Syberix.Composer.Tools.Enumerations
     using System.ComponentModel;
 
     /// <summary>
-    /// Description holds the unit code written out; Piece is value 0 and so is the default unit.
+    /// Description holds the unit code written out; Unset is value 0 and so is the default unit.
     /// </summary>
     public enum Units
     {
         // Enumeration MemberName      Name              Definition :: Word after definition indicates value-space name in source document
+        [Description("")] Unset, // no unit given; written as C62
         [Description("H87")] Piece, // H87        Piece    NMTOKEN
         [Description("KGM")] Kilogram, // KGM        Kilogram NMTOKEN
         [Description("MON")] Month, // MON        Month    NMTOKEN

@@ -445,6 +445,10 @@ namespace Syberix.Composer.Tools.Resolvers
         /// </summary>
         public bool IsSalesOrderIdSupported { get { return false; } }
 
+        public IText GetBuyerReferenceNode(string text) => throw new NotSupportedException();
+
+        public IDocumentReference FindBookingDocumentReferenceNode(string referenceId) => throw new NotSupportedException();
+
         /// <summary>
         /// Returns true if order line reference is supported in this document type
         /// </summary>

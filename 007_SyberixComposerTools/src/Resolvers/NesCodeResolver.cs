@@ -263,7 +263,7 @@ namespace Syberix.Composer.Tools.Resolvers
         /// <summary>
         /// Unknown units and Rec21 are both sent as "C62". Every other unit keeps its own code.
         /// </summary>
-        public IQuantity GetQuantityNode(decimal quantity, UnitOfMeasure unitOfMeasure) => new Quantity { Value = quantity, UnitCode = unitOfMeasure.Unit == Units.Unknown || unitOfMeasure.Unit == Units.Rec21 ? "C62" : unitOfMeasure.Code };
+        public IQuantity GetQuantityNode(decimal quantity, UnitOfMeasure unitOfMeasure) => new Quantity { Value = quantity, UnitCode = unitOfMeasure.Unit == Units.Unset || unitOfMeasure.Unit == Units.Rec21 ? "C62" : unitOfMeasure.Code };
 
         public bool ShouldUseSchemeIdForPayeeFinancialAccountId => false;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using Syberix.Composer.Tools.Enumerations;
 using Syberix.Composer.Tools.Extensions;
 using Syberix.Composer.Tools.Utils;
-using Syberix.Composer.Ubl21.Abstract;
 using Syberix.Composer.Ubl21.Components;
 using Syberix.Composer.Ubl21.Interfaces;
 
@@ -490,7 +489,7 @@ namespace Syberix.Composer.Tools.Resolvers
         public IQuantity GetQuantityNode(decimal quantity, UnitOfMeasure unitOfMeasure)
         {
             // If we have undefined unit then set to C62 (as we need a correct ISO Unit)
-            return new Quantity { Value = quantity, UnitCode = (unitOfMeasure.Unit == Units.Undefined || unitOfMeasure.Unit == Units.Rec21) ? "C62" : unitOfMeasure.Code };
+            return new Quantity { Value = quantity, UnitCode = (unitOfMeasure.Unit == Units.Unset || unitOfMeasure.Unit == Units.Rec21) ? "C62" : unitOfMeasure.Code };
         }
 
         /// <summary>

@@ -166,7 +166,7 @@ namespace Syberix.Composer.Tools.Resolvers
         {
             switch (abbreviatedProfileId)
             {
-                case "UMZQuotations-1.0":
+                case "ALTEFENQuotations-1.0":
                     return new Bii3CodeResolver();
             }
             throw new UserException("Abbreviated profile identifier " + abbreviatedProfileId + "' is not valid for a quotation.");
@@ -177,7 +177,7 @@ namespace Syberix.Composer.Tools.Resolvers
             switch (abbreviatedProfileId)
             {
                 // Quotations and requests for quotation share one profile and one resolver.
-                case "UMZQuotations-1.0":
+                case "ALTEFENQuotations-1.0":
                     return new Bii3CodeResolver();
             }
             throw new UserException("Abbreviated profile identifier " + abbreviatedProfileId + "' is not valid for a quotation request.");

@@ -11,7 +11,7 @@ namespace Syberix.Composer.Tools.Utils
         /// With shouldAppendOnly set, everything is merged into the first node, with a separator
         /// only after non-empty existing text. Otherwise a new node is added each time.
         /// </summary>
-        public static void AddTextLine(List<IText> textNode, string valueToAppend, NoteFormat noteFormat, bool shouldAppendOnly)
+        public static void AddTextLine(this List<IText> textNode, string valueToAppend, NoteFormat noteFormat, bool shouldAppendOnly)
         {
             if (shouldAppendOnly)
             {
@@ -23,8 +23,8 @@ namespace Syberix.Composer.Tools.Utils
                 {
                     if (!string.IsNullOrEmpty(textNode[0].Value))
                     {
-                        // BasicText gets a CRLF break; every other format gets an HTML "<br/>".
-                        if (noteFormat == NoteFormat.BasicText)
+                        // Text gets a CRLF break; every other format gets an HTML "<br/>".
+                        if (noteFormat == NoteFormat.Text)
                         {
                             textNode[0].Value += "\r\n";
                         }

@@ -105,7 +105,7 @@ namespace Syberix.Composer.Tools.Utils
         private void SetEnumFromCode(string code)
         {
             // The first enum value whose description equals the code, case-sensitively, is used.
-            // An empty or unknown code falls through to Rec20.
+            // An empty code gives Unset; an unknown code falls through to Rec20.
             foreach (Units duration in Enum.GetValues(typeof(Units)))
             {
                 if (code == duration.GetDescription())
