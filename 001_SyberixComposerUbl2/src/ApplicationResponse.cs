@@ -12,9 +12,9 @@ using System.Collections.Generic;
 using Syberix.Composer.Ubl2.Components;
 using Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Ubl2.Common.AggregateComponents;
-using Syberix.Ubl2.Common.Codes;
 using LogicNP.CryptoLicensing;
 using System.ComponentModel;
+using Text = Syberix.Composer.Ubl2.Components.Text;
 
 namespace Syberix.Composer.Ubl2
 {

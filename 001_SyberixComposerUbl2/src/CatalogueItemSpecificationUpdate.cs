@@ -17,9 +17,6 @@ using Syberix.Composer.Shared;
 
 using Syberix.Ubl2.Common.AggregateComponents;
 using Syberix.Ubl2.Common.BasicComponents;
-using Syberix.Ubl2.CoreComponents;
-using Syberix.Ubl2.CoreComponents.AggregateComponents;
-using Syberix.Ubl2.CoreComponents.BasicComponents;
 using Syberix.Ubl2.CatalogueItemSpecificationUpdate;
 using Syberix.Composer.Ubl2.Components;
 

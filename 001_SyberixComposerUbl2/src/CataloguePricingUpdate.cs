@@ -8,8 +8,6 @@ namespace Syberix.Composer.Ubl2
     using System.IO;
     using System.Runtime.InteropServices;
     using Syberix.Ubl2.CataloguePricingUpdate;
-    using Components = Syberix.Composer.Ubl2.Components;
-    using Interfaces = Syberix.Composer.Ubl2.Interfaces;
     using LogicNP.CryptoLicensing;
     using System.ComponentModel;
     

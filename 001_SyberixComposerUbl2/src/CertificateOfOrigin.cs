@@ -14,6 +14,7 @@ using Syberix.Ubl2.CertificateOfOrigin;
 using Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Composer.Shared;
 using InnerCertificateOfOrigin = Syberix.Ubl2.CertificateOfOrigin.CertificateOfOrigin;
+using Text = Syberix.Composer.Ubl2.Components.Text;
 
 namespace Syberix.Composer.Ubl2
 {

@@ -11,7 +11,6 @@ using Syberix.Composer.Ubl2;
 using Syberix.Composer.Ubl2.Interfaces;
 using Syberix.Composer.Ubl2.Components;
 using Syberix.Composer.Shared;
-using Syberix.Utility;
 
 namespace Syberix.Composer.Ubl2 {
    /// <summary>

@@ -15,6 +15,7 @@ namespace Syberix.Composer.Ubl2
 	using Syberix.Ubl2.DebitNote;
 	using System.ComponentModel;
 	using LogicNP.CryptoLicensing;
+	using Text = Syberix.Composer.Ubl2.Components.Text;
 	
 	
 	[ComVisible(true)]

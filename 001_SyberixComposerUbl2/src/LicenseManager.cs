@@ -114,17 +114,17 @@ namespace Syberix.Composer.UBl2
                     return new Composer.Ubl2.Reminder();
                 case "RemittanceAdvice":
                     return new Composer.Ubl2.RemittanceAdvice();
-                case "RequestForQuatation":
+                case "RequestForQuotation":
                     return new Composer.Ubl2.RequestForQuotation();
                 case "SelfBilledCreditNote":
                     return new Composer.Ubl2.SelfBilledCreditNote();
                 case "SelfBilledInvoice":
-                    return new Composer.Ubl2.SelfBilledCreditNote();
+                    return new Composer.Ubl2.SelfBilledInvoice();
                 case "Statement":
                     return new Composer.Ubl2.Statement();
                 case "TransportationStatus":
                     return new Composer.Ubl2.TransportationStatus();
-                case "WayBill":
+                case "Waybill":
                     return new Composer.Ubl2.Waybill();
                 default:
                     // Null and unlisted names land here. The exception is caught by both callers

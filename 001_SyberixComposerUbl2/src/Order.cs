@@ -21,6 +21,9 @@ using IssueTimeType = Syberix.Ubl2.Common.BasicComponents.IssueTimeType;
 using LineCountNumericType = Syberix.Ubl2.Common.BasicComponents.LineCountNumericType;
 using Period = Syberix.Composer.Ubl2.Components.Period;
 using ValidityPeriod = Syberix.Ubl2.Common.AggregateComponents.ValidityPeriod;
+using Text = Syberix.Composer.Ubl2.Components.Text;
+using SupplierParty = Syberix.Composer.Ubl2.Components.SupplierParty;
+using TransactionConditions = Syberix.Composer.Ubl2.Components.TransactionConditions;
 
 
 

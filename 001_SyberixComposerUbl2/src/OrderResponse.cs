@@ -11,7 +11,6 @@ using System.IO;
 
 using LogicNP.CryptoLicensing;
 using Syberix.Ubl2.Helper;
-using Syberix.Utility;
 
 using Syberix.Composer.Shared;
 using Syberix.Composer.Ubl2.Components;

@@ -12,6 +12,7 @@ using Syberix.Composer.Ubl2.Interfaces;
 using Syberix.Ubl2.Common.BasicComponents;
 using LogicNP.CryptoLicensing;
 using Syberix.Ubl2.ReceiptAdvice;
+using Text = Syberix.Composer.Ubl2.Components.Text;
 
 namespace Syberix.Composer.Ubl2
 {

@@ -9,7 +9,6 @@ using Uns = Syberix.Ubl2.Common.BasicComponents;
 using Ucc = Syberix.Ubl2.Common.AggregateComponents;
 using Ucb = Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Ubl2.Helper;
-using Syberix.Utility.Diagnostics;
 using System.Runtime.InteropServices;
 using Syberix.Composer.Ubl2.Components;
 using Syberix.Composer.Ubl2.Interfaces;

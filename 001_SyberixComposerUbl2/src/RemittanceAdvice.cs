@@ -19,6 +19,8 @@ using PaymentMeans = Syberix.Composer.Ubl2.Components.PaymentMeans;
 using RemittanceAdviceLine = Syberix.Composer.Ubl2.Components.RemittanceAdviceLine;
 using Signature = Syberix.Composer.Ubl2.Components.Signature;
 using TaxTotal = Syberix.Composer.Ubl2.Components.TaxTotal;
+using Text = Syberix.Composer.Ubl2.Components.Text;
+using SupplierParty = Syberix.Composer.Ubl2.Components.SupplierParty;
 
 namespace Syberix.Composer.Ubl2
 {

@@ -10,11 +10,12 @@ using System.ComponentModel;
 using LogicNP.CryptoLicensing;
 using Syberix.Ubl2.Helper;
 using System.Runtime.InteropServices;
-using Common = Syberix.Ubl2.Common;
 using SelfBilledCreditNoteDocument = Syberix.Ubl2.SelfBilledCreditNote.SelfBilledCreditNote;
 
 namespace Syberix.Composer.Ubl2
 {
+    using Common = Syberix.Ubl2.Common;
+
     /// <summary>
     /// The Guid fixes this class's COM identity for registered clients, so changing it breaks every
     /// client that creates the class by that identifier. With ClassInterfaceType.None, COM callers

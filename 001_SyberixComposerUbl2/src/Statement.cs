@@ -12,7 +12,6 @@ using Syberix.Ubl2.Statement;
 using System.Xml;
 using Syberix.Composer.Shared;
 using Syberix.Ubl2.Helper;
-using Syberix.Utility;
 
 namespace Syberix.Composer.Ubl2
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Syberix.Composer.Ubl2.Interfaces;
-using Syberix.Utility;
 
 namespace Syberix.Composer.Ubl2.Components
 {

@@ -1,10 +1,8 @@
 using Syberix.Composer.Ubl2.Interfaces;
 using Syberix.Ubl2.Common.AggregateComponents;
 using System.Runtime.InteropServices;
-using Syberix.Utility;
 using System;
 using Syberix.Ubl2.Common.BasicComponents;
-using Syberix.Ubl2.Common.Types;
 using Syberix.Composer.Ubl2.Components;
 
 namespace Syberix.Composer.Ubl2.Components

@@ -1,6 +1,5 @@
 namespace Syberix.Composer.Ubl2.Components
 {
-    using Syberix.Composer.Ubl2.Helper;
     using Syberix.Composer.Ubl2.Interfaces;
     using Syberix.Ubl2.Common.AggregateComponents;
     using System;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Syberix.Composer.Ubl2.Common;
 using Syberix.Composer.Ubl2.Interfaces;
 using Syberix.Ubl2.Common.AggregateComponents;
 using Syberix.Ubl2.Common.BasicComponents;

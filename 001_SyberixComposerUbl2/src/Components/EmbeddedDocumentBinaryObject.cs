@@ -5,6 +5,7 @@ using Syberix.Composer.Shared;
 using Syberix.Ubl2.Lists.MediaTypes;
 using Syberix.Ubl2.Types.UnqualifiedData;
 using Syberix.Utility;
+using Enumerations = Syberix.Composer.Shared.Enumerations;
 
 namespace Syberix.Composer.Ubl2.Components
 {

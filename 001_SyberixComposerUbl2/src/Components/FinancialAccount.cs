@@ -4,11 +4,8 @@ using System.Collections;
 using System.Collections.Generic;
 using Syberix.Composer.Ubl2.Interfaces;
 using Syberix.Ubl2.Common;
-using Syberix.Ubl2.Core.Interfaces;
-using Syberix.Ubl2.Core.Enum;
 using Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Ubl2.Common.AggregateComponents;
-using Syberix.Ubl2.Common.CommonStructures;
 
 
 namespace Syberix.Composer.Ubl2.Components

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using Syberix.Ubl2.Common.AggregateComponents;
 using Syberix.Ubl2.Lists.Units;
-using Syberix.Composer.Ubl2.ClassSerializers;
 using Syberix.Composer.Ubl2.Interfaces;
 
 namespace Syberix.Composer.Ubl2.Components

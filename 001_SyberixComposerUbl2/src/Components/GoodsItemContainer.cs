@@ -1,10 +1,7 @@
-using Syberix.Composer.Ubl2.Helper;
 using Syberix.Composer.Ubl2.Interfaces;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System;
-using Syberix.Ubl2.Common.Interfaces;
-using Syberix.Utility.Logging;
 using Syberix.Ubl2.Common.AggregateComponents;
 
 namespace Syberix.Composer.Ubl2.Components

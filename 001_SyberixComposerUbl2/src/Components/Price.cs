@@ -1,11 +1,7 @@
 using Syberix.Ubl2.Lists.Units;
 using Syberix.Ubl2.Types.UnqualifiedData;
 using System;
-using Syberix.Composer.Ubl2.CrossComponents;
-using Syberix.Composer.Ubl2.Exceptions;
 using Syberix.Composer.Ubl2.Interfaces;
-using Syberix.Composer.Ubl2.Lists;
-using Syberix.Composer.Ubl2.Extensions;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 

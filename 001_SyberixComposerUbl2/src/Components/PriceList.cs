@@ -1,12 +1,6 @@
 using Syberix.Ubl2.Lists.Languages;
-using Syberix.Ubl2.Lists.Countries;
-using Syberix.Ubl2.Lists.MIMEMediaTypes;
 using System;
-using Syberix.Composer.Ubl2.CrossComponents;
-using Syberix.Composer.Ubl2.Exceptions;
 using Syberix.Composer.Ubl2.Interfaces;
-using Syberix.Composer.Ubl2.Lists;
-using Syberix.Composer.Ubl2.Extensions;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 

@@ -1,9 +1,5 @@
 using System;
-using Syberix.Composer.Ubl2.CrossComponents;
-using Syberix.Composer.Ubl2.Exceptions;
 using Syberix.Composer.Ubl2.Interfaces;
-using Syberix.Composer.Ubl2.Lists;
-using Syberix.Composer.Ubl2.Extensions;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 

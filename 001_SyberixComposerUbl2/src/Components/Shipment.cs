@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Syberix.Helper;
 using System.Runtime.InteropServices;
 
 using Syberix.Composer.Ubl2.Interfaces;

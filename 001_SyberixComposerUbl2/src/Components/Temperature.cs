@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Syberix.Composer.Ubl2.Abstract;
 using InnerTypes = Syberix.Ubl2.Common.AggregateComponents;
 using InnerComponents = Syberix.Ubl2.Common.BasicComponents;
 using InnerUBLDocument = Syberix.Ubl2;

@@ -1,5 +1,4 @@
 using System;
-using Syberix.Composer.Ubl2.Abstract;
 using InnerTypes = Syberix.Ubl2.Common.AggregateComponents;
 using InnerComponents = Syberix.Ubl2.Common.BasicComponents;
 using InnerUBLDocument = Syberix.Ubl2;

@@ -3,7 +3,6 @@ namespace Syberix.Composer.Ubl2.Components
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using XsdDt = Syberix.Ubl2.Common.DataTypes;
 	using Syberix.Composer.Ubl2.Interfaces;
 
 	[ClassInterface(ClassInterfaceType.None)]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Syberix.Composer.Ubl2.Interfaces;
-using Syberix.Utility;
 using Common = Syberix.Ubl2.Common;
 
 namespace Syberix.Composer.Ubl2.Components

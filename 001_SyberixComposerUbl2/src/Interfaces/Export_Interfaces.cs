@@ -17,7 +17,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// ID
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(306184192)]
-		Syberix.Composer.UBL2.IIdentifier ID 
+		Syberix.Composer.Ubl2.Interfaces.IIdentifier ID 
 		{
 			// The ID member triple uses DispIds 306184192 to 306184194, and IAllowanceCharge and
 			// IApplicationResponse use the same three. Late-bound clients call members by these
@@ -43,7 +43,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// AddressTypeCode
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(37898883)]
-		Syberix.Composer.UBL2.ICode AddressTypeCode 
+		Syberix.Composer.Ubl2.Interfaces.ICode AddressTypeCode 
 		{
 			// Every single-valued field follows the same pattern: the property at DispId n, its
 			// Set indicator at n+1, and its Reset method at n+2. For AddressTypeCode that is
@@ -69,7 +69,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// AddressFormatCode
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(37898435)]
-		Syberix.Composer.UBL2.ICode AddressFormatCode 
+		Syberix.Composer.Ubl2.Interfaces.ICode AddressFormatCode 
 		{
 			get;
 		    set;
@@ -467,7 +467,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// CountrySubentityCode
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(117095011)]
-		Syberix.Composer.UBL2.ICode CountrySubentityCode 
+		Syberix.Composer.Ubl2.Interfaces.ICode CountrySubentityCode 
 		{
 			get;
 		    set;
@@ -680,7 +680,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// ID
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(306184192)]
-		Syberix.Composer.UBL2.IIdentifier ID 
+		Syberix.Composer.Ubl2.Interfaces.IIdentifier ID 
 		{
 			get;
 		    set;
@@ -912,7 +912,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// AccountingCostCode
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(36813923)]
-		Syberix.Composer.UBL2.ICode AccountingCostCode 
+		Syberix.Composer.Ubl2.Interfaces.ICode AccountingCostCode 
 		{
 			// The code and text forms of the accounting cost are separate fields, each with its
 			// own Set indicator. AccountingCost's Set and Reset members are 36813938 and 36813939,
@@ -1222,7 +1222,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// UBLExtensions
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(704643148)]
-		Syberix.Composer.UBL2.IUBLExtensions UBLExtensions 
+		Syberix.Composer.Ubl2.Interfaces.IUBLExtensions UBLExtensions 
 		{
 			// UBLExtensions and the document identifiers come first. They repeat the member
 			// pattern used by the nested aggregates, with the property, its Set indicator and its
@@ -1247,7 +1247,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// UBLVersionID
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(704643149)]
-		Syberix.Composer.UBL2.IIdentifier UBLVersionID 
+		Syberix.Composer.Ubl2.Interfaces.IIdentifier UBLVersionID 
 		{
 			get;
 		    set;
@@ -1269,7 +1269,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// CustomizationID
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(123326756)]
-		Syberix.Composer.UBL2.IIdentifier CustomizationID 
+		Syberix.Composer.Ubl2.Interfaces.IIdentifier CustomizationID 
 		{
 			get;
 		    set;
@@ -1291,7 +1291,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// ProfileID
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(556243236)]
-		Syberix.Composer.UBL2.IIdentifier ProfileID 
+		Syberix.Composer.Ubl2.Interfaces.IIdentifier ProfileID 
 		{
 			get;
 		    set;
@@ -1313,7 +1313,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// ID
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(306184192)]
-		Syberix.Composer.UBL2.IIdentifier ID 
+		Syberix.Composer.Ubl2.Interfaces.IIdentifier ID 
 		{
 			get;
 		    set;
@@ -1335,7 +1335,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// UUID
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(704643753)]
-		Syberix.Composer.UBL2.IIdentifier UUID 
+		Syberix.Composer.Ubl2.Interfaces.IIdentifier UUID 
 		{
 			get;
 		    set;
@@ -1433,7 +1433,7 @@ namespace Syberix.Composer.Ubl2.Interfaces
 		/// VersionID
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(744049956)]
-		Syberix.Composer.UBL2.IIdentifier VersionID 
+		Syberix.Composer.Ubl2.Interfaces.IIdentifier VersionID 
 		{
 			// VersionID is the document's own version identifier. It is distinct from UBLVersionID
 			// and has its own DispId triple, 744049956 to 744049958.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using ubl= Syberix.Composer.Ubl2;
-using ubl2Helper = Syberix.Composer.Ubl2.Helper;
 
 namespace Syberix.Composer.Ubl2.Interfaces
 {

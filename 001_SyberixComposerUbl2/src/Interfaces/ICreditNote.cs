@@ -2,10 +2,8 @@ namespace Syberix.Composer.Ubl2.Interfaces
 {
     using System;
     using System.Collections.Generic;
-    using Syberix.Composer.Common;
     using Syberix.Composer.Ubl2.Interfaces;
     using System.Runtime.InteropServices;
-    using Syberix.Utility;
     #region CreditNote
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace Syberix.Composer.Ubl2.Interfaces
 {
     using System;
     using System.Collections.Generic;
-    using Syberix.Composer.Common;
     using System.Runtime.InteropServices;
     using Syberix.Composer.Ubl2.Interfaces;
      

@@ -1,7 +1,6 @@
 namespace Syberix.Composer.Ubl2.Interfaces
 {
     using System;
-    using Syberix.Composer.Common;
     using System.Runtime.InteropServices;
     using System.Xml.Serialization;
 

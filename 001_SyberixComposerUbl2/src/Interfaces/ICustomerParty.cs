@@ -2,7 +2,6 @@ namespace Syberix.Composer.Ubl2.Interfaces
 {
     using System;
     using System.Collections.Generic;
-    using Syberix.Composer.Common;
     using Syberix.Composer.Ubl2.Interfaces;
     using System.Runtime.InteropServices;
 

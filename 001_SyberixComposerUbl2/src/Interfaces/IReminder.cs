@@ -1,4 +1,3 @@
-using Syberix.Composer.Ubl2.Helper;
 
 namespace Syberix.Composer.Ubl2.Interfaces
 {

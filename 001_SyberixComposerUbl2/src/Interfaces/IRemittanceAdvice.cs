@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Syberix.Composer.Ubl2.Helper;
-using Syberix.Utility;
 using System.Runtime.InteropServices;
 
 namespace Syberix.Composer.Ubl2.Interfaces

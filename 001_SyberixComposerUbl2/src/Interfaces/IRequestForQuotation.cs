@@ -1,14 +1,11 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Syberix.Composer.Ubl2.Helper;
-using Syberix.Utility;
 using System.Runtime.InteropServices;
 
 
 namespace Syberix.Composer.Ubl2.Interfaces
 {
-	using InternalTypes = global::Syberix.Composer.Ubl2.Types;
 
 	//*****************************	Start interface ***************************
 	

@@ -3,7 +3,6 @@ namespace Syberix.Composer.Ubl2.Interfaces
     using System.Runtime.InteropServices;
     using System.Collections.Generic;
 
-    using Syberix.Utility;
 
     /// <summary>
     /// Root document interface. Besides element access, it loads and saves the whole document

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Syberix.Composer.Ubl2.AbstractEntities;
-using Syberix.Composer.Ubl2.Helper;
 
 namespace Syberix.Composer.Ubl2.Interfaces
 {
