@@ -1,4 +1,5 @@
 using System;
+using static Syberix.Utility.Enumerations;
 
 namespace Syberix.Utility
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using static Syberix.Utility.Enumerations;
 
 namespace Syberix.Utility
 {
@@ -11,7 +12,6 @@ namespace Syberix.Utility
 	[System.Obsolete]
 	public class Logging : IDisposable
 	{
-		public enum LogSeverity { Debug = 1, Info, Warning, Error, Fatal  }
 		protected static IErrorLogger _displayLogger = null;
 		protected static bool _enabled = false;
 		protected static string _logFile = "";

@@ -8,7 +8,6 @@ using System.Xml;
 using System.Xml.Xsl;
 using Syberix.Utility.Exceptions;
 using Syberix.Utility.Extensions;
-using Syberix.Utility.Properties;
 
 #endregion
 
@@ -310,29 +309,6 @@ namespace Syberix.Utility
         private static string GetHtmlVersion(string body)
         {
             string result = body;
-
-            return result;
-        }
-
-        private static string GetTextVersion(string body)
-        {
-            string result = String.Empty;
-
-            var sourceXml = new XmlDocument();
-            var xsl = new XmlDocument();
-
-            sourceXml.LoadXml(body);
-            xsl.CreateEntityReference("nbsp");
-            xsl.Load(Resources.Markdown);
-
-            var xslt = new XslCompiledTransform();
-            xslt.Load(xsl, null, null);
-
-            var sw = new System.IO.StringWriter();
-
-            xslt.Transform(sourceXml, null, sw);
-            result = sw.ToString();
-            sw.Close();
 
             return result;
         }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using System.Xml.Xsl;
-using Syberix.Utility.LogEntry;
 
 namespace Syberix.Utility.Xml
 {

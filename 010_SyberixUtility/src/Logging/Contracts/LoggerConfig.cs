@@ -1,4 +1,4 @@
-namespace Syberix.Utility.Logging.Contracts
+namespace Syberix.Utility.Settings
 {
     /// <summary>
     /// Settings for the three logging targets; any of them may be null, so a consumer should treat

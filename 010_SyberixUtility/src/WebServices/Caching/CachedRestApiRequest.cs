@@ -65,7 +65,7 @@ namespace Syberix.Utility.WebServices.Caching
             catch (Exception e)
             {
                 if (_failureFallbackCache != null && e.Message.Equals("Unable to connect to the remote server") &&
-                    _failureFallbackCache.TryGetValue(key, fallbackToDefaultValue: true, out TReturnType defaultValue))
+                    _failureFallbackCache.TryGetValue(key, ignoreExpiry: true, out TReturnType defaultValue))
                 {
                     // Náði ekki í gagn. Skilum defaultValue í staðinn.
                     return defaultValue;

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace Syberix.Utility
+{
+    public class PipelineDictionary : Dictionary<string, object>
+    {
+    }
+}
