@@ -1,8 +1,8 @@
 using System;
-using AlneRel.JSONTypes;
+using static AlneRel.JSONTypes;
 using AlneRel.serv.torrivex.basic;
 using AlneRel.serv.torrivex.iobs;
-using AlneRel.Types;
+using static AlneRel.Types;
 using Newtonsoft.Json;
 
 namespace AlneRel
@@ -27,6 +27,8 @@ namespace AlneRel
 
             // Both service clients are built on this one binding instance, so any change here
             // affects the basic and the claims endpoints alike.
+            // The .NET WCF client has no HostNameComparisonMode or Transport.Realm (server-side and
+            // Basic/Digest settings); they were StrongWildcard and "" and are left out.
             myBinding = new System.ServiceModel.WSHttpBinding()
             {
                 CloseTimeout = System.TimeSpan.FromSeconds(Convert.ToInt32(settingsDeSerialized.CloseTimeout)),
@@ -35,7 +37,6 @@ namespace AlneRel
                 SendTimeout = System.TimeSpan.FromSeconds(Convert.ToInt32(settingsDeSerialized.SendTimeout)),
                 BypassProxyOnLocal = false,
                 TransactionFlow = false,
-                HostNameComparisonMode = System.ServiceModel.HostNameComparisonMode.StrongWildcard,
                 MaxBufferPoolSize = 104857600,
                 MaxReceivedMessageSize = 104857600,
                 MessageEncoding = System.ServiceModel.WSMessageEncoding.Text,
@@ -63,7 +64,6 @@ namespace AlneRel
             myBinding.Security.Mode = System.ServiceModel.SecurityMode.TransportWithMessageCredential;
             myBinding.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.None;
             myBinding.Security.Transport.ProxyCredentialType = System.ServiceModel.HttpProxyCredentialType.None;
-            myBinding.Security.Transport.Realm = "";
             myBinding.Security.Message.ClientCredentialType = System.ServiceModel.MessageCredentialType.UserName;
             // A security context is negotiated when the channel opens. Since every call below
             // opens and closes the client, that negotiation is repeated on every call.
@@ -521,7 +521,7 @@ namespace AlneRel
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
                     BasicClient.Open();
 
-                (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.BasicConverters.ConvertTorrivexServiceAddPaymentResultToDkTorrivexServiceAddPaymentResult(BasicClient.AddFinalPayment(KEY, Convert.ToDecimal(content.Amount), Convert.ToDecimal(content.SplitCoef))));
+                (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.BasicConverters.ConvertTorrivexServiceAddPaymentResultToDkTorrivexServiceAddPaymentResult(BasicClient.AddPayment(KEY, Convert.ToDecimal(content.Amount), Convert.ToDecimal(content.SplitCoef))));
                 (res as DkTorrivexQueryResult).Success = true;
             }
             catch (System.Exception ex)
