@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 using Syberix.Ubl21.Common.ExtensionComponents;
-using Syberix.Ubl21.Common.SignatureComponents;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Common.AggregateComponents;
 using AggregateComponents = Syberix.Ubl21.Common.AggregateComponents;

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using Syberix.Ubl21.Common.ExtensionComponents;
-using Syberix.Ubl21.Common.SignatureComponents;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Common.AggregateComponents;
 

@@ -2,14 +2,11 @@ namespace Syberix.Ubl21.DocumentStatusRequest {
     using Syberix.Ubl21.Common;
 using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Common.BasicComponents;
-using Syberix.Ubl21.Common.CoreComponents;
 using Syberix.Ubl21.Common.ExtensionComponents;
 using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
 using Syberix.Ubl21.Helper;
-using Syberix.Utility;
-using SyberixResources = Syberix.Ubl21.Helper.Resources;
 
 
 

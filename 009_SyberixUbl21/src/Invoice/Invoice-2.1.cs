@@ -1,6 +1,5 @@
 namespace Syberix.Ubl21.Invoice
 {
-    using Syberix.Ubl21.Common.ReusableComponents;
     using Syberix.Ubl21.Common.BasicComponents;
     using Syberix.Ubl21.Common.AggregateComponents;
     using Syberix.Ubl21.Common.ExtensionComponents;
@@ -9,7 +8,6 @@ namespace Syberix.Ubl21.Invoice
     using System.Collections;
     using System.Xml.Schema;
     using System.ComponentModel;
-    using Syberix.Utility;
     
     
     /// <summary>

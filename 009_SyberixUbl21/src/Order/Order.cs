@@ -1,13 +1,11 @@
 namespace Syberix.Ubl21.Order
 {
-    using Syberix.Ubl21.Common.ReusableComponents;
     using Syberix.Ubl21.Common.BasicComponents;
     using Syberix.Ubl21.Common.AggregateComponents;
     using Syberix.Ubl21.Common.ExtensionComponents;
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using Syberix.Utility;
     
     
     /// <summary>

@@ -59,7 +59,7 @@ namespace Syberix.Ubl21.OrderChange
         /// A static event, so one handler sees every OrderChangeType in the process, not just one
         /// instance. Handlers get the node, its parent and the context passed down the walk.
         /// </summary>
-        public static event Syberix.Common.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 
         /// <summary>
         /// Visits this node first and then each child in the same order as the fields, which is the

@@ -5,7 +5,6 @@ namespace Syberix.Ubl21.OrderResponse
     using System;
     using System.Xml.Serialization;
     using Syberix.Ubl21.Helper;
-    using Syberix.Ubl21.Common.CommonBasicComponents;
     using System.Collections.Generic;
     using Syberix.Ubl21.Common.BasicComponents;
     using System.Collections;

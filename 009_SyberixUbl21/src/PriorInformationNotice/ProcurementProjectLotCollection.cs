@@ -1,4 +1,3 @@
-using Syberix.Utility;
 using System;
 using System.Xml.Serialization;
 using System.Collections;

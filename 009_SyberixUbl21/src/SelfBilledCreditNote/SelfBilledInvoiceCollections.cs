@@ -2,11 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Collections;
-using Syberix.Ubl21.Common.UnQualifiedDataTypes;
-using Syberix.Ubl21.Common.QualifiedDataTypes;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Common.AggregateComponents;
-using Syberix.Ubl21.Common.CoreComponents;
 
 
 namespace Syberix.Ubl21.SelfBilledCreditNote {

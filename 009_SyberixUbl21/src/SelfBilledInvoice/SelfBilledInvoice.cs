@@ -3,11 +3,8 @@ using System.Xml.Serialization;
 using Syberix.Ubl21.Helper;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Common.AggregateComponents;
-using Syberix.Ubl21.Common.CoreComponents;
 using Syberix.Ubl21.SelfBilledCreditNote;
 using Syberix.Ubl21.SelfBilledInvoice;
-using Syberix.Ubl21.Common.UnQualifiedDataTypes;
-using Syberix.Ubl21.Common.QualifiedDataTypes;
 
 
 namespace Syberix.Ubl21.SelfBilledInvoice {

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Xml;
 using Syberix;
-using Syberix.TypeHelpers;
 using System.ComponentModel;
 namespace Syberix.Ubl21.SelfBilledInvoice
 {

@@ -6,8 +6,6 @@ using System.Collections;
 
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Common.AggregateComponents;
-using Syberix.Utility;
-using LogicNP.CryptoLicensing;
 
 namespace Syberix.Ubl21.Statement
 {

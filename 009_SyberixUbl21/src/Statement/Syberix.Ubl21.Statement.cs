@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Syberix.Ubl21.Helper;
-using Syberix.Ubl21.Serializer;
 
 namespace Syberix.Ubl21.Statement
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Common.BasicComponents;
-using Syberix.Utility;
 using Syberix.Ubl21.Helper;
 
 namespace Syberix.Ubl21.TransportExecutionPlan

@@ -1,5 +1,4 @@
 using System.Linq;
-using Syberix.Utility.UblBase;
 
 namespace Syberix.Ubl21.TransportExecutionPlanRequest
 {

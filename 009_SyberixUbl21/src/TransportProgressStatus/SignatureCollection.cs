@@ -7,7 +7,6 @@ namespace Syberix.Ubl21.TransportProgressStatus
 	using Syberix.Ubl21.Common.BasicComponents;
 	using Syberix.Ubl21.Common.AggregateComponents;
 	using Syberix.Ubl21.Common.ExtensionComponents;
-	using Syberix.Ubl21.Common.CommonEnumerations;
 
     /// <summary>
     /// <para>Class for SignatureCollection.</para>

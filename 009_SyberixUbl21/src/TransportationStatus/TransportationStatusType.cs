@@ -835,7 +835,7 @@ namespace Syberix.Ubl21.TransportationStatus
 		/// TransportationStatusType instance in the process. A handler stays attached until it is
 		/// removed.
 		/// </summary>
-		public static event Syberix.Ubl21.Common.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+		public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 	
 		/// <summary>
 		/// Pre-order walk: subscribers are notified about this node before any child is visited.

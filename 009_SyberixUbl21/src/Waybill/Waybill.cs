@@ -4,7 +4,6 @@ using Syberix.Ubl21.Common;
 using Syberix.Ubl21.Common.ExtensionComponents;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Common.AggregateComponents;
-using Syberix.Ubl21.Common.TransportationExtensionComponents;
 
 namespace Syberix.Ubl21.Waybill
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Syberix.Ubl21.Common.BasicComponents;
-using Syberix.Ubl21.Common.EnumComponents;
 
 namespace Syberix.Ubl21.Common.AggregateComponents
 {

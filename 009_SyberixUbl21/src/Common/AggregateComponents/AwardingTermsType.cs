@@ -237,7 +237,7 @@ namespace Syberix.Ubl21.Common.AggregateComponents {
         /// <summary>
         /// Holds event delegates
         /// </summary>
-        public static event Syberix.Ubl21.Common.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
         
         /// <summary>
         /// The static handler fires for this node first and then once for each child, so handlers

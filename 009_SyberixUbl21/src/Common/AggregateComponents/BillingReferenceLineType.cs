@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Syberix.Ubl20.Common;
 using System.ComponentModel;
 
 namespace Syberix.Ubl21.Common.AggregateComponents

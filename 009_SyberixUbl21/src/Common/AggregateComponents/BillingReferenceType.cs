@@ -178,7 +178,7 @@ namespace Syberix.Ubl21.Common.AggregateComponents {
         /// <summary>
         /// Holds event delegates
         /// </summary>
-        public static event Syberix.Ubl21.Common.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
         
         /// <summary>
         /// The static event is raised first for this object and then for each reference in

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Syberix.Ubl21.Common.Extension;
 using Syberix.Ubl21.Common.BasicComponents;
 
 namespace Syberix.Ubl21.Common.AggregateComponents {

@@ -3,7 +3,6 @@ namespace Syberix.Ubl21.Common.AggregateComponents
     using System;
     using System.Xml.Serialization;
     using System.Linq.Expressions;
-    using Syberix.Utility;
 
     /// <summary>
     /// Serializable UBL 2.1 debit note line. Every element is held in a public double-underscore

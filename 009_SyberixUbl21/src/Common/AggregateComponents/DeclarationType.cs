@@ -3,7 +3,6 @@ namespace Syberix.Ubl21.Common.AggregateComponents
     using System;
     using System.Xml.Serialization;
     using System.Linq.Expressions;
-    using Syberix.Utility;
 
     /// <summary>
     /// Serializable UBL 2.1 declaration. It follows the same pattern as the other aggregates:

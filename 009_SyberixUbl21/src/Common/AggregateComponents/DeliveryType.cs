@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Xml.Schema;
 using Syberix.Ubl21.Common.BasicComponents;
-using Syberix.Ubl21.Common.UnqualifiedDataTypes;
 
 namespace Syberix.Ubl21.Common.AggregateComponents
 {

@@ -3,7 +3,6 @@ namespace Syberix.Ubl21.Common.AggregateComponents
 	using System;
 	using System.Xml.Serialization;
 	using System.ComponentModel;
-	using Syberix.Ubl21.Common.Basic;
 	using System.Xml.Schema;
 
 	/// <summary>
@@ -88,7 +87,7 @@ namespace Syberix.Ubl21.Common.AggregateComponents
 		/// attached once sees every EnergyWaterSupplyType visited by any traversal until it is
 		/// removed.
 		/// </summary>
-		public static event Syberix.Ubl21.Common.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+		public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 
 
 		/// <summary>

@@ -3,7 +3,6 @@ namespace Syberix.Ubl21.Common.AggregateComponents
 	using System;
 	using System.Xml.Serialization;
 	using System.ComponentModel;
-	using Syberix.Ubl21.Common.Basic;
 	using System.Xml.Schema;
 
 	/// <summary>
@@ -85,7 +84,7 @@ namespace Syberix.Ubl21.Common.AggregateComponents
 		/// This static event is shared across all instances and threads. Unsubscribe after a walk
 		/// so that later walks do not call stale handlers.
 		/// </summary>
-		public static event Syberix.Ubl21.Common.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+		public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 
 
 		/// <summary>

@@ -3,7 +3,6 @@ namespace Syberix.Ubl21.Common.AggregateComponents
 	using System;
 	using System.Xml.Serialization;
 	using System.ComponentModel;
-	using Syberix.Ubl21.Common.Basic;
 	using System.Xml.Schema;
 
 	/// <summary>
@@ -154,7 +153,7 @@ namespace Syberix.Ubl21.Common.AggregateComponents
 		/// This static event fires once for every EvaluationCriterionType visited. Its handlers
 		/// receive the node, its parent and the caller's context object unchanged.
 		/// </summary>
-		public static event Syberix.Ubl21.Common.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+		public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 
 
 		/// <summary>

@@ -3,7 +3,6 @@ namespace Syberix.Ubl21.Common.AggregateComponents
 	using System;
 	using System.Xml.Serialization;
 	using System.ComponentModel;
-	using Syberix.Ubl21.Common.Basic;
 	using System.Xml.Schema;
 
 	/// <summary>
@@ -162,7 +161,7 @@ namespace Syberix.Ubl21.Common.AggregateComponents
 		/// The event is static and shared across all EventType instances. Handlers added by one
 		/// caller also run during walks started by any other caller.
 		/// </summary>
-		public static event Syberix.Ubl21.Common.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+		public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 
 
 		/// <summary>

@@ -1,7 +1,6 @@
 namespace Syberix.Ubl21.Common.AggregateComponents {
     using System.Xml.Serialization;
     using System.ComponentModel;
-    using Syberix.Utility;
     
     
     /// <summary>

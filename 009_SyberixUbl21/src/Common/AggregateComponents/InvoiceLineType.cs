@@ -1,7 +1,6 @@
 namespace Syberix.Ubl21.Common.AggregateComponents
 {
     using System;
-    using Syberix.Ubl21.Kernel;
     using ADB = Syberix.Ubl21.Common.BasicComponents;
 
     /// <summary>

@@ -153,7 +153,7 @@ namespace Syberix.Ubl21.Common.AggregateComponents
             this.ID.MakeSchemaCompliant();
         }
 
-        public static event Syberix.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 
         /// <summary>
         /// Visits this node, then the children in schema order: ID, ExtendedID, BarcodeSymbologyID,

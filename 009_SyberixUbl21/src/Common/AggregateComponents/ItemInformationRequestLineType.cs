@@ -175,7 +175,7 @@ namespace Syberix.Ubl21.Common.AggregateComponents
             }
         }
 
-        public static event Syberix.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 
         /// <summary>
         /// Raises the event for this node, then visits the four code elements, every Period, and

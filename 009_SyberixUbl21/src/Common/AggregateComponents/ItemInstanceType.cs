@@ -198,7 +198,7 @@ namespace Syberix.Ubl21.Common.AggregateComponents
         {
         }
 
-        public static event Syberix.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 
         /// <summary>
         /// Raises the event for this node first, then walks the children in schema order. The walk

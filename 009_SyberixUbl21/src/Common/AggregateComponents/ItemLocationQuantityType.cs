@@ -4,7 +4,6 @@ namespace Syberix.Ubl21.Common.AggregateComponents {
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using System.ComponentModel;
-	using Syberix.Utility;
 	/// <summary>Details on the quantity for a particular item at a particular location.</summary>
 	[Serializable()]
 	[XmlType(TypeName="ItemLocationQuantityType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]

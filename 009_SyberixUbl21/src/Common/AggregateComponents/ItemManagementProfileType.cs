@@ -4,7 +4,6 @@ namespace Syberix.Ubl21.Common.AggregateComponents {
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using System.ComponentModel;
-	using Syberix.Utility;
 	/// <summary>A type for communicating the management profile associated with an item(s).</summary>
 	[Serializable()]
 	[XmlType(TypeName="ItemManagementProfileType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]

@@ -284,7 +284,7 @@ namespace Syberix.Ubl21.Common.AggregateComponents
     /// Static, so one handler sees every OrderReferenceType in every document; the handlers stay
     /// attached until removed.
     /// </summary>
-    public static event Syberix.Ubl21.Common.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+    public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
     /// <summary>
     /// Raises the event for this node first, then visits the children in schema element order;
     /// parent is the node that called in, and context is passed through unchanged.

@@ -87,7 +87,7 @@ namespace Syberix.Ubl21.Common.AggregateComponents
     /// <summary>
     /// Static event shared by all OrderedShipmentType instances.
     /// </summary>
-    public static event Syberix.Ubl21.Common.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+    public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
     public void DepthFirstTraversal(object parent, object context)
     {
         // Parent first, then the Shipment, then each Package in collection order.

@@ -438,7 +438,7 @@ namespace Syberix.Ubl21.Common.AggregateComponents
     /// <summary>
     /// Static event raised for every PackageType visited, across all documents.
     /// </summary>
-    public static event Syberix.Ubl21.Common.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+    public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
     public void DepthFirstTraversal(object parent, object context)
     {
         // Fires for this package before any child is visited.

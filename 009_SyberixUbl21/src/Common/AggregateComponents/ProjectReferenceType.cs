@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Syberix.Utility;
 using Syberix.Ubl21.Common.BasicComponents;
 namespace Syberix.Ubl21.Common.AggregateComponents
 {

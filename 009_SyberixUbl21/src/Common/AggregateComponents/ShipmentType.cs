@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Syberix.Ubl21.Common.CoreComponentParameters;
-using Syberix.Ubl21.Signatures;
 
 
 namespace Syberix.Ubl21.Common.AggregateComponents

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using Syberix.Ubl21.Common.BasicComponents;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using LogicNP.CryptoLicensing;
 
 
 #pragma warning disable 1591

@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
-using Syberix.Ubl21.Common.Blank;
 using Syberix.Ubl21.Common.BasicComponents;
 
 namespace Syberix.Ubl21.Common.AggregateComponents

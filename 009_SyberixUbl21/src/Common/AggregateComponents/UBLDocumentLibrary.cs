@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml;
-using Syberix.Ubl21.Common.CommonBasicComponents;
-using Syberix.Ubl21.Common.CommonAggregateComponents;
 
 namespace Syberix.Ubl21.Common.AggregateComponents {
     using System.Xml.Serialization;

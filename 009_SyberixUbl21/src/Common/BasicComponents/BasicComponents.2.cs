@@ -1,11 +1,8 @@
-using Syberix.Ubl21.Enums;
-using Syberix.Utility.Xml;
 using System;
 using System.Xml.Serialization;
 using Syberix.Ubl21.Types.UnqualifiedData;
 using System.ComponentModel;
 using System.Xml.Schema;
-using Syberix.Ubl21.Types.QualifiedDataTypes;
 
 
 namespace Syberix.Ubl21.Common.BasicComponents

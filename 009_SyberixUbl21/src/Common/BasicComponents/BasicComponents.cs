@@ -2,13 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-using Syberix.Ubl21.Common.CoreComponentParameters;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Common.AggregateComponents;
 
-using CDTs = Syberix.Ubl21.Types.QualifiedDataTypes;
 using UDTs = Syberix.Ubl21.Types.UnqualifiedData;
-using PRIM = Syberix.Utility.Types.Primitives;
 
 namespace Syberix.Ubl21.Common.BasicComponents {
 

@@ -2,7 +2,6 @@ namespace Syberix.Ubl21.Common.BasicComponents
 {
 	using System;
 	using System.Xml.Serialization;
-	using Syberix.Utilities.Types;
 	using System.ComponentModel;
 
 	/// <summary>

@@ -2,6 +2,237 @@ namespace Syberix.Ubl21.Types.CoreComponents
 {
 
 
+	/// <summary>
+	/// Wraps a monetary amount and its currency attributes. The text is written from
+	/// __MixedValue, with exactly __decimalPlaces decimals when that is 0 or more.
+	/// </summary>
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(TypeName = "AmountType", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class AmountType
+	{
+
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "currencyID", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "normalizedString", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __currencyID;
+
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "currencyCodeListVersionID", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "normalizedString", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __currencyCodeListVersionID;
+
+		[System.Xml.Serialization.XmlIgnoreAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public decimal __MixedValue;
+
+		/// <summary>
+		/// Number of decimals the text is written with; below 0 (the default) the value is written
+		/// as it is.
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnoreAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public int __decimalPlaces = -1;
+
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it.
+		/// </summary>
+		[System.Xml.Serialization.XmlTextAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get
+			{
+				if (this.__decimalPlaces >= 0)
+				{
+					return this.__MixedValue.ToString("F" + this.__decimalPlaces, System.Globalization.CultureInfo.InvariantCulture);
+				}
+				return System.Xml.XmlConvert.ToString(this.__MixedValue);
+			}
+			set
+			{
+				this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value);
+			}
+		}
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+		public string currencyID
+		{
+			get
+			{
+				return this.__currencyID;
+			}
+			set
+			{
+				this.__currencyID = value;
+			}
+		}
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+		public string currencyCodeListVersionID
+		{
+			get
+			{
+				return this.__currencyCodeListVersionID;
+			}
+			set
+			{
+				this.__currencyCodeListVersionID = value;
+			}
+		}
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+		public decimal MixedValue
+		{
+			get
+			{
+				return this.__MixedValue;
+			}
+			set
+			{
+				this.__MixedValue = value;
+			}
+		}
+
+		public AmountType () {}
+
+		public void MakeSchemaCompliant() {}
+
+		public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+
+		public void DepthFirstTraversal(object parent, object context)
+		{
+			if (DepthFirstTraversalEvent != null)
+			{
+				DepthFirstTraversalEvent(this, parent, context);
+			}
+		}
+	}
+
+
+	
+	/// <summary>
+	/// Wraps base64 binary content and the attributes that describe it.
+	/// </summary>
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(TypeName = "BinaryObjectType", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public class BinaryObjectType
+	{
+
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "format", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "string", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __format;
+
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "encodingCode", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "normalizedString", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __encodingCode;
+
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "characterSetCode", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "normalizedString", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __characterSetCode;
+
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "uri", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "anyURI", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __uri;
+
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "filename", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "string", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __filename;
+
+		[System.Xml.Serialization.XmlTextAttribute(DataType = "base64Binary"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public byte[] __MixedValue;
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+		public string format
+		{
+			get
+			{
+				return this.__format;
+			}
+			set
+			{
+				this.__format = value;
+			}
+		}
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+		public string encodingCode
+		{
+			get
+			{
+				return this.__encodingCode;
+			}
+			set
+			{
+				this.__encodingCode = value;
+			}
+		}
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+		public string characterSetCode
+		{
+			get
+			{
+				return this.__characterSetCode;
+			}
+			set
+			{
+				this.__characterSetCode = value;
+			}
+		}
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+		public string uri
+		{
+			get
+			{
+				return this.__uri;
+			}
+			set
+			{
+				this.__uri = value;
+			}
+		}
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+		public string filename
+		{
+			get
+			{
+				return this.__filename;
+			}
+			set
+			{
+				this.__filename = value;
+			}
+		}
+
+
+        [System.Xml.Serialization.XmlIgnore()]
+		public byte[] MixedValue
+		{
+			get
+			{
+				return this.__MixedValue;
+			}
+			set
+			{
+				this.__MixedValue = value;
+			}
+		}
+
+		public BinaryObjectType () {}
+
+		public void MakeSchemaCompliant() {}
+
+		public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+
+		public void DepthFirstTraversal(object parent, object context)
+		{
+			if (DepthFirstTraversalEvent != null)
+			{
+				DepthFirstTraversalEvent(this, parent, context);
+			}
+		}
+	}
+
+
+	
 	
 	/// <summary>
 	/// Wraps a code value for UBL documents. The code is the element text and the list attributes

@@ -14,35 +14,6 @@ namespace Syberix.Ubl21.Types.UnqualifiedData
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public class AmountType2 : AmountType
     {
-        #region Attribute members
-        
-        /// <summary>
-        /// Represents the XR危!mal危 attribute named "currencyID".
-        /// </summary>
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="currencyID", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString", Namespace="urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")]
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public string __currencyID;
-        #endregion
-        #region Object properties
-        
-        /// <summary>
-        /// XR危!mal危 attribute named "currencyID".
-        /// </summary>
-        [System.Xml.Serialization.XmlIgnore()]
-        public string currencyID
-        {
-            // Unlike the document properties, this getter does not create a value. It returns
-            // whatever is stored, null included.
-            get
-            {
-                return this.__currencyID;
-            }
-            set
-            {
-                this.__currencyID = value;
-            }
-        }
-        #endregion
         #region Object constructors
         
         /// <summary>

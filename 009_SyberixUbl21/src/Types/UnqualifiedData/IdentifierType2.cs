@@ -1,0 +1,54 @@
+namespace Syberix.Ubl21.Types.UnqualifiedData
+{
+    using System;
+    using Syberix.Ubl21.Types.CoreComponents;
+    
+    
+    /// <summary>
+    /// An XML schema complexType named "IdentifierType2" over the core IdentifierType.
+    /// </summary>
+    [Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="IdentifierType2", Namespace="urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public class IdentifierType2 : IdentifierType
+    {
+        #region Object constructors
+        
+        /// <summary>
+        /// Object constructor for type IdentifierType2.
+        /// </summary>
+        public IdentifierType2()
+        {
+        }
+        #endregion
+        
+        /// <summary>
+        /// Makes the instance document compliant with the schema definition.
+        /// </summary>
+        public new void MakeSchemaCompliant()
+        {
+            base.MakeSchemaCompliant();
+        }
+        #region XL2AST standard members
+        
+        /// <summary>
+        /// Performs a depth first traversal of the AST.
+        /// </summary>
+        public new static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        
+        /// <summary>
+        /// Performs a depth first traversal of the AST.
+        /// </summary>
+        /// <param name="parent">A reference to the parent node in the AST.</param>
+        /// <param name="context">The context when this node was reached.</param>
+        public new void DepthFirstTraversal(object parent, object context)
+        {
+            if ((DepthFirstTraversalEvent != null))
+            {
+                DepthFirstTraversalEvent(this, parent, context);
+            }
+            base.DepthFirstTraversal(parent, context);
+        }
+        #endregion
+    }
+}
