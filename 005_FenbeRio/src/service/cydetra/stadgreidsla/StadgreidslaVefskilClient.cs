@@ -10,6 +10,8 @@ namespace FenbeRio.service.cydetra.stadgreidsla
         {
         }
 
+#if NETFRAMEWORK
+        // Endpoints from app.config exist only on .NET Framework; WCF on .NET has no such constructors.
         public StadgreidslaVefskilClient(string endpointConfigurationName) :
             base(endpointConfigurationName)
         {
@@ -24,6 +26,7 @@ namespace FenbeRio.service.cydetra.stadgreidsla
             base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public StadgreidslaVefskilClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
             base(binding, remoteAddress)
