@@ -7,7 +7,6 @@ using Syberix.Ubl2.AttachedDocument;
 using Syberix.Ubl2.Helper;
 using Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Ubl2.Common.AggregateComponents;
-using Syberix.Ubl2.Common.CommonComponents;
 
 namespace Syberix.Ubl2.ApplicationResponse
 {

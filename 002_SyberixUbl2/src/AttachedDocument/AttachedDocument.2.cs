@@ -5,8 +5,6 @@ using System.Threading;
 using Syberix.Ubl2.Common.AggregateComponents;
 using Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Ubl2.Common.ExtensionComponents;
-using Syberix.Ubl2.Common.CoreComponents;
-using Syberix.Ubl2.Common.UnqualifiedDataTypes;
 using Syberix.Ubl2.Helper;
 
 namespace Syberix.Ubl2.AttachedDocument

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Collections;
-using Syberix.Ubl2.Common.UnqualifiedDataTypes;
-using Syberix.Ubl2.Common.CoreComponents;
 using Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Ubl2.Common.AggregateComponents;
 using Syberix.Ubl2.Common.ExtensionComponents;

@@ -5,6 +5,7 @@ namespace Syberix.Ubl2.Catalogue
     using System.Xml.Schema;
     using System.ComponentModel;
     using Syberix.Ubl2.Common.ExtensionComponents;
+    using Syberix.Ubl2.Common.AggregateComponents;
     
     /// <summary>
     /// XML data model for a catalogue document. Each element lives in a public double-underscore

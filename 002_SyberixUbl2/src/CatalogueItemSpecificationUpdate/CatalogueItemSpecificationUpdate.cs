@@ -2,11 +2,8 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Syberix.Ubl2.Common.CoreComponentTypes;
-using Syberix.Ubl2.Common.UnspecializedDatatypes;
 using Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Ubl2.Common.AggregateComponents;
-using Syberix.Ubl2.Common.Interfaces;
 using Syberix.Ubl2.CataloguePricingUpdate;
 using Syberix.Ubl2.CatalogueItemSpecificationUpdate;
 

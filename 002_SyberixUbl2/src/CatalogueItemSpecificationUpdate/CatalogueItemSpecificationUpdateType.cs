@@ -3,6 +3,7 @@ using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using Syberix.Ubl2.Common;
+using Syberix.Ubl2.Common.AggregateComponents;
 
 namespace Syberix.Ubl2.CatalogueItemSpecificationUpdate
 {

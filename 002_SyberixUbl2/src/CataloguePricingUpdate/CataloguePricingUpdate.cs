@@ -3,11 +3,8 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
-using Syberix.Ubl2.Common.CoreComponentTypes;
-using Syberix.Ubl2.Common.UnspecializedDatatypes;
 using Syberix.Ubl2.Common.BasicComponents;
 using Syberix.Ubl2.Common.AggregateComponents;
-using Syberix.Ubl2.Common.Interfaces;
 
 
 

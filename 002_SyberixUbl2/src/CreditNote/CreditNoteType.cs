@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml.Schema;
+using Syberix.Ubl2.Common.AggregateComponents;
 
 namespace Syberix.Ubl2.CreditNote
 {
@@ -219,14 +220,14 @@ namespace Syberix.Ubl2.CreditNote
         ///</summary>
         [XmlElement(ElementName = "BillingReference", Type = typeof(Syberix.Ubl2.Common.AggregateComponents.BillingReference), Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", IsNullable=false)]
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        public Syberix.Ubl2.CreditNote.BillingReferenceCollection __BillingReferenceCollection;
+        public Syberix.Ubl2.Common.AggregateComponents.BillingReferenceCollection __BillingReferenceCollection;
 
         /// <summary>
         ///Repeatable container for: Dispatch document reference
         ///</summary>
         [XmlElement(ElementName = "DespatchDocumentReference", Type = typeof(Syberix.Ubl2.Common.AggregateComponents.DespatchDocumentReference), Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", IsNullable=false)]
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        public Syberix.Ubl2.CreditNote.DespatchDocumentReferenceCollection __DespatchDocumentReferenceCollection;
+        public Syberix.Ubl2.Common.AggregateComponents.DespatchDocumentReferenceCollection __DespatchDocumentReferenceCollection;
 
         /// <summary>
         ///Repeatable container for: Receipt document reference
@@ -240,21 +241,21 @@ namespace Syberix.Ubl2.CreditNote
         ///</summary>
         [XmlElement(ElementName = "ContractDocumentReference", Type = typeof(Syberix.Ubl2.Common.AggregateComponents.ContractDocumentReference), Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", IsNullable=false)]
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        public Syberix.Ubl2.CreditNote.ContractDocumentReferenceCollection __ContractDocumentReferenceCollection;
+        public Syberix.Ubl2.Common.AggregateComponents.ContractDocumentReferenceCollection __ContractDocumentReferenceCollection;
 
         /// <summary>
         ///Repeatable container for: Additional document reference
         ///</summary>
         [XmlElement(ElementName = "AdditionalDocumentReference", Type = typeof(Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReference), Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", IsNullable=false)]
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        public Syberix.Ubl2.CreditNote.AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
+        public Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReferenceCollection __AdditionalDocumentReferenceCollection;
 
         /// <summary>
         ///Repeatable container for: Signature
         ///</summary>
         [XmlElement(ElementName = "Signature", Type = typeof(Syberix.Ubl2.Common.AggregateComponents.Signature), Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", IsNullable=false)]
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        public Syberix.Ubl2.CreditNote.SignatureCollection __SignatureCollection;
+        public Syberix.Ubl2.Common.AggregateComponents.SignatureCollection __SignatureCollection;
 
         /// <summary>
         ///<para>The party selling the goods or service.</para>
@@ -343,7 +344,7 @@ namespace Syberix.Ubl2.CreditNote
         ///</summary>
         [XmlElement(ElementName = "AllowanceCharge", Type = typeof(Syberix.Ubl2.Common.AggregateComponents.AllowanceCharge), Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", IsNullable=false)]
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        public Syberix.Ubl2.CreditNote.AllowanceChargeCollection __AllowanceChargeCollection;
+        public Syberix.Ubl2.Common.AggregateComponents.AllowanceChargeCollection __AllowanceChargeCollection;
 
         /// <summary>
         ///Repeatable container for: Tax Total
@@ -364,7 +365,7 @@ namespace Syberix.Ubl2.CreditNote
         ///</summary>
         [XmlElement(ElementName = "CreditNoteLine", Type = typeof(Syberix.Ubl2.Common.AggregateComponents.CreditNoteLine), Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", IsNullable=false)]
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        public Syberix.Ubl2.CreditNote.CreditNoteLineCollection __CreditNoteLineCollection;
+        public Syberix.Ubl2.Common.AggregateComponents.CreditNoteLineCollection __CreditNoteLineCollection;
 
 /// <summary>
 /// Each public property is marked XmlIgnore, so the serializer uses only the backing field. A
@@ -730,14 +731,14 @@ namespace Syberix.Ubl2.CreditNote
 /// nothing.
 /// </summary>
 [XmlIgnore]
-        public Syberix.Ubl2.CreditNote.InvoicePeriodCollection InvoicePeriodCollection
+        public Syberix.Ubl2.Common.AggregateComponents.InvoicePeriodCollection InvoicePeriodCollection
         {
            // This getter creates an empty collection on first access and never returns null.
            get
            {
                if(__InvoicePeriodCollection == null)
                {
-                   __InvoicePeriodCollection = new Syberix.Ubl2.CreditNote.InvoicePeriodCollection();
+                   __InvoicePeriodCollection = new Syberix.Ubl2.Common.AggregateComponents.InvoicePeriodCollection();
                }
                return __InvoicePeriodCollection;
            }
@@ -749,14 +750,14 @@ namespace Syberix.Ubl2.CreditNote
 /// writes nothing.
 /// </summary>
 [XmlIgnore]
-        public Syberix.Ubl2.CreditNote.DiscrepancyResponseCollection DiscrepancyResponseCollection
+        public Syberix.Ubl2.Common.AggregateComponents.DiscrepancyResponseCollection DiscrepancyResponseCollection
         {
            // This getter creates an empty collection on first access and never returns null.
            get
            {
                if(__DiscrepancyResponseCollection == null)
                {
-                   __DiscrepancyResponseCollection = new Syberix.Ubl2.CreditNote.DiscrepancyResponseCollection();
+                   __DiscrepancyResponseCollection = new Syberix.Ubl2.Common.AggregateComponents.DiscrepancyResponseCollection();
                }
                return __DiscrepancyResponseCollection;
            }
@@ -785,14 +786,14 @@ namespace Syberix.Ubl2.CreditNote
 /// This collection is serialized as repeated BillingReference elements.
 /// </summary>
 [XmlIgnore]
-        public Syberix.Ubl2.CreditNote.BillingReferenceCollection BillingReferenceCollection
+        public Syberix.Ubl2.Common.AggregateComponents.BillingReferenceCollection BillingReferenceCollection
         {
            // This getter creates an empty collection on first access and never returns null.
            get
            {
                if(__BillingReferenceCollection == null)
                {
-                   __BillingReferenceCollection = new Syberix.Ubl2.CreditNote.BillingReferenceCollection();
+                   __BillingReferenceCollection = new Syberix.Ubl2.Common.AggregateComponents.BillingReferenceCollection();
                }
                return __BillingReferenceCollection;
            }
@@ -803,14 +804,14 @@ namespace Syberix.Ubl2.CreditNote
 /// This collection is serialized as repeated DespatchDocumentReference elements.
 /// </summary>
 [XmlIgnore]
-        public Syberix.Ubl2.CreditNote.DespatchDocumentReferenceCollection DespatchDocumentReferenceCollection
+        public Syberix.Ubl2.Common.AggregateComponents.DespatchDocumentReferenceCollection DespatchDocumentReferenceCollection
         {
            // This getter creates an empty collection on first access and never returns null.
            get
            {
                if(__DespatchDocumentReferenceCollection == null)
                {
-                   __DespatchDocumentReferenceCollection = new Syberix.Ubl2.CreditNote.DespatchDocumentReferenceCollection();
+                   __DespatchDocumentReferenceCollection = new Syberix.Ubl2.Common.AggregateComponents.DespatchDocumentReferenceCollection();
                }
                return __DespatchDocumentReferenceCollection;
            }
@@ -839,14 +840,14 @@ namespace Syberix.Ubl2.CreditNote
 /// This collection is serialized as repeated ContractDocumentReference elements.
 /// </summary>
 [XmlIgnore]
-        public Syberix.Ubl2.CreditNote.ContractDocumentReferenceCollection ContractDocumentReferenceCollection
+        public Syberix.Ubl2.Common.AggregateComponents.ContractDocumentReferenceCollection ContractDocumentReferenceCollection
         {
            // This getter creates an empty collection on first access and never returns null.
            get
            {
                if(__ContractDocumentReferenceCollection == null)
                {
-                   __ContractDocumentReferenceCollection = new Syberix.Ubl2.CreditNote.ContractDocumentReferenceCollection();
+                   __ContractDocumentReferenceCollection = new Syberix.Ubl2.Common.AggregateComponents.ContractDocumentReferenceCollection();
                }
                return __ContractDocumentReferenceCollection;
            }
@@ -857,14 +858,14 @@ namespace Syberix.Ubl2.CreditNote
 /// This collection is serialized as repeated AdditionalDocumentReference elements.
 /// </summary>
 [XmlIgnore]
-        public Syberix.Ubl2.CreditNote.AdditionalDocumentReferenceCollection AdditionalDocumentReferenceCollection
+        public Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReferenceCollection AdditionalDocumentReferenceCollection
         {
            // This getter creates an empty collection on first access and never returns null.
            get
            {
                if(__AdditionalDocumentReferenceCollection == null)
                {
-                   __AdditionalDocumentReferenceCollection = new Syberix.Ubl2.CreditNote.AdditionalDocumentReferenceCollection();
+                   __AdditionalDocumentReferenceCollection = new Syberix.Ubl2.Common.AggregateComponents.AdditionalDocumentReferenceCollection();
                }
                return __AdditionalDocumentReferenceCollection;
            }
@@ -875,14 +876,14 @@ namespace Syberix.Ubl2.CreditNote
 /// This collection is serialized as repeated Signature elements.
 /// </summary>
 [XmlIgnore]
-        public Syberix.Ubl2.CreditNote.SignatureCollection SignatureCollection
+        public Syberix.Ubl2.Common.AggregateComponents.SignatureCollection SignatureCollection
         {
            // This getter creates an empty collection on first access and never returns null.
            get
            {
                if(__SignatureCollection == null)
                {
-                   __SignatureCollection = new Syberix.Ubl2.CreditNote.SignatureCollection();
+                   __SignatureCollection = new Syberix.Ubl2.Common.AggregateComponents.SignatureCollection();
                }
                return __SignatureCollection;
            }
@@ -1037,14 +1038,14 @@ namespace Syberix.Ubl2.CreditNote
 /// This collection is serialized as repeated AllowanceCharge elements.
 /// </summary>
 [XmlIgnore]
-        public Syberix.Ubl2.CreditNote.AllowanceChargeCollection AllowanceChargeCollection
+        public Syberix.Ubl2.Common.AggregateComponents.AllowanceChargeCollection AllowanceChargeCollection
         {
            // This getter creates an empty collection on first access and never returns null.
            get
            {
                if(__AllowanceChargeCollection == null)
                {
-                   __AllowanceChargeCollection = new Syberix.Ubl2.CreditNote.AllowanceChargeCollection();
+                   __AllowanceChargeCollection = new Syberix.Ubl2.Common.AggregateComponents.AllowanceChargeCollection();
                }
                return __AllowanceChargeCollection;
            }
@@ -1091,14 +1092,14 @@ namespace Syberix.Ubl2.CreditNote
 /// MakeSchemaCompliant makes sure this collection holds at least one line.
 /// </summary>
 [XmlIgnore]
-        public Syberix.Ubl2.CreditNote.CreditNoteLineCollection CreditNoteLineCollection
+        public Syberix.Ubl2.Common.AggregateComponents.CreditNoteLineCollection CreditNoteLineCollection
         {
            // This getter creates an empty collection on first access and never returns null.
            get
            {
                if(__CreditNoteLineCollection == null)
                {
-                   __CreditNoteLineCollection = new Syberix.Ubl2.CreditNote.CreditNoteLineCollection();
+                   __CreditNoteLineCollection = new Syberix.Ubl2.Common.AggregateComponents.CreditNoteLineCollection();
                }
                return __CreditNoteLineCollection;
            }

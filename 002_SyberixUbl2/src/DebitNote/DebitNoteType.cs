@@ -1,6 +1,5 @@
 namespace Syberix.Ubl2.DebitNote {
     using Syberix.Ubl2.Common;
-    using Syberix.Ubl2.Common.AggregateBaseComponents;
     using Syberix.Ubl2.Common.BasicComponents;
     using Syberix.Ubl2.Common.AggregateComponents;
     using Syberix.Ubl2.Common.ExtensionComponents;

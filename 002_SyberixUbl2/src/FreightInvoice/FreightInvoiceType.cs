@@ -6,6 +6,7 @@ namespace Syberix.Ubl2.FreightInvoice
     using System.Xml;
     using System.Xml.Serialization;
     using Syberix.Ubl2;
+    using Syberix.Ubl2.Common.AggregateComponents;
 
     /// <summary>
     ///The FreightInvoice type specifies a class to define freight invoice information. The root element of the FreightInvoice is of FreightInvoiceType type. </summary>

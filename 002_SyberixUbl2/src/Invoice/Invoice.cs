@@ -37,18 +37,18 @@ namespace Syberix.Ubl2.Invoice
         /// <summary>
         /// The event handler, that indirectories trigges the different steps of a custom DepthFirstTraversal.
         /// </summary>
-		static public event Syberix.Ubl2.Utility.DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+		static public event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 
         /// <summary>
         /// The indirection that initiates the callback to the different states of a depth first traversal
 		/// if a delegate has been installed by of a user of this schema implementation.
         /// </summary>
-        override public void DepthFirstTraversal(System.Object parent, System.Object context)
+        new public void DepthFirstTraversal(System.Object parent, System.Object context)
         {
 			// The event is static, so one handler sees every Invoice in the process; with no
 			// subscriber only the base walk runs.
 			if (DepthFirstTraversalEvent != null)
-				DepthFirstTraversalEvent((Syberix.Ubl2.ComplexTypes.IElement)this, parent, context);
+				DepthFirstTraversalEvent(this, parent, context);
 			// The handler fires for this element before the base walk reaches its children.
 			base.DepthFirstTraversal(parent, context); 
         }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using Syberix.Ubl2.Common.AggregateComponents;
 
 namespace Syberix.Ubl2.Invoice
 {

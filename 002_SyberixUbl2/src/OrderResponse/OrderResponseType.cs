@@ -1,5 +1,6 @@
 namespace Syberix.Ubl2.OrderResponse
 {
+    using Syberix.Ubl2.Common.AggregateComponents;
     /// <summary>
     /// <para lang="eng">
     /// Item

@@ -1,5 +1,6 @@
 namespace Syberix.Ubl2.Reminder
 {
+    using Syberix.Ubl2.Common.AggregateComponents;
     /// <summary>
     /// Serialized as ReminderType in the Reminder-2 namespace. The public __ fields carry the XML
     /// mapping. The properties of the same names are marked XmlIgnore and exist only for code

@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using Syberix.Ubl2.Common.AggregateComponents;
 
 namespace Syberix.Ubl2.SelfBilledCreditNote
 {

@@ -7,9 +7,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Syberix.Ubl2.Common;
 using Syberix.Ubl2.Common.BasicComponents;
-using Syberix.Ubl2.Common.CodeLists;
-using Syberix.Ubl2.Common.DataTypes;
-using Syberix.Ubl2.Common.UnqualifiedDataTypes;
 
 namespace Syberix.Ubl2.Common.AggregateComponents
 {
@@ -603,7 +600,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
             // Its entries are visited in list order, each with this line as the parent.
             if (__NoteCollection != null)
             {
-                foreach (var item in __NoteCollection)
+                foreach (Note item in __NoteCollection)
                 {
                     item.DepthFirstTraversal(this, context);
                 }
@@ -634,7 +631,7 @@ namespace Syberix.Ubl2.Common.AggregateComponents
             }
             if (__WarrantyInformationCollection != null)
             {
-                foreach (var item in __WarrantyInformationCollection)
+                foreach (WarrantyInformation item in __WarrantyInformationCollection)
                 {
                     item.DepthFirstTraversal(this, context);
                 }
@@ -665,56 +662,56 @@ namespace Syberix.Ubl2.Common.AggregateComponents
             }
             if (__ItemComparisonCollection != null)
             {
-                foreach (var item in __ItemComparisonCollection)
+                foreach (ItemComparison item in __ItemComparisonCollection)
                 {
                     item.DepthFirstTraversal(this, context);
                 }
             }
             if (__ComponentRelatedItemCollection != null)
             {
-                foreach (var item in __ComponentRelatedItemCollection)
+                foreach (ComponentRelatedItem item in __ComponentRelatedItemCollection)
                 {
                     item.DepthFirstTraversal(this, context);
                 }
             }
             if (__AccessoryRelatedItemCollection != null)
             {
-                foreach (var item in __AccessoryRelatedItemCollection)
+                foreach (AccessoryRelatedItem item in __AccessoryRelatedItemCollection)
                 {
                     item.DepthFirstTraversal(this, context);
                 }
             }
             if (__RequiredRelatedItemCollection != null)
             {
-                foreach (var item in __RequiredRelatedItemCollection)
+                foreach (RequiredRelatedItem item in __RequiredRelatedItemCollection)
                 {
                     item.DepthFirstTraversal(this, context);
                 }
             }
             if (__ReplacementRelatedItemCollection != null)
             {
-                foreach (var item in __ReplacementRelatedItemCollection)
+                foreach (ReplacementRelatedItem item in __ReplacementRelatedItemCollection)
                 {
                     item.DepthFirstTraversal(this, context);
                 }
             }
             if (__ComplementaryRelatedItemCollection != null)
             {
-                foreach (var item in __ComplementaryRelatedItemCollection)
+                foreach (ComplementaryRelatedItem item in __ComplementaryRelatedItemCollection)
                 {
                     item.DepthFirstTraversal(this, context);
                 }
             }
             if (__RequiredItemLocationQuantityCollection != null)
             {
-                foreach (var item in __RequiredItemLocationQuantityCollection)
+                foreach (RequiredItemLocationQuantity item in __RequiredItemLocationQuantityCollection)
                 {
                     item.DepthFirstTraversal(this, context);
                 }
             }
             if (__DocumentReferenceCollection != null)
             {
-                foreach (var item in __DocumentReferenceCollection)
+                foreach (DocumentReference item in __DocumentReferenceCollection)
                 {
                     item.DepthFirstTraversal(this, context);
                 }

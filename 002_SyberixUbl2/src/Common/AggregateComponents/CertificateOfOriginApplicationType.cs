@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Syberix.XmlHelpers;
 using Syberix.Ubl2.Common.BasicComponents;
 
 namespace Syberix.Ubl2.Common.AggregateComponents

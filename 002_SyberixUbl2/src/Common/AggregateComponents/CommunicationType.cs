@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Syberix.Ubl2.Common.BasicComponents;
 using ChannelCode = Syberix.Ubl2.Common.BasicComponents.ChannelCode;
-using ComponentTypeCode = Syberix.Ubl2.Common.BasicComponents.ComponentTypeCode;
 using Value = Syberix.Ubl2.Common.BasicComponents.Value;
 
 namespace Syberix.Ubl2.Common.AggregateComponents

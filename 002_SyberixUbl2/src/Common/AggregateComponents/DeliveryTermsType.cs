@@ -1,7 +1,6 @@
 namespace Syberix.Ubl2.Common.AggregateComponents
 {
 	using Syberix.Ubl2.Common.BasicComponents;
-	using Syberix.Ubl2.Common.Base;
 
 	[System.Serializable, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced), System.Xml.Serialization.XmlType(TypeName="DeliveryTermsType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
 	public class DeliveryTermsType

@@ -1,7 +1,6 @@
 namespace Syberix.Ubl2.Common.AggregateComponents
 {
 	using Syberix.Ubl2.Common.BasicComponents;
-	using Syberix.Ubl2.Common.Base;
 
 	/// <summary>
 	/// Each child is held in a public backing field that XmlSerializer writes and reads. The

@@ -1,7 +1,6 @@
 namespace Syberix.Ubl2.Common.AggregateComponents
 {
 	using Syberix.Ubl2.Common.BasicComponents;
-	using Syberix.Ubl2.Common.Base;
 
 	[System.Serializable, System.Xml.Serialization.XmlType(TypeName="DeliveryUnitType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2"), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class DeliveryUnitType

@@ -4,7 +4,6 @@ namespace Syberix.Ubl2.Common.AggregateComponents {
 	using System;
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
-	using Syberix.Library;
 
 
 	/// <summary>

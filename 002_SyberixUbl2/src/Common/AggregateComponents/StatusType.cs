@@ -6,7 +6,6 @@ namespace Syberix.Ubl2.Common.AggregateComponents
     using System.Xml.Serialization;
     using System.Xml.Schema;
 
-    using Syberix.Utilities;
     /// <summary>
     /// <para xml:lang="en">Status information: condition, reference date and time, reason, text, indication and percent.</para>
     /// <para xml:lang="it">Status information: condition, reference date and time, reason, text, indication and percent.</para>

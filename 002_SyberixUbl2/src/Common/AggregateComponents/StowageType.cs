@@ -6,7 +6,6 @@ namespace Syberix.Ubl2.Common.AggregateComponents
     using System.Xml.Serialization;
     using System.Xml.Schema;
 
-    using Syberix.Utilities;
     /// <summary>
     /// <para xml:lang="en">Container to hold information about the characteristics of a storage position.</para>
     /// <para xml:lang="it">Container to hold information about the characteristics of a storage position.</para>

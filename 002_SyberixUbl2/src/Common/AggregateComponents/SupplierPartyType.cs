@@ -6,7 +6,6 @@ namespace Syberix.Ubl2.Common.AggregateComponents
     using System.Xml.Serialization;
     using System.Xml.Schema;
 
-    using Syberix.Utilities;
     /// <summary>
     /// <para xml:lang="en">A class for supplier identifier information.</para>
     /// <para xml:lang="it">A class for supplier identifier information.</para>

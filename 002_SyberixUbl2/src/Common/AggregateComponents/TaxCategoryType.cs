@@ -1,7 +1,6 @@
 using System;
 using Syberix.Ubl2.Common.BasicComponents;
 using System.Xml.Serialization;
-using Syberix.Ubl2.Common.CoreComponentTypes;
 using Syberix.Ubl2.Common;
 using System.Xml;
 

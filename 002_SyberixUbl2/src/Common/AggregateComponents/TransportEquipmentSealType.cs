@@ -10,8 +10,6 @@ namespace Syberix.Ubl2.Common.AggregateComponents
     using Syberix.Ubl2;
     using Syberix.Ubl2.Common.BasicComponents;
     using Syberix.Ubl2.Common.AggregateComponents;
-    using Syberix.Ubl2.Common.SummaryComponents;
-    using Ubl2.Documents;
     
     
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Syberix.Ubl2.Common.Interfaces;
 using System.ComponentModel;
 
 namespace Syberix.Ubl2.Common.AggregateComponents

@@ -6,7 +6,6 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
     using Syberix.Ubl2.Types.QualifiedData;
     using Syberix.Ubl2.Types.UnqualifiedData;
-    using Syberix.Ubl2.Types.UnspecializedDatatypes;
 
     /// <summary>
     /// A measurement of a distance along an item's longest dimension.

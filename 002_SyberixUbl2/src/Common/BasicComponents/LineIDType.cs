@@ -6,7 +6,6 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
     using Syberix.Ubl2.Types.QualifiedData;
     using Syberix.Ubl2.Types.UnqualifiedData;
-    using Syberix.Ubl2.Types.UnspecializedDatatypes;
 
     /// <summary>
     /// Example A nonnegative integer used to identify a line within a list.  For example va line ID within a purchase order or invoice.

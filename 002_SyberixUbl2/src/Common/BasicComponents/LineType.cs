@@ -6,7 +6,6 @@ namespace Syberix.Ubl2.Common.BasicComponents
 
     using Syberix.Ubl2.Types.QualifiedData;
     using Syberix.Ubl2.Types.UnqualifiedData;
-    using Syberix.Ubl2.Types.UnspecializedDatatypes;
 
     /// <summary>
     /// A single line of an address, which may include, for example, a street name, post office box number or c/o.

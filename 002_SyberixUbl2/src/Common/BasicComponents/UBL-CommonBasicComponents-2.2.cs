@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
-using Syberix.Ubl2.SignatureCommonBasicComponents;
-using Syberix.Ubl2.Signature;
 using Syberix.Ubl2.Types.UnqualifiedData;
 using Syberix.Ubl2.Common.BasicComponents;
 namespace Syberix.Ubl2.Common.BasicComponents 

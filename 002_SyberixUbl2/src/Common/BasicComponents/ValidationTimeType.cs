@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Syberix.Ubl2.Types.CoreComponents;
 
 namespace Syberix.Ubl2.Common.BasicComponents
 {

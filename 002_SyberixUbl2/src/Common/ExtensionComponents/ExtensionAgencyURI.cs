@@ -1,7 +1,6 @@
 using System;
 using Syberix.Ubl2.Types.UnqualifiedData;
 using System.Xml.Schema;
-using Syberix.Ubl2.Lists.Schemes;
 using Syberix.Ubl2.Types.QualifiedData;
 
 namespace Syberix.Ubl2.Common.ExtensionComponents

@@ -1,6 +1,5 @@
 using System;
 using Syberix.Ubl2.Types.UnqualifiedData;
-using Syberix.Ubl2.Lists.Schemes;
 using Syberix.Ubl2.Types.QualifiedData;
 
 namespace Syberix.Ubl2.Common.ExtensionComponents

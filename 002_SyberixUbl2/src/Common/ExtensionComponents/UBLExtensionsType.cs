@@ -108,7 +108,7 @@ namespace Syberix.Ubl2.Common.ExtensionComponents
 
         public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
 
-        public void DepthFirstTraversal(object parent, object context)
+        public virtual void DepthFirstTraversal(object parent, object context)
         {
             if ((DepthFirstTraversalEvent != null))
             {

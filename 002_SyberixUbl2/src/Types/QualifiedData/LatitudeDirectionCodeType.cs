@@ -5,7 +5,6 @@ namespace Syberix.Ubl2.Types.QualifiedData
     using System.Xml.Serialization;
 
     using Syberix.Ubl2.Types.UnqualifiedData;
-    using Syberix.Ubl2.Types.UnspecializedDatatypes;
 
     /// <summary>
     /// The direction of the latitude measurement.

@@ -5,7 +5,6 @@ namespace Syberix.Ubl2.Types.QualifiedData
     using System.Xml.Serialization;
 
     using Syberix.Ubl2.Types.UnqualifiedData;
-    using Syberix.Ubl2.Types.UnspecializedDatatypes;
 
     /// <summary>
     /// Example A coded value that is used to determine the status of a line item, for example, &quot;Complete&quot;, &quot;Cancelled&quot; or &quot;Backordered&quot;.
@@ -30,7 +29,7 @@ namespace Syberix.Ubl2.Types.QualifiedData
         /// <summary>
         /// Totally compliance to UBL specifications.
         /// </summary>
-        public new void MakeSchemaCompliant() 
+        public new virtual void MakeSchemaCompliant() 
         {
             // Compliance is CodeType's.
             base.MakeSchemaCompliant();
@@ -79,7 +78,7 @@ namespace Syberix.Ubl2.Types.QualifiedData
 		/// </summary>
 		/// <param name="parent">The parent.</param>
 		/// <param name="context">The context.</param>
-		public new void DepthFirstTraversal(object parent, object context)
+		public new virtual void DepthFirstTraversal(object parent, object context)
 		{
 			// This type's handlers run first.
 			if (LineStatusCodeType.s_depthFirstTraversalDelegates != null)

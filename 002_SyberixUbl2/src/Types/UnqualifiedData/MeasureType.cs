@@ -86,7 +86,7 @@ namespace Syberix.Ubl2.Types.UnqualifiedData
 
 	    #region Method(s)
 	    
-		public void MakeSchemaCompliant()
+		public virtual void MakeSchemaCompliant()
 		{
 
 		}
@@ -97,7 +97,7 @@ namespace Syberix.Ubl2.Types.UnqualifiedData
 		/// hides this one.
 		/// </summary>
 		public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
-        public void DepthFirstTraversal(object parent, object context)
+        public virtual void DepthFirstTraversal(object parent, object context)
         {
 		    if (DepthFirstTraversalEvent != null)
 		    {

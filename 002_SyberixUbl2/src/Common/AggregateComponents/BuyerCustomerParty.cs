@@ -1,0 +1,32 @@
+namespace Syberix.Ubl2.Common.AggregateComponents {
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// This class only gives a CustomerPartyType the BuyerCustomerParty element name.
+    /// </summary>
+    [Serializable()]
+    [System.Xml.Serialization.XmlRootAttribute(ElementName="BuyerCustomerParty", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents" +
+        "-2", IsNullable=false)]
+    public class BuyerCustomerParty : CustomerPartyType {
+        
+        public delegate void DepthFirstTraversalDelegate(Syberix.Ubl2.Common.AggregateComponents.BuyerCustomerParty thisObject, Object parent, Object context);
+        
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        
+        public void DepthFirstTraversal(Object parent, Object context) {
+            if (DepthFirstTraversalEvent != null) {
+                DepthFirstTraversalEvent(this, parent, context);
+            }
+            base.DepthFirstTraversal(parent, context);
+        }
+        
+        public BuyerCustomerParty() {
+        }
+
+        public new void MakeSchemaCompliant() {
+            base.MakeSchemaCompliant();
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace Syberix.Ubl2.Common.AggregateComponents {
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// This class only gives a DocumentReferenceType the ContractDocumentReference element name.
+    /// </summary>
+    [Serializable()]
+    [System.Xml.Serialization.XmlRootAttribute(ElementName="ContractDocumentReference", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents" +
+        "-2", IsNullable=false)]
+    public class ContractDocumentReference : DocumentReferenceType {
+        
+        public delegate void DepthFirstTraversalDelegate(Syberix.Ubl2.Common.AggregateComponents.ContractDocumentReference thisObject, Object parent, Object context);
+        
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        
+        public void DepthFirstTraversal(Object parent, Object context) {
+            if (DepthFirstTraversalEvent != null) {
+                DepthFirstTraversalEvent(this, parent, context);
+            }
+            base.DepthFirstTraversal(parent, context);
+        }
+        
+        public ContractDocumentReference() {
+        }
+
+        public new void MakeSchemaCompliant() {
+            base.MakeSchemaCompliant();
+        }
+    }
+}

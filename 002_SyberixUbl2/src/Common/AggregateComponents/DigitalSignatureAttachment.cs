@@ -1,0 +1,32 @@
+namespace Syberix.Ubl2.Common.AggregateComponents {
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// This class only gives a AttachmentType the DigitalSignatureAttachment element name.
+    /// </summary>
+    [Serializable()]
+    [System.Xml.Serialization.XmlRootAttribute(ElementName="DigitalSignatureAttachment", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents" +
+        "-2", IsNullable=false)]
+    public class DigitalSignatureAttachment : AttachmentType {
+        
+        public delegate void DepthFirstTraversalDelegate(Syberix.Ubl2.Common.AggregateComponents.DigitalSignatureAttachment thisObject, Object parent, Object context);
+        
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        
+        public void DepthFirstTraversal(Object parent, Object context) {
+            if (DepthFirstTraversalEvent != null) {
+                DepthFirstTraversalEvent(this, parent, context);
+            }
+            base.DepthFirstTraversal(parent, context);
+        }
+        
+        public DigitalSignatureAttachment() {
+        }
+
+        public new void MakeSchemaCompliant() {
+            base.MakeSchemaCompliant();
+        }
+    }
+}

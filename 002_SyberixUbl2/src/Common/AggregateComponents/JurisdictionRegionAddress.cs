@@ -1,0 +1,32 @@
+namespace Syberix.Ubl2.Common.AggregateComponents {
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// This class only gives a AddressType the JurisdictionRegionAddress element name.
+    /// </summary>
+    [Serializable()]
+    [System.Xml.Serialization.XmlRootAttribute(ElementName="JurisdictionRegionAddress", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents" +
+        "-2", IsNullable=false)]
+    public class JurisdictionRegionAddress : AddressType {
+        
+        public delegate void DepthFirstTraversalDelegate(Syberix.Ubl2.Common.AggregateComponents.JurisdictionRegionAddress thisObject, Object parent, Object context);
+        
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        
+        public void DepthFirstTraversal(Object parent, Object context) {
+            if (DepthFirstTraversalEvent != null) {
+                DepthFirstTraversalEvent(this, parent, context);
+            }
+            base.DepthFirstTraversal(parent, context);
+        }
+        
+        public JurisdictionRegionAddress() {
+        }
+
+        public new void MakeSchemaCompliant() {
+            base.MakeSchemaCompliant();
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace Syberix.Ubl2.Common.AggregateComponents {
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// This class only gives a PartyType the Party element name.
+    /// </summary>
+    [Serializable()]
+    [System.Xml.Serialization.XmlRootAttribute(ElementName="Party", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents" +
+        "-2", IsNullable=false)]
+    public class Party : PartyType {
+        
+        public delegate void DepthFirstTraversalDelegate(Syberix.Ubl2.Common.AggregateComponents.Party thisObject, Object parent, Object context);
+        
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+        
+        public void DepthFirstTraversal(Object parent, Object context) {
+            if (DepthFirstTraversalEvent != null) {
+                DepthFirstTraversalEvent(this, parent, context);
+            }
+            base.DepthFirstTraversal(parent, context);
+        }
+        
+        public Party() {
+        }
+
+        public new void MakeSchemaCompliant() {
+            base.MakeSchemaCompliant();
+        }
+    }
+}

@@ -1,0 +1,68 @@
+namespace Syberix.Ubl2.Common.BasicComponents
+{
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    
+    /// <summary>The schema type StartDateType (udt:DateType).</summary>
+    [Serializable()]
+    [XmlType(TypeName="StartDateType", Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public class StartDateType
+    {
+    	/// <remarks/>
+    	[XmlText(DataType="date")]
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+    	public System.DateTime __MixedValue;
+    
+    	/// <remarks/>
+    	[XmlIgnoreAttribute()]
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+    	public bool __MixedValueSpecified;
+    
+    	/// <summary>
+    	/// Setting this also marks the value as specified; assigning the backing field directly
+    	/// leaves the flag unchanged.
+    	/// </summary>
+    	[XmlIgnore()]
+    	public System.DateTime MixedValue
+    	{
+    		get
+    		{
+    				return __MixedValue;
+    		}
+    		set
+    		{
+    			__MixedValue = value;
+    			__MixedValueSpecified = true;
+    		}
+    	}
+    	
+        public StartDateType()
+        {
+    	}
+    	
+    	/// <summary>
+    	/// When called, this method will modify the contents of the document to make any minor adjustments
+    	/// to the document to ensure that when it is serialized, it will comply with the UBL Schema.
+    	/// For example, it will delete any empty collections.
+    	/// </summary>
+    	public void MakeSchemaCompliant()
+    	{
+    	}
+
+        public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;
+
+        /// <summary>
+        /// This is a leaf with no child elements, so only this node is reported.
+        /// </summary>
+        public void DepthFirstTraversal(object parent, object context)
+        {
+            if (DepthFirstTraversalEvent != null)
+            {
+                DepthFirstTraversalEvent(this, parent, context);
+            }
+        }
+
+	}
+}
