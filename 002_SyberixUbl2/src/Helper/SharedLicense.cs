@@ -74,7 +74,7 @@ namespace Syberix.Ubl2.Helper
                 throw new LicenseException(licensedType, classInstance, String.Format("License is not valid: Reason: Evaluation license expired {0:d}", _license2.DateExpires));
 
             }
-            else if ((classInstance != null) && !_license2.IsFeaturePresentEx((int)FeatureContants.GetLicenseFeature(xbrlClassName2)))
+            else if ((classInstance != null) && !_license2.IsFeaturePresentEx((int)Syberix.Ubl21.Helper.FeatureContants.GetLicenseFeature(xbrlClassName2)))
             {
 
                 throw new LicenseException(classInstance.GetType(), classInstance, String.Format("License is not valid: Reason: Document type '{0}' not licensed", xbrlClassName2));
