@@ -13,6 +13,7 @@ using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Composer.Ubl21.Components;
 using Syberix.Composer.Shared;
+using Text = Syberix.Composer.Ubl21.Components.Text;
 
 namespace Syberix.Composer.Ubl21
 {

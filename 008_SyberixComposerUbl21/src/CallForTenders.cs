@@ -22,6 +22,9 @@ using TenderingTerms = Syberix.Composer.Ubl21.Components.TenderingTerms;
 using TenderingProcess = Syberix.Composer.Ubl21.Components.TenderingProcess;
 using ProcurementProject = Syberix.Composer.Ubl21.Components.ProcurementProject;
 using ProcurementProjectLot = Syberix.Composer.Ubl21.Components.ProcurementProjectLot;
+using CustomerParty = Syberix.Composer.Ubl21.Components.CustomerParty;
+using DateType = Syberix.Ubl21.Types.UnqualifiedData.DateType;
+using Text = Syberix.Composer.Ubl21.Components.Text;
 
 namespace Syberix.Composer.Ubl21
 {

@@ -16,6 +16,13 @@ using Syberix.Ubl21.Types.CoreComponents;
 using Syberix.Ubl21.Types.UnqualifiedData;
 using Syberix.Ubl21.Helper;
 using UBLCatalogue = Syberix.Ubl21.Catalogue.Catalogue;
+using CatalogueReference = Syberix.Composer.Ubl21.Components.CatalogueReference;
+using Contract = Syberix.Composer.Ubl21.Components.Contract;
+using CustomerParty = Syberix.Composer.Ubl21.Components.CustomerParty;
+using DateType = Syberix.Ubl21.Types.UnqualifiedData.DateType;
+using Period = Syberix.Composer.Ubl21.Components.Period;
+using SupplierParty = Syberix.Composer.Ubl21.Components.SupplierParty;
+using Text = Syberix.Composer.Ubl21.Components.Text;
 
 namespace Syberix.Composer.Ubl21
 {

@@ -5,20 +5,19 @@ using System.ComponentModel;
 using System.IO;
 using System.Text;
 using Syberix.Composer.Ubl21.Components;
-using Syberix.Composer.Ubl21.Helper;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Composer.Shared;
 using Syberix.Ubl21.CreditNote;
 using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Types.CoreComponents;
-using Syberix.Ubl21.Types.QualifiedData;
 using Syberix.Ubl21.Types.UnqualifiedData;
 using Syberix.Ubl21.Helper;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.InteropServices;
 using Syberix.Utility.Xml;
+using Text = Syberix.Composer.Ubl21.Components.Text;
 
 namespace Syberix.Composer.Ubl21
 {
@@ -3516,6 +3515,7 @@ namespace Syberix.Composer.Ubl21
                         this.SetDocument(transform);
 
                     }
+                    else throw;
                 }
             }
             else

@@ -34,6 +34,10 @@ using DocumentReference = Syberix.Composer.Ubl21.Components.DocumentReference;
 using Response = Syberix.Composer.Ubl21.Components.Response;
 using Period = Syberix.Composer.Ubl21.Components.Period;
 using Payment = Syberix.Composer.Ubl21.Components.Payment;
+using CustomerParty = Syberix.Composer.Ubl21.Components.CustomerParty;
+using ExchangeRate = Syberix.Composer.Ubl21.Components.ExchangeRate;
+using SupplierParty = Syberix.Composer.Ubl21.Components.SupplierParty;
+using Text = Syberix.Composer.Ubl21.Components.Text;
 
 namespace Syberix.Composer.Ubl21
 {

@@ -21,6 +21,7 @@ using Syberix.Composer.Ubl21.Interfaces;
 namespace Syberix.Composer.Ubl21
 {
     using Syberix.Composer.Ubl21.Components;
+    using DateType = Syberix.Ubl21.Types.UnqualifiedData.DateType;
 
     /// <summary>
     /// The despatch advice document is to the buyer what the advanced shipping notice (ASN) is to the seller. From the seller's perspective, the

@@ -4,7 +4,6 @@ using Syberix.Ubl21.Forecase;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Composer.Ubl21.Components;
 using Syberix.Composer.Shared;
-using Syberix.Utility;
 
 namespace Syberix.Composer.Ubl21
 {

@@ -11,7 +11,6 @@ using Syberix.Composer.Ubl21.Components;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Composer.Shared;
 using Syberix.Ubl21.Types.UnqualifiedData;
-using Syberix.Utility;
 using LogicNP.CryptoLicensing;
 using Syberix.Ubl21.Helper;
 

@@ -20,6 +20,7 @@ using Text = Syberix.Composer.Ubl21.Components.Text;
 using Signature = Syberix.Composer.Ubl21.Components.Signature;
 using Party = Syberix.Composer.Ubl21.Components.Party;
 using GoodsItemItineraryDocument = Syberix.Ubl21.GoodsItemItinerary.GoodsItemItinerary;
+using DateType = Syberix.Ubl21.Types.UnqualifiedData.DateType;
 
 namespace Syberix.Composer.Ubl21
 {

@@ -9,7 +9,6 @@ using Syberix.Composer.Ubl21.Components;
 
 using LogicNP.CryptoLicensing;
 
-using Common = Syberix.Ubl21.Common;
 using CAC = Syberix.Ubl21.Common.AggregateComponents;
 using CBC = Syberix.Ubl21.Common.BasicComponents;
 using Document = Syberix.Ubl21.InventoryReport;
@@ -17,10 +16,10 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.IO;
 using System.Xml;
-using Syberix.Utility;
 
 namespace Syberix.Composer.Ubl21
 { 
+    using Common = Syberix.Ubl21.Common;
     /// <summary>
     /// COM-visible wrapper for an inventory report document. Each single-valued field has a
     /// companion "Set" flag, and only flagged fields are copied into the schema object on output.
@@ -41,7 +40,7 @@ namespace Syberix.Composer.Ubl21
             // The shared license is registered with the provider before LicenseManager.Validate
             // runs, so validation checks that license instead of searching for one. This order
             // must stay.
-            _license = Ubl21.Helper.SharedLicense.GetLicense();
+            _license = Syberix.Ubl21.Helper.SharedLicense.GetLicense();
 
             CryptoLicenseProvider.SetLicense(typeof(InventoryReport), _license);
 
@@ -56,7 +55,7 @@ namespace Syberix.Composer.Ubl21
 
             // Final check on the license that was picked. It runs after the field is settled, so
             // it sees the validated instance.
-            Ubl21.Helper.SharedLicense.AssertLicense(this);
+            Syberix.Ubl21.Helper.SharedLicense.AssertLicense(this);
         }
 
         private IUBLExtensions _uBLExtensions;

@@ -3986,6 +3986,7 @@ readonly CryptoLicense _license;
                         // Then retry
                         SetDocument(output);
                     } 
+                    else throw;
                 }
 
 				// This return also covers the fallback path, after the recursive load.

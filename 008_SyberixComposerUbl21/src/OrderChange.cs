@@ -18,6 +18,8 @@ using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Composer.Shared;
 
 using LogicNP.CryptoLicensing;
+using DateType = Syberix.Ubl21.Types.UnqualifiedData.DateType;
+using Text = Syberix.Composer.Ubl21.Components.Text;
 
 namespace Syberix.Composer.Ubl21
 {

@@ -10,10 +10,8 @@ using System.Xml.Serialization;
 using Syberix.Composer.Ubl21.Components;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Composer.Shared;
-using Syberix.Composer.Ubl21.Exceptions;
 using Syberix.Ubl21.Helper;
 using Syberix.Ubl21.RemittanceAdvice;
-using Attribute = Syberix.Ubl21.Common.BasicComponents.Attribute;
 
 namespace Syberix.Composer.Ubl21
 {

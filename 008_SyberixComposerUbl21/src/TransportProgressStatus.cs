@@ -12,6 +12,7 @@ using Syberix.Composer.Ubl21.Components;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.TransportProgressStatus;
+using Text = Syberix.Composer.Ubl21.Components.Text;
 
 namespace Syberix.Composer.Ubl21
 {

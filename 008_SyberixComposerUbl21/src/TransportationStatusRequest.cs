@@ -12,7 +12,6 @@ using Syberix.Composer.Ubl21.Components;
 using Syberix.Ubl21.TransportationStatusRequest;
 using Syberix.Ubl21.Types.UnqualifiedData;
 using Syberix.Composer.Shared;
-using Syberix.Utility;
 using Syberix.Ubl21.Helper;
 
 namespace Syberix.Composer.Ubl21

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Syberix.Composer.Ubl21.Helper;
 using Syberix.Composer.Ubl21.Interfaces;
 
 namespace Syberix.Composer.Ubl21.Components

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 using iUBLType = Syberix.Ubl21;
 
-using Syberix.Composer.Ubl21.Extensions;
 using Syberix.Composer.Ubl21.Interfaces;
 
 using Syberix.Ubl21.Types.UnqualifiedData;
@@ -15,8 +14,6 @@ using AggregateComponents = Syberix.Ubl21.Common.AggregateComponents;
 
 using Syberix.Ubl21.Common.BasicComponents;
 
-using Syberix.Utility.Collections;
-using iCollections = Syberix.Utility.Collections;
 
 namespace Syberix.Composer.Ubl21.Components
 {

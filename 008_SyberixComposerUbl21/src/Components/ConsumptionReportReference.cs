@@ -5,8 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Syberix.Composer.Ubl21.Exceptions;
-using Syberix.Composer.Ubl21.Helper;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Ubl21.Common;
 using Syberix.Ubl21.Common.AggregateComponents;

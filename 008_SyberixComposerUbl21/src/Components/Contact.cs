@@ -3,8 +3,6 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
-using Syberix.Composer.Ubl21.Exceptions;
-using Syberix.Composer.Ubl21.Helper;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Ubl21.Common;
 using Syberix.Ubl21.Common.AggregateComponents;

@@ -4,7 +4,6 @@ using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Composer.Ubl21.Interfaces;
 using System.Collections.Generic;
-using UTime = Syberix.Utility.MyTime;
 
 namespace Syberix.Composer.Ubl21.Components
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Syberix.Composer.Ubl21.Helpers;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Ubl21.Common.AggregateComponents;
 using CorporateRegistrationSchemeType = Syberix.Ubl21.Common.AggregateComponents.CorporateRegistrationSchemeType;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Syberix.Composer.Ubl21.Helpers;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Ubl21.Common.AggregateComponents;
 using CountryType = Syberix.Ubl21.Common.AggregateComponents.CountryType;

@@ -311,7 +311,7 @@ namespace Syberix.Composer.Ubl21.Components
                 outerObject.ListVersionID = ((Syberix.Ubl21.Types.CoreComponents.CodeType)innerObject).listVersionID;
             }
 
-            if (((Syberix.Ubl21.Types.CoreComponents.CodeType)innerObject).__nca6f1ddeec46a8300f84674b != null)
+            if (((Syberix.Ubl21.Types.CoreComponents.CodeType)innerObject).__name != null)
             {
                 outerObject.Name = ((Syberix.Ubl21.Types.CoreComponents.CodeType)innerObject).name;
             }

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using UT = Syberix.Ubl21.Types.UnqualifiedData;
-using Common = Syberix.Ubl21.Common;
 using System.Runtime.InteropServices;
 
 namespace Syberix.Composer.Ubl21.Components
 {
+    using Common = Syberix.Ubl21.Common;
 	/// <summary>
 	/// The COM class interface is None, so COM clients reach members only through IDebitNoteLine.
 	/// Members marked ComVisible(false) are available only to .NET callers.

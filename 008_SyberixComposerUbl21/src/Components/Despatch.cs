@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Common.BasicComponents;
-using Syberix.Ubl21.Types.CodeList;
 using Syberix.Ubl21.Types.UnqualifiedData;
+using DateType = Syberix.Ubl21.Types.UnqualifiedData.DateType;
 
 namespace Syberix.Composer.Ubl21.Components
 {

@@ -7,6 +7,7 @@ using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Types.CoreComponents;
 using Syberix.Utility;
+using MeasureType = Syberix.Ubl21.Types.CoreComponents.MeasureType;
 
 namespace Syberix.Composer.Ubl21.Components
 {

@@ -5,13 +5,7 @@ namespace Syberix.Composer.Ubl21.Components {
     using Syberix.Utility;
     using Syberix.Ubl21.Common.BasicComponents;
     using Syberix.Ubl21.Common.AggregateComponents;
-    using Syberix.Ubl21.Complex.CommonBasic;
-    using Syberix.Ubl21.Complex.CommonAggregate;
-    using Syberix.Ubl21.Functions.CommonExtensionComponents;
-    using Syberix.Ubl21.Functions.UnqualifiedData;
     using Syberix.Ubl21.Types.UnqualifiedData;
-    using Syberix.Ubl21.Common.SignatureComponents;
-    using Syberix.Ubl21.UBLDocument.CommonExtensionComponents;
 
     /// <summary>
     /// COM clients bind through IEvaluationCriterion only, since no class interface is generated;

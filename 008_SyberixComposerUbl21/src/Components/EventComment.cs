@@ -4,13 +4,8 @@ namespace Syberix.Composer.Ubl21.Components {
     using Syberix.Utility;
     using Syberix.Ubl21.Common.BasicComponents;
     using Syberix.Ubl21.Common.AggregateComponents;
-    using Syberix.Ubl21.Complex.CommonBasic;
-    using Syberix.Ubl21.Complex.CommonAggregate;
-    using Syberix.Ubl21.Functions.CommonExtensionComponents;
-    using Syberix.Ubl21.Functions.UnqualifiedData;
     using Syberix.Ubl21.Types.UnqualifiedData;
-    using Syberix.Ubl21.Common.SignatureComponents;
-    using Syberix.Ubl21.UBLDocument.CommonExtensionComponents;
+    using DateType = Syberix.Ubl21.Types.UnqualifiedData.DateType;
 
     /// <summary>
     /// COM clients bind through IEventComment only; the fixed Guid keeps the CLSID stable.

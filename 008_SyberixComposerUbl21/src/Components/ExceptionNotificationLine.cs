@@ -12,7 +12,7 @@ using Syberix.Composer.Ubl21.Components;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Types.CoreComponents;
-using Syberix.Ubl21.Common.QualifiedDataTypes;
+using MeasureType = Syberix.Ubl21.Types.CoreComponents.MeasureType;
 
 
 

@@ -10,12 +10,9 @@ namespace Syberix.Composer.Ubl21.Components
 	using AggregateComponents = Syberix.Ubl21.Common.AggregateComponents;
 	
 	using Type = Syberix.Ubl21.Types;
-	using CommonType = Syberix.Ubl21.Types.CommonBasicComponents;
 	using CoreType = Syberix.Ubl21.Types.CoreComponents;
 	using UQDataType = Syberix.Ubl21.Types.UnqualifiedData;
 	
-	using Enum = Syberix.Ubl21.Enums;
-	using CommonEnum = Syberix.Ubl21.Enums.CommonBasicComponents;
 	
 	/// <summary>
 	/// COM-exposed wrapper over the account aggregate. Each optional field pairs a value with a Set

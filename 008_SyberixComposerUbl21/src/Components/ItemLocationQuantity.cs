@@ -3,12 +3,7 @@ using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Common.BasicComponents;
-using Syberix.Ubl21.Common.CodeLists;
-using Syberix.Ubl21.Common.Ids;
-using Syberix.Ubl21.Signature;
 using Syberix.Ubl21.Types.CoreComponents;
-using Syberix.Ubl21.Types.Identifiers;
-using Syberix.Ubl21.Types.QualifiedData;
 using Syberix.Ubl21.Types.UnqualifiedData;
 
 namespace Syberix.Composer.Ubl21.Components

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Syberix.Composer.Ubl21.Interfaces;
-using Syberix.Composer.Ubl21.ErrorLog;
 using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Common.BasicComponents;
 

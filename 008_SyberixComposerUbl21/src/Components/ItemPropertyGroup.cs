@@ -3,7 +3,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Syberix.Composer.Ubl21.Interfaces;
-using Syberix.Composer.Ubl21.ErrorLog;
 using Syberix.Ubl21.Common.AggregateComponents;
 
 #endregion

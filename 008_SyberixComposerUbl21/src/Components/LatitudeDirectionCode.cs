@@ -5,7 +5,6 @@ namespace Syberix.Composer.Ubl21.Components
 	using System.Security.Cryptography;
 	using System.Xml.Serialization;
 	using Syberix.Composer.Ubl21.Interfaces;
-	using Syberix.Utility.Validation;
 
 
 	/// <summary>

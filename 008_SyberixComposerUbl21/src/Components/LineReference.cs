@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Syberix.SchemaValidation;
 using Syberix.Composer.Ubl21.Interfaces;
-using Syberix.Basic;
 using InnerNamespace = Syberix.Ubl21.Common.AggregateComponents;
 
 namespace Syberix.Composer.Ubl21.Components

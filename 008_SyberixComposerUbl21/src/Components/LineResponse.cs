@@ -2,9 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
-using Syberix.SchemaValidation;
 using Syberix.Composer.Ubl21.Interfaces;
-using Syberix.Basic;
 using InnerNamespace = Syberix.Ubl21.Common.AggregateComponents;
 
 namespace Syberix.Composer.Ubl21.Components

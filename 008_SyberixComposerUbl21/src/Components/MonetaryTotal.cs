@@ -5,7 +5,6 @@ using ClaimsUnqualifiedDataTypes=Syberix.Ubl21.Types.UnqualifiedData;
 using OrderManagementAggregate = Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Types;
 using System.Runtime.InteropServices;
-using Syberix.Composer.Ubl21.Helper;
 using Syberix.Composer.Ubl21.Interfaces;
 
 namespace Syberix.Composer.Ubl21.Components

@@ -4,6 +4,7 @@ using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Types.CoreComponents;
+using PriceType = Syberix.Ubl21.Common.AggregateComponents.PriceType;
 
 // ReSharper disable InconsistentNaming
 // ReSharper disable InheritdocConsiderUsage

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 using Syberix.Composer.Ubl21.Interfaces;
-using Common = Syberix.Ubl21.Common;
 
 namespace Syberix.Composer.Ubl21.Components
 {
+    using Common = Syberix.Ubl21.Common;
     /// <summary>
     /// COM-visible wrapper over the document model's procurement project; with
     /// ClassInterfaceType.None, COM clients reach it only through IProcurementProject, so members

@@ -1,6 +1,5 @@
 using System;
 using Syberix.Composer.Ubl21.Interfaces;
-using Syberix.Ubl21.Common.SpecialTypes;
 
 namespace Syberix.Composer.Ubl21.Components
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Syberix.Composer.Ubl21.Interfaces;
-using Syberix.Ubl21.Common.SpecialTypes;
 
 namespace Syberix.Composer.Ubl21.Components
 {

@@ -5,6 +5,7 @@ using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Types.UnqualifiedData;
 using Syberix.Composer.Ubl21.Interfaces;
+using DateType = Syberix.Ubl21.Types.UnqualifiedData.DateType;
 
 namespace Syberix.Composer.Ubl21.Components
 {

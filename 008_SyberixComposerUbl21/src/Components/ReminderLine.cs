@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Ubl21.Common.AggregateComponents;
-using Syberix.Ubl21.Types.QualifiedDataTypes;
 
 namespace Syberix.Composer.Ubl21.Components
 {

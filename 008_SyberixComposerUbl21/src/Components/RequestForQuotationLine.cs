@@ -1,18 +1,11 @@
 using System;
 
-using Syberix.Composer.Ubl21.Helper;
 using Syberix.Composer.Ubl21.Interfaces;
 
 using Syberix.Utility;
-using  Iso3166 = SyberixIso3166;
-using  Iso4217 = SyberixIso4217;
-using  Iso639 = SyberixIso639;
 
 
 using UBL = Syberix.Ubl21;
-using ubn = Syberix.Ubl21.Components.BasicComponents;
-using ubl = Syberix.Ubl21.Components;
-using ubd = Syberix.Ubl21.Components.UnqualifiedDataTypes;
 using ubc = Syberix.Ubl21.Common;
 using cactype = Syberix.Ubl21.Common.AggregateComponents;
 using bctype = Syberix.Ubl21.Common.BasicComponents;

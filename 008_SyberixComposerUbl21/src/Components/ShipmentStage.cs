@@ -6,6 +6,7 @@ using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Ubl21.Types.UnqualifiedData;
 using Syberix.Composer.Ubl21.Interfaces;
 using System.Runtime.InteropServices;
+using DateType = Syberix.Ubl21.Types.UnqualifiedData.DateType;
 
 namespace Syberix.Composer.Ubl21.Components
 {

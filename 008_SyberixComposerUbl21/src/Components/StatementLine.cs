@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Syberix.Composer.Ubl21.Helpers;
 using Syberix.Composer.Ubl21.Interfaces;
-using FW = Syberix.Ubl21.Common.FrameworkComponents;
-using UC = Syberix.Ubl21.Common.UnqualifiedDataTypes;
-using QDT = Syberix.Ubl21.Common.QualifiedDataTypes;
 using BC = Syberix.Ubl21.Common.BasicComponents;
 using AC = Syberix.Ubl21.Common.AggregateComponents;
-using CUSTOM = Syberix.Ubl21.Custom;
 using Syberix.Ubl21.Types.UnqualifiedData;
 
 

@@ -3,7 +3,6 @@ namespace Syberix.Composer.Ubl21.Components
 	using System;
 	using System.Runtime.InteropServices;
 
-	using Syberix.Composer.Ubl21.Helper;
 	using Syberix.Composer.Ubl21.Interfaces;
 
 	using OuterInterface = Syberix.Composer.Ubl21.Interfaces.ISubstitutionStatusCode;

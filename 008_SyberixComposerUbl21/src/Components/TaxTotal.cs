@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Syberix.Components.Serialization.Abstraction;
-using Syberix.Components.Serialization.Attributes;
-using Syberix.Composer.Ubl21.Attributes;
 using Syberix.Ubl21.Common.AggregateComponents;
-using Syberix.Composer.Ubl21.Documents;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Utility;
 using Syberix.Ubl21.Types.UnqualifiedData;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 using Syberix.Composer.Ubl21.Interfaces;
-using Syberix.Composer.Ubl21.Helpers;
 using Syberix.Ubl21.Types.UnqualifiedData;
 using Syberix.Ubl21.Types.CoreComponents;
 using Syberix.Ubl21.Common.AggregateComponents;

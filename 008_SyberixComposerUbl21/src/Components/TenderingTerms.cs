@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Syberix.Composer.Ubl21.Helper;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Ubl21.Common.AggregateComponents;
 

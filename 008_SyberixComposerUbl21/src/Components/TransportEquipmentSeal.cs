@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Ubl21.Types.UnqualifiedData;
-using Syberix.Ubl21.Xml;
 
 namespace Syberix.Composer.Ubl21.Components {
 	/// <summary>

@@ -5,7 +5,7 @@ using Syberix.Ubl21.Common.AggregateComponents;
 using Syberix.Ubl21.Common.BasicComponents;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Ubl21.Types.UnqualifiedData;
-using Syberix.Ubl21.Xml;
+using DateType = Syberix.Ubl21.Types.UnqualifiedData.DateType;
 
 namespace Syberix.Composer.Ubl21.Components {
 	/// <summary>

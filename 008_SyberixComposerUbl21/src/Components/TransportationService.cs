@@ -1,14 +1,13 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Syberix.Composer.Ubl21.Helper;
 using System.Runtime.InteropServices;
-using Common = Syberix.Ubl21.Common;
 using UnqualifiedTypes = Syberix.Ubl21.Types.UnqualifiedData;
 using CoreTypes = Syberix.Ubl21.Types.CoreComponents;
 
 namespace Syberix.Composer.Ubl21.Components
 {
+    using Common = Syberix.Ubl21.Common;
     /// <summary>
     /// COM-visible class with no generated class interface. COM clients reach it only through
     /// ITransportationService, so members meant for COM must be declared on that interface.

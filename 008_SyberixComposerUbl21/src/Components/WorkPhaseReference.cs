@@ -6,6 +6,7 @@ using Syberix.Ubl21.Types.CoreComponents;
 using System.Collections.Generic;
 using System;
 using System.Runtime.InteropServices;
+using DateType = Syberix.Ubl21.Types.UnqualifiedData.DateType;
 
 namespace Syberix.Composer.Ubl21.Components
 {

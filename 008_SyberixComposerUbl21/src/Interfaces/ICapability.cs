@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Syberix.Composer.Ubl21.Interfaces;
-using Syberix.Composer.Ubl21.Factories;
 using Syberix.Utility;
 
 namespace Syberix.Composer.Ubl21.Interfaces

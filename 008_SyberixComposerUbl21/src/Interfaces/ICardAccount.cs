@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Syberix.Composer.Ubl21.Interfaces;
-using Syberix.Composer.Ubl21.Factories;
 using Syberix.Utility;
 
 namespace Syberix.Composer.Ubl21.Interfaces

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Syberix.Utility.Structures;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 

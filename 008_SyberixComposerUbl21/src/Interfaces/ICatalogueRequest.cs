@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Syberix.Composer.Ubl21.Helper;
-using Syberix.Utility.Structures;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 

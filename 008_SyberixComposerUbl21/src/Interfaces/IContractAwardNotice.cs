@@ -1,4 +1,3 @@
-using Syberix.Composer.Ubl21.Helper;
 
 namespace Syberix.Composer.Ubl21.Interfaces
 {
@@ -6,7 +5,6 @@ namespace Syberix.Composer.Ubl21.Interfaces
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
 	using System.Xml.XPath;
-	using Syberix.Composer.Ubl21.Helper;
 	
     /// <summary>
     /// Advanced Interface to generate ContractAwardNotice UBL 2.1 XML documents

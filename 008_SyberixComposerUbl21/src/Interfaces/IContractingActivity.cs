@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Syberix.Composer.Ubl21.Helper;
 namespace Syberix.Composer.Ubl21.Interfaces
 {
 	/// <summary>Schema fragment(s) for this interface:</summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Syberix.Composer.Ubl21.Helper;
 
 namespace Syberix.Composer.Ubl21.Interfaces
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Syberix.Composer.Ubl21.Implementations;
 
 namespace Syberix.Composer.Ubl21.Interfaces
 {

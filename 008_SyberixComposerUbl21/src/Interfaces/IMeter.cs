@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Syberix.Composer.Ubl21.Implementations;
 
 namespace Syberix.Composer.Ubl21.Interfaces
 {

@@ -1,5 +1,4 @@
 using System;
-using Syberix.Composer.Ubl21.Implementations;
 using System.Runtime.InteropServices;
 
 namespace Syberix.Composer.Ubl21.Interfaces

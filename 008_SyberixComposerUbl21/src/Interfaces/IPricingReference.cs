@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Syberix.Composer.Ubl21.Helper;
 
 namespace Syberix.Composer.Ubl21.Interfaces
 {

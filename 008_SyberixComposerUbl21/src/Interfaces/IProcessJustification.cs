@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using Syberix.Composer.Ubl21.Helper;
 
 namespace Syberix.Composer.Ubl21.Interfaces
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
-using Syberix.Composer.Ubl21.Helper;
 
 namespace Syberix.Composer.Ubl21.Interfaces
 {

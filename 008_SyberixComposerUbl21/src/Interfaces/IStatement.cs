@@ -5,9 +5,6 @@ namespace Syberix.Composer.Ubl21.Interfaces
     using System.Runtime.InteropServices;
     using System.Xml;
 
-    using Syberix.Composer.Ubl21.Helper;
-    using Syberix.Composer.Ubl21.Tools;
-    using Syberix.Utility.Validator;
  
     /// <summary>
     ///   <para>A collection of statement details.</para>

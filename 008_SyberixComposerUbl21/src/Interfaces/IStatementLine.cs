@@ -4,8 +4,6 @@ namespace Syberix.Composer.Ubl21.Interfaces
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
 
-    using Syberix.Composer.Ubl21.Tools;
-    using Syberix.Utility.Validator;
  
     /// <summary>
     ///   <para>The IStatementLine interface.

@@ -1,6 +1,5 @@
 namespace Syberix.Composer.Ubl21.Interfaces
 {
-    using Syberix.Composer.Ubl21.Helper;
 
     using System;
     using System.Collections.Generic;

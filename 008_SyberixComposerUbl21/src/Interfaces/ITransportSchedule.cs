@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Syberix.Utility;
-using System.Runtime.InteropServices.CustomMarshalers;
 
 namespace Syberix.Composer.Ubl21.Interfaces {
 	/// <summary>
