@@ -30,6 +30,8 @@ namespace ServiceStandIn
         static readonly Dictionary<string, Func<StandInService>> Registered = new Dictionary<string, Func<StandInService>>
         {
             ["/stadgreidsla"] = () => new StadgreidslaStandIn(),
+            ["/torrivex/basic"] = () => new TorrivexBasicStandIn(),
+            ["/torrivex/iobs"] = () => new TorrivexClaimsStandIn(),
         };
 
         /// <summary>The one account every service accepts.</summary>
