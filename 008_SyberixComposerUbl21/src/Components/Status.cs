@@ -51,7 +51,7 @@ namespace Syberix.Composer.Ubl21.Components
         private string _reliabilityPercentFormat;
         private bool _reliabilityPercentFormatSet;
 
-        private List<IText> _conditionList = new List<IText>();
+        private List<ICondition2> _conditionList = new List<ICondition2>();
 
         public Status()
         {
@@ -405,12 +405,12 @@ namespace Syberix.Composer.Ubl21.Components
             _reliabilityPercentFormatSet = false;
         }
 
-        public void AddCondition(IText condition)
+        public void AddCondition(ICondition2 condition)
         {
-            _conditionList.Add((IText) ((Text) condition).Clone());
+            _conditionList.Add((ICondition2) ((Condition2) condition).Clone());
         }
 
-        public IText GetCondition(int index)
+        public ICondition2 GetCondition(int index)
         {
             return _conditionList[index];
         }
@@ -431,7 +431,7 @@ namespace Syberix.Composer.Ubl21.Components
         }
 
         [ComVisible(false)]
-        public List<IText> ConditionList
+        public List<ICondition2> ConditionList
         {
             get { return _conditionList; }
         }
@@ -500,12 +500,11 @@ namespace Syberix.Composer.Ubl21.Components
                     _reliabilityPercent;
             }
             ((System.Collections.ArrayList) innerObject.ConditionCollection).Clear();
-            // Conditions map to the general TextType rather than a named element class and are
-            // added through the ArrayList cast.
+            // Conditions are added through the ArrayList cast.
             for (int l = 0; (l < GetConditionCount()); l = (l + 1))
             {
-                Syberix.Ubl21.Types.CoreComponents.TextType innerElement = new Syberix.Ubl21.Types.CoreComponents.TextType();
-                ((Text) _conditionList[l]).SetInnerClass(innerElement);
+                Syberix.Ubl21.Common.AggregateComponents.Condition2 innerElement = new Syberix.Ubl21.Common.AggregateComponents.Condition2();
+                ((Condition2) _conditionList[l]).SetInnerClass(innerElement);
                 ((System.Collections.ArrayList) innerObject.ConditionCollection).Add(innerElement);
             }
         }
@@ -576,10 +575,10 @@ namespace Syberix.Composer.Ubl21.Components
                 retObject.ReliabilityPercent = ((Syberix.Ubl21.Types.CoreComponents.NumericType) innerObject.
                     ReliabilityPercent).MixedValue;
             }
-            foreach (Syberix.Ubl21.Types.CoreComponents.TextType innerElement in
+            foreach (Syberix.Ubl21.Common.AggregateComponents.Condition2 innerElement in
                 (System.Collections.ArrayList) innerObject.__ConditionCollection)
             {
-                Text outerElement = new Text();
+                Condition2 outerElement = new Condition2();
                 retObject.AddCondition(outerElement.SetOuterClass(innerElement));
             }
             return retObject;
@@ -647,9 +646,9 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 retObject.ReliabilityPercentFormat = _reliabilityPercentFormat;
             }
-            foreach (Text element in _conditionList)
+            foreach (Condition2 element in _conditionList)
             {
-                retObject._conditionList.Add((IText) element.Clone());
+                retObject._conditionList.Add((ICondition2) element.Clone());
             }
             return retObject;
         }

@@ -272,7 +272,7 @@ namespace Syberix.Composer.Ubl21.Interfaces
         ///   <para><i>condition</i>: The condition to add to the condition list. It cannot be null</para>
         /// </summary>
         [DispId(116854793), ComVisible(true)]
-        void AddCondition(IText condition);
+        void AddCondition(ICondition2 condition);
 
         /// <summary>
         ///   <para>Returns the condition at the specified position within the condition list.</para>
@@ -280,7 +280,7 @@ namespace Syberix.Composer.Ubl21.Interfaces
         ///   <para><b>Return:</b> The condition at the specified position within the condition list.
         /// </summary>
         [DispId(116854794), ComVisible(true)]
-        IText GetCondition(int index);
+        ICondition2 GetCondition(int index);
 
         /// <summary>
         ///   <para>Gets the number of Condition elements.</para>
@@ -305,6 +305,6 @@ namespace Syberix.Composer.Ubl21.Interfaces
         ///   <para>The list of conditions.</para>
         /// </summary>
         [ComVisible(false)]
-        List<IText> ConditionList { get; }
+        List<ICondition2> ConditionList { get; }
     }
 }
