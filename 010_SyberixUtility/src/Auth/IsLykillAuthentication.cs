@@ -90,7 +90,7 @@ namespace Syberix.Utility.Auth
                 throw new UserException("SAML certificate is not valid");
             }
 
-            var cert = new X509Certificate2(Encoding.Default.GetBytes(nodeCertificateList[0].InnerText));
+            var cert = new X509Certificate2(Convert.FromBase64String(nodeCertificateList[0].InnerText));
 
             if (!saml.CheckSignature(cert, false))
             {

@@ -1,0 +1,63 @@
+using System;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Xml;
+using Syberix.Utility.Security;
+using Xunit;
+
+namespace Syberix.Tests.Utility
+{
+    public class SignatureTests
+    {
+        private static readonly X509Certificate2 Signer =
+            TestCertificates.Make("CN=Test Signer, O=Syberix Test", new RSACryptoServiceProvider(2048));
+
+        private static XmlDocument Document()
+        {
+            var document = new XmlDocument();
+            document.LoadXml("<?xml version=\"1.0\"?><Invoice><ID>42</ID></Invoice>");
+            return document;
+        }
+
+        [Theory]
+        [InlineData(CertificateHelper.SigningMethod.Sha256)]
+        [InlineData(CertificateHelper.SigningMethod.Sha1)]
+        public void SignedDocumentVerifiesUntilChanged(CertificateHelper.SigningMethod method)
+        {
+            var signed = CertificateHelper.SignWithCertificate(Document(), Signer, method, shouldRemoveXmlDeclaration: true);
+
+            Assert.IsNotType<XmlDeclaration>(signed.FirstChild);
+            Assert.True(CertificateHelper.VerifySignature(signed, out var subject, out var thumbprint));
+            Assert.Equal(Signer.Subject, subject);
+            Assert.Equal(Signer.Thumbprint.ToLower(), thumbprint);
+
+            signed.GetElementsByTagName("ID")[0].InnerText = "43";
+            Assert.False(CertificateHelper.VerifySignature(signed, out _, out _));
+        }
+
+        [Fact]
+        public void UnsignedDocumentIsRefused()
+        {
+            var error = Assert.Throws<CryptographicException>(() => CertificateHelper.VerifySignature(Document(), out _, out _));
+            Assert.Contains("No Signature", error.Message);
+        }
+
+        [Fact]
+        public void SubjectPartsAreRead()
+        {
+            var subject = CertificateHelper.GetSubjectName(Convert.ToBase64String(Signer.RawData));
+
+            Assert.Equal("Test Signer", CertificateHelper.GetCommonNameFromSubject(subject));
+            Assert.Equal("Syberix Test", CertificateHelper.GetOrganizationFromSubject(subject));
+            Assert.Equal("", CertificateHelper.GetOrganizationFromSubject("CN=Only"));
+        }
+
+        [Fact]
+        public void StoreLookupRefusesUnknownNames()
+        {
+            Assert.Throws<ArgumentException>(() => CertificateHelper.FindFromStore("Nowhere", "CurrentUser", "FindByThumbprint", "00"));
+            var error = Assert.Throws<ArgumentException>(() => CertificateHelper.FindFromStoreByThumbprint("My", "CurrentUser", "0000"));
+            Assert.Contains("'0000'", error.Message);
+        }
+    }
+}
