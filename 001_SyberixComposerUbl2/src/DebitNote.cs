@@ -16,6 +16,7 @@ namespace Syberix.Composer.Ubl2
 	using System.ComponentModel;
 	using LogicNP.CryptoLicensing;
 	using Text = Syberix.Composer.Ubl2.Components.Text;
+	using CurrencyCode = Syberix.Composer.Ubl2.Components.CurrencyCode;
 	
 	
 	[ComVisible(true)]

@@ -24,6 +24,11 @@ using ValidityPeriod = Syberix.Ubl2.Common.AggregateComponents.ValidityPeriod;
 using Text = Syberix.Composer.Ubl2.Components.Text;
 using SupplierParty = Syberix.Composer.Ubl2.Components.SupplierParty;
 using TransactionConditions = Syberix.Composer.Ubl2.Components.TransactionConditions;
+using CurrencyCode = Syberix.Composer.Ubl2.Components.CurrencyCode;
+using DocumentReference = Syberix.Composer.Ubl2.Components.DocumentReference;
+using PaymentMeans = Syberix.Composer.Ubl2.Components.PaymentMeans;
+using DeliveryTerms = Syberix.Composer.Ubl2.Components.DeliveryTerms;
+using Country = Syberix.Composer.Ubl2.Components.Country;
 
 
 

@@ -13,6 +13,7 @@ using Syberix.Ubl2.Common.BasicComponents;
 using LogicNP.CryptoLicensing;
 using Syberix.Ubl2.ReceiptAdvice;
 using Text = Syberix.Composer.Ubl2.Components.Text;
+using DocumentStatusCode = Syberix.Composer.Ubl2.Components.DocumentStatusCode;
 
 namespace Syberix.Composer.Ubl2
 {

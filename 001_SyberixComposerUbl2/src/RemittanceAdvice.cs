@@ -21,6 +21,8 @@ using Signature = Syberix.Composer.Ubl2.Components.Signature;
 using TaxTotal = Syberix.Composer.Ubl2.Components.TaxTotal;
 using Text = Syberix.Composer.Ubl2.Components.Text;
 using SupplierParty = Syberix.Composer.Ubl2.Components.SupplierParty;
+using CurrencyCode = Syberix.Composer.Ubl2.Components.CurrencyCode;
+using DocumentReference = Syberix.Composer.Ubl2.Components.DocumentReference;
 
 namespace Syberix.Composer.Ubl2
 {

@@ -361,7 +361,7 @@ namespace Syberix.Composer.Ubl2.Components
 			{
 				result.ListVersionID = innerObject.__listVersionID;
 			}
-			if (((innerObject.__nca6f1ddeec46a8300f84674b != null)))
+			if (((innerObject.__name != null)))
 			{
 				result.Name = innerObject.name;
 			}

@@ -408,7 +408,7 @@ namespace Syberix.Composer.Ubl2.Components
 
 			// Copies the name attribute when present, using the same pattern as the attributes
 			// around it.
-			if(((CodeType)innerObject).__nca6f1ddeec46a8300f84674b != null)
+			if(((CodeType)innerObject).__name != null)
 			{
 				profileObject.Name = ((CodeType)innerObject).name;
 			}
