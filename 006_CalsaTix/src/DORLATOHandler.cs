@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.Text;
 using CalsaTix.service.si.dorlato;
-using System.Windows.Forms;
 
 namespace CalsaTix
 {
@@ -10,7 +9,7 @@ namespace CalsaTix
     /// Wraps one generated service client and turns each service call into a result object, so
     /// callers get a success flag and error text instead of an exception.
     /// </summary>
-    class DORLATOHandler
+    public class DORLATOHandler
     {
         WSHttpBinding myBinding;
         EndpointAddress endPoint;
@@ -23,6 +22,8 @@ namespace CalsaTix
         /// </summary>
         public DORLATOHandler(string address, string username, string password)
         {
+            // The .NET WCF client has no HostNameComparisonMode or Transport.Realm (server-side and
+            // Basic/Digest settings); they were StrongWildcard and "" and are left out.
             myBinding = new WSHttpBinding();
             myBinding.CloseTimeout.Add(new TimeSpan(0, 0, 5));
             myBinding.OpenTimeout.Add(new TimeSpan(0, 0, 5));
@@ -30,7 +31,6 @@ namespace CalsaTix
             myBinding.SendTimeout.Add(new TimeSpan(0, 0, 5)); 
             myBinding.BypassProxyOnLocal = false;
             myBinding.TransactionFlow = false;
-            myBinding.HostNameComparisonMode = HostNameComparisonMode.StrongWildcard;
             myBinding.MaxBufferPoolSize = 524288;
             // Set to int.MaxValue because the register file comes back as a byte array in a single
             // message, which can far exceed the default limit.
@@ -52,7 +52,6 @@ namespace CalsaTix
             myBinding.Security.Mode = SecurityMode.TransportWithMessageCredential;
             myBinding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             myBinding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.None;
-            myBinding.Security.Transport.Realm = "";
             // Pairs with the UserName and Password set on the channel factory credentials below.
             myBinding.Security.Message.ClientCredentialType = MessageCredentialType.UserName;
             myBinding.Security.Message.NegotiateServiceCredential = true;
@@ -185,7 +184,6 @@ namespace CalsaTix
                     DORLATOClient.Open();
                 }
                 response.Tryggingaskra = WrapperConverters.ConvertToTryggingaSkra(DORLATOClient.tryggingaskra(sendandi));
-                MessageBox.Show("TryggingaSkrá: " + response.Tryggingaskra.skra.ToString());
                 (response.Result as WrapperTypes.ResultItem).Success = true;
             }
             catch (Exception e)

@@ -1,6 +1,5 @@
 // Stand-in: starts the stand-in services by hand: dotnet run --project stubs/ServiceStandIn -- <port>
 using System;
-using System.Threading;
 
 namespace ServiceStandIn
 {
@@ -13,9 +12,7 @@ namespace ServiceStandIn
                 foreach (var path in host.Paths)
                     Console.WriteLine(host.Address(path));
                 Console.WriteLine("User " + StandInHost.User + ", password " + StandInHost.Password + ". Ctrl+C stops.");
-                var stop = new ManualResetEventSlim();
-                Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
-                stop.Wait();
+                host.WaitForShutdown();
             }
         }
     }

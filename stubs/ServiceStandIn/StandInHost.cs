@@ -20,6 +20,7 @@ using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
 
 namespace ServiceStandIn
@@ -32,6 +33,7 @@ namespace ServiceStandIn
             ["/stadgreidsla"] = () => new StadgreidslaStandIn(),
             ["/torrivex/basic"] = () => new TorrivexBasicStandIn(),
             ["/torrivex/iobs"] = () => new TorrivexClaimsStandIn(),
+            ["/dorlato"] = () => new DorlatoStandIn(),
         };
 
         /// <summary>The one account every service accepts.</summary>
@@ -77,6 +79,9 @@ namespace ServiceStandIn
         public static StandInHost Start(int port = 0) => new StandInHost(port);
 
         public IEnumerable<string> Paths => services.Keys;
+
+        /// <summary>Waits for Ctrl+C or SIGTERM.</summary>
+        public void WaitForShutdown() => app.WaitForShutdown();
 
         public void Dispose() => app.StopAsync().GetAwaiter().GetResult();
 
