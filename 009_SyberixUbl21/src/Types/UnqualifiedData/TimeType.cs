@@ -18,19 +18,11 @@ namespace Syberix.Ubl21.Types.UnqualifiedData
         public DateTime __MixedValue;
 
         [XmlIgnore()]
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        public bool __MixedValueSpecified;
-
-        [XmlIgnore()]
         public DateTime MixedValue
         {
             get { return __MixedValue; }
 
-            set 
-            { 
-                __MixedValue = value;
-                __MixedValueSpecified = true;
-            }
+            set { __MixedValue = value; }
         }
 
         public TimeType()
