@@ -9,7 +9,7 @@ using Syberix.Composer.Ubl21.Components;
 using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Utility.Exceptions;
 using Syberix.Utility.Extensions;
-using Condition2 = Syberix.Ubl21.Common.AggregateComponents.Condition2;
+using Condition2 = Syberix.Composer.Ubl21.Components.Condition2;
 
 namespace Syberix.Composer.Tools
 {
@@ -249,7 +249,10 @@ namespace Syberix.Composer.Tools
             if (!documentResponse.Response.StatusList.Any())
                 throw new UserException("Reason must be set before adding conditions");
             Condition2 condition = new Condition2();
-            documentResponse.Response.GetStatus(0);
+            condition.AttributeID.Value = attribute;
+            if (!string.IsNullOrEmpty(description))
+                condition.AddDescription(new Text { Value = description });
+            documentResponse.Response.GetStatus(0).AddCondition(condition);
         }
 
         public void SetDocumentReference(string documentId, string documentType, DateTime? issueDate)

@@ -41,7 +41,7 @@ namespace Syberix.Composer.Tools{
             {
                 return;
             }
-            _codeResolver = new Resolvers.ResolverHelper().GetOrderCodeResolver(ProfileId);
+            _codeResolver = new Resolvers.ResolverHelper().GetOrderCodeResolver(ProfileId, CustomizationId);
         }
 
         public string ProfileId
