@@ -192,8 +192,11 @@ namespace ServiceStandIn
             string krofunumer = null, ocr = null;
             if (ok)
             {
-                received.Add(new XElement(s));
-                numer = 100000 + received.Count;
+                lock (received)
+                {
+                    received.Add(new XElement(s));
+                    numer = 100000 + received.Count;
+                }
                 gjalddagi = new DateTime(c.Ar, c.Manudur, 1).AddMonths(1);
                 krofunumer = numer.ToString("000000", CultureInfo.InvariantCulture);
                 ocr = (string)s.Element(Ns + "KennitalaLaunagr") + c.Ar + c.Manudur.ToString("00") + krofunumer;
