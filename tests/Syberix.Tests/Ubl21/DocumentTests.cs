@@ -39,6 +39,9 @@ namespace Syberix.Tests.Ubl21
                 "<cbc:UBLVersionID>2.1</cbc:UBLVersionID><cbc:ID>INV-7</cbc:ID><cbc:CopyIndicator>true</cbc:CopyIndicator>" +
                 "<cbc:IssueDate>2024-03-15</cbc:IssueDate><cbc:InvoiceTypeCode listID=\"UNCL1001\">380</cbc:InvoiceTypeCode>" +
                 "<cbc:Note>first</cbc:Note><cbc:Note>second</cbc:Note><cbc:DocumentCurrencyCode>EUR</cbc:DocumentCurrencyCode>" +
+                "<cac:AdditionalDocumentReference><cbc:ID>att</cbc:ID><cac:Attachment>" +
+                "<cbc:EmbeddedDocumentBinaryObject mimeCode=\"application/pdf\" filename=\"a.pdf\">JVBERg==</cbc:EmbeddedDocumentBinaryObject>" +
+                "</cac:Attachment></cac:AdditionalDocumentReference>" +
                 Party("AccountingSupplierParty", "Seller Ltd") + Party("AccountingCustomerParty", "Buyer Inc") +
                 "<cac:LegalMonetaryTotal><cbc:PayableAmount currencyID=\"EUR\">1250.5</cbc:PayableAmount></cac:LegalMonetaryTotal>" +
                 "<cac:InvoiceLine><cbc:ID>1</cbc:ID><cbc:InvoicedQuantity unitCode=\"EA\">2</cbc:InvoicedQuantity>" +
@@ -62,6 +65,9 @@ namespace Syberix.Tests.Ubl21
                 Assert.Equal(2m, line.InvoicedQuantity.MixedValue);
                 Assert.Equal("EA", line.InvoicedQuantity.unitCode);
                 Assert.Equal("Widget", line.Item.Name.MixedValue);
+                var pdf = ((AdditionalDocumentReference)invoice.AdditionalDocumentReferenceCollection[0]).Attachment.EmbeddedDocumentBinaryObject;
+                Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(pdf.MixedValue));
+                Assert.Equal("application/pdf", pdf.mimeCode);
 
                 payable.__decimalPlaces = 2;
                 line.LineExtensionAmount.__decimalPlaces = 3;
@@ -74,8 +80,12 @@ namespace Syberix.Tests.Ubl21
                 Assert.Equal("2024-03-15", written.Root.Element(CbcX + "IssueDate").Value);
                 Assert.Equal("true", written.Root.Element(CbcX + "CopyIndicator").Value);
                 Assert.Equal(2, written.Root.Elements(CbcX + "Note").Count());
+                var attachment = written.Descendants(CbcX + "EmbeddedDocumentBinaryObject").Single();
+                Assert.Equal("JVBERg==", attachment.Value);
+                Assert.Equal("application/pdf", (string)attachment.Attribute("mimeCode"));
+                Assert.Equal("a.pdf", (string)attachment.Attribute("filename"));
                 Assert.Equal(new[] { "UBLVersionID", "ID", "CopyIndicator", "IssueDate", "InvoiceTypeCode", "Note", "Note",
-                    "DocumentCurrencyCode", "AccountingSupplierParty", "AccountingCustomerParty", "LegalMonetaryTotal", "InvoiceLine" },
+                    "DocumentCurrencyCode", "AdditionalDocumentReference", "AccountingSupplierParty", "AccountingCustomerParty", "LegalMonetaryTotal", "InvoiceLine" },
                     written.Root.Elements().Select(e => e.Name.LocalName));
 
                 var again = Read<Syberix.Ubl21.Invoice.Invoice>(written.ToString());
@@ -90,6 +100,7 @@ namespace Syberix.Tests.Ubl21
             var xml = Doc("Order",
                 "<cbc:ID>PO-1</cbc:ID><cbc:IssueDate>2024-01-31</cbc:IssueDate><cbc:Note>deliver fast</cbc:Note>" +
                 Party("BuyerCustomerParty", "Buyer Inc") + Party("SellerSupplierParty", "Seller Ltd") +
+                "<cac:Delivery><cac:Shipment><cbc:ID>S1</cbc:ID><cbc:GrossWeightMeasure unitCode=\"KGM\">12.5</cbc:GrossWeightMeasure></cac:Shipment></cac:Delivery>" +
                 "<cac:AnticipatedMonetaryTotal><cbc:PayableAmount currencyID=\"USD\">99.95</cbc:PayableAmount></cac:AnticipatedMonetaryTotal>" +
                 "<cac:OrderLine><cac:LineItem><cbc:ID>10</cbc:ID><cbc:Quantity unitCode=\"KGM\">3.5</cbc:Quantity>" +
                 "<cac:Item><cbc:Name>Flour</cbc:Name></cac:Item></cac:LineItem></cac:OrderLine>");
@@ -104,6 +115,9 @@ namespace Syberix.Tests.Ubl21
                 Assert.Equal("Buyer Inc", ((PartyName)order.BuyerCustomerParty.Party.PartyNameCollection[0]).Name.MixedValue);
                 Assert.Equal("Seller Ltd", ((PartyName)order.SellerSupplierParty.Party.PartyNameCollection[0]).Name.MixedValue);
                 Assert.Equal(99.95m, order.AnticipatedMonetaryTotal.PayableAmount.MixedValue);
+                var weight = ((Delivery)order.DeliveryCollection[0]).Shipment.GrossWeightMeasure;
+                Assert.Equal(12.5m, weight.MixedValue);
+                Assert.Equal("KGM", weight.unitCode);
                 var item = ((OrderLine)order.OrderLineCollection[0]).LineItem;
                 Assert.Equal(3.5m, item.Quantity.MixedValue);
                 Assert.Equal("Flour", item.Item.Name.MixedValue);
@@ -114,6 +128,7 @@ namespace Syberix.Tests.Ubl21
                 Assert.Equal("99.95", amount.Value);
                 Assert.Equal("USD", (string)amount.Attribute("currencyID"));
                 Assert.Equal("KGM", (string)written.Descendants(CbcX + "Quantity").Single().Attribute("unitCode"));
+                Assert.Equal("KGM", (string)written.Descendants(CbcX + "GrossWeightMeasure").Single().Attribute("unitCode"));
                 Assert.Equal("Flour", written.Descendants(Cac + "Item").Single().Element(CbcX + "Name").Value);
             }
         }

@@ -753,7 +753,6 @@ namespace Syberix.Ubl21.Types.CoreComponents
 	{
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "unitCode", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "normalizedString", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.Xml.Serialization.XmlIgnore()]
         public string __unitCode;
 
 		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "unitCodeListVersionID", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "normalizedString", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

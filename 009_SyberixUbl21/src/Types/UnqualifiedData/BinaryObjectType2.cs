@@ -21,7 +21,6 @@ namespace Syberix.Ubl21.Types.UnqualifiedData
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="mimeCode", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="normalizedString", Namespace="urn:oasis:names:specification:ubl:schema:xsd:UnqualifiedDataTypes-2")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string __mimeCode;
         #endregion
         #region Object properties
