@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Fenbe = FenbeRio.WrapperTypes;
@@ -58,6 +59,20 @@ internal static class Program
                 default: return Usage();
             }
         }
+        else if (args.Length >= 3 && args[0] == "torrivex")
+        {
+            // Every TorrivexHandler operation takes the input file's text (JSON, or a plain id for the Get...Result
+            // calls) and answers Success, ErrorMessage and RequestResult; QueryPostponeDate takes no input.
+            var operation = typeof(AlneRel.TorrivexHandler).GetMethod(args[2]);
+            if (operation?.ReturnType != typeof(AlneRel.Types.IDkTorrivexQueryResult) || operation.GetParameters().Length != args.Length - 3)
+                return Usage();
+            var answer = (AlneRel.Types.IDkTorrivexQueryResult)operation.Invoke(new AlneRel.TorrivexHandler(File.ReadAllText(args[1])),
+                args.Skip(3).Select(File.ReadAllText).ToArray<object>());
+            Console.WriteLine("Success: " + answer.Success);
+            Console.WriteLine("Message: " + answer.ErrorMessage);
+            Console.WriteLine(answer.RequestResult);
+            return answer.Success ? 0 : 1;
+        }
         else
             return Usage();
 
@@ -73,6 +88,7 @@ internal static class Program
         Console.Error.WriteLine("usage: ServiceClientsHost stadgreidsla <address> <user> <password> NaIForsendurTimabils|NaITimabilOgForsendur|VilluprofaSkilagrein|SendaSkilagrein [<input.json>]");
         Console.Error.WriteLine("       ServiceClientsHost dorlato <address> <user> <password> Profun|Tryggingaskra <sendandi>");
         Console.Error.WriteLine("       ServiceClientsHost dorlato <address> <user> <password> GreidsluStada|StadaSjuklings <sendandi> <kennitala> <yyyy-mm-dd>");
+        Console.Error.WriteLine("       ServiceClientsHost torrivex <settings.json> <TorrivexHandler operation> [<input.json>]");
         return 2;
     }
 }
