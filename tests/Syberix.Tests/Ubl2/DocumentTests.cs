@@ -69,6 +69,7 @@ namespace Syberix.Tests.Ubl2
                 Assert.Equal(Syberix.Ubl2.Lists.Units.UnitCodeContentType.KGM, line.InvoicedQuantity.unitCode);
                 Assert.Equal("Widget", line.Item.Name.MixedValue);
 
+                invoice.LegalMonetaryTotal.PayableAmount.__decimalPlaces = 2;
                 var written = Write(invoice);
 
                 Assert.Equal(XName.Get("Invoice", "urn:oasis:names:specification:ubl:schema:xsd:Invoice-2"), written.Root.Name);
@@ -79,7 +80,10 @@ namespace Syberix.Tests.Ubl2
                 Assert.Equal("UN/ECE 1001", (string)written.Root.Element(CbcX + "InvoiceTypeCode").Attribute("listID"));
                 Assert.Equal("Seller Ltd", written.Root.Element(Cac + "AccountingSupplierParty").Element(Cac + "Party")
                     .Element(Cac + "PartyName").Element(CbcX + "Name").Value);
-                Assert.Equal("EUR", (string)written.Root.Element(Cac + "TaxTotal").Element(CbcX + "TaxAmount").Attribute("currencyID"));
+                var taxAmount = written.Root.Element(Cac + "TaxTotal").Element(CbcX + "TaxAmount");
+                Assert.Equal("250.10", taxAmount.Value);
+                Assert.Equal("EUR", (string)taxAmount.Attribute("currencyID"));
+                Assert.Equal("1250.50", written.Root.Element(Cac + "LegalMonetaryTotal").Element(CbcX + "PayableAmount").Value);
                 var writtenLine = written.Root.Element(Cac + "InvoiceLine");
                 Assert.Equal("KGM", (string)writtenLine.Element(CbcX + "InvoicedQuantity").Attribute("unitCode"));
                 Assert.Equal("Widget", writtenLine.Element(Cac + "Item").Element(CbcX + "Name").Value);

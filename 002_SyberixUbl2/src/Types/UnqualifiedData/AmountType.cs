@@ -24,12 +24,42 @@ namespace Syberix.Ubl2.Types.UnqualifiedData
 		[XmlIgnoreAttribute]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public System.Boolean __currencyIDSpecified;
-		[XmlText(DataType = "decimal")]
+		[XmlIgnoreAttribute]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public System.Decimal __MixedValue;
 		[XmlIgnoreAttribute]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public System.Boolean __MixedValueSpecified;
+		/// <summary>
+		/// Number of decimals the amount is written with; below 0 (the default) the value is
+		/// written as it is.
+		/// </summary>
+		[XmlIgnoreAttribute]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public int __decimalPlaces = -1;
+
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it. Nothing is written until a value
+		/// is set; reading a value marks it specified.
+		/// </summary>
+		[XmlText]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get
+			{
+				if (!__MixedValueSpecified)
+					return null;
+				if (__decimalPlaces >= 0)
+					return __MixedValue.ToString("F" + __decimalPlaces, System.Globalization.CultureInfo.InvariantCulture);
+				return System.Xml.XmlConvert.ToString(__MixedValue);
+			}
+			set
+			{
+				__MixedValue = System.Xml.XmlConvert.ToDecimal(value);
+				__MixedValueSpecified = true;
+			}
+		}
 
 
 		[XmlIgnore]
