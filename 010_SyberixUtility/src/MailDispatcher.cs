@@ -121,7 +121,7 @@ namespace Syberix.Utility
             {
                 _reportLevel = value;
                 if (_reportLevel == "")
-                    _reportLevel = "Errors"; // defaults to errors
+                    _reportLevel = "Error"; // defaults to errors
             }
         }
 

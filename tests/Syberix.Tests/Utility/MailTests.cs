@@ -1,0 +1,71 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using netDumbster.smtp;
+using Syberix.Utility;
+using Syberix.Utility.Exceptions;
+using Xunit;
+using static Syberix.Utility.Enumerations;
+
+namespace Syberix.Tests.Utility
+{
+    public class MailTests
+    {
+        private static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private static void Configure(int port, string reportLevel) =>
+            MailDispatcher.SetParameters("127.0.0.1", port, "", false, "", "", "gateway@test.local", "admin@test.local", reportLevel);
+
+        [Fact]
+        public void ReportedExceptionIsMailed()
+        {
+            var port = FreePort();
+            using (var server = SimpleSmtpServer.Start(port))
+            {
+                Configure(port, "Error");
+
+                MailDispatcher.ReportException("Importer", LogSeverity.Error, new InvalidOperationException("boom"));
+
+                var mail = Assert.Single(server.ReceivedEmail);
+                Assert.Equal("Error from eefacta Server Gateway: boom", mail.Subject);
+                Assert.Contains("Source: Importer", mail.MessageParts[0].BodyData);
+                Assert.Equal("admin@test.local", mail.ToAddresses[0].Address);
+            }
+        }
+
+        [Theory]
+        [InlineData("", LogSeverity.Warning, 0)]
+        [InlineData("", LogSeverity.Fatal, 1)]
+        [InlineData("Warnings", LogSeverity.Warning, 1)]
+        [InlineData("Warnings", LogSeverity.Info, 0)]
+        [InlineData("All", LogSeverity.Info, 1)]
+        [InlineData("All", LogSeverity.Debug, 0)]
+        public void ReportLevelChoosesWhatIsMailed(string level, LogSeverity severity, int mails)
+        {
+            var port = FreePort();
+            using (var server = SimpleSmtpServer.Start(port))
+            {
+                Configure(port, level);
+
+                MailDispatcher.ReportException("Importer", severity, "note");
+
+                Assert.Equal(mails, server.ReceivedEmailCount);
+            }
+        }
+
+        [Fact]
+        public void SendingNeedsAHost()
+        {
+            MailDispatcher.SetParameters("", 25, "", false, "", "", "a@test.local", "b@test.local", "");
+
+            Assert.Equal("MailDispatcher not initialized", Assert.Throws<UserException>(() => MailDispatcher.SendMail("s", "b")).Message);
+        }
+    }
+}
