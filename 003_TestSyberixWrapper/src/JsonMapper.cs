@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Newtonsoft.Json;
-using Syberix.Composer.Ubl2;
+using Syberix.Composer.Ubl21;
 using Syberix.Composer.Tools;
-using Syberix.Composer.Ubl2.Interfaces;
+using Syberix.Composer.Tools.Enumerations;
+using Syberix.Composer.Tools.Utils;
+using Syberix.Composer.Ubl21.Interfaces;
 
 namespace TestSyberixWrapper
 {
@@ -18,7 +20,7 @@ namespace TestSyberixWrapper
         {
             // Overwrites the same fixed file on every call; a missing directory or write failure
             // makes the whole conversion fail under the deserialize error message.
-            using (StreamWriter outputFile = new StreamWriter(@"c:\tmp\jsonTest.json"))
+            using (StreamWriter outputFile = new StreamWriter(Path.Combine(Path.GetTempPath(), "jsonTest.json")))
             {
                 outputFile.Write(myString);
             }
@@ -53,19 +55,19 @@ namespace TestSyberixWrapper
                 createdInvoice.SetHeader(so1.InvoiceId.ToString(), epoch.AddMilliseconds(so1.InvoiceDate), "ISK");
                 // The customer string serves both as the legal entity identifier under scheme
                 // "IS:KT" and, on the next line, as the customer name.
-                createdInvoice.AddCustomerLegalEntity("IS:KT", so1.Customer);
+                createdInvoice.AddCustomerLegalEntity("IS:KT", so1.Customer, so1.Customer);
                 // The address arguments are fixed literal strings, not values from the sales
                 // order.
-                createdInvoice.SetCustomerInfo(so1.Customer, "streetnameandnumber", "building number", "city", "postal zone", "country code");
+                createdInvoice.SetCustomerInfo(so1.Customer, "streetnameandnumber", "city", "postal zone", "country code");
 
 
                 foreach (SalesOrderLine sol in so1.SalesOrderLines)
                 {
                     // Every line uses unit code "MON".
-                    var con = createdInvoice.AddLine(sol.ItemCode, sol.ItemDescription, sol.Quantity, "MON", sol.UnitPrice);
+                    var con = createdInvoice.AddLine(sol.ItemCode, sol.ItemDescription, sol.Quantity, new UnitOfMeasure("MON"), sol.UnitPrice);
                     // Each line is summarized with a 25 percent rate and category "S", whatever
                     // the line's actual tax.
-                    createdInvoice.SetTaxSummary(con, sol.UnitPrice, sol.UnitPriceWithTax, 25, "S");
+                    createdInvoice.SetTaxSummary(con, sol.UnitPrice, sol.UnitPriceWithTax, 25, TaxCategoryType.StandardRated);
                 }
 
                 // Totals are fixed to the sales order's TotalAmountWithTax rather than the sum of
@@ -74,7 +76,7 @@ namespace TestSyberixWrapper
 
                 // The text is read from the original invoice object, which createdInvoice wraps,
                 // so the changes made through createdInvoice must be visible there.
-                var invoiceDocumentText = invoice.GetDocumentAsText();
+                var invoiceDocumentText = invoice.GetDocumentAsText() as string;
                 return invoiceDocumentText;
             }
             catch (Exception ex1)

@@ -1,4 +1,4 @@
-using Syberix.Composer.Ubl2;
+using Syberix.Composer.Ubl21;
 using Syberix.Composer.Tools;
 
 namespace TestSyberixWrapper

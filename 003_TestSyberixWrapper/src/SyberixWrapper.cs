@@ -16,7 +16,7 @@ namespace TestSyberixWrapper
         /// </summary>
         private static void LogText (string text)
         {
-            StreamWriter sw = new StreamWriter(@"D:\Users\jdoe\tmp\SyberixWrapper.log", true);
+            StreamWriter sw = new StreamWriter(Path.Combine(Path.GetTempPath(), "SyberixWrapper.log"), true);
             sw.WriteLine(text);
             sw.Close();
         }

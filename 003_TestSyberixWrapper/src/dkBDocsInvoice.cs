@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Syberix.Composer.Ubl2;
-using Syberix.Composer.Ubl2.Collections;
 using Syberix.Composer.Ubl2.Interfaces;
-using Syberix.Composer.Ubl2.Types.Common;
 
 namespace TestSyberixWrapper
 {
