@@ -69,8 +69,9 @@ namespace Syberix.Composer.Ubl2
 
         public ApplicationResponse()
         {
-            // This runs before validation, while _license still holds its default value, so the
-            // license provider is primed for this type before LicenseManager.Validate asks it.
+            // The shared licence is loaded and registered for this type before
+            // LicenseManager.Validate asks the provider for it.
+            _license = SharedLicense.GetLicence();
             CryptoLicenseProvider.SetLicense(typeof(ApplicationResponse), _license);
             // LicenseManager.Validate throws a LicenseException when the provider grants no
             // license, so construction fails. The result is null only when another provider type
