@@ -1,0 +1,325 @@
+using System;
+using System.Globalization;
+using System.Text;
+using System.Threading;
+using Syberix.Composer.Tools;
+using Syberix.Composer.Tools.Enumerations;
+using Syberix.Composer.Tools.Utils;
+using Syberix.Composer.Ubl21;
+using Syberix.Composer.Ubl21.Components;
+using Syberix.Utility.Exceptions;
+using Xunit;
+
+namespace Syberix.Tests.ComposerTools
+{
+    public class CreatorTests
+    {
+        public CreatorTests()
+        {
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+        }
+
+        internal static Invoice NewInvoice(string profileKey)
+        {
+            var invoice = new Invoice();
+            var creator = Billing.CreateInvoice(invoice, profileKey);
+            creator.SetHeader("INV-7", new DateTime(2024, 5, 6), "EUR");
+            creator.SetSupplierInfo("Seller AS", "Main St 1", "Oslo", "0150", "NO", "NO999888777MVA");
+            creator.SetCustomerInfo("Buyer AB", "Side St 2", "Stockholm", "11122", "SE");
+            var line = creator.AddLine("SKU-1", "Widget", 2m, new UnitOfMeasure(Units.Kilogram), 50m);
+            creator.SetTaxSummary(line, 100m, 25m, 25m, TaxCategoryType.StandardRated);
+            creator.AddPaymentAsSwiftPayment(new DateTime(2024, 6, 5), "DNBANOKK", "NO9386011117947", "DNB", "");
+            creator.CalculateTotals(0m, 125m);
+            return invoice;
+        }
+
+        [Fact]
+        public void Invoice_CarriesHeaderPartiesLineAndTotals()
+        {
+            using (new Licensed())
+            {
+                var xml = Xml.Root(NewInvoice("BISENUBL-3.0").GetDocumentAsText());
+
+                Assert.Equal("urn:fdc:peppol.eu:2017:poacc:billing:01:1.0", xml.Value("cbc:ProfileID"));
+                Assert.Equal("INV-7", xml.Value("cbc:ID"));
+                Assert.Equal("2024-06-05", xml.Value("cbc:DueDate"));
+                Assert.Equal("Seller AS", xml.Value("cac:AccountingSupplierParty/cac:Party/cac:PartyName/cbc:Name"));
+                Assert.Equal("NO999888777MVA", xml.Value("cac:AccountingSupplierParty/cac:Party/cac:PartyTaxScheme/cbc:CompanyID"));
+                Assert.Equal("Buyer AB", xml.Value("cac:AccountingCustomerParty/cac:Party/cac:PartyName/cbc:Name"));
+                Assert.Equal("NO9386011117947", xml.Value("cac:PaymentMeans/cac:PayeeFinancialAccount/cbc:ID"));
+                Assert.Equal("KGM", xml.Attribute("cac:InvoiceLine/cbc:InvoicedQuantity", "unitCode"));
+                Assert.Equal("Widget", xml.Value("cac:InvoiceLine/cac:Item/cbc:Name"));
+                Assert.Equal("S", xml.Value("cac:TaxTotal/cac:TaxSubtotal/cac:TaxCategory/cbc:ID"));
+                Assert.Equal("125.00", xml.Value("cac:LegalMonetaryTotal/cbc:TaxInclusiveAmount"));
+                Assert.Equal("125.00", xml.Value("cac:LegalMonetaryTotal/cbc:PayableAmount"));
+            }
+        }
+
+        [Fact]
+        public void InvoiceAttachments_AreEmbeddedOrLinked()
+        {
+            using (new Licensed())
+            {
+                var invoice = new Invoice();
+                var creator = Billing.CreateInvoice(invoice, "BIS4A-2.0");
+                creator.SetHeader("INV-8", new DateTime(2024, 5, 6), "EUR");
+                creator.AddAdditionalDocument("spec:sheet?.pdf", Encoding.ASCII.GetBytes("%PDF-1"), "application/pdf", "Specification");
+                creator.AddAdditionalDocument(AdditionalDocumentType.Url, "DOC-2", "https://example.org/doc", "Terms", "");
+
+                var xml = Xml.Root(invoice.GetDocumentAsText());
+                var embedded = "cac:AdditionalDocumentReference/cac:Attachment/cbc:EmbeddedDocumentBinaryObject";
+                Assert.Equal(Convert.ToBase64String(Encoding.ASCII.GetBytes("%PDF-1")), xml.Value(embedded));
+                Assert.Equal("application/pdf", xml.Attribute(embedded, "mimeCode"));
+                Assert.DoesNotContain(":", xml.Attribute(embedded, "filename"));
+                Assert.Equal("https://example.org/doc", xml.Value("cac:AdditionalDocumentReference[cbc:ID='DOC-2']/cac:Attachment/cac:ExternalReference/cbc:URI"));
+                // A linked document of the Url type is marked with type code 130.
+                Assert.Equal("130", xml.Value("cac:AdditionalDocumentReference[cbc:ID='DOC-2']/cbc:DocumentTypeCode"));
+            }
+        }
+
+        [Fact]
+        public void CreditNote_OioBsProfile_CarriesProfileCustomizationAndLine()
+        {
+            using (new Licensed())
+            {
+                var creditNote = new CreditNote();
+                var creator = Billing.CreateCreditNote(creditNote, "OIO-BS-1.0-2.02");
+                creator.SetHeader("CN-3", new DateTime(2024, 5, 7), "DKK");
+                creator.SetReferencedInvoiceNo("INV-7", new DateTime(2024, 5, 6));
+                creator.SetSupplierInfo("Seller ApS", "Vej 1", "Aarhus", "8000", "DK");
+                creator.SetCustomerInfo("Buyer ApS", "Gade 2", "Odense", "5000", "DK");
+                var line = creator.AddLine("SKU-2", "Gadget", 1m, new UnitOfMeasure(Units.Piece), 80m);
+                creator.SetTaxSummary(line, 80m, 20m, 25m, TaxCategoryType.StandardRated);
+                creator.CalculateTotals(0m, 100m);
+
+                var xml = Xml.Root(creditNote.GetDocumentAsText());
+                Assert.Equal("Procurement-BilSim-1.0", xml.Value("cbc:ProfileID"));
+                Assert.Equal("OIOUBL-2.02", xml.Value("cbc:CustomizationID"));
+                Assert.Equal("CN-3", xml.Value("cbc:ID"));
+                Assert.Equal("INV-7", xml.Value("cac:BillingReference/cac:InvoiceDocumentReference/cbc:ID"));
+                Assert.Equal("Gadget", xml.Value("cac:CreditNoteLine/cac:Item/cbc:Name"));
+                Assert.Equal("StandardRated", xml.Value("cac:CreditNoteLine/cac:TaxTotal/cac:TaxSubtotal/cac:TaxCategory/cbc:ID"));
+                Assert.Equal("100.00", xml.Value("cac:LegalMonetaryTotal/cbc:PayableAmount"));
+
+                // The invoice side of the same profile key gets the same customization.
+                Assert.Equal("OIOUBL-2.02", Billing.CreateInvoice(new Invoice(), "OIO-BS-1.0-2.02").CustomizationId);
+            }
+        }
+
+        private static Order NewOrder()
+        {
+            var order = new Order();
+            var creator = Procurement.CreateOrder(order, "NESP3-2.0");
+            creator.SetHeader("ORD-5", new DateTime(2024, 4, 2), "ISK");
+            creator.SetSupplierInfo("Seller hf", "Laugavegur 1", "Reykjavik", "101", "IS");
+            creator.SetCustomerInfo("Buyer ehf", "Austurstraeti 2", "Reykjavik", "101", "IS");
+            creator.AddCustomerLegalEntity("IS:KT", "ZZZ", "5501692829", "Buyer ehf");
+            var line = creator.AddLine("SKU-3", "Paper", 4m, new UnitOfMeasure("KGM"), 50m);
+            creator.SetLineSummary(line, 200m, 48m, 24m, TaxCategoryType.StandardRated);
+            creator.SetFixedAmountLineDiscount(line, 5m, "Loyalty");
+            var paymentMeans = new PaymentMeans();
+            paymentMeans.PaymentMeansCode.Value = "1";
+            order.AddPaymentMeans(paymentMeans);
+            return order;
+        }
+
+        [Fact]
+        public void Order_CarriesPartiesAndLine()
+        {
+            using (new Licensed())
+            {
+                var xml = Xml.Root(NewOrder().GetDocumentAsText());
+
+                Assert.Equal("urn:www.nesubl.eu:profiles:profile3:ver2.0", xml.Value("cbc:ProfileID"));
+                Assert.Equal("ORD-5", xml.Value("cbc:ID"));
+                Assert.Equal("Seller hf", xml.Value("cac:SellerSupplierParty/cac:Party/cac:PartyName/cbc:Name"));
+                Assert.Equal("5501692829", xml.Value("cac:BuyerCustomerParty/cac:Party/cac:PartyLegalEntity/cbc:CompanyID"));
+                Assert.Equal("KGM", xml.Attribute("cac:OrderLine/cac:LineItem/cbc:Quantity", "unitCode"));
+                Assert.Equal("Paper", xml.Value("cac:OrderLine/cac:LineItem/cac:Item/cbc:Name"));
+                Assert.Equal("5", xml.Value("cac:OrderLine/cac:LineItem/cac:Price/cac:AllowanceCharge/cbc:Amount"));
+            }
+        }
+
+        [Theory]
+        [InlineData("12.5%", "175.00")]
+        [InlineData("15", "185.00")]
+        [InlineData("", "200.00")]
+        public void OrderLineSummary_TakesPercentageOrAmountDiscount(string discount, string expected)
+        {
+            using (new Licensed())
+            {
+                var order = new Order();
+                var creator = Procurement.CreateOrder(order, "BIS3A-2.0");
+                creator.SetHeader("ORD-6", new DateTime(2024, 4, 2), "EUR");
+                var line = creator.AddLine("SKU-3", "Paper", 4m, new UnitOfMeasure("KGM"), 50m);
+                creator.SetLineSummary(line, 4m, 50m, discount);
+
+                Assert.Equal(expected, Xml.Root(order.GetDocumentAsText()).Value("cac:OrderLine/cac:LineItem/cbc:LineExtensionAmount"));
+            }
+        }
+
+        [Fact]
+        public void OrderLineSummary_RefusesMalformedDiscount()
+        {
+            using (new Licensed())
+            {
+                var order = new Order();
+                var creator = Procurement.CreateOrder(order, "BIS3A-2.0");
+                creator.SetHeader("ORD-6", new DateTime(2024, 4, 2), "EUR");
+                var line = creator.AddLine("SKU-3", "Paper", 4m, new UnitOfMeasure("KGM"), 50m);
+                Assert.Throws<UserException>(() => creator.SetLineSummary(line, 4m, 50m, "ten%"));
+                Assert.Throws<UserException>(() => creator.SetLineSummary(line, 4m, 50m, "ten"));
+            }
+        }
+
+        [Fact]
+        public void InvoiceFromOrder_CopiesPartiesLegalEntityAndLines()
+        {
+            using (new Licensed())
+            {
+                var invoice = Billing.CreateInvoice(NewOrder(), "BIS4A-2.0", new DateTime(2024, 5, 2));
+                var xml = Xml.Root(invoice.GetDocumentAsText());
+
+                Assert.Equal("INV---", xml.Value("cbc:ID"));
+                Assert.Equal("ORD-5", xml.Value("cac:OrderReference/cbc:ID"));
+                Assert.Equal("Seller hf", xml.Value("cac:AccountingSupplierParty/cac:Party/cac:PartyName/cbc:Name"));
+                var companyId = "cac:AccountingCustomerParty/cac:Party/cac:PartyLegalEntity/cbc:CompanyID";
+                Assert.Equal("5501692829", xml.Value(companyId));
+                Assert.Equal("IS:KT", xml.Attribute(companyId, "schemeID"));
+                Assert.Equal("1", xml.Value("cac:PaymentMeans/cbc:PaymentMeansCode"));
+                Assert.Equal("Paper", xml.Value("cac:InvoiceLine/cac:Item/cbc:Name"));
+                Assert.Equal("KGM", xml.Attribute("cac:InvoiceLine/cbc:InvoicedQuantity", "unitCode"));
+                Assert.Equal("Discount", xml.Value("cac:InvoiceLine/cac:AllowanceCharge/cbc:AllowanceChargeReason"));
+                Assert.Equal("5", xml.Value("cac:InvoiceLine/cac:AllowanceCharge/cbc:Amount"));
+            }
+        }
+
+        [Fact]
+        public void Quotation_CarriesHeaderPartiesAndLine()
+        {
+            using (new Licensed())
+            {
+                var quotation = new Quotation();
+                var creator = Procurement.CreateQuotation(quotation, "ALTEFENQuotations-1.0");
+                creator.SetHeader("Q-1", "EUR", 120m, new DateTime(2024, 3, 1));
+                creator.SetReferencedQuotationRequestNo("RFQ-1");
+                creator.SetSupplierInfo("Seller AS", "Main St 1", "Oslo", "0150", "NO");
+                creator.SetCustomerInfo("Buyer AB", "Side St 2", "Stockholm", "11122", "SE");
+                creator.AddLine("SKU-4", "Chair", 3m, new UnitOfMeasure(Units.Piece), 40m, "7");
+
+                var xml = Xml.Root(quotation.GetDocumentAsText());
+                Assert.Equal("urn:syberix.com:profile:quotations:ver1.0", xml.Value("cbc:ProfileID"));
+                Assert.Equal("urn:syberix.com:transaction:quotation:ver1.0", xml.Value("cbc:CustomizationID"));
+                Assert.Equal("Q-1", xml.Value("cbc:ID"));
+                Assert.Equal("RFQ-1", xml.Value("cac:RequestForQuotationDocumentReference/cbc:ID"));
+                Assert.Equal("120.00", xml.Value("cac:QuotedMonetaryTotal/cbc:PayableAmount"));
+                Assert.Equal("Seller AS", xml.Value("cac:SellerSupplierParty/cac:Party/cac:PartyName/cbc:Name"));
+                Assert.Equal("Chair", xml.Value("cac:QuotationLine/cac:LineItem/cac:Item/cbc:Name"));
+                Assert.Equal("7", xml.Value("cac:QuotationLine/cbc:RequestForQuotationLineID"));
+            }
+        }
+
+        [Fact]
+        public void QuotationRequest_CarriesHeaderPartiesAndLine()
+        {
+            using (new Licensed())
+            {
+                var request = new RequestForQuotation();
+                var creator = Procurement.CreateQuotationRequest(request, "ALTEFENQuotations-1.0");
+                creator.SetHeader("RFQ-1", new DateTime(2024, 2, 28, 13, 45, 0), "EUR");
+                creator.SetCustomerInfo("Buyer AB", "Side St 2", "Stockholm", "11122", "SE");
+                creator.SetSupplierInfo("Seller AS", "Main St 1", "Oslo", "0150", "NO");
+                creator.AddLine("SKU-4", "Chair", 3m, new UnitOfMeasure(Units.Piece), 0m, "");
+
+                var xml = Xml.Root(request.GetDocumentAsText());
+                Assert.Equal("urn:syberix.com:transaction:request-quotation:ver1.0", xml.Value("cbc:CustomizationID"));
+                Assert.Equal("RFQ-1", xml.Value("cbc:ID"));
+                Assert.Equal("2024-02-28", xml.Value("cbc:IssueDate"));
+                Assert.StartsWith("13:45:00", xml.Value("cbc:IssueTime"));
+                Assert.Equal("Buyer AB", xml.Value("cac:BuyerCustomerParty/cac:Party/cac:PartyName/cbc:Name"));
+                Assert.Equal("1", xml.Value("cac:RequestForQuotationLine/cac:LineItem/cbc:ID"));
+                Assert.Equal("Chair", xml.Value("cac:RequestForQuotationLine/cac:LineItem/cac:Item/cbc:Name"));
+            }
+        }
+
+        internal static RemittanceAdvice NewRemittanceAdvice()
+        {
+            var advice = new RemittanceAdvice();
+            var creator = Billing.CreateRemittanceAdvice(advice, "TS142-1.0");
+            creator.SetHeader("RA-9", new DateTime(2024, 7, 1), "ISK");
+            creator.SetTotalPaymentAmount(15000m);
+            creator.SetPayerNo("P-44");
+            creator.SetCustomerName("Buyer ehf");
+            creator.AddCustomerLegalEntity("KT", "5501692829");
+            creator.SetSupplierName("Seller hf");
+            creator.SetPaymentMeansCode("31");
+            creator.SetPaymentMeansPayeeFinancialAccountNo("0101-26-123456");
+            var line = creator.AddLine(15000m, "INV-7");
+            creator.SetDocument(line, "INV-7", "380", "Invoice", new DateTime(2024, 6, 1));
+            return advice;
+        }
+
+        [Fact]
+        public void RemittanceAdvice_CarriesHeaderPartiesPaymentAndLine()
+        {
+            using (new Licensed())
+            {
+                var xml = Xml.Root(NewRemittanceAdvice().GetDocumentAsText());
+
+                Assert.Equal("urn:fdc:stadlar.is:profile:ts142:1.0", xml.Value("cbc:ProfileID"));
+                Assert.Equal("RA-9", xml.Value("cbc:ID"));
+                Assert.Equal("15000.00", xml.Value("cbc:TotalPaymentAmount"));
+                Assert.Equal("5501692829", xml.Value("cac:AccountingCustomerParty/cac:Party/cac:PartyLegalEntity/cbc:CompanyID"));
+                Assert.Equal("0101-26-123456", xml.Value("cac:PaymentMeans/cac:PayeeFinancialAccount/cbc:ID"));
+                Assert.Equal("INV-7", xml.Value("cac:RemittanceAdviceLine/cac:DocumentReference/cbc:ID"));
+                Assert.Equal("15000.00", xml.Value("cac:RemittanceAdviceLine/cbc:BalanceAmount"));
+            }
+        }
+
+        internal static ApplicationResponse NewInvoiceResponse()
+        {
+            var response = new ApplicationResponse();
+            var creator = Billing.CreateInvoiceResponse(response, "BISInvoiceResponse-3.0");
+            creator.SetHeader("IR-1", new DateTime(2024, 5, 8), null);
+            creator.SetSenderInfo("Buyer AB", "Anna", "+46 1", "anna@example.org");
+            creator.SetSenderEndpoint("0088", "7300010000001");
+            creator.SetReceiverInfo("Seller AS");
+            creator.SetDocumentResponse(InvoiceStatusType.UnderQuery, null);
+            creator.AddAction(StatusActionType.ProvideInformation, "Send the order number");
+            creator.SetReason(StatusReasonType.ReferencesIncorrect, "Order reference missing");
+            creator.AddCondition("BT-13", "Purchase order reference");
+            creator.SetDocumentReference("INV-7", "Invoice", new DateTime(2024, 5, 6));
+            return response;
+        }
+
+        [Fact]
+        public void InvoiceResponse_CarriesStatusReasonActionAndCondition()
+        {
+            using (new Licensed())
+            {
+                var xml = Xml.Root(NewInvoiceResponse().GetDocumentAsText());
+
+                Assert.Equal("urn:fdc:peppol.eu:poacc:trns:invoice_response:3", xml.Value("cbc:CustomizationID"));
+                Assert.Equal("IR-1", xml.Value("cbc:ID"));
+                Assert.Equal("Buyer AB", xml.Value("cac:SenderParty/cac:PartyLegalEntity/cbc:RegistrationName"));
+                var response = "cac:DocumentResponse/cac:Response/";
+                Assert.Equal("UQ", xml.Value(response + "cbc:ResponseCode"));
+                // The reason goes first, the action after it; the condition belongs to the reason.
+                Assert.Equal(new[] { "REF", "PIN" }, xml.Values(response + "cac:Status/cbc:StatusReasonCode"));
+                Assert.Equal("BT-13", xml.Value(response + "cac:Status[1]/cac:Condition/cbc:AttributeID"));
+                Assert.Equal("Purchase order reference", xml.Value(response + "cac:Status[1]/cac:Condition/cbc:Description"));
+                Assert.Equal("380", xml.Value("cac:DocumentResponse/cac:DocumentReference/cbc:DocumentTypeCode"));
+            }
+        }
+
+        [Fact]
+        public void InvoiceResponseCondition_NeedsAReasonFirst()
+        {
+            using (new Licensed())
+            {
+                var creator = Billing.CreateInvoiceResponse(new ApplicationResponse(), "BISInvoiceResponse-3.0");
+                Assert.Throws<UserException>(() => creator.AddCondition("BT-13"));
+            }
+        }
+    }
+}
