@@ -1,6 +1,4 @@
 using System;
-using System.Net;
-using System.Net.Sockets;
 using netDumbster.smtp;
 using Syberix.Utility;
 using Syberix.Utility.Exceptions;
@@ -11,22 +9,13 @@ namespace Syberix.Tests.Utility
 {
     public class MailTests
     {
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         private static void Configure(int port, string reportLevel) =>
             MailDispatcher.SetParameters("127.0.0.1", port, "", false, "", "", "gateway@test.local", "admin@test.local", reportLevel);
 
         [Fact]
         public void ReportedExceptionIsMailed()
         {
-            var port = FreePort();
+            var port = TestHttpServer.FreePort();
             using (var server = SimpleSmtpServer.Start(port))
             {
                 Configure(port, "Error");
@@ -49,7 +38,7 @@ namespace Syberix.Tests.Utility
         [InlineData("All", LogSeverity.Debug, 0)]
         public void ReportLevelChoosesWhatIsMailed(string level, LogSeverity severity, int mails)
         {
-            var port = FreePort();
+            var port = TestHttpServer.FreePort();
             using (var server = SimpleSmtpServer.Start(port))
             {
                 Configure(port, level);

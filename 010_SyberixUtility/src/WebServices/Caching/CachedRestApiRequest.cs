@@ -64,14 +64,16 @@ namespace Syberix.Utility.WebServices.Caching
             }
             catch (Exception e)
             {
-                if (_failureFallbackCache != null && e.Message.Equals("Unable to connect to the remote server") &&
+                // A refused connection reads "Error: ConnectFailure (...)" on Mono.
+                var unableToConnect = e.Message.Equals("Unable to connect to the remote server") || e.Message.StartsWith("Error: ConnectFailure");
+                if (_failureFallbackCache != null && unableToConnect &&
                     _failureFallbackCache.TryGetValue(key, ignoreExpiry: true, out TReturnType defaultValue))
                 {
                     // Náði ekki í gagn. Skilum defaultValue í staðinn.
                     return defaultValue;
                 }
 
-                if (e.Message.Equals("Unable to connect to the remote server"))
+                if (unableToConnect)
                 {
                     throw new Exception($"Cache not initialized, could not fetch key '{key} ({e.Message})'", e);
                 }
