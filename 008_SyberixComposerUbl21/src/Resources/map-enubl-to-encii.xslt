@@ -118,7 +118,7 @@
           </xsl:if>
           <xsl:for-each select="cac:LegalMonetaryTotal">
             <ram:SpecifiedTradeSettlementHeaderMonetarySummation>
-              <ram:LineTotalAmount><xsl:value-of select="cbc:LineExtensionAmount"/></ram:LineTotalAmount>
+              <xsl:for-each select="cbc:LineExtensionAmount"><ram:LineTotalAmount><xsl:value-of select="."/></ram:LineTotalAmount></xsl:for-each>
               <xsl:for-each select="cbc:ChargeTotalAmount"><ram:ChargeTotalAmount><xsl:value-of select="."/></ram:ChargeTotalAmount></xsl:for-each>
               <xsl:for-each select="cbc:AllowanceTotalAmount"><ram:AllowanceTotalAmount><xsl:value-of select="."/></ram:AllowanceTotalAmount></xsl:for-each>
               <xsl:for-each select="cbc:TaxExclusiveAmount"><ram:TaxBasisTotalAmount><xsl:value-of select="."/></ram:TaxBasisTotalAmount></xsl:for-each>
@@ -128,7 +128,7 @@
               <xsl:for-each select="cbc:PayableRoundingAmount"><ram:RoundingAmount><xsl:value-of select="."/></ram:RoundingAmount></xsl:for-each>
               <xsl:for-each select="cbc:TaxInclusiveAmount"><ram:GrandTotalAmount><xsl:value-of select="."/></ram:GrandTotalAmount></xsl:for-each>
               <xsl:for-each select="cbc:PrepaidAmount"><ram:TotalPrepaidAmount><xsl:value-of select="."/></ram:TotalPrepaidAmount></xsl:for-each>
-              <ram:DuePayableAmount><xsl:value-of select="cbc:PayableAmount"/></ram:DuePayableAmount>
+              <xsl:for-each select="cbc:PayableAmount"><ram:DuePayableAmount><xsl:value-of select="."/></ram:DuePayableAmount></xsl:for-each>
             </ram:SpecifiedTradeSettlementHeaderMonetarySummation>
           </xsl:for-each>
           <xsl:for-each select="cac:BillingReference/cac:InvoiceDocumentReference/cbc:ID">
@@ -218,7 +218,7 @@
           <ram:ApplicableTradeTax><xsl:apply-templates select="."/></ram:ApplicableTradeTax>
         </xsl:for-each>
         <ram:SpecifiedTradeSettlementLineMonetarySummation>
-          <ram:LineTotalAmount><xsl:value-of select="cbc:LineExtensionAmount"/></ram:LineTotalAmount>
+          <xsl:for-each select="cbc:LineExtensionAmount"><ram:LineTotalAmount><xsl:value-of select="."/></ram:LineTotalAmount></xsl:for-each>
         </ram:SpecifiedTradeSettlementLineMonetarySummation>
       </ram:SpecifiedLineTradeSettlement>
     </ram:IncludedSupplyChainTradeLineItem>
