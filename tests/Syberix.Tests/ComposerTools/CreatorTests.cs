@@ -106,7 +106,7 @@ namespace Syberix.Tests.ComposerTools
             }
         }
 
-        private static Order NewOrder()
+        internal static Order NewOrder()
         {
             var order = new Order();
             var creator = Procurement.CreateOrder(order, "NESP3-2.0");
@@ -115,10 +115,11 @@ namespace Syberix.Tests.ComposerTools
             creator.SetCustomerInfo("Buyer ehf", "Austurstraeti 2", "Reykjavik", "101", "IS");
             creator.AddCustomerLegalEntity("IS:KT", "ZZZ", "5501692829", "Buyer ehf");
             var line = creator.AddLine("SKU-3", "Paper", 4m, new UnitOfMeasure("KGM"), 50m);
-            creator.SetLineSummary(line, 200m, 48m, 24m, TaxCategoryType.StandardRated);
+            creator.SetLineSummary(line, 200m, 22m, 11m, TaxCategoryType.ReducedRated);
             creator.SetFixedAmountLineDiscount(line, 5m, "Loyalty");
+            creator.CalculateTotals(0m, 222m);
             var paymentMeans = new PaymentMeans();
-            paymentMeans.PaymentMeansCode.Value = "1";
+            paymentMeans.PaymentMeansCode.Value = "97";
             order.AddPaymentMeans(paymentMeans);
             return order;
         }
@@ -186,7 +187,7 @@ namespace Syberix.Tests.ComposerTools
                 var companyId = "cac:AccountingCustomerParty/cac:Party/cac:PartyLegalEntity/cbc:CompanyID";
                 Assert.Equal("5501692829", xml.Value(companyId));
                 Assert.Equal("IS:KT", xml.Attribute(companyId, "schemeID"));
-                Assert.Equal("1", xml.Value("cac:PaymentMeans/cbc:PaymentMeansCode"));
+                Assert.Equal("97", xml.Value("cac:PaymentMeans/cbc:PaymentMeansCode"));
                 Assert.Equal("Paper", xml.Value("cac:InvoiceLine/cac:Item/cbc:Name"));
                 Assert.Equal("KGM", xml.Attribute("cac:InvoiceLine/cbc:InvoicedQuantity", "unitCode"));
                 Assert.Equal("Discount", xml.Value("cac:InvoiceLine/cac:AllowanceCharge/cbc:AllowanceChargeReason"));
