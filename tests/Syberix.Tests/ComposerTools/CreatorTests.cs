@@ -1,7 +1,9 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Xml.Linq;
 using Syberix.Composer.Tools;
 using Syberix.Composer.Tools.Enumerations;
 using Syberix.Composer.Tools.Utils;
@@ -52,6 +54,29 @@ namespace Syberix.Tests.ComposerTools
                 Assert.Equal("S", xml.Value("cac:TaxTotal/cac:TaxSubtotal/cac:TaxCategory/cbc:ID"));
                 Assert.Equal("125.00", xml.Value("cac:LegalMonetaryTotal/cbc:TaxInclusiveAmount"));
                 Assert.Equal("125.00", xml.Value("cac:LegalMonetaryTotal/cbc:PayableAmount"));
+            }
+        }
+
+        [Fact]
+        public void InvoiceCiiProfile_IsWrittenAsCiiAndReadBack()
+        {
+            using (new Licensed())
+            {
+                var invoice = NewInvoice("BISENCII-3.0");
+
+                var cii = Xml.Root(invoice.GetDocumentAsText());
+                XNamespace rsm = "urn:un:unece:uncefact:data:standard:CrossIndustryInvoice:100";
+                XNamespace ram = "urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:100";
+                Assert.Equal(rsm + "CrossIndustryInvoice", cii.Name);
+                Assert.Equal("INV-7", cii.Element(rsm + "ExchangedDocument").Element(ram + "ID").Value);
+                Assert.Equal("125.00", cii.Descendants(ram + "DuePayableAmount").Single().Value);
+
+                var parser = Billing.ParseInvoiceFromInvoice((byte[])invoice.GetDocumentAsBinary());
+                Assert.Equal("urn:cen.eu:en16931:2017#compliant#urn:fdc:peppol.eu:2017:poacc:billing:3.0:CII", parser.CustomizationId);
+                Assert.Equal("INV-7", parser.InvoiceNo);
+                Assert.Equal("Seller AS", parser.SupplierName);
+                Assert.Equal(125m, parser.PayableAmount);
+                Assert.Equal("Widget", Assert.Single(parser.BillingLines).Name);
             }
         }
 
