@@ -8,7 +8,7 @@ namespace Syberix.Composer.Tools.Enumerations
     public enum Units
     {
         // Enumeration MemberName      Name              Definition :: Word after definition indicates value-space name in source document
-        [Description("")] Unset, // no unit given; written as C62
+        [Description("")] Unset, // no unit given
         [Description("H87")] Piece, // H87        Piece    NMTOKEN
         [Description("KGM")] Kilogram, // KGM        Kilogram NMTOKEN
         [Description("MON")] Month, // MON        Month    NMTOKEN
