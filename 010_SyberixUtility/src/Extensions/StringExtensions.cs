@@ -21,12 +21,11 @@ namespace Syberix.Utility.Extensions
         }
 
         /// <summary>
-        /// True when the text is a number in the invariant culture.
+        /// True when decimal.Parse takes the text (current culture).
         /// </summary>
         public static bool IsNumeric(this string value)
         {
-            return decimal.TryParse(value, System.Globalization.NumberStyles.Number,
-                System.Globalization.CultureInfo.InvariantCulture, out _);
+            return decimal.TryParse(value, out _);
         }
 
         /// <summary>
