@@ -50,6 +50,13 @@ namespace Syberix.Tests.ComposerTools
         }
 
         [Fact]
+        public void Invoice_WithoutLicence_IsRefused()
+        {
+            var refusal = Assert.Throws<System.ComponentModel.LicenseException>(() => Billing.ParseInvoiceFromInvoice(Encoding.UTF8.GetBytes("<Invoice/>")));
+            Assert.StartsWith("License is not valid", refusal.Message);
+        }
+
+        [Fact]
         public void Invoice_OfUnknownProfile_IsRefused()
         {
             using (new Licensed())
