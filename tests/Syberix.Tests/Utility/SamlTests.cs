@@ -22,9 +22,9 @@ namespace Syberix.Tests.Utility
 
         public TrustedRootFixture()
         {
-            var rootKey = new RSACryptoServiceProvider(2048);
+            var rootKey = TestCertificates.NewKey();
             Root = TestCertificates.Make("CN=Traustur bunadur", rootKey, authority: true);
-            Signer = TestCertificates.Make("CN=Test Signer, SERIALNUMBER=6503760649", new RSACryptoServiceProvider(2048), "CN=Traustur bunadur", rootKey);
+            Signer = TestCertificates.Make("CN=Test Signer, SERIALNUMBER=6503760649", TestCertificates.NewKey(), "CN=Traustur bunadur", rootKey);
             _crl = TestCertificates.EmptyCrl(Root, rootKey);
             Change(StoreName.Root, store => store.Add(new X509Certificate2(Root.RawData)));
             MonoX509.X509StoreManager.CurrentUser.TrustedRoot.Import(_crl);
@@ -112,7 +112,7 @@ namespace Syberix.Tests.Utility
         {
             var authentication = new IsLykillAuthentication();
             var changed = Saml(_trust.Signer).Replace("0101302989", "0101302990");
-            var untrusted = TestCertificates.Make("CN=Other, SERIALNUMBER=6503760649", new RSACryptoServiceProvider(2048));
+            var untrusted = TestCertificates.Make("CN=Other, SERIALNUMBER=6503760649", TestCertificates.NewKey());
             var later = new IsLykillAuthentication { DateTimeProvider = new FixedTime { Now = DateTime.Now.AddHours(1) } };
 
             Assert.Equal("SAML signature is not valid", Assert.Throws<UserException>(() => authentication.ParseSaml(changed)).Message);

@@ -10,7 +10,7 @@ namespace Syberix.Tests.Utility
     public class SignatureTests
     {
         private static readonly X509Certificate2 Signer =
-            TestCertificates.Make("CN=Test Signer, O=Syberix Test", new RSACryptoServiceProvider(2048));
+            TestCertificates.Make("CN=Test Signer, O=Syberix Test", TestCertificates.NewKey());
 
         private static XmlDocument Document()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Mono.Security;
@@ -13,6 +14,22 @@ namespace Syberix.Tests.Utility
     /// </summary>
     internal static class TestCertificates
     {
+        /// <summary>
+        /// A 2048-bit key whose private parts all start with a non-zero byte: Mono.Security writes
+        /// such a part one byte short into the PKCS#12, and Mono then loads the certificate without
+        /// its private key.
+        /// </summary>
+        public static RSACryptoServiceProvider NewKey()
+        {
+            while (true)
+            {
+                var key = new RSACryptoServiceProvider(2048);
+                var p = key.ExportParameters(true);
+                if (new[] { p.D, p.P, p.Q, p.DP, p.DQ, p.InverseQ }.All(part => part[0] != 0))
+                    return key;
+            }
+        }
+
         public static X509Certificate2 Make(string subject, RSA key, string issuer = null, RSA issuerKey = null, bool authority = false)
         {
             var builder = new MonoX509.X509CertificateBuilder(3)
