@@ -154,6 +154,7 @@ namespace Syberix.Utility.Security
 
             Reference reference = new Reference();
             reference.Uri = "";
+            reference.DigestMethod = SignedXml.XmlDsigSHA1Url;
 
             XmlDsigEnvelopedSignatureTransform env = new XmlDsigEnvelopedSignatureTransform();
             reference.AddTransform(env);
@@ -165,6 +166,7 @@ namespace Syberix.Utility.Security
 
             signingUtil.SigningKey = rsa;
             signingUtil.KeyInfo = keyInfo;
+            signingUtil.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA1Url;
 
             signingUtil.ComputeSignature();
 
@@ -203,6 +205,7 @@ namespace Syberix.Utility.Security
 
             Reference reference = new Reference();
             reference.Uri = "";
+            reference.DigestMethod = SignedXml.XmlDsigSHA1Url;
 
             XmlDsigEnvelopedSignatureTransform env = new XmlDsigEnvelopedSignatureTransform();
             reference.AddTransform(env);
@@ -213,6 +216,7 @@ namespace Syberix.Utility.Security
             keyInfo.AddClause(new KeyInfoX509Data(certificate));
 
             signingUtil.KeyInfo = keyInfo;
+            signingUtil.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA1Url;
 
             signingUtil.ComputeSignature();
 

@@ -1,6 +1,7 @@
 using System;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
 using System.Xml;
 using Syberix.Utility.Security;
 using Xunit;
@@ -9,8 +10,10 @@ namespace Syberix.Tests.Utility
 {
     public class SignatureTests
     {
+        private static readonly RSACryptoServiceProvider Key = TestCertificates.NewKey();
+
         private static readonly X509Certificate2 Signer =
-            TestCertificates.Make("CN=Test Signer, O=Syberix Test", TestCertificates.NewKey());
+            TestCertificates.Make("CN=Test Signer, O=Syberix Test", Key);
 
         private static XmlDocument Document()
         {
@@ -19,20 +22,36 @@ namespace Syberix.Tests.Utility
             return document;
         }
 
+        private static void AssertAlgorithms(XmlDocument signed, string signatureMethod, string digestMethod)
+        {
+            Assert.Equal(signatureMethod, ((XmlElement)signed.GetElementsByTagName("SignatureMethod")[0]).GetAttribute("Algorithm"));
+            Assert.Equal(digestMethod, ((XmlElement)signed.GetElementsByTagName("DigestMethod")[0]).GetAttribute("Algorithm"));
+        }
+
         [Theory]
-        [InlineData(CertificateHelper.SigningMethod.Sha256)]
-        [InlineData(CertificateHelper.SigningMethod.Sha1)]
-        public void SignedDocumentVerifiesUntilChanged(CertificateHelper.SigningMethod method)
+        [InlineData(CertificateHelper.SigningMethod.Sha256, SignedXml.XmlDsigRSASHA256Url, SignedXml.XmlDsigSHA256Url)]
+        [InlineData(CertificateHelper.SigningMethod.Sha1, SignedXml.XmlDsigRSASHA1Url, SignedXml.XmlDsigSHA1Url)]
+        public void SignedDocumentVerifiesUntilChanged(CertificateHelper.SigningMethod method, string signatureMethod, string digestMethod)
         {
             var signed = CertificateHelper.SignWithCertificate(Document(), Signer, method, shouldRemoveXmlDeclaration: true);
 
             Assert.IsNotType<XmlDeclaration>(signed.FirstChild);
+            AssertAlgorithms(signed, signatureMethod, digestMethod);
             Assert.True(CertificateHelper.VerifySignature(signed, out var subject, out var thumbprint));
             Assert.Equal(Signer.Subject, subject);
             Assert.Equal(Signer.Thumbprint.ToLower(), thumbprint);
 
             signed.GetElementsByTagName("ID")[0].InnerText = "43";
             Assert.False(CertificateHelper.VerifySignature(signed, out _, out _));
+        }
+
+        [Fact]
+        public void SigningWithRsaKeyWritesSha1()
+        {
+            var signed = CertificateHelper.SignWithRSA(Document(), Signer, Key);
+
+            AssertAlgorithms(signed, SignedXml.XmlDsigRSASHA1Url, SignedXml.XmlDsigSHA1Url);
+            Assert.True(CertificateHelper.VerifySignature(signed, out _, out _));
         }
 
         [Fact]
