@@ -3,12 +3,11 @@ namespace Syberix.Composer.Tools.Enumerations
     using System.ComponentModel;
 
     /// <summary>
-    /// Description holds the unit code written out; Unset is value 0 and so is the default unit.
+    /// Description holds the unit code written out; Piece is value 0 and so is the default unit.
     /// </summary>
     public enum Units
     {
         // Enumeration MemberName      Name              Definition :: Word after definition indicates value-space name in source document
-        [Description("")] Unset, // no unit given
         [Description("H87")] Piece, // H87        Piece    NMTOKEN
         [Description("KGM")] Kilogram, // KGM        Kilogram NMTOKEN
         [Description("MON")] Month, // MON        Month    NMTOKEN
@@ -37,5 +36,6 @@ namespace Syberix.Composer.Tools.Enumerations
         /// cannot be told from unmapped values.
         /// </summary>
         [Description("")] Rec21, // N.A.       Day Day  New type on Vacation
+        [Description("")] Unset, // no unit given
     }
 }

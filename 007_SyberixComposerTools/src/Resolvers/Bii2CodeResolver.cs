@@ -291,7 +291,7 @@ namespace Syberix.Composer.Tools.Resolvers
             return new Quantity
             {
                 Value = quantity,
-                UnitCode = unitOfMeasure.Unit == default(Tools.Enumerations.Units) || unitOfMeasure.Unit == Tools.Enumerations.Units.Rec21 ? "C62" : unitOfMeasure.Code,
+                UnitCode = unitOfMeasure.Unit == Tools.Enumerations.Units.Unset || unitOfMeasure.Unit == Tools.Enumerations.Units.Rec21 ? "C62" : unitOfMeasure.Code,
                 UnitCodeListID = "UNECERec20"
             };
         }

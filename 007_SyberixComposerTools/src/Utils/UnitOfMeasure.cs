@@ -108,7 +108,7 @@ namespace Syberix.Composer.Tools.Utils
             // An empty code gives Unset; an unknown code falls through to Rec20.
             foreach (Units duration in Enum.GetValues(typeof(Units)))
             {
-                if (code == duration.GetDescription())
+                if (code == duration.GetDescription() && (code != "" || duration == Units.Unset))
                 {
                     _unit = duration;
                     return;

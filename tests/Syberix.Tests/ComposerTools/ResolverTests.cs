@@ -30,6 +30,16 @@ namespace Syberix.Tests.ComposerTools
         }
 
         [Fact]
+        public void DefaultUnit_IsPiece_AndUnsetIsWrittenAsC62()
+        {
+            var resolver = new ResolverHelper().GetInvoiceCodeResolver("urn:www.cenbii.eu:profile:bii04:ver1.0", "");
+
+            Assert.Equal(Units.Piece, default(Units));
+            Assert.Equal("H87", resolver.GetQuantityNode(2m, new UnitOfMeasure(default(Units))).UnitCode);
+            Assert.Equal("C62", resolver.GetQuantityNode(2m, new UnitOfMeasure(Units.Unset)).UnitCode);
+        }
+
+        [Fact]
         public void AbbreviatedKeys_PickTheirProfilesResolver()
         {
             var helper = new ResolverHelper();
