@@ -67,7 +67,7 @@ namespace TestSyberixWrapper
                     var con = createdInvoice.AddLine(sol.ItemCode, sol.ItemDescription, sol.Quantity, new UnitOfMeasure("MON"), sol.UnitPrice);
                     // Each line is summarized with a 25 percent rate and category "S", whatever
                     // the line's actual tax.
-                    createdInvoice.SetTaxSummary(con, sol.UnitPrice, sol.UnitPriceWithTax, 25, TaxCategoryType.StandardRated);
+                    createdInvoice.SetTaxSummary(con, sol.Quantity * sol.UnitPrice, sol.Quantity * (sol.UnitPriceWithTax - sol.UnitPrice), 25, TaxCategoryType.StandardRated);
                 }
 
                 // Totals are fixed to the sales order's TotalAmountWithTax rather than the sum of

@@ -204,10 +204,10 @@ namespace Syberix.Tests.Wrapper2
         private const string SalesOrderJson =
             "{\"RecordId\":7,\"SalesStatus\":2,\"InvoiceId\":4711,\"InvoiceNumber\":12,\"Description\":\"Till sale\",\"Customer\":\"5501012345\"," +
             "\"CustomerId\":3,\"SalesPerson\":null,\"InvoiceDate\":1577836800000,\"TillNumber\":1,\"TotalDiscount\":0,\"TotalDiscountWithTax\":0," +
-            "\"TotalAmount\":1000,\"TotalAmountWithTax\":1575,\"OrderNumber\":5,\"RecordCreated\":1577836800000,\"RecordModified\":1577836800000," +
+            "\"TotalAmount\":11100,\"TotalAmountWithTax\":13440,\"OrderNumber\":5,\"RecordCreated\":1577836800000,\"RecordModified\":1577836800000," +
             "\"RecordDeleted\":0,\"ClosingNumber\":9,\"SalesOrderLines\":[" +
-            "{\"ItemCode\":\"A-1\",\"ItemDescription\":\"Coffee\",\"Quantity\":2,\"UnitPrice\":300,\"UnitPriceWithTax\":375}," +
-            "{\"ItemCode\":\"B-2\",\"ItemDescription\":\"Cake\",\"Quantity\":1,\"UnitPrice\":400,\"UnitPriceWithTax\":500}]}";
+            "{\"ItemCode\":\"A-1\",\"ItemDescription\":\"Coffee\",\"Quantity\":3,\"UnitPrice\":2800,\"UnitPriceWithTax\":3472}," +
+            "{\"ItemCode\":\"B-2\",\"ItemDescription\":\"Cake\",\"Quantity\":6,\"UnitPrice\":450,\"UnitPriceWithTax\":504}]}";
 
         [Fact]
         public void SalesOrderJsonBecomesAUbl21Invoice()
@@ -215,7 +215,7 @@ namespace Syberix.Tests.Wrapper2
             var order = TALDATECConverter.ConvertJsonToSalesOrder(SalesOrderJson);
             Assert.Equal(4711, order.InvoiceId);
             Assert.Equal("", order.SalesPerson);
-            Assert.Equal(1575m, order.TotalAmountWithTax);
+            Assert.Equal(13440m, order.TotalAmountWithTax);
             Assert.Equal(new[] { "A-1", "B-2" }, order.SalesOrderLines.Select(l => l.ItemCode));
 
             string text;
@@ -234,7 +234,11 @@ namespace Syberix.Tests.Wrapper2
             Assert.Equal(new[] { "A-1", "B-2" }, lines.Select(l => (string)l.Element(cac + "Item").Element(cac + "SellersItemIdentification").Element(cbc + "ID")));
             Assert.Equal(new[] { "Coffee", "Cake" }, lines.Select(l => (string)l.Element(cac + "Item").Element(cbc + "Name")));
             Assert.Equal("MON", (string)lines[0].Element(cbc + "InvoicedQuantity").Attribute("unitCode"));
-            Assert.Equal(1575m, (decimal)doc.Element(cac + "LegalMonetaryTotal").Element(cbc + "PayableAmount"));
+            Assert.Equal(new[] { 8400m, 2700m }, lines.Select(l => (decimal)l.Element(cbc + "LineExtensionAmount")));
+            Assert.Equal(new[] { 2016m, 324m }, lines.Select(l => (decimal)l.Element(cac + "TaxTotal").Element(cbc + "TaxAmount")));
+            var taxSubtotal = doc.Element(cac + "TaxTotal").Element(cac + "TaxSubtotal");
+            Assert.Equal(new[] { 11100m, 2340m, 2340m }, new[] { (decimal)taxSubtotal.Element(cbc + "TaxableAmount"), (decimal)taxSubtotal.Element(cbc + "TaxAmount"), (decimal)doc.Element(cac + "TaxTotal").Element(cbc + "TaxAmount") });
+            Assert.Equal(13440m, (decimal)doc.Element(cac + "LegalMonetaryTotal").Element(cbc + "PayableAmount"));
         }
 
         [Fact]
