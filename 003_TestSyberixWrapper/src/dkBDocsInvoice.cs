@@ -60,6 +60,7 @@ namespace TestSyberixWrapper
             try
             {
                 InvoiceID = m_SyberixInvoice.ID.Value;
+                UBLVersionId = m_SyberixInvoice.UBLVersionIDSet ? m_SyberixInvoice.UBLVersionID.Value : "";
                 ProfileId = m_SyberixInvoice.ProfileID.Value;
                 CustomizationId = m_SyberixInvoice.CustomizationIDSet
                     ? m_SyberixInvoice.CustomizationID.Value
@@ -500,8 +501,7 @@ namespace TestSyberixWrapper
             return CustomizationId;
         }
         /// <summary>
-        /// UBLVersionId is never assigned by SetFromUBL, so this returns null unless a caller set
-        /// the field.
+        /// The document's UBLVersionID, or "" when absent.
         /// </summary>
         public string GetUBLVersionID()
         {

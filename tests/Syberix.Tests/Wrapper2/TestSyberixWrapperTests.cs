@@ -93,8 +93,8 @@ namespace Syberix.Tests.Wrapper2
                 Assert.Equal(1, Entry.GetInvoiceByXml(out invoice, InvoiceXml));
 
             Assert.Equal("no exception raised", LastError());
-            Assert.Equal(new[] { "INV-20", "bpid:urn:oasis:names:draft:bpss:ubl-2-sbs-invoice-notification-draft", "urn:oasis:names:specification:ubl:xpath:Invoice-2.0:sbs-1.0", "ISK", "Thanks" },
-                new[] { invoice.GetInvoiceID(), invoice.GetProfile(), invoice.GetCustomizationID(), invoice.GetCurrencyCode(), invoice.GetInvoiceNote() });
+            Assert.Equal(new[] { "INV-20", "2.0", "bpid:urn:oasis:names:draft:bpss:ubl-2-sbs-invoice-notification-draft", "urn:oasis:names:specification:ubl:xpath:Invoice-2.0:sbs-1.0", "ISK", "Thanks" },
+                new[] { invoice.GetInvoiceID(), invoice.GetUBLVersionID(), invoice.GetProfile(), invoice.GetCustomizationID(), invoice.GetCurrencyCode(), invoice.GetInvoiceNote() });
             Assert.Equal(EpochSeconds(new DateTime(2024, 3, 1, 10, 30, 0)), invoice.GetIssueDate());
             Assert.Equal(EpochSeconds(new DateTime(2024, 2, 29)), invoice.GetTaxPointDate());
 
