@@ -35,8 +35,8 @@ namespace SyberixWrapper
             if (party.EndpointIDSet)
             {
                 xeSupplier.EndPointIdVal = party.EndpointID.Value;
-                xeSupplier.EndPointIdSchemeId = party.EndpointID.SchemeID;
-                xeSupplier.EndPointIdSchemeAgId = party.EndpointID.SchemeAgencyID;
+                xeSupplier.EndPointIdSchemeId = party.EndpointID.SchemeID ?? "";
+                xeSupplier.EndPointIdSchemeAgId = party.EndpointID.SchemeAgencyID ?? "";
             }
             xeSupplier.SupName = party.PartyNameList.Count > 0 ? party.PartyNameList[0].Name.Value : "";
             xeSupplier.LegalCompanyId = party.PartyLegalEntityList.Count > 0 && party.PartyLegalEntityList[0].CompanyIDSet
@@ -175,15 +175,15 @@ namespace SyberixWrapper
             if (party.PartyIdentificationList.Count > 0)
             {
                 lCustomer.CustIdValue = party.PartyIdentificationList[0].ID.Value;
-                lCustomer.CustIdSchemeId = party.PartyIdentificationList[0].ID.SchemeID;
-                lCustomer.CustIdSchemeAgId = party.PartyIdentificationList[0].ID.SchemeAgencyID;
+                lCustomer.CustIdSchemeId = party.PartyIdentificationList[0].ID.SchemeID ?? "";
+                lCustomer.CustIdSchemeAgId = party.PartyIdentificationList[0].ID.SchemeAgencyID ?? "";
             }
             lCustomer.CustName = party.PartyNameList.Count > 0 ? party.PartyNameList[0].Name.Value : "";
             if (party.PostalAddressSet)
             {
                 var address = party.PostalAddress;
                 lCustomer.PostalIdValue = address.IDSet ? address.ID.Value : "";
-                lCustomer.PostalIdSchemeId = address.IDSet ? address.ID.SchemeID : "";
+                lCustomer.PostalIdSchemeId = address.IDSet ? address.ID.SchemeID ?? "" : "";
                 lCustomer.StreetName = address.StreetNameSet ? address.StreetName.Value : "";
                 lCustomer.AdditionalStreetName = address.AdditionalStreetNameSet ? address.AdditionalStreetName.Value : "";
                 lCustomer.CityName = address.CityNameSet ? address.CityName.Value : "";
@@ -274,14 +274,14 @@ namespace SyberixWrapper
             if (partyTaxScheme.CompanyIDSet)
             {
                 lScheme.CompTaxSchemeValue = partyTaxScheme.CompanyID.Value;
-                lScheme.CompTaxSchemeId = partyTaxScheme.CompanyID.SchemeID;
-                lScheme.CompTaxSchemeAgId = partyTaxScheme.CompanyID.SchemeAgencyID;
+                lScheme.CompTaxSchemeId = partyTaxScheme.CompanyID.SchemeID ?? "";
+                lScheme.CompTaxSchemeAgId = partyTaxScheme.CompanyID.SchemeAgencyID ?? "";
             }
             if (partyTaxScheme.TaxSchemeSet && partyTaxScheme.TaxScheme.IDSet)
             {
                 lScheme.TaxSchemeValue = partyTaxScheme.TaxScheme.ID.Value;
-                lScheme.TaxSchemeId = partyTaxScheme.TaxScheme.ID.SchemeID;
-                lScheme.TaxSchemeAgId = partyTaxScheme.TaxScheme.ID.SchemeAgencyID;
+                lScheme.TaxSchemeId = partyTaxScheme.TaxScheme.ID.SchemeID ?? "";
+                lScheme.TaxSchemeAgId = partyTaxScheme.TaxScheme.ID.SchemeAgencyID ?? "";
             }
             return lScheme;
         }

@@ -16,7 +16,7 @@ namespace SyberixWrapper
         {
             dkTaxTotal lTaxTotal = new dkTaxTotal();
             lTaxTotal.TaxAmount = taxTotal.TaxAmountSet ? (double)taxTotal.TaxAmount.Value : 0;
-            lTaxTotal.CurrId = taxTotal.TaxAmountSet ? taxTotal.TaxAmount.CurrencyID : "";
+            lTaxTotal.CurrId = taxTotal.TaxAmountSet ? taxTotal.TaxAmount.CurrencyID ?? "" : "";
             foreach (var taxSubTotal in taxTotal.TaxSubtotalList)
             {
                 if (lTaxTotal.SubTotalList == null) lTaxTotal.SubTotalList = new List<IdkTaxSubTotal>();
@@ -72,9 +72,9 @@ namespace SyberixWrapper
         {
             dkTaxSubTotal lTaxSubTotal = new dkTaxSubTotal();
             lTaxSubTotal.TaxableAmount = taxSubTotal.TaxableAmountSet ? (double)taxSubTotal.TaxableAmount.Value : 0;
-            lTaxSubTotal.TaxableAmountCurrency = taxSubTotal.TaxableAmountSet ? taxSubTotal.TaxableAmount.CurrencyID : "";
+            lTaxSubTotal.TaxableAmountCurrency = taxSubTotal.TaxableAmountSet ? taxSubTotal.TaxableAmount.CurrencyID ?? "" : "";
             lTaxSubTotal.TaxAmount = taxSubTotal.TaxAmountSet ? (double)taxSubTotal.TaxAmount.Value : 0;
-            lTaxSubTotal.TaxAmountCurrency = taxSubTotal.TaxAmountSet ? taxSubTotal.TaxAmount.CurrencyID : "";
+            lTaxSubTotal.TaxAmountCurrency = taxSubTotal.TaxAmountSet ? taxSubTotal.TaxAmount.CurrencyID ?? "" : "";
             if (taxSubTotal.TaxCategorySet)
                 lTaxSubTotal.TaxCategory = dkTaxCategory.FromUbl(taxSubTotal.TaxCategory);
             return lTaxSubTotal;
@@ -121,14 +121,14 @@ namespace SyberixWrapper
         {
             dkTaxCategory lTaxCategory = new dkTaxCategory();
             lTaxCategory.IdValue = taxCategory.IDSet ? taxCategory.ID.Value : "";
-            lTaxCategory.IdSchemeId = taxCategory.IDSet ? taxCategory.ID.SchemeID : "";
-            lTaxCategory.IdSchemeAgencyId = taxCategory.IDSet ? taxCategory.ID.SchemeAgencyID : "";
+            lTaxCategory.IdSchemeId = taxCategory.IDSet ? taxCategory.ID.SchemeID ?? "" : "";
+            lTaxCategory.IdSchemeAgencyId = taxCategory.IDSet ? taxCategory.ID.SchemeAgencyID ?? "" : "";
             lTaxCategory.Percent = taxCategory.PercentSet ? (double)taxCategory.Percent : 0;
             bool taxSchemeIdSet = taxCategory.TaxSchemeSet && taxCategory.TaxScheme.IDSet;
             lTaxCategory.TaxSchemeIdVal = taxSchemeIdSet ? taxCategory.TaxScheme.ID.Value : "";
-            lTaxCategory.TaxSchemeIdSchemeId = taxSchemeIdSet ? taxCategory.TaxScheme.ID.SchemeID : "";
-            lTaxCategory.TaxSchemeIdSchemeAId = taxSchemeIdSet ? taxCategory.TaxScheme.ID.SchemeAgencyID : "";
-            lTaxCategory.TaxSchemeIdName = taxSchemeIdSet ? taxCategory.TaxScheme.ID.SchemeName : "";
+            lTaxCategory.TaxSchemeIdSchemeId = taxSchemeIdSet ? taxCategory.TaxScheme.ID.SchemeID ?? "" : "";
+            lTaxCategory.TaxSchemeIdSchemeAId = taxSchemeIdSet ? taxCategory.TaxScheme.ID.SchemeAgencyID ?? "" : "";
+            lTaxCategory.TaxSchemeIdName = taxSchemeIdSet ? taxCategory.TaxScheme.ID.SchemeName ?? "" : "";
             return lTaxCategory;
         }
 

@@ -41,8 +41,8 @@ namespace Syberix.Tests.Wrapper
             "<cac:AllowanceCharge><cbc:ChargeIndicator>true</cbc:ChargeIndicator><cbc:AllowanceChargeReason>Freight</cbc:AllowanceChargeReason>" +
             "<cbc:Amount currencyID=\"ISK\">100</cbc:Amount><cac:TaxCategory><cbc:ID>S</cbc:ID><cbc:Percent>24</cbc:Percent></cac:TaxCategory></cac:AllowanceCharge>" +
             "<cac:TaxTotal><cbc:TaxAmount currencyID=\"ISK\">264</cbc:TaxAmount><cac:TaxSubtotal>" +
-            "<cbc:TaxableAmount currencyID=\"ISK\">1100</cbc:TaxableAmount><cbc:TaxAmount currencyID=\"ISK\">264</cbc:TaxAmount>" +
-            "<cac:TaxCategory><cbc:ID>S</cbc:ID><cbc:Percent>24</cbc:Percent><cac:TaxScheme><cbc:ID>VAT</cbc:ID></cac:TaxScheme></cac:TaxCategory>" +
+            "<cbc:TaxableAmount>1100</cbc:TaxableAmount><cbc:TaxAmount currencyID=\"ISK\">264</cbc:TaxAmount>" +
+            "<cac:TaxCategory><cbc:ID schemeID=\"UNCL5305\">S</cbc:ID><cbc:Percent>24</cbc:Percent><cac:TaxScheme><cbc:ID>VAT</cbc:ID></cac:TaxScheme></cac:TaxCategory>" +
             "</cac:TaxSubtotal></cac:TaxTotal>" +
             "<cac:LegalMonetaryTotal><cbc:LineExtensionAmount currencyID=\"ISK\">1000</cbc:LineExtensionAmount>" +
             "<cbc:TaxExclusiveAmount currencyID=\"ISK\">1100</cbc:TaxExclusiveAmount><cbc:TaxInclusiveAmount currencyID=\"ISK\">1364</cbc:TaxInclusiveAmount>" +
@@ -134,12 +134,13 @@ namespace Syberix.Tests.Wrapper
             Assert.Equal("2024-03-31", invoice.GetFinDueDtPeppolBis3());
 
             var supplier = invoice.GetSupplier();
-            Assert.Equal(new[] { "SUP-1", "5790000000001", "0088", "Seller Ltd", "IS", "5501012345", "Anna", "5551234" },
-                new[] { supplier.GetId(), supplier.GetEPIdVal(), supplier.GetEPIdSchemeId(), supplier.GetName(), supplier.GetCountry(), supplier.GetLegalCompanyId(), supplier.GetContactName(), supplier.GetContactTelephone() });
-            Assert.Equal("IS12345", supplier.GetTaxScheme().GetCompTaxSchemeValue());
-            Assert.Equal("VAT", supplier.GetTaxScheme().GetTaxSchemeValue());
-            Assert.Equal("CUST-9", invoice.GetAcCustomer().GetCustIdValue());
-            Assert.Equal("0196", invoice.GetAcCustomer().GetCustIdSchemeId());
+            Assert.Equal(new[] { "SUP-1", "5790000000001", "0088", "", "Seller Ltd", "IS", "5501012345", "Anna", "5551234" },
+                new[] { supplier.GetId(), supplier.GetEPIdVal(), supplier.GetEPIdSchemeId(), supplier.GetEPIdSchemeAgId(), supplier.GetName(), supplier.GetCountry(), supplier.GetLegalCompanyId(), supplier.GetContactName(), supplier.GetContactTelephone() });
+            var taxScheme = supplier.GetTaxScheme();
+            Assert.Equal(new[] { "IS12345", "IS:VAT", "", "VAT", "", "" },
+                new[] { taxScheme.GetCompTaxSchemeValue(), taxScheme.GetCompTaxSchemeId(), taxScheme.GetCompTaxSchemeAgId(), taxScheme.GetTaxSchemeValue(), taxScheme.GetTaxSchemeId(), taxScheme.GetTaxSchemeAgId() });
+            var customer = invoice.GetAcCustomer();
+            Assert.Equal(new[] { "CUST-9", "0196", "" }, new[] { customer.GetCustIdValue(), customer.GetCustIdSchemeId(), customer.GetCustIdSchemeAgId() });
             Assert.Equal("Factor Co", invoice.GetPayeeParty().GetPartyName());
 
             var payment = invoice.GetPaymentMeans();
@@ -152,7 +153,9 @@ namespace Syberix.Tests.Wrapper
             Assert.Equal(264, invoice.GetTaxTotalAt(0).GetTaxAmount());
             Assert.Equal(1100, subtotal.GetTaxableAmount());
             Assert.Equal(24, subtotal.GetTaxCategory().GetPercent());
-            Assert.Equal("VAT", subtotal.GetTaxCategory().GetTaxSchemeIdVal());
+            var category = subtotal.GetTaxCategory();
+            Assert.Equal(new[] { "ISK", "", "ISK", "S", "UNCL5305", "", "VAT", "", "", "" },
+                new[] { invoice.GetTaxTotalAt(0).GetCurrId(), subtotal.GetTaxableAmountCurrency(), subtotal.GetTaxAmountCurrency(), category.GetIdValue(), category.GetIdSchemeId(), category.GetIdSchemeAgencyId(), category.GetTaxSchemeIdVal(), category.GetTaxSchemeIdSchemeId(), category.GetTaxSchemeIdSchemeAId(), category.GetTaxSchemeIdName() });
             Assert.Equal(1364, invoice.GetLegalMonTotal().GetPayableAmount());
             Assert.Equal("ISK", invoice.GetLegalMonTotal().GetPayableAmountCurr());
 
