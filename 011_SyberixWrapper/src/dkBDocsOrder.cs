@@ -33,7 +33,7 @@ namespace SyberixWrapper
             }
             catch (Exception e)
             {
-                throw new Exception(String.Format("Error ebComposer error in SetDocument: {0}", e.Message));
+                throw new Exception(String.Format("Error in SetDocument: {0}", e.Message));
             }
 
             /* Reading order header data */

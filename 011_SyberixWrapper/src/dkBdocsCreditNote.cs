@@ -41,7 +41,7 @@ namespace SyberixWrapper
             }
             catch (Exception e)
             {
-                throw new Exception(String.Format("Error ebComposer error in SetDocument: {0}", e.Message));
+                throw new Exception(String.Format("Error in SetDocument: {0}", e.Message));
             }
 
             /* Reading credit note header data */

@@ -254,7 +254,7 @@ namespace Syberix.Tests.Wrapper
             using (new Licensed())
                 Assert.Equal(0, Entry.GetInvoiceByXml(out invoice, "<Invoice><unclosed></Invoice>"));
             Assert.Null(invoice);
-            Assert.StartsWith("Error ebComposer error in SetDocument:", LastError());
+            Assert.StartsWith("Error in SetDocument:", LastError());
         }
 
         [Fact]

@@ -180,7 +180,7 @@ namespace Syberix.Tests.Wrapper2
             {
                 Assert.Equal(0, Entry.GetInvoiceByXml(out IdkBDocsInvoice invoice, "<Invoice><unclosed></Invoice>"));
                 Assert.Null(invoice);
-                Assert.StartsWith("Error ebComposer error in SetDocument:", LastError());
+                Assert.Contains("error in SetDocument: There is an error in XML document", LastError());
 
                 Assert.Equal(0, Entry.GetOrderByXml(out IdkBDocsOrder order, "<Order><unclosed></Order>"));
                 Assert.Null(order);
@@ -193,8 +193,7 @@ namespace Syberix.Tests.Wrapper2
         {
             Assert.Equal(0, Entry.GetInvoiceByXml(out IdkBDocsInvoice invoice, InvoiceXml));
             Assert.Null(invoice);
-            Assert.StartsWith("Error ebComposer error in SetDocument:", LastError());
-            Assert.Contains("License is not valid", LastError());
+            Assert.Contains("error in SetDocument: License is not valid", LastError());
 
             Assert.Equal(0, Entry.GetOrderByXml(out IdkBDocsOrder order, OrderXml));
             Assert.Null(order);
@@ -252,7 +251,8 @@ namespace Syberix.Tests.Wrapper2
                 var malformed = Assert.Throws<Exception>(() => new JsonMapper().GetInvoiceFromJson("{not json", "BIS4A-2.0"));
                 Assert.StartsWith("Villa í deserialize:", malformed.Message);
                 var profile = Assert.Throws<Exception>(() => new JsonMapper().GetInvoiceFromJson(SalesOrderJson, "NO-SUCH"));
-                Assert.StartsWith("Villa í að vinna með ebComposer tools:", profile.Message);
+                Assert.StartsWith("Villa í að vinna með ", profile.Message);
+                Assert.Contains(":Abbreviated profile identifier NO-SUCH' is not valid for an invoice. | ", profile.Message);
             }
         }
 
