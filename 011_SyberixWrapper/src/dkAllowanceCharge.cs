@@ -32,9 +32,9 @@ namespace SyberixWrapper
                 ieAllowanceCharge.ChargeReason = xpAllowanceCharge.AllowanceChargeReasonList.Count > 0 ? xpAllowanceCharge.AllowanceChargeReasonList[0].Value : "";
                 ieAllowanceCharge.MultiplierFactNum = xpAllowanceCharge.MultiplierFactorNumericSet ? (double)xpAllowanceCharge.MultiplierFactorNumeric : 0;
                 ieAllowanceCharge.Amount = xpAllowanceCharge.AmountSet ? (double)xpAllowanceCharge.Amount.Value : 0;
-                ieAllowanceCharge.AmountCurr = xpAllowanceCharge.AmountSet ? xpAllowanceCharge.Amount.CurrencyID : "";
+                ieAllowanceCharge.AmountCurr = xpAllowanceCharge.AmountSet ? xpAllowanceCharge.Amount.CurrencyID ?? "" : "";
                 ieAllowanceCharge.BaseAmount = xpAllowanceCharge.BaseAmountSet ? (double)xpAllowanceCharge.BaseAmount.Value : 0;
-                ieAllowanceCharge.BaseAmountCurr = xpAllowanceCharge.BaseAmountSet ? xpAllowanceCharge.BaseAmount.CurrencyID : "";
+                ieAllowanceCharge.BaseAmountCurr = xpAllowanceCharge.BaseAmountSet ? xpAllowanceCharge.BaseAmount.CurrencyID ?? "" : "";
                 if (xpAllowanceCharge.TaxCategoryList.Count > 0)
                     ieAllowanceCharge.TaxCategory = dkTaxCategory.FromUbl(xpAllowanceCharge.TaxCategoryList[0]);
                 list.Add(ieAllowanceCharge);
@@ -101,7 +101,7 @@ namespace SyberixWrapper
         {
             dkPrice lPrice = new dkPrice();
             lPrice.PriceAmount = price.PriceAmountSet ? (double)price.PriceAmount.Value : 0;
-            lPrice.CurrId = price.PriceAmountSet ? price.PriceAmount.CurrencyID : "";
+            lPrice.CurrId = price.PriceAmountSet ? price.PriceAmount.CurrencyID ?? "" : "";
             lPrice.BaseQuantity = price.BaseQuantitySet ? (double)price.BaseQuantity.Value : 0;
             return lPrice;
         }
@@ -144,17 +144,17 @@ namespace SyberixWrapper
         {
             dkLegalMonetaryTotal lTotal = new dkLegalMonetaryTotal();
             lTotal.LineExtAmount = total.LineExtensionAmountSet ? (double)total.LineExtensionAmount.Value : 0;
-            lTotal.LineExtAmountCurr = total.LineExtensionAmountSet ? total.LineExtensionAmount.CurrencyID : "";
+            lTotal.LineExtAmountCurr = total.LineExtensionAmountSet ? total.LineExtensionAmount.CurrencyID ?? "" : "";
             lTotal.TaxExclAmount = total.TaxExclusiveAmountSet ? (double)total.TaxExclusiveAmount.Value : 0;
-            lTotal.TaxExclAmountCurr = total.TaxExclusiveAmountSet ? total.TaxExclusiveAmount.CurrencyID : "";
+            lTotal.TaxExclAmountCurr = total.TaxExclusiveAmountSet ? total.TaxExclusiveAmount.CurrencyID ?? "" : "";
             lTotal.TaxInclAmount = total.TaxInclusiveAmountSet ? (double)total.TaxInclusiveAmount.Value : 0;
-            lTotal.TaxInclAmountCurr = total.TaxInclusiveAmountSet ? total.TaxInclusiveAmount.CurrencyID : "";
+            lTotal.TaxInclAmountCurr = total.TaxInclusiveAmountSet ? total.TaxInclusiveAmount.CurrencyID ?? "" : "";
             lTotal.PayableAmount = total.PayableAmountSet ? (double)total.PayableAmount.Value : 0;
-            lTotal.PayableAmountCurr = total.PayableAmountSet ? total.PayableAmount.CurrencyID : "";
+            lTotal.PayableAmountCurr = total.PayableAmountSet ? total.PayableAmount.CurrencyID ?? "" : "";
             lTotal.PrepaidAmount = total.PrepaidAmountSet ? (double)total.PrepaidAmount.Value : 0;
-            lTotal.PrepaidAmountCurr = total.PrepaidAmountSet ? total.PrepaidAmount.CurrencyID : "";
+            lTotal.PrepaidAmountCurr = total.PrepaidAmountSet ? total.PrepaidAmount.CurrencyID ?? "" : "";
             lTotal.PayRoundAmount = total.PayableRoundingAmountSet ? (double)total.PayableRoundingAmount.Value : 0;
-            lTotal.PayRoundAmountCurr = total.PayableRoundingAmountSet ? total.PayableRoundingAmount.CurrencyID : "";
+            lTotal.PayRoundAmountCurr = total.PayableRoundingAmountSet ? total.PayableRoundingAmount.CurrencyID ?? "" : "";
             return lTotal;
         }
 

@@ -149,7 +149,7 @@ namespace SyberixWrapper
             dkBDocsOrderLine line = new dkBDocsOrderLine();
             line.Id = lineItem.IDSet ? lineItem.ID.Value : "";
             line.Quantity = lineItem.QuantitySet ? (double)lineItem.Quantity.Value : 0;
-            line.QuantityUnitCode = lineItem.QuantitySet ? lineItem.Quantity.UnitCode : "";
+            line.QuantityUnitCode = lineItem.QuantitySet ? lineItem.Quantity.UnitCode ?? "" : "";
             line.ExtentionAmount = lineItem.LineExtensionAmountSet ? (double)lineItem.LineExtensionAmount.Value : 0;
             line.TotalTaxAmount = lineItem.TotalTaxAmountSet ? (double)lineItem.TotalTaxAmount.Value : 0;
             line.AccCost = lineItem.AccountingCostSet ? lineItem.AccountingCost.Value : "";
@@ -160,7 +160,7 @@ namespace SyberixWrapper
                 if (lineItem.Price.BaseQuantitySet)
                 {
                     line.BaseQuantity = (double)lineItem.Price.BaseQuantity.Value;
-                    line.BaseQuantityUC = lineItem.Price.BaseQuantity.UnitCode;
+                    line.BaseQuantityUC = lineItem.Price.BaseQuantity.UnitCode ?? "";
                 }
             }
             if (lineItem.ItemSet)
@@ -274,7 +274,7 @@ namespace SyberixWrapper
             if (party.PartyIdentificationList.Count > 0)
             {
                 buyer.Id = party.PartyIdentificationList[0].ID.Value;
-                buyer.IdSchemeId = party.PartyIdentificationList[0].ID.SchemeID;
+                buyer.IdSchemeId = party.PartyIdentificationList[0].ID.SchemeID ?? "";
             }
             buyer.Name = party.PartyNameList.Count > 0 ? party.PartyNameList[0].Name.Value : "";
             if (party.PostalAddressSet)
@@ -289,7 +289,7 @@ namespace SyberixWrapper
                 buyer.CountryCode = dkAddress.CountryCode(address);
                 buyer.Department = address.DepartmentSet ? address.Department.Value : "";
                 buyer.PostalAddressId = address.IDSet ? address.ID.Value : "";
-                buyer.PostalAddressSchemeId = address.IDSet ? address.ID.SchemeID : "";
+                buyer.PostalAddressSchemeId = address.IDSet ? address.ID.SchemeID ?? "" : "";
             }
             if (party.PersonList.Count > 0)
             {
@@ -391,7 +391,7 @@ namespace SyberixWrapper
             if (party.PartyIdentificationList.Count > 0)
             {
                 seller.Id = party.PartyIdentificationList[0].ID.Value;
-                seller.IdSchemeId = party.PartyIdentificationList[0].ID.SchemeID;
+                seller.IdSchemeId = party.PartyIdentificationList[0].ID.SchemeID ?? "";
             }
             return seller;
         }

@@ -22,7 +22,7 @@ namespace SyberixWrapper
         {
             dkPaymentMeans lPaymentMeans = new dkPaymentMeans();
             lPaymentMeans.PayMeansCodeVal = paymentMeans.PaymentMeansCodeSet ? paymentMeans.PaymentMeansCode.Value : "";
-            lPaymentMeans.PayMeansCodeListId = paymentMeans.PaymentMeansCodeSet ? paymentMeans.PaymentMeansCode.ListID : "";
+            lPaymentMeans.PayMeansCodeListId = paymentMeans.PaymentMeansCodeSet ? paymentMeans.PaymentMeansCode.ListID ?? "" : "";
             lPaymentMeans.PayMeansCodeLAId = paymentMeans.PaymentMeansCodeSet ? paymentMeans.PaymentMeansCode.ListAgencyID : "";
             lPaymentMeans.PayDueDate = paymentMeans.PaymentDueDate != default(DateTime) ? dkDates.IsoDate(paymentMeans.PaymentDueDate) : "";
             if (paymentMeans.PayeeFinancialAccountSet)

@@ -100,7 +100,7 @@ namespace Syberix.Tests.Wrapper
             "<cac:Person><cbc:FirstName>Jon</cbc:FirstName><cbc:FamilyName>Jonsson</cbc:FamilyName></cac:Person>" +
             "</cac:Party></cac:BuyerCustomerParty>" +
             "<cac:SellerSupplierParty><cac:Party><cbc:EndpointID schemeID=\"0088\">222</cbc:EndpointID>" +
-            "<cac:PartyIdentification><cbc:ID schemeID=\"0088\">S-1</cbc:ID></cac:PartyIdentification></cac:Party></cac:SellerSupplierParty>" +
+            "<cac:PartyIdentification><cbc:ID>S-1</cbc:ID></cac:PartyIdentification></cac:Party></cac:SellerSupplierParty>" +
             Delivery +
             "<cac:OrderLine><cac:LineItem><cbc:ID>1</cbc:ID><cbc:Quantity unitCode=\"EA\">4</cbc:Quantity>" +
             "<cbc:LineExtensionAmount currencyID=\"ISK\">1000</cbc:LineExtensionAmount>" +
@@ -235,7 +235,7 @@ namespace Syberix.Tests.Wrapper
             Assert.Equal(new[] { "111", "B-1", "0196", "Buyer Inc", "Side 2", "Floor 3", "600", "IS", "Jon Jonsson" },
                 new[] { buyer.GetEndPointId(), buyer.GetId(), buyer.GetIdSchemeId(), buyer.GetName(), buyer.GetAddress(), buyer.GetAddressExt1(), buyer.GetPostalCode(), buyer.GetCountryCode(), buyer.GetPersonName() });
             Assert.Equal("222", order.GetSeller().GetEndPointId());
-            Assert.Equal("S-1", order.GetSeller().GetId());
+            Assert.Equal(new[] { "S-1", "" }, new[] { order.GetSeller().GetId(), order.GetSeller().GetIdSchemeId() });
             Assert.Equal("Dock 3", order.GetDelivery().GetDeliveryLocationAdrStrNm());
             Assert.Equal("Receiver", order.GetDelivery().GetDeliveryPartyNm());
 
