@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Threading;
-using System.Xml.Linq;
 using Syberix.Composer.Tools;
 using Syberix.Composer.Tools.Enumerations;
 using Syberix.Composer.Tools.Utils;
@@ -62,21 +61,130 @@ namespace Syberix.Tests.ComposerTools
         {
             using (new Licensed())
             {
-                var invoice = NewInvoice("BISENCII-3.0");
+                var invoice = new Invoice();
+                var creator = Billing.CreateInvoice(invoice, "BISENCII-3.0");
+                creator.SetHeader("INV-7", new DateTime(2024, 5, 6), "EUR");
+                invoice.TaxPointDate = new DateTime(2024, 5, 1);
+                creator.AddAccountingCost("4217:2323");
+                creator.SetDocumentReference(DocumentReferenceType.Despatch, "DES-1");
+                creator.SetDocumentReference(DocumentReferenceType.Receipt, "REC-1");
+                creator.SetDocumentReference(DocumentReferenceType.Project, "PRJ-1");
+                creator.AddAdditionalDocument(AdditionalDocumentType.Other, "DOC-1", Encoding.ASCII.GetBytes("%PDF-1"), "application/pdf", "Time sheet", "");
+                creator.AddAdditionalDocument(AdditionalDocumentType.Url, "DOC-2", "https://example.org/doc", "Terms", "");
+                creator.SetSupplierInfo("Seller AS", "Main St 1", "Oslo", "0150", "NO", "NO999888777MVA");
+                creator.AddSupplierLegalEntity("NO:ORGNR", "999888777", "Seller Holding AS");
+                creator.SetCustomerInfo("Buyer AB", "Side St 2", "Stockholm", "11122", "SE");
+                creator.AddCustomerLegalEntity("SE:ORGNR", "5561234567", "Buyer Group AB");
+                creator.SetPayeeInfo("Factor AS");
+                creator.SetPayeePartyIdentification("0088", "7300010000001");
+                creator.AddPayeeLegalEntity("NO:ORGNR", "987654321");
+                creator.SetTaxRepresentativeInfo("Rep GmbH", "Rep Str 3", "", "Berlin", "10115", "DE", "DE123456789");
+                creator.SetActualDeliveryDate(new DateTime(2024, 5, 2));
+                creator.SetDeliveryLocationIdentifier("0088", "5790000435975");
+                creator.SetDeliveryLocation("", "", "Dock 4", "8000", "Aarhus", "DK");
+                creator.SetDeliveryPartyName("Warehouse A");
+                creator.AddPaymentMeansAsSepaCreditTransfer("NO9386011117947", "DE75512108001245126199", "MANDATE-1");
+                var line = creator.AddLine("SKU-1", "Widget", 2m, new UnitOfMeasure(Units.Kilogram), 50m);
+                creator.SetTaxSummary(line, 100m, 25m, 25m, TaxCategoryType.StandardRated);
+                creator.SetBillingPeriod(line, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30));
+                creator.SetOrderLineReferenceNo(line, "3");
+                creator.SetPercentageLineDiscount(line, 10m, "Loyalty");
+                var charge = new AllowanceCharge { ChargeIndicator = true, Amount = { Value = 5m, CurrencyID = "EUR" } };
+                charge.AddAllowanceChargeReason(new Text { Value = "Packing" });
+                line.AddAllowanceCharge(charge);
+                creator.SetBuyersItemNumber(line, "B-1");
+                creator.SetStandardItemNumber(line, "7300010000017");
+                creator.AddItemCommodityClassification(line, CommodityCodeType.HarmonizedSystem, "8471");
+                creator.SetItemOrigin(line, "CN");
+                creator.AddAdditionalItemProperty(line, "Colour", "Blue");
+                creator.SetFixedAmountPriceDiscount(line, 55m, 5m);
+                var second = creator.AddLine("SKU-2", "Gadget", 1m, new UnitOfMeasure(Units.Piece), 80m);
+                creator.SetTaxSummary(second, 80m, 20m, 25m, TaxCategoryType.StandardRated);
+                creator.SetOrderLineReferenceNo(second, "4");
+                creator.CalculateTotals(0m, 225m);
 
                 var cii = Xml.Root(invoice.GetDocumentAsText());
-                XNamespace rsm = "urn:un:unece:uncefact:data:standard:CrossIndustryInvoice:100";
-                XNamespace ram = "urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:100";
-                Assert.Equal(rsm + "CrossIndustryInvoice", cii.Name);
-                Assert.Equal("INV-7", cii.Element(rsm + "ExchangedDocument").Element(ram + "ID").Value);
-                Assert.Equal("125.00", cii.Descendants(ram + "DuePayableAmount").Single().Value);
+                Assert.Equal(Xml.Rsm + "CrossIndustryInvoice", cii.Name);
+                Assert.Equal("urn:cen.eu:en16931:2017#compliant#urn:fdc:peppol.eu:2017:poacc:billing:3.0",
+                    cii.Value("rsm:ExchangedDocumentContext/ram:GuidelineSpecifiedDocumentContextParameter/ram:ID"));
+                var seller = "rsm:SupplyChainTradeTransaction/ram:ApplicableHeaderTradeAgreement/ram:SellerTradeParty/";
+                Assert.Equal("Seller Holding AS", cii.Value(seller + "ram:Name"));
+                Assert.Equal("Seller AS", cii.Value(seller + "ram:SpecifiedLegalOrganization/ram:TradingBusinessName"));
 
-                var parser = Billing.ParseInvoiceFromInvoice((byte[])invoice.GetDocumentAsBinary());
+                var bytes = (byte[])invoice.GetDocumentAsBinary();
+                var parser = Billing.ParseInvoiceFromInvoice(bytes);
                 Assert.Equal("urn:cen.eu:en16931:2017#compliant#urn:fdc:peppol.eu:2017:poacc:billing:3.0:CII", parser.CustomizationId);
                 Assert.Equal("INV-7", parser.InvoiceNo);
                 Assert.Equal("Seller AS", parser.SupplierName);
-                Assert.Equal(125m, parser.PayableAmount);
-                Assert.Equal("Widget", Assert.Single(parser.BillingLines).Name);
+                Assert.Equal(225m, parser.PayableAmount);
+                Assert.Equal(new[] { "Widget", "Gadget" }, parser.BillingLines.Select(l => l.Name));
+
+                var back = new Invoice();
+                back.SetDocument(bytes);
+                Assert.Equal(Xml.Rsm + "CrossIndustryInvoice", Xml.Root(back.GetDocumentAsText()).Name);
+                back.CustomizationID.Value = "urn:cen.eu:en16931:2017";
+                var ubl = Xml.Root(back.GetDocumentAsText());
+                var expected = new[]
+                {
+                    ("cbc:TaxPointDate", "2024-05-01"),
+                    ("cbc:AccountingCost", "4217:2323"),
+                    ("cac:DespatchDocumentReference/cbc:ID", "DES-1"),
+                    ("cac:ReceiptDocumentReference/cbc:ID", "REC-1"),
+                    ("cac:ProjectReference/cbc:ID", "PRJ-1"),
+                    ("cac:AdditionalDocumentReference[1]/cbc:ID", "DOC-1"),
+                    ("cac:AdditionalDocumentReference[1]/cbc:DocumentDescription", "Time sheet"),
+                    ("cac:AdditionalDocumentReference[1]/cac:Attachment/cbc:EmbeddedDocumentBinaryObject", Convert.ToBase64String(Encoding.ASCII.GetBytes("%PDF-1"))),
+                    ("cac:AdditionalDocumentReference[2]/cbc:DocumentTypeCode", "130"),
+                    ("cac:AdditionalDocumentReference[2]/cac:Attachment/cac:ExternalReference/cbc:URI", "https://example.org/doc"),
+                    ("cac:AccountingSupplierParty/cac:Party/cac:PartyName/cbc:Name", "Seller AS"),
+                    ("cac:AccountingSupplierParty/cac:Party/cac:PartyLegalEntity/cbc:RegistrationName", "Seller Holding AS"),
+                    ("cac:AccountingSupplierParty/cac:Party/cac:PartyLegalEntity/cbc:CompanyID", "999888777"),
+                    ("cac:AccountingCustomerParty/cac:Party/cac:PartyName/cbc:Name", "Buyer AB"),
+                    ("cac:AccountingCustomerParty/cac:Party/cac:PartyLegalEntity/cbc:RegistrationName", "Buyer Group AB"),
+                    ("cac:PayeeParty/cac:PartyName/cbc:Name", "Factor AS"),
+                    ("cac:PayeeParty/cac:PartyIdentification/cbc:ID", "7300010000001"),
+                    ("cac:PayeeParty/cac:PartyLegalEntity/cbc:CompanyID", "987654321"),
+                    ("cac:TaxRepresentativeParty/cac:PartyName/cbc:Name", "Rep GmbH"),
+                    ("cac:TaxRepresentativeParty/cac:PostalAddress/cbc:CityName", "Berlin"),
+                    ("cac:TaxRepresentativeParty/cac:PartyTaxScheme/cbc:CompanyID", "DE123456789"),
+                    ("cac:Delivery/cbc:ActualDeliveryDate", "2024-05-02"),
+                    ("cac:Delivery/cac:DeliveryLocation/cbc:ID", "5790000435975"),
+                    ("cac:Delivery/cac:DeliveryLocation/cac:Address/cbc:StreetName", "Dock 4"),
+                    ("cac:Delivery/cac:DeliveryLocation/cac:Address/cbc:CityName", "Aarhus"),
+                    ("cac:Delivery/cac:DeliveryLocation/cac:Address/cac:Country/cbc:IdentificationCode", "DK"),
+                    ("cac:Delivery/cac:DeliveryParty/cac:PartyName/cbc:Name", "Warehouse A"),
+                    ("cac:PaymentMeans/cac:PaymentMandate/cbc:ID", "MANDATE-1"),
+                    ("cac:PaymentMeans/cac:PaymentMandate/cac:PayerFinancialAccount/cbc:ID", "DE75512108001245126199"),
+                    ("cac:InvoiceLine[1]/cac:InvoicePeriod/cbc:StartDate", "2024-04-01"),
+                    ("cac:InvoiceLine[1]/cac:InvoicePeriod/cbc:EndDate", "2024-04-30"),
+                    ("cac:InvoiceLine[1]/cac:OrderLineReference/cbc:LineID", "3"),
+                    ("cac:InvoiceLine[2]/cac:OrderLineReference/cbc:LineID", "4"),
+                    ("cac:InvoiceLine[1]/cac:AllowanceCharge[1]/cbc:ChargeIndicator", "false"),
+                    ("cac:InvoiceLine[1]/cac:AllowanceCharge[1]/cbc:AllowanceChargeReasonCode", "95"),
+                    ("cac:InvoiceLine[1]/cac:AllowanceCharge[1]/cbc:AllowanceChargeReason", "Loyalty"),
+                    ("cac:InvoiceLine[1]/cac:AllowanceCharge[1]/cbc:MultiplierFactorNumeric", "10.0"),
+                    ("cac:InvoiceLine[1]/cac:AllowanceCharge[1]/cbc:Amount", "10.00"),
+                    ("cac:InvoiceLine[1]/cac:AllowanceCharge[1]/cbc:BaseAmount", "100.00"),
+                    ("cac:InvoiceLine[1]/cac:AllowanceCharge[2]/cbc:ChargeIndicator", "true"),
+                    ("cac:InvoiceLine[1]/cac:AllowanceCharge[2]/cbc:AllowanceChargeReason", "Packing"),
+                    ("cac:InvoiceLine[1]/cac:AllowanceCharge[2]/cbc:Amount", "5"),
+                    ("cac:InvoiceLine[1]/cac:Item/cac:BuyersItemIdentification/cbc:ID", "B-1"),
+                    ("cac:InvoiceLine[1]/cac:Item/cac:StandardItemIdentification/cbc:ID", "7300010000017"),
+                    ("cac:InvoiceLine[1]/cac:Item/cac:CommodityClassification/cbc:ItemClassificationCode", "8471"),
+                    ("cac:InvoiceLine[1]/cac:Item/cac:OriginCountry/cbc:IdentificationCode", "CN"),
+                    ("cac:InvoiceLine[1]/cac:Item/cac:AdditionalItemProperty/cbc:Name", "Colour"),
+                    ("cac:InvoiceLine[1]/cac:Item/cac:AdditionalItemProperty/cbc:Value", "Blue"),
+                    ("cac:InvoiceLine[1]/cac:Price/cac:AllowanceCharge/cbc:ChargeIndicator", "false"),
+                    ("cac:InvoiceLine[1]/cac:Price/cac:AllowanceCharge/cbc:Amount", "5.00"),
+                    ("cac:InvoiceLine[1]/cac:Price/cac:AllowanceCharge/cbc:BaseAmount", "55.00"),
+                    ("cac:InvoiceLine[2]/cac:Item/cbc:Name", "Gadget"),
+                };
+                foreach (var (path, value) in expected)
+                    Assert.Equal(path + " " + value, path + " " + ubl.Value(path));
+                Assert.Equal("application/pdf", ubl.Attribute("cac:AdditionalDocumentReference[1]/cac:Attachment/cbc:EmbeddedDocumentBinaryObject", "mimeCode"));
+                Assert.Equal("0088", ubl.Attribute("cac:Delivery/cac:DeliveryLocation/cbc:ID", "schemeID"));
+                Assert.Equal("0160", ubl.Attribute("cac:InvoiceLine[1]/cac:Item/cac:StandardItemIdentification/cbc:ID", "schemeID"));
+                Assert.Equal("HS", ubl.Attribute("cac:InvoiceLine[1]/cac:Item/cac:CommodityClassification/cbc:ItemClassificationCode", "listID"));
             }
         }
 

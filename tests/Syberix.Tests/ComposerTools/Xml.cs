@@ -5,9 +5,10 @@ using System.Xml.XPath;
 
 namespace Syberix.Tests.ComposerTools
 {
-    /// <summary>Reads values from the UBL text a composer document writes, by cac:/cbc: paths.</summary>
+    /// <summary>Reads values from the UBL or CII text a composer document writes, by cac:/cbc: or rsm:/ram: paths.</summary>
     internal static class Xml
     {
+        public static readonly XNamespace Rsm = "urn:un:unece:uncefact:data:standard:CrossIndustryInvoice:100";
         private static readonly XmlNamespaceManager Ns = MakeNamespaces();
 
         private static XmlNamespaceManager MakeNamespaces()
@@ -15,6 +16,8 @@ namespace Syberix.Tests.ComposerTools
             var ns = new XmlNamespaceManager(new NameTable());
             ns.AddNamespace("cac", "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2");
             ns.AddNamespace("cbc", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2");
+            ns.AddNamespace("rsm", Rsm.NamespaceName);
+            ns.AddNamespace("ram", "urn:un:unece:uncefact:data:standard:ReusableAggregateBusinessInformationEntity:100");
             return ns;
         }
 

@@ -355,17 +355,35 @@ namespace Syberix.Tests.ComposerUbl21
         {
             using (new Licensed())
             {
-                var bytes = (byte[])NewCreditNote("urn:cen.eu:en16931:2017:CII").GetDocumentAsBinary();
+                var creditNote = NewCreditNote("urn:cen.eu:en16931:2017:CII");
+                // The tax point date (BT-7) travels on the CII tax breakdown.
+                creditNote.TaxPointDate = new DateTime(2024, 1, 31);
+                var tax = new TaxTotal { TaxAmount = { Value = 0m, CurrencyID = "EUR" } };
+                tax.AddTaxSubtotal(new TaxSubtotal { TaxCategory = { ID = { Value = "E" } } });
+                creditNote.AddTaxTotal(tax);
+                var legal = new PartyLegalEntity();
+                legal.RegistrationName.Value = "Seller Holding Ltd";
+                creditNote.AccountingSupplierParty.Party.AddPartyLegalEntity(legal);
+                creditNote.GetCreditNoteLine(0).AddInvoicePeriod(new Period { StartDate = new DateTime(2024, 1, 1) });
+                var orderLine = new OrderLineReference();
+                orderLine.LineID.Value = "7";
+                creditNote.GetCreditNoteLine(0).AddOrderLineReference(orderLine);
+                var bytes = (byte[])creditNote.GetDocumentAsBinary();
                 var cii = XDocument.Load(new MemoryStream(bytes)).Root;
                 Assert.Equal(Rsm + "CrossIndustryInvoice", cii.Name);
                 Assert.Equal("381", cii.Element(Rsm + "ExchangedDocument").Element(Ram + "TypeCode").Value);
+                Assert.Equal("urn:cen.eu:en16931:2017", cii.Descendants(Ram + "GuidelineSpecifiedDocumentContextParameter").Single().Value);
+                Assert.Equal("Seller Holding Ltd", cii.Descendants(Ram + "SellerTradeParty").Single().Element(Ram + "Name").Value);
 
                 var back = new CreditNote();
                 back.SetDocument(bytes);
                 Assert.Equal("CN-1", back.ID.Value);
                 Assert.Equal(new DateTime(2024, 2, 1), back.IssueDate);
                 Assert.Equal("381", back.CreditNoteTypeCode.Value);
+                Assert.Equal("urn:cen.eu:en16931:2017:CII", back.CustomizationID.Value);
+                Assert.Equal(new DateTime(2024, 1, 31), back.TaxPointDate);
                 Assert.Equal("Seller Ltd", back.AccountingSupplierParty.Party.GetPartyName(0).Name.Value);
+                Assert.Equal("Seller Holding Ltd", back.AccountingSupplierParty.Party.GetPartyLegalEntity(0).RegistrationName.Value);
                 Assert.Equal("Buyer Inc", back.AccountingCustomerParty.Party.GetPartyName(0).Name.Value);
                 Assert.Equal(50m, back.LegalMonetaryTotal.PayableAmount.Value);
                 Assert.Equal("EUR", back.LegalMonetaryTotal.PayableAmount.CurrencyID);
@@ -373,6 +391,8 @@ namespace Syberix.Tests.ComposerUbl21
                 Assert.Equal(1m, line.CreditedQuantity.Value);
                 Assert.Equal("EA", line.CreditedQuantity.UnitCode);
                 Assert.Equal("Returned widget", line.Item.Name.Value);
+                Assert.Equal(new DateTime(2024, 1, 1), line.InvoicePeriodList[0].StartDate);
+                Assert.Equal("7", line.OrderLineReferenceList[0].LineID.Value);
             }
         }
 
