@@ -90,6 +90,38 @@ namespace Syberix.Tests.Ubl2
             }
         }
 
+        /// <summary>An invoice body, UBL 2.0 and 2.1 alike, with an indicator, dates, a time, a number, a percent, quantities and a measure.</summary>
+        internal static readonly string TypedValues =
+            "<cbc:ID>INV-8</cbc:ID><cbc:CopyIndicator>true</cbc:CopyIndicator><cbc:IssueDate>2024-03-15</cbc:IssueDate>" +
+            Party("AccountingSupplierParty", "Seller Ltd") + Party("AccountingCustomerParty", "Buyer Inc") +
+            "<cac:TaxTotal><cbc:TaxAmount currencyID=\"EUR\">25.5</cbc:TaxAmount><cac:TaxSubtotal>" +
+            "<cbc:TaxAmount currencyID=\"EUR\">25.5</cbc:TaxAmount><cbc:CalculationSequenceNumeric>2</cbc:CalculationSequenceNumeric>" +
+            "<cbc:Percent>25.5</cbc:Percent><cbc:BaseUnitMeasure unitCode=\"KGM\">1.5</cbc:BaseUnitMeasure>" +
+            "<cac:TaxCategory><cac:TaxScheme><cbc:ID>VAT</cbc:ID></cac:TaxScheme></cac:TaxCategory></cac:TaxSubtotal></cac:TaxTotal>" +
+            "<cac:LegalMonetaryTotal><cbc:PayableAmount currencyID=\"EUR\">125.5</cbc:PayableAmount></cac:LegalMonetaryTotal>" +
+            "<cac:InvoiceLine><cbc:ID>1</cbc:ID><cbc:InvoicedQuantity unitCode=\"KGM\">2.5</cbc:InvoicedQuantity>" +
+            "<cbc:LineExtensionAmount currencyID=\"EUR\">100</cbc:LineExtensionAmount><cac:Delivery><cbc:Quantity unitCode=\"KGM\">0</cbc:Quantity>" +
+            "<cbc:ActualDeliveryDate>2024-03-14</cbc:ActualDeliveryDate><cbc:ActualDeliveryTime>10:30:00Z</cbc:ActualDeliveryTime></cac:Delivery>" +
+            "<cac:Item><cbc:Name>Widget</cbc:Name></cac:Item></cac:InvoiceLine>";
+
+        /// <summary>Checks that an invoice read from <see cref="TypedValues"/> and written again kept every value.</summary>
+        internal static void AssertTypedValuesKept(XDocument written)
+        {
+            var values = new[] { "CopyIndicator", "IssueDate", "CalculationSequenceNumeric", "Percent", "BaseUnitMeasure",
+                "InvoicedQuantity", "Quantity", "ActualDeliveryDate", "ActualDeliveryTime" }
+                .Select(name => written.Descendants(CbcX + name).Single().Value);
+            Assert.Equal(new[] { "true", "2024-03-15", "2", "25.5", "1.5", "2.5", "0", "2024-03-14", "10:30:00.0000000Z" }, values);
+            Assert.Equal(new[] { "KGM", "KGM", "KGM" }, new[] { "BaseUnitMeasure", "InvoicedQuantity", "Quantity" }
+                .Select(name => (string)written.Descendants(CbcX + name).Single().Attribute("unitCode")));
+        }
+
+        [Fact]
+        public void Invoice_ReadAndWrittenAgain_KeepsIndicatorsDatesTimesNumbersPercentsQuantitiesAndMeasures()
+        {
+            using (new Licensed())
+                AssertTypedValuesKept(Write(Read<Syberix.Ubl2.Invoice.Invoice>(Doc("Invoice", TypedValues))));
+        }
+
         [Fact]
         public void Order_BuiltInCodeIsWrittenAndReadBack()
         {

@@ -95,6 +95,13 @@ namespace Syberix.Tests.Ubl21
         }
 
         [Fact]
+        public void Invoice_ReadAndWrittenAgain_KeepsIndicatorsDatesTimesNumbersPercentsQuantitiesAndMeasures()
+        {
+            using (new Licensed())
+                Ubl2.DocumentTests.AssertTypedValuesKept(Write(Read<Syberix.Ubl21.Invoice.Invoice>(Doc("Invoice", Ubl2.DocumentTests.TypedValues))));
+        }
+
+        [Fact]
         public void Order_ReadsAndWritesPartiesAndLines()
         {
             var xml = Doc("Order",

@@ -474,17 +474,27 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// instead.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool __MixedValue;
         
         /// <summary>
         /// The XmlSerializer pairs this flag with __MixedValue by its name ending in "Specified".
         /// While it is false, the text value is left out when writing. When a value is read in, the
-        /// serializer sets it to true.
+        /// __MixedValueText setter sets it to true.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+        }
         #endregion Private fields
 
         #region Constructors

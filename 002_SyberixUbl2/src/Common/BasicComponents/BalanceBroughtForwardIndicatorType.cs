@@ -25,15 +25,25 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// never set holds false.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		[XmlText(DataType = "boolean")]
+		[XmlIgnore()]
 		public System.Boolean __MixedValue;
 		/// <summary>
-		/// Only the MixedValue setter raises this flag. Assigning __MixedValue directly leaves it
+		/// Only the MixedValue setter and reading the element text raise this flag. Assigning __MixedValue directly leaves it
 		/// false.
 		/// </summary>
 		[XmlIgnoreAttribute]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public System.Boolean __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+		}
 
 
 		[XmlIgnore]

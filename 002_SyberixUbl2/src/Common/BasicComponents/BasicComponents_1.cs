@@ -124,7 +124,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// A decimal, so a fractional value such as 2.5 is held and written unchanged; XmlConvert
         /// formatting always uses "." as the separator.
         /// </summary>
-        [XmlText(DataType="decimal")]
+        [XmlIgnore()]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public decimal __MixedValue;
 
@@ -135,6 +135,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
         [XmlIgnore]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+        }
 
         #endregion Elements
 

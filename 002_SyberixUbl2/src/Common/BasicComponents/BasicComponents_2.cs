@@ -26,7 +26,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Only the time of day is written, as xsd:time; the date part of the DateTime is not
         /// carried into the XML.
         /// </summary>
-        [XmlText(DataType="time")]
+        [XmlIgnore()]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public DateTime __MixedValue;
 
@@ -38,6 +38,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
         [XmlIgnore]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromTime(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToTime(value); this.__MixedValueSpecified = true; }
+        }
 
         #endregion Elements
 
@@ -186,13 +196,23 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Written as xsd:boolean. The default false cannot be told apart from an absent value
         /// except through __MixedValueSpecified.
         /// </summary>
-        [XmlText(DataType="boolean")]
+        [XmlIgnore()]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __MixedValue;
 
         [XmlIgnore]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+        }
 
         #endregion Elements
 
@@ -317,13 +337,23 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Same boolean mapping as MarkAttentionIndicatorType; only the flag separates false from
         /// absent.
         /// </summary>
-        [XmlText(DataType="boolean")]
+        [XmlIgnore()]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __MixedValue;
 
         [XmlIgnore]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+        }
 
         #endregion Elements
 

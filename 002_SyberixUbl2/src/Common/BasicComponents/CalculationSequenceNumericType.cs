@@ -25,11 +25,21 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// before 2.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		[XmlText(DataType = "decimal")]
+		[XmlIgnore()]
 		public System.Decimal __MixedValue;
 		[XmlIgnoreAttribute]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public System.Boolean __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+		}
 
 
 		[XmlIgnore]

@@ -12,17 +12,27 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <summary>
         /// This field is serialized as the element text in xsd boolean form.
         /// </summary>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValue;
 
         /// <summary>
-        /// The serializer ignores this flag. It is set to true only by the MixedValue setter, so
+        /// The serializer ignores this flag. It is set to true only by the MixedValue setter and by reading the element text, so
         /// assigning __MixedValue directly does not mark the value as given.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+        }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool MixedValue {

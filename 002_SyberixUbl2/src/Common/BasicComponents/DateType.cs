@@ -10,16 +10,26 @@ namespace Syberix.Ubl2.Common.BasicComponents
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
     public partial class DateType
     {                    
-        [XmlTextAttribute(DataType="date")]
+        [XmlIgnoreAttribute()]
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public DateTime __MixedValue;
         /// <summary>
-        /// Set only by the two setters below. Assigning __MixedValue directly leaves this flag
+        /// Set only by the two setters below and by reading the element text. Assigning __MixedValue directly leaves this flag
         /// unchanged.
         /// </summary>
         [XmlIgnore()]
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+        }
 
         [XmlIgnore()]
         public DateTime MixedValue

@@ -20,7 +20,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// A date on which the goods are expected to be or were delivered..
         /// </summary>
         [EditorBrowsable (EditorBrowsableState.Advanced)]
-        [XmlText(DataType = "date")]
+        [XmlIgnore()]
         public System.DateTime __MixedValue;
         /// <summary>
         /// Setting through this property marks the date as present; a direct write to __MixedValue
@@ -56,6 +56,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
         [XmlIgnore]
         [EditorBrowsable (EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+        }
 
         /// <summary>
         /// Initializes a new instance of the DespatchDateType class.

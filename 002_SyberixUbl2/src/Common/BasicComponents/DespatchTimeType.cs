@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <summary>
         /// Universal Time with time zone (UT+/-hh:mm) the localised time..
         /// </summary>
-        [XmlText(DataType = "time")]
+        [XmlIgnore()]
         [EditorBrowsable (EditorBrowsableState.Advanced)]
         public System.DateTime __MixedValue;
         /// <summary>
@@ -56,6 +56,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
         [EditorBrowsable (EditorBrowsableState.Advanced)]
         [XmlIgnore]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromTime(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToTime(value); this.__MixedValueSpecified = true; }
+        }
 
         /// <summary>
         /// Initializes a new instance of the DespatchTimeType class.

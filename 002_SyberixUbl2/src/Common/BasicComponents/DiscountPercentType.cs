@@ -20,7 +20,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         ///       A percentage discount rate..
         ///      .
         /// </summary>
-        [XmlText(DataType = "decimal")]
+        [XmlIgnore()]
         [EditorBrowsable (EditorBrowsableState.Advanced)]
         public decimal __MixedValue;
 				/// <summary>
@@ -44,6 +44,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
         [EditorBrowsable (EditorBrowsableState.Advanced)]
         [XmlIgnore]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+        }
 
         /// <summary>
         /// Initializes a new instance of the DiscountPercentType class.

@@ -40,7 +40,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
       }
     }
     
-    [XmlText(DataType="date")]
+    [XmlIgnore()]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public DateTime __MixedValue;
     
@@ -50,6 +50,16 @@ namespace Syberix.Ubl2.Common.BasicComponents {
     [XmlIgnore()]
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public Boolean __MixedValueSpecified;
+    /// <summary>
+    /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+    /// </summary>
+    [System.Xml.Serialization.XmlText]
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public string __MixedValueText
+    {
+        get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+        set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+    }
     
     /// <summary>
     /// Each type keeps its own static handler list, shared by every instance of this type.

@@ -15,12 +15,22 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// Serialized as xs:date, so any time-of-day part of this DateTime is dropped on output.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		[XmlText(DataType="date")]
+		[XmlIgnore()]
 		public System.DateTime __MixedValue;
 
 		[XmlIgnore] // UBLSchemaType has field element declared out side sequence.
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+			set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+		}
 
 		[XmlIgnore]
 		public System.DateTime MixedValue

@@ -15,12 +15,22 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// an unset value.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		[XmlText(DataType="decimal")]
+		[XmlIgnore()]
 		public decimal __MixedValue;
 
 		[XmlIgnore] // UBLSchemaType has field element declared out side sequence.
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+		}
 
 		[XmlIgnore]
 		public decimal MixedValue

@@ -19,17 +19,27 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// The boolean is written as the element's text content using the XML Schema boolean
         /// lexical form.
         /// </summary>
-        [XmlText(DataType="boolean")]
+        [XmlIgnore()]
         [EditorBrowsable(EditorBrowsableState.Advanced)] 
         public bool __MixedValue;
         
         /// <summary>
-        /// Not serialized. It records whether a value was assigned, and only the MixedValue setter
+        /// Not serialized. It records whether a value was assigned, and only the MixedValue setter and reading the element text
         /// sets it.
         /// </summary>
         [XmlIgnore]
         [EditorBrowsable(EditorBrowsableState.Advanced)] 
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+        }
         /// <summary>
         /// Use this property rather than the raw field so that an assignment also marks the value
         /// as present.

@@ -15,15 +15,25 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// <summary>
 		/// Element text is written as an xs:boolean, so the value appears as "true" or "false".
 		/// </summary>
-		[System.Xml.Serialization.XmlTextAttribute(DataType="boolean"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		[System.Xml.Serialization.XmlIgnoreAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public bool __MixedValue;
 		
 		/// <summary>
-		/// This flag is never serialized. Only the MixedValue setter sets it, and nothing shown
+		/// This flag is never serialized. Only the MixedValue setter and reading the element text set it, and nothing shown
 		/// clears it.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute, System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+		}
 		
 		/// <summary>
 		/// Not serialized itself; the value reaches the XML only through __MixedValue.

@@ -16,17 +16,27 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// The XmlSerializer writes only the time of day here. On read, the date part is filled in
         /// by the serializer and is not taken from the document.
         /// </summary>
-        [System.Xml.Serialization.XmlText(DataType="time")]
+        [System.Xml.Serialization.XmlIgnore()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.DateTime __MixedValue;
         
         /// <summary>
-        /// This flag is not serialized. It is set only by the two property setters, and writing the
+        /// This flag is not serialized. It is set only by the two property setters and by reading the element text, and writing the
         /// field directly leaves it untouched.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromTime(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToTime(value); this.__MixedValueSpecified = true; }
+        }
         
         private static DepthFirstTraversalDelegate DepthFirstTraversalHandler;
         

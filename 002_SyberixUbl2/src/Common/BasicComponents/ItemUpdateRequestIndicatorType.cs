@@ -16,17 +16,27 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Defaults to false. A false value that was never assigned cannot be told apart from an
         /// explicit false without checking the Specified flag.
         /// </summary>
-        [System.Xml.Serialization.XmlText(DataType="boolean")]
+        [System.Xml.Serialization.XmlIgnore()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValue;
         
         /// <summary>
-        /// This flag is not serialized. It is set only by the MixedValue setter, and writing the
+        /// This flag is not serialized. It is set only by the MixedValue setter and by reading the element text, and writing the
         /// field directly leaves it unchanged.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+        }
         
         private static DepthFirstTraversalDelegate DepthFirstTraversalHandler;
         

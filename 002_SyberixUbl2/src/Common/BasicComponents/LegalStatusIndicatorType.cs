@@ -19,7 +19,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// Serialized as xsd:boolean text. Setting the raw field does not set
         /// __MixedValueSpecified.
         /// </summary>
-        [XmlText(DataType = "boolean")]
+        [XmlIgnore()]
         /// <exclude/>
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __MixedValue;
@@ -28,6 +28,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
         [XmlIgnore()]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+        }
 
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <summary>
         /// Serialized as xsd:decimal text. The raw field does not set the presence flag.
         /// </summary>
-        [XmlText(DataType = "decimal")]
+        [XmlIgnore()]
         /// <exclude/>
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
         public decimal __MixedValue;
@@ -27,6 +27,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
         [XmlIgnore()]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+        }
 
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
 		public partial class ManufactureDateType {
     
 			/// <remarks/>
-			[System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
 			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 			public System.DateTime __MixedValue;
 
@@ -19,6 +19,16 @@ namespace Syberix.Ubl2.Common.BasicComponents {
 			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 			[System.Xml.Serialization.XmlIgnore()]
 			public bool __MixedValueSpecified;
+			/// <summary>
+			/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+			/// </summary>
+			[System.Xml.Serialization.XmlText]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+			public string __MixedValueText
+			{
+				get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+				set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+			}
 			
 			/// <summary>
 			/// Unlike the other types, this one has no base class, so this list and the methods

@@ -8,13 +8,23 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	public class MultiplierFactorNumericType
 	{
-		[XmlText(DataType = "decimal")]
+		[XmlIgnore()]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public decimal __MixedValue;
 
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		[XmlIgnore]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+		}
 
 		/// <summary>
 		/// Setting through this property also marks the value as specified; writing __MixedValue

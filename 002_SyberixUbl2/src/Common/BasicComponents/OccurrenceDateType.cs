@@ -18,17 +18,27 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	/// Serialized as the element text with the xsd date type, so only the date part of the DateTime
 	/// is written.
 	/// </summary>
-	[System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	public System.DateTime __MixedValue;
 	
 	/// <summary>
-	/// The serializer ignores this flag; only the MixedValue and MixedValueUtc setters set it, and
+	/// The serializer ignores this flag; only the MixedValue and MixedValueUtc setters and reading the element text set it, and
 	/// writing the public field directly leaves it false.
 	/// </summary>
 	[System.Xml.Serialization.XmlIgnoreAttribute()]	
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	public bool __MixedValueSpecified;
+	/// <summary>
+	/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+	/// </summary>
+	[System.Xml.Serialization.XmlText]
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public string __MixedValueText
+	{
+		get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+		set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+	}
 
 	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	public System.DateTime MixedValue

@@ -18,16 +18,26 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	/// Written with the xsd time type, so only the time of day is serialized and the date part is
 	/// dropped.
 	/// </summary>
-	[System.Xml.Serialization.XmlTextAttribute(DataType="time")]
+	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	public System.DateTime __MixedValue;
 	
 	/// <summary>
-	/// Only the property setters set this flag; assigning __MixedValue directly does not.
+	/// Only the property setters and reading the element text set this flag; assigning __MixedValue directly does not.
 	/// </summary>
 	[System.Xml.Serialization.XmlIgnoreAttribute()]	
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	public bool __MixedValueSpecified;
+	/// <summary>
+	/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+	/// </summary>
+	[System.Xml.Serialization.XmlText]
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public string __MixedValueText
+	{
+		get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromTime(this.__MixedValue) : null; }
+		set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToTime(value); this.__MixedValueSpecified = true; }
+	}
 
 	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	public System.DateTime MixedValue

@@ -20,16 +20,26 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	/// <summary>
 	/// Written as xsd boolean text, either "true" or "false".
 	/// </summary>
-	[System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
+	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	public bool __MixedValue;
 	
 	/// <summary>
-	/// The serializer does not read this flag; only the MixedValue setter sets it.
+	/// The serializer does not read this flag; only the MixedValue setter and reading the element text set it.
 	/// </summary>
 	[System.Xml.Serialization.XmlIgnoreAttribute()]	
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	public bool __MixedValueSpecified;
+	/// <summary>
+	/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+	/// </summary>
+	[System.Xml.Serialization.XmlText]
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public string __MixedValueText
+	{
+		get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+		set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+	}
 
 	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	public bool MixedValue

@@ -21,16 +21,26 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	/// <summary>
 	/// Serialized as xsd decimal, so an increment of 12m is written as "12".
 	/// </summary>
-	[System.Xml.Serialization.XmlTextAttribute(DataType="decimal")]
+	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	public decimal __MixedValue;
 	
 	/// <summary>
-	/// This flag is never serialized; the MixedValue setter is the only place that sets it.
+	/// This flag is never serialized; the MixedValue setter and reading the element text are the only places that set it.
 	/// </summary>
 	[System.Xml.Serialization.XmlIgnoreAttribute()]	
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	public bool __MixedValueSpecified;
+	/// <summary>
+	/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+	/// </summary>
+	[System.Xml.Serialization.XmlText]
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public string __MixedValueText
+	{
+		get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+		set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+	}
 
 	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	public decimal MixedValue

@@ -20,17 +20,27 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	/// <summary>
 	/// Serialized as xsd decimal, so 1.50m is written with its scale kept, as "1.50".
 	/// </summary>
-	[System.Xml.Serialization.XmlTextAttribute(DataType="decimal")]
+	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	public decimal __MixedValue;
 	
 	/// <summary>
-	/// Only the MixedValue setter sets this flag; the public field can be written without setting
+	/// Only the MixedValue setter and reading the element text set this flag; the public field can be written without setting
 	/// it.
 	/// </summary>
 	[System.Xml.Serialization.XmlIgnoreAttribute()]	
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	public bool __MixedValueSpecified;
+	/// <summary>
+	/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+	/// </summary>
+	[System.Xml.Serialization.XmlText]
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public string __MixedValueText
+	{
+		get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+		set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+	}
 
 	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	public decimal MixedValue

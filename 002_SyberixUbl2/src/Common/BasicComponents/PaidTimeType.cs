@@ -12,7 +12,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
     [System.SerializableAttribute()]
     public class PaidTimeType {
         
-        [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.DateTime @__MixedValue;
         
@@ -23,6 +23,16 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool @__MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromTime(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToTime(value); this.__MixedValueSpecified = true; }
+        }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime MixedValue {

@@ -12,17 +12,27 @@ namespace Syberix.Ubl2.Common.BasicComponents {
     [System.SerializableAttribute()]
     public class PartialDeliveryIndicatorType {
         
-        [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool @__MixedValue;
         
         /// <summary>
-        /// Not serialized itself. It becomes true only through the MixedValue setter, so an
+        /// Not serialized itself. It becomes true only through the MixedValue setter or reading the element text, so an
         /// instance left at its default of false still reads as not specified.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool @__MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+        }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool MixedValue {

@@ -23,7 +23,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// The value is serialized as xs:decimal text. For example, 0.5 is written as "0.5". No
         /// range is enforced here, so values outside 0 to 100 are accepted.
         /// </summary>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="decimal")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public decimal __MixedValue;
         
@@ -34,6 +34,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+        }
 
         /// <summary>
         /// Setting the value through this property keeps the flag consistent. Assigning the field

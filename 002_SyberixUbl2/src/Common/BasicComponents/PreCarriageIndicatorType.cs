@@ -22,7 +22,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <summary>
         /// The value is serialized as xs:boolean text, written as "true" or "false".
         /// </summary>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public bool __MixedValue;
         
@@ -33,6 +33,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+        }
 
         /// <summary>
         /// Use this property rather than the field, because only the setter updates

@@ -13,10 +13,10 @@ using UN = Syberix.Ubl2.Types.UnqualifiedData;
 public class PricingUpdateRequestIndicatorType
 {
 	/// <summary>
-	/// The raw field is what gets serialized. Setting it directly leaves the specified flag
+	/// The raw field is serialized through __MixedValueText. Setting it directly leaves the specified flag
 	/// untouched.
 	/// </summary>
-	[System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
+	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public bool __MixedValue;
 	/// <summary>
@@ -26,6 +26,16 @@ public class PricingUpdateRequestIndicatorType
 	[System.Xml.Serialization.XmlIgnoreAttribute()]
 	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public bool __MixedValueSpecified;
+	/// <summary>
+	/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+	/// </summary>
+	[System.Xml.Serialization.XmlText]
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+	public string __MixedValueText
+	{
+		get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+		set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+	}
 	[System.Xml.Serialization.XmlIgnoreAttribute]
 	public bool MixedValue
 	{

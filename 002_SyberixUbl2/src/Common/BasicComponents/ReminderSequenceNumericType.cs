@@ -16,7 +16,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Serialized as the element's text content in xsd:decimal form. Being a value type, it
         /// reads 0 when no value was ever given.
         /// </summary>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="decimal")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public decimal __MixedValue;
         
@@ -27,6 +27,16 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+        }
         
         /// <summary>
         /// Setting through this property is the only path shown that marks the value as specified.

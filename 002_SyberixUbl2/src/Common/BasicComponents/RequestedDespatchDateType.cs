@@ -16,13 +16,23 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Written as xsd:date, so only the date part reaches the XML and any time of day is
         /// dropped.
         /// </summary>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.DateTime __MixedValue;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+        }
         
         /// <summary>
         /// Stores the DateTime as given, with its Kind unchanged, and marks it specified.

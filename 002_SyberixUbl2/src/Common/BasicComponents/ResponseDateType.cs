@@ -17,7 +17,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Written as xsd:date, "YYYY-MM-DD"; the time part is dropped. Being a value type, it
         /// defaults to DateTime.MinValue when not set.
         /// </summary>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.DateTime __MixedValue;
         
@@ -28,6 +28,16 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+        }
         
         /// <summary>
         /// Keeps the Kind of the value as given. Only this setter and the UTC setter mark the field

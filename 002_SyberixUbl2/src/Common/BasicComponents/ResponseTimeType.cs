@@ -15,13 +15,23 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// <summary>
         /// Written as xsd:time, so only the time of day reaches the XML and the date part is lost.
         /// </summary>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="time")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.DateTime __MixedValue;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromTime(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToTime(value); this.__MixedValueSpecified = true; }
+        }
         
         /// <summary>
         /// Stores the value unchanged and marks it specified. A direct write to the raw field

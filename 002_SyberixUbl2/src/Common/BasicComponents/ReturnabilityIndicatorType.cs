@@ -16,7 +16,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// Written as the xsd:boolean text of the element. An unset field reads false, the same as
         /// an explicit false.
         /// </summary>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="boolean")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValue;
         
@@ -27,6 +27,16 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+        }
 
         /// <summary>
         /// The setter marks the field specified even when the value is false.

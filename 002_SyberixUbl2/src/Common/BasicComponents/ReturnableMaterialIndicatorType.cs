@@ -36,20 +36,30 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		}
 
 		/// <summary>
-		/// This is the field the XML serializer reads and writes, as the element's text content in
+		/// This is the field the XML serializer reads and writes through __MixedValueText, as the element's text content in
 		/// xs:boolean form.
 		/// </summary>
-		[XmlText(DataType="boolean"),
+		[XmlIgnore(),
 			EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool __MixedValue;
 
 		/// <summary>
 		/// XmlIgnore keeps this flag out of the XML. It records whether a value was assigned
-		/// through MixedValue.
+		/// through MixedValue or read from the element text.
 		/// </summary>
 		[XmlIgnore,
 			EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+		}
 
 		/// <summary>
 		/// This field is static, so every instance of this exact type shares one subscriber list.

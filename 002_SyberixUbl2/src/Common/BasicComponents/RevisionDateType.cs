@@ -61,16 +61,26 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// The xs:date data type serializes only the date part, so the time of day is dropped on
 		/// output.
 		/// </summary>
-		[XmlText(DataType="date"),
+		[XmlIgnore(),
 			EditorBrowsable(EditorBrowsableState.Advanced)]
 		public DateTime __MixedValue;
 
 		/// <summary>
-		/// This flag is not serialized. Only the two setters shown set it to true.
+		/// This flag is not serialized. Only the two setters shown and reading the element text set it to true.
 		/// </summary>
 		[XmlIgnore,
 			EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+			set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+		}
 
 		/// <summary>
 		/// This static handler list is shared by all RevisionDateType instances.

@@ -57,17 +57,27 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// <summary>
 		/// The xs:time data type writes only the time-of-day part of the DateTime.
 		/// </summary>
-		[XmlText(DataType="time"),
+		[XmlIgnore(),
 			EditorBrowsable(EditorBrowsableState.Advanced)]
 		public DateTime __MixedValue;
 
 		/// <summary>
-		/// This flag is not serialized. The MixedValue and MixedValueUtc setters are the places
-		/// shown that set it.
+		/// This flag is not serialized. The MixedValue and MixedValueUtc setters and reading the element
+		/// text are the places that set it.
 		/// </summary>
 		[XmlIgnore,
 			EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromTime(this.__MixedValue) : null; }
+			set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToTime(value); this.__MixedValueSpecified = true; }
+		}
 
 		/// <summary>
 		/// This static handler list is shared by all RevisionTimeType instances.

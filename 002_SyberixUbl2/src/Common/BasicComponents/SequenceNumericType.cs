@@ -36,18 +36,28 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		}
 
 		/// <summary>
-		/// The serializer reads and writes this field as the element text, in xs:decimal form.
+		/// The serializer reads and writes this field as the element text through __MixedValueText, in xs:decimal form.
 		/// </summary>
-		[XmlText(DataType="decimal"),
+		[XmlIgnore(),
 			EditorBrowsable(EditorBrowsableState.Advanced)]
 		public decimal __MixedValue;
 
 		/// <summary>
-		/// This flag is not serialized. The MixedValue setter is the only place shown that sets it.
+		/// This flag is not serialized. The MixedValue setter and reading the element text are the only places that set it.
 		/// </summary>
 		[XmlIgnore,
 			EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+		}
 
 		/// <summary>
 		/// This static handler list is shared by all SequenceNumericType instances.

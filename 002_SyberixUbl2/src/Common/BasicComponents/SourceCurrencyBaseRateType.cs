@@ -11,7 +11,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
     public class SourceCurrencyBaseRateType
     {
     	/// <remarks/>
-    	[XmlText(DataType="decimal")]
+    	[XmlIgnore()]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
     	public decimal __MixedValue;
     
@@ -19,6 +19,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
     	[XmlIgnoreAttribute()]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
     	public bool __MixedValueSpecified;
+    	/// <summary>
+    	/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+    	/// </summary>
+    	[System.Xml.Serialization.XmlText]
+    	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+    	public string __MixedValueText
+    	{
+    		get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+    		set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+    	}
     
     	/// <summary>
     	/// Setting this also marks the value as specified; assigning the backing field directly

@@ -11,7 +11,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
     public class StartDateType
     {
     	/// <remarks/>
-    	[XmlText(DataType="date")]
+    	[XmlIgnore()]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
     	public System.DateTime __MixedValue;
     
@@ -19,6 +19,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
     	[XmlIgnoreAttribute()]
         [EditorBrowsable(EditorBrowsableState.Advanced)]
     	public bool __MixedValueSpecified;
+    	/// <summary>
+    	/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+    	/// </summary>
+    	[System.Xml.Serialization.XmlText]
+    	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+    	public string __MixedValueText
+    	{
+    		get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+    		set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+    	}
     
     	/// <summary>
     	/// Setting this also marks the value as specified; assigning the backing field directly

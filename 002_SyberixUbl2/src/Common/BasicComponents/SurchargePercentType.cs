@@ -14,15 +14,25 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	[EditorBrowsable(EditorBrowsableState.Advanced)]
 	public class SurchargePercentType
 	{
-		[EditorBrowsable(EditorBrowsableState.Advanced), XmlText(DataType = "decimal")]
+		[EditorBrowsable(EditorBrowsableState.Advanced), XmlIgnore()]
 		public decimal __MixedValue;
 
 		/// <summary>
-		/// Excluded from XML. Only the MixedValue setter sets it, so writing __MixedValue directly
+		/// Excluded from XML. Only the MixedValue setter and reading the element text set it, so writing __MixedValue directly
 		/// leaves it false.
 		/// </summary>
 		[XmlIgnore, EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+		}
 		private static DepthFirstTraversalDelegate DepthFirstTraversalEvent_;
 
 		[XmlIgnore]

@@ -14,17 +14,27 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// <summary>
         /// Serialized as the element's text content in xs:decimal form.
         /// </summary>
-        [System.Xml.Serialization.XmlTextAttribute(DataType="decimal")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public decimal __MixedValue;
 
         /// <summary>
-        /// This flag stays false until MixedValue is set. Writing __MixedValue directly leaves it
+        /// This flag stays false until MixedValue is set or the element text is read. Writing __MixedValue directly leaves it
         /// false, even for a nonzero value.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+        }
 
         [XmlIgnore]
         public decimal MixedValue

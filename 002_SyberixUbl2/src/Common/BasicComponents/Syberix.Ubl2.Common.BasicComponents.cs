@@ -119,7 +119,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// held in the DateTime is dropped on output. The field is public because XmlSerializer
         /// reads and writes only public members.
         /// </summary>
-        [System.Xml.Serialization.XmlText(DataType="date")]
+        [System.Xml.Serialization.XmlIgnore()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.DateTime __MixedValue;
 
@@ -131,6 +131,16 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         [System.Xml.Serialization.XmlIgnore()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+        }
         
         private static DepthFirstTraversalDelegate DepthFirstTraversalEventHandler = null;
         
@@ -390,7 +400,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// <summary>
         /// Only the calendar date is written, and the time of day is dropped.
         /// </summary>
-        [System.Xml.Serialization.XmlText(DataType="date")]
+        [System.Xml.Serialization.XmlIgnore()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.DateTime __MixedValue;
 
@@ -401,6 +411,16 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         [System.Xml.Serialization.XmlIgnore()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+        }
         
         private static DepthFirstTraversalDelegate DepthFirstTraversalEventHandler = null;
         
@@ -649,7 +669,7 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// DataType "time" makes XmlSerializer write only the time of day, so the date part of the
         /// DateTime is not serialized.
         /// </summary>
-        [System.Xml.Serialization.XmlText(DataType="time")]
+        [System.Xml.Serialization.XmlIgnore()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.DateTime __MixedValue;
 
@@ -659,6 +679,16 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         [System.Xml.Serialization.XmlIgnore()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromTime(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToTime(value); this.__MixedValueSpecified = true; }
+        }
         
         private static DepthFirstTraversalDelegate DepthFirstTraversalEventHandler = null;
         
@@ -764,13 +794,23 @@ namespace Syberix.Ubl2.Common.BasicComponents {
         /// __MixedValueSpecified is false, nothing is written, so a missing indicator is not the
         /// same as false.
         /// </summary>
-        [System.Xml.Serialization.XmlText(DataType="boolean")]
+        [System.Xml.Serialization.XmlIgnore()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValue;
 
         [System.Xml.Serialization.XmlIgnore()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+        }
         
         private static DepthFirstTraversalDelegate DepthFirstTraversalEventHandler = null;
         

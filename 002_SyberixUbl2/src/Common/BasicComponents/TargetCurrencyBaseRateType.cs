@@ -14,14 +14,24 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		/// <summary>
 		/// The rate travels as the element's text content, serialized as xs:decimal.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Advanced), XmlText(DataType = "decimal")]
+		[EditorBrowsable(EditorBrowsableState.Advanced), XmlIgnore()]
 		public decimal __MixedValue;
 
 		/// <summary>
-		/// Not serialized itself. Only the MixedValue setter sets it, and nothing here clears it.
+		/// Not serialized itself. Only the MixedValue setter and reading the element text set it, and nothing here clears it.
 		/// </summary>
 		[XmlIgnore, EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+		}
 		private static DepthFirstTraversalDelegate DepthFirstTraversalEvent_;
 
 		[XmlIgnore]

@@ -58,13 +58,23 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	{
 		/// <remarks/>
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
-		[XmlText(DataType = "boolean")]
+		[XmlIgnore()]
 		public bool __MixedValue;
 
 		/// <remarks/>
 		[XmlIgnore]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+		}
 
 		/// <summary> Depth first traversal lookahead logic </summary>
 		private static DepthFirstTraversalDelegate _DepthFirstTraversalEvent;
@@ -256,7 +266,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	public class TaxPointDateType
 	{
 		/// <remarks/>
-		[XmlText(DataType = "date")]
+		[XmlIgnore()]
 		[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 		public System.DateTime __MixedValue;
 
@@ -264,6 +274,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		[XmlIgnore]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+			set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+		}
 
 		/// <summary> Depth first traversal lookahead logic </summary>
 		private static DepthFirstTraversalDelegate _DepthFirstTraversalEvent;
@@ -514,7 +534,7 @@ namespace Syberix.Ubl2.Common.BasicComponents
 	public class TierRatePercentType
 	{
 		/// <remarks/>
-		[XmlText(DataType = "decimal")]
+		[XmlIgnore()]
 		[EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 		public decimal __MixedValue;
 
@@ -522,6 +542,16 @@ namespace Syberix.Ubl2.Common.BasicComponents
 		[XmlIgnore]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+		}
 
 		/// <summary> Depth first traversal lookahead logic </summary>
 		private static DepthFirstTraversalDelegate _DepthFirstTraversalEvent;

@@ -17,15 +17,25 @@ namespace Syberix.Ubl2.Common.BasicComponents
         /// A bool defaults to false, so the field alone cannot tell an unset indicator from an
         /// explicit false. __MixedValueSpecified is what records the difference.
         /// </summary>
-        [XmlText(DataType = "boolean"), EditorBrowsable(EditorBrowsableState.Advanced)]
+        [XmlIgnore(), EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __MixedValue;
 
         /// <summary>
-        /// Set only by the MixedValue setter. Assigning __MixedValue directly does not change this
+        /// Set only by the MixedValue setter and by reading the element text. Assigning __MixedValue directly does not change this
         /// flag.
         /// </summary>
         [XmlIgnore, EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+            set { this.__MixedValue = System.Xml.XmlConvert.ToBoolean(value); this.__MixedValueSpecified = true; }
+        }
 
         /// <summary>
         /// Use this setter rather than the field so that the value is marked as specified.
@@ -354,15 +364,25 @@ namespace Syberix.Ubl2.Common.BasicComponents
     public class TimeType
 	{
         #region Mixed value
-        [XmlText(DataType = "time"), EditorBrowsable(EditorBrowsableState.Advanced)]
+        [XmlIgnore(), EditorBrowsable(EditorBrowsableState.Advanced)]
         public DateTime __MixedValue;
 
         /// <summary>
-        /// Set only by the MixedValue and MixedValueUtc setters. Writing __MixedValue directly
+        /// Set only by the MixedValue and MixedValueUtc setters and by reading the element text. Writing __MixedValue directly
         /// leaves this flag as it was.
         /// </summary>
         [XmlIgnore, EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __MixedValueSpecified;
+        /// <summary>
+        /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+        /// </summary>
+        [System.Xml.Serialization.XmlText]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string __MixedValueText
+        {
+            get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromTime(this.__MixedValue) : null; }
+            set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToTime(value); this.__MixedValueSpecified = true; }
+        }
 
         /// <summary>
         /// Use this setter rather than the field so that the value is marked as specified.

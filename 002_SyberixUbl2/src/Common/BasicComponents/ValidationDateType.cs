@@ -14,7 +14,7 @@ public class ValidationDateType
     /// Serialized as an xsd:date, so only the calendar day is written and any time of day is lost
     /// on output.
     /// </summary>
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.Xml.Serialization.XmlIgnoreAttribute()]
 		public System.DateTime __MixedValue;
 
     [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -56,11 +56,21 @@ public class ValidationDateType
     }
 
 		/// <summary>
-		/// Only the two setters set this flag to true. The default constructor leaves it false.
+		/// Only the two setters and reading the element text set this flag to true. The default constructor leaves it false.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     public bool __MixedValueSpecified;
+    /// <summary>
+    /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+    /// </summary>
+    [System.Xml.Serialization.XmlText]
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public string __MixedValueText
+    {
+        get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+        set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+    }
 
     /// <summary>Event for handling DepthFirstTraversal</summary>
     public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;

@@ -13,7 +13,7 @@ public class ValidationTimeType
     /// Serialized as an xsd:time, so only the time of day is written and the date part is ignored
     /// on output.
     /// </summary>
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.Xml.Serialization.XmlTextAttribute(DataType="time")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.Xml.Serialization.XmlIgnoreAttribute()]
 		public System.DateTime __MixedValue;
 
     [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -55,12 +55,22 @@ public class ValidationTimeType
     }
 
 		/// <summary>
-		/// Only the setters set this flag to true. A newly constructed instance starts with it
+		/// Only the setters and reading the element text set this flag to true. A newly constructed instance starts with it
 		/// false.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool __MixedValueSpecified;
+    /// <summary>
+    /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+    /// </summary>
+    [System.Xml.Serialization.XmlText]
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public string __MixedValueText
+    {
+        get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromTime(this.__MixedValue) : null; }
+        set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToTime(value); this.__MixedValueSpecified = true; }
+    }
 
     /// <summary>Event for handling DepthFirstTraversal</summary>
     public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;

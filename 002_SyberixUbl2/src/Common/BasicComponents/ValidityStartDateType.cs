@@ -13,7 +13,7 @@ public class ValidityStartDateType
     /// Serialized as an xsd:date, so only the day is written and any time component is lost on
     /// output.
     /// </summary>
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.Xml.Serialization.XmlTextAttribute(DataType="date")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced), System.Xml.Serialization.XmlIgnoreAttribute()]
 		public System.DateTime __MixedValue;
 
     [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -55,11 +55,21 @@ public class ValidityStartDateType
     }
 
 		/// <summary>
-		/// Only the setters set this flag to true, so a default instance starts as not specified.
+		/// Only the setters and reading the element text set this flag to true, so a default instance starts as not specified.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool __MixedValueSpecified;
+    /// <summary>
+    /// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+    /// </summary>
+    [System.Xml.Serialization.XmlText]
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+    public string __MixedValueText
+    {
+        get { return this.__MixedValueSpecified ? Syberix.Ubl2.Helper.XmlDateTimeText.FromDate(this.__MixedValue) : null; }
+        set { this.__MixedValue = Syberix.Ubl2.Helper.XmlDateTimeText.ToDate(value); this.__MixedValueSpecified = true; }
+    }
 
     /// <summary>Event for handling DepthFirstTraversal</summary>
     public static event DepthFirstTraversalDelegate DepthFirstTraversalEvent;

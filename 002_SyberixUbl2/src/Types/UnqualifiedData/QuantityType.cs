@@ -24,12 +24,22 @@ namespace Syberix.Ubl2.Types.UnqualifiedData
 		[XmlIgnoreAttribute]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public System.Boolean __unitCodeSpecified;
-		[XmlText(DataType = "decimal")]
+		[XmlIgnore()]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public System.Decimal __MixedValue;
 		[XmlIgnoreAttribute]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		public System.Boolean __MixedValueSpecified;
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlText]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+		}
 
 
 		[XmlIgnore]

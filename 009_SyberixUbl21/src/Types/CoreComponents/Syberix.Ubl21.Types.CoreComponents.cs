@@ -762,16 +762,26 @@ namespace Syberix.Ubl21.Types.CoreComponents
 		/// A decimal cannot be null, so an unset value reads as 0. Whether it is written at all
 		/// depends on __MixedValueSpecified.
 		/// </summary>
-		[System.Xml.Serialization.XmlTextAttribute(DataType = "decimal"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		[System.Xml.Serialization.XmlIgnoreAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public decimal __MixedValue;
 
 		/// <summary>
 		/// XmlSerializer treats a bool member named after another member plus "Specified" as that
 		/// member's presence flag. When the flag is false, the text content is not written. On
-		/// reading, the serializer sets the flag when content is present.
+		/// reading, __MixedValueText sets the flag when content is present.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlTextAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+		}
 
 
         [System.Xml.Serialization.XmlIgnore()]
@@ -848,7 +858,7 @@ namespace Syberix.Ubl21.Types.CoreComponents
 		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "format", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "string", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public string __format;
 
-		[System.Xml.Serialization.XmlTextAttribute(DataType = "decimal"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		[System.Xml.Serialization.XmlIgnoreAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public decimal __MixedValue;
 
 		/// <summary>
@@ -857,6 +867,16 @@ namespace Syberix.Ubl21.Types.CoreComponents
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlTextAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+		}
 
 
         [System.Xml.Serialization.XmlIgnore()]
@@ -927,7 +947,7 @@ namespace Syberix.Ubl21.Types.CoreComponents
 		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "unitCodeListAgencyName", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "string", Namespace = "urn:un:unece:uncefact:data:specification:CoreComponentTypeSchemaModule:2"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public string __unitCodeListAgencyName;
 
-		[System.Xml.Serialization.XmlTextAttribute(DataType = "decimal"), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		[System.Xml.Serialization.XmlIgnoreAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public decimal __MixedValue;
 
 		/// <summary>
@@ -936,6 +956,16 @@ namespace Syberix.Ubl21.Types.CoreComponents
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public bool __MixedValueSpecified;
+
+		/// <summary>
+		/// The element text as XmlSerializer reads and writes it; reading a value marks it specified.
+		/// </summary>
+		[System.Xml.Serialization.XmlTextAttribute(), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+		public string __MixedValueText
+		{
+			get { return this.__MixedValueSpecified ? System.Xml.XmlConvert.ToString(this.__MixedValue) : null; }
+			set { this.__MixedValue = System.Xml.XmlConvert.ToDecimal(value); this.__MixedValueSpecified = true; }
+		}
 
 
         [System.Xml.Serialization.XmlIgnore()]
