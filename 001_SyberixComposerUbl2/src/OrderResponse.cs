@@ -2112,31 +2112,31 @@ namespace Syberix.Composer.Ubl2
 				
 			// A unit code is copied only when the schema marks it as specified. Enum.GetName gives
 			// back the same member name that the setter validates.
-			if (innerObject.GrossWeightMeasure.__unitCodeSpecified)
+			if (innerObject.__GrossWeightMeasure != null && innerObject.GrossWeightMeasure.__unitCodeSpecified)
 				GrossWeightMeasureUnitCode = Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), innerObject.GrossWeightMeasure.unitCode);
 			
 			if (innerObject.__NetWeightMeasure != null)
 				NetWeightMeasure = innerObject.NetWeightMeasure.MixedValue;
 				
-			if (innerObject.NetWeightMeasure.__unitCodeSpecified)
+			if (innerObject.__NetWeightMeasure != null && innerObject.NetWeightMeasure.__unitCodeSpecified)
 				NetWeightMeasureUnitCode = Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), innerObject.NetWeightMeasure.unitCode);
 			
 			if (innerObject.__NetNetWeightMeasure != null)
 				NetNetWeightMeasure = innerObject.NetNetWeightMeasure.MixedValue;
 				
-			if (innerObject.NetNetWeightMeasure.__unitCodeSpecified)
+			if (innerObject.__NetNetWeightMeasure != null && innerObject.NetNetWeightMeasure.__unitCodeSpecified)
 				NetNetWeightMeasureUnitCode = Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), innerObject.NetNetWeightMeasure.unitCode);
 			
 			if (innerObject.__GrossVolumeMeasure != null)
 				GrossVolumeMeasure = innerObject.GrossVolumeMeasure.MixedValue;
 				
-			if (innerObject.GrossVolumeMeasure.__unitCodeSpecified)
+			if (innerObject.__GrossVolumeMeasure != null && innerObject.GrossVolumeMeasure.__unitCodeSpecified)
 				GrossVolumeMeasureUnitCode = Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), innerObject.GrossVolumeMeasure.unitCode);
 			
 			if (innerObject.__NetVolumeMeasure != null)
 				NetVolumeMeasure = innerObject.NetVolumeMeasure.MixedValue;
 				
-			if (innerObject.NetVolumeMeasure.__unitCodeSpecified)
+			if (innerObject.__NetVolumeMeasure != null && innerObject.NetVolumeMeasure.__unitCodeSpecified)
 				NetVolumeMeasureUnitCode = Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), innerObject.NetVolumeMeasure.unitCode);
 			
 			if (innerObject.__CustomerReference != null)

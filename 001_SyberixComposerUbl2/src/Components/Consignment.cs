@@ -1726,7 +1726,7 @@ namespace Syberix.Composer.Ubl2.Components
         // stays unflagged at 0.
         outerObject.GrossWeightMeasure = ((MeasureType) innerObject.GrossWeightMeasure).MixedValue;
       }
-      if ( ((MeasureType) innerObject.GrossWeightMeasure).__unitCodeSpecified)
+      if (innerObject.__GrossWeightMeasure != null && ((MeasureType) innerObject.GrossWeightMeasure).__unitCodeSpecified)
       {
         // Enum.GetName turns the stored enum back into its name. Assigning it runs the setter's
         // validation again.
@@ -1738,7 +1738,7 @@ namespace Syberix.Composer.Ubl2.Components
       {
         outerObject.NetWeightMeasure = ((MeasureType) innerObject.NetWeightMeasure).MixedValue;
       }
-      if ( ((MeasureType) innerObject.NetWeightMeasure).__unitCodeSpecified)
+      if (innerObject.__NetWeightMeasure != null && ((MeasureType) innerObject.NetWeightMeasure).__unitCodeSpecified)
       {
         outerObject.NetWeightMeasureUnitCode = Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((MeasureType) innerObject.NetWeightMeasure).unitCode);
       }
@@ -1748,7 +1748,7 @@ namespace Syberix.Composer.Ubl2.Components
       {
         outerObject.NetNetWeightMeasure = ((MeasureType) innerObject.NetNetWeightMeasure).MixedValue;
       }
-      if ( ((MeasureType) innerObject.NetNetWeightMeasure).__unitCodeSpecified)
+      if (innerObject.__NetNetWeightMeasure != null && ((MeasureType) innerObject.NetNetWeightMeasure).__unitCodeSpecified)
       {
         outerObject.NetNetWeightMeasureUnitCode = Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((MeasureType) innerObject.NetNetWeightMeasure).unitCode);
       }
@@ -1758,7 +1758,7 @@ namespace Syberix.Composer.Ubl2.Components
       {
         outerObject.ChargeableWeightMeasure = ((MeasureType) innerObject.ChargeableWeightMeasure).MixedValue;
       }
-      if ( ((MeasureType) innerObject.ChargeableWeightMeasure).__unitCodeSpecified)
+      if (innerObject.__ChargeableWeightMeasure != null && ((MeasureType) innerObject.ChargeableWeightMeasure).__unitCodeSpecified)
       {
         outerObject.ChargeableWeightMeasureUnitCode = Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((MeasureType) innerObject.ChargeableWeightMeasure).unitCode);
       }
@@ -1768,7 +1768,7 @@ namespace Syberix.Composer.Ubl2.Components
       {
         outerObject.GrossVolumeMeasure = ((MeasureType) innerObject.GrossVolumeMeasure).MixedValue;
       }
-      if ( ((MeasureType) innerObject.GrossVolumeMeasure).__unitCodeSpecified)
+      if (innerObject.__GrossVolumeMeasure != null && ((MeasureType) innerObject.GrossVolumeMeasure).__unitCodeSpecified)
       {
         outerObject.GrossVolumeMeasureUnitCode = Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((MeasureType) innerObject.GrossVolumeMeasure).unitCode);
       }
@@ -1778,7 +1778,7 @@ namespace Syberix.Composer.Ubl2.Components
       {
         outerObject.NetVolumeMeasure = ((MeasureType) innerObject.NetVolumeMeasure).MixedValue;
       }
-      if ( ((MeasureType) innerObject.NetVolumeMeasure).__unitCodeSpecified)
+      if (innerObject.__NetVolumeMeasure != null && ((MeasureType) innerObject.NetVolumeMeasure).__unitCodeSpecified)
       {
         outerObject.NetVolumeMeasureUnitCode = Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((MeasureType) innerObject.NetVolumeMeasure).unitCode);
       }
@@ -1788,7 +1788,7 @@ namespace Syberix.Composer.Ubl2.Components
       {
         outerObject.LoadingLengthMeasure = ((MeasureType) innerObject.LoadingLengthMeasure).MixedValue;
       }
-      if ( ((MeasureType) innerObject.LoadingLengthMeasure).__unitCodeSpecified)
+      if (innerObject.__LoadingLengthMeasure != null && ((MeasureType) innerObject.LoadingLengthMeasure).__unitCodeSpecified)
       {
         outerObject.LoadingLengthMeasureUnitCode = Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((MeasureType) innerObject.LoadingLengthMeasure).unitCode);
       }

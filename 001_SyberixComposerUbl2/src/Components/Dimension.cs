@@ -478,7 +478,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			// A unit code is taken only when the inner measure flags it as specified. Otherwise
 			// the unit stays unset even if the number was read.
-			if (((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.Measure).
+			if (innerObject.__Measure != null && ((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.Measure).
 				__unitCodeSpecified) {
 				// The enumeration name is stored, so the string passes the setter's parse check.
 				anon.MeasureUnitCode = System.Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType),
@@ -496,7 +496,7 @@ namespace Syberix.Composer.Ubl2.Components
 					((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.MinimumMeasure).
 					MixedValue;
 			}
-			if (((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.MinimumMeasure).
+			if (innerObject.__MinimumMeasure != null && ((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.MinimumMeasure).
 				__unitCodeSpecified) {
 				anon.MinimumMeasureUnitCode = System.Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType),
 				((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.MinimumMeasure).unitCode);
@@ -506,7 +506,7 @@ namespace Syberix.Composer.Ubl2.Components
 					((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.MaximumMeasure).
 					MixedValue;
 			}
-			if (((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.MaximumMeasure).
+			if (innerObject.__MaximumMeasure != null && ((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.MaximumMeasure).
 				__unitCodeSpecified) {
 				anon.MaximumMeasureUnitCode = System.Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType),
 				((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.MaximumMeasure).unitCode);

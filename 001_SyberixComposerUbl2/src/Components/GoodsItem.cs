@@ -1328,10 +1328,8 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 outerObject.GrossWeightMeasure = innerObject.GrossWeightMeasure.MixedValue;
             }
-            // The unit code is tested apart from the measure itself, so a unit code can be read
-            // back even when no measure value was present. This dereferences GrossWeightMeasure
-            // without a null test, so it relies on that accessor returning a non-null object.
-            if (innerObject.GrossWeightMeasure.__unitCodeSpecified)
+            // The unit code is read only when the measure element is present.
+            if (innerObject.__GrossWeightMeasure != null && innerObject.GrossWeightMeasure.__unitCodeSpecified)
             {
                 // Enum.GetName returns the member name, which the property setter parses again; a
                 // value with no named member gives null, and the setter then throws
@@ -1342,7 +1340,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 outerObject.NetWeightMeasure = innerObject.NetWeightMeasure.MixedValue;
             }
-            if (innerObject.NetWeightMeasure.__unitCodeSpecified)
+            if (innerObject.__NetWeightMeasure != null && innerObject.NetWeightMeasure.__unitCodeSpecified)
             {
                 outerObject.NetWeightMeasureUnitCode = Enum.GetName(typeof(UnitCodeContentType), innerObject.NetWeightMeasure.unitCode);
             }
@@ -1350,7 +1348,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 outerObject.NetNetWeightMeasure = innerObject.NetNetWeightMeasure.MixedValue;
             }
-            if (innerObject.NetNetWeightMeasure.__unitCodeSpecified)
+            if (innerObject.__NetNetWeightMeasure != null && innerObject.NetNetWeightMeasure.__unitCodeSpecified)
             {
                 outerObject.NetNetWeightMeasureUnitCode = Enum.GetName(typeof(UnitCodeContentType), innerObject.NetNetWeightMeasure.unitCode);
             }
@@ -1358,7 +1356,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 outerObject.ChargeableWeightMeasure = innerObject.ChargeableWeightMeasure.MixedValue;
             }
-            if (innerObject.ChargeableWeightMeasure.__unitCodeSpecified)
+            if (innerObject.__ChargeableWeightMeasure != null && innerObject.ChargeableWeightMeasure.__unitCodeSpecified)
             {
                 outerObject.ChargeableWeightMeasureUnitCode = Enum.GetName(typeof(UnitCodeContentType), innerObject.ChargeableWeightMeasure.unitCode);
             }
@@ -1366,7 +1364,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 outerObject.GrossVolumeMeasure = innerObject.GrossVolumeMeasure.MixedValue;
             }
-            if (innerObject.GrossVolumeMeasure.__unitCodeSpecified)
+            if (innerObject.__GrossVolumeMeasure != null && innerObject.GrossVolumeMeasure.__unitCodeSpecified)
             {
                 outerObject.GrossVolumeMeasureUnitCode = Enum.GetName(typeof(UnitCodeContentType), innerObject.GrossVolumeMeasure.unitCode);
             }
@@ -1374,7 +1372,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 outerObject.NetVolumeMeasure = innerObject.NetVolumeMeasure.MixedValue;
             }
-            if (innerObject.NetVolumeMeasure.__unitCodeSpecified)
+            if (innerObject.__NetVolumeMeasure != null && innerObject.NetVolumeMeasure.__unitCodeSpecified)
             {
                 outerObject.NetVolumeMeasureUnitCode = Enum.GetName(typeof(UnitCodeContentType), innerObject.NetVolumeMeasure.unitCode);
             }

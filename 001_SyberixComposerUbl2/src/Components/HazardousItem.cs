@@ -1162,7 +1162,7 @@ namespace Syberix.Composer.Ubl2.Components
             // The unit code is read separately from the value, so a measure can carry a unit
             // without a value or the reverse. The name goes through the public setter, which
             // checks it against the unit list again.
-            if (((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.NetWeightMeasure).__unitCodeSpecified)
+            if (innerObject.__NetWeightMeasure != null && ((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.NetWeightMeasure).__unitCodeSpecified)
             {
                 ret.NetWeightMeasureUnitCode = Enum.GetName(typeof (Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.NetWeightMeasure).unitCode);
             }
@@ -1170,7 +1170,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 ret.NetVolumeMeasure = ((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.NetVolumeMeasure).MixedValue;
             }
-            if (((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.NetVolumeMeasure).__unitCodeSpecified)
+            if (innerObject.__NetVolumeMeasure != null && ((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.NetVolumeMeasure).__unitCodeSpecified)
             {
                 ret.NetVolumeMeasureUnitCode = Enum.GetName(typeof (Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((Syberix.Ubl2.Types.UnqualifiedData.MeasureType) innerObject.NetVolumeMeasure).unitCode);
             }

@@ -596,7 +596,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			// The unit code is copied only when the model marks it specified, so a default enum
 			// value does not become a set code.
-			if (((MeasureType)innerObject.LeadTimeMeasure).__unitCodeSpecified)
+			if (innerObject.__LeadTimeMeasure != null && ((MeasureType)innerObject.LeadTimeMeasure).__unitCodeSpecified)
 			{
 				newItemLocationQuantity.LeadTimeMeasureUnitCode = System.Enum.GetName(typeof(UnitCodeContentType), ((MeasureType)innerObject.LeadTimeMeasure).unitCode);
 			}

@@ -511,9 +511,8 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 outerObject.LatitudeDegreesMeasure = ((MeasureType)innerObject.LatitudeDegreesMeasure).MixedValue;
             }
-            // The unit code is tested separately from the measure value: a unit that is flagged as
-            // specified is read even when __LatitudeDegreesMeasure is null.
-            if (((MeasureType)innerObject.LatitudeDegreesMeasure).__unitCodeSpecified)
+            // The unit code is read only when the measure element is present.
+            if (innerObject.__LatitudeDegreesMeasure != null && ((MeasureType)innerObject.LatitudeDegreesMeasure).__unitCodeSpecified)
             {
                 outerObject.LatitudeDegreesMeasureUnitCode = System.Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((MeasureType)innerObject.LatitudeDegreesMeasure).unitCode);
             }
@@ -521,7 +520,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 outerObject.LatitudeMinutesMeasure = ((MeasureType)innerObject.LatitudeMinutesMeasure).MixedValue;
             }
-            if (((MeasureType)innerObject.LatitudeMinutesMeasure).__unitCodeSpecified)
+            if (innerObject.__LatitudeMinutesMeasure != null && ((MeasureType)innerObject.LatitudeMinutesMeasure).__unitCodeSpecified)
             {
                 outerObject.LatitudeMinutesMeasureUnitCode = System.Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((MeasureType)innerObject.LatitudeMinutesMeasure).unitCode);
             }
@@ -533,7 +532,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 outerObject.LongitudeDegreesMeasure = ((MeasureType)innerObject.LongitudeDegreesMeasure).MixedValue;
             }
-            if (((MeasureType)innerObject.LongitudeDegreesMeasure).__unitCodeSpecified)
+            if (innerObject.__LongitudeDegreesMeasure != null && ((MeasureType)innerObject.LongitudeDegreesMeasure).__unitCodeSpecified)
             {
                 outerObject.LongitudeDegreesMeasureUnitCode = System.Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((MeasureType)innerObject.LongitudeDegreesMeasure).unitCode);
             }
@@ -541,7 +540,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 outerObject.LongitudeMinutesMeasure = ((MeasureType)innerObject.LongitudeMinutesMeasure).MixedValue;
             }
-            if (((MeasureType)innerObject.LongitudeMinutesMeasure).__unitCodeSpecified)
+            if (innerObject.__LongitudeMinutesMeasure != null && ((MeasureType)innerObject.LongitudeMinutesMeasure).__unitCodeSpecified)
             {
                 outerObject.LongitudeMinutesMeasureUnitCode = System.Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((MeasureType)innerObject.LongitudeMinutesMeasure).unitCode);
             }

@@ -499,9 +499,8 @@ namespace Syberix.Composer.Ubl2.Components
                 retVal.DurationMeasure = innerObject.DurationMeasure.MixedValue;
             }
 
-            // The unit code is taken only when marked as specified, independent of whether the
-            // number was present.
-            if (innerObject.DurationMeasure.__unitCodeSpecified)
+            // The unit code is taken only when the measure is present and marks it as specified.
+            if (innerObject.__DurationMeasure != null && innerObject.DurationMeasure.__unitCodeSpecified)
             {
                 // Enum.GetName returns null for a value with no defined name. The setter then
                 // throws ArgumentNullException and the conversion stops here.

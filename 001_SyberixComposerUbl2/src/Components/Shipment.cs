@@ -1278,31 +1278,31 @@ namespace Syberix.Composer.Ubl2.Components
 
             // A unit code is copied only when the model says it was specified. It is stored as the
             // enumeration member's name, which the setter parses back and accepts.
-            if (((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.GrossWeightMeasure).__unitCodeSpecified)
+            if (innerObject.__GrossWeightMeasure != null && ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.GrossWeightMeasure).__unitCodeSpecified)
                 result.GrossWeightMeasureUnitCode = Enum.GetName(typeof(Ubl2.Lists.Units.UnitCodeContentType), ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.GrossWeightMeasure).unitCode);
 
             if (innerObject.__NetWeightMeasure != null)
                 result.NetWeightMeasure = ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.NetWeightMeasure).MixedValue;
 
-            if (((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.NetWeightMeasure).__unitCodeSpecified)
+            if (innerObject.__NetWeightMeasure != null && ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.NetWeightMeasure).__unitCodeSpecified)
                 result.NetWeightMeasureUnitCode = Enum.GetName(typeof(Ubl2.Lists.Units.UnitCodeContentType), ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.NetWeightMeasure).unitCode);
 
             if (innerObject.__NetNetWeightMeasure != null)
                 result.NetNetWeightMeasure = ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.NetNetWeightMeasure).MixedValue;
 
-            if (((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.NetNetWeightMeasure).__unitCodeSpecified)
+            if (innerObject.__NetNetWeightMeasure != null && ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.NetNetWeightMeasure).__unitCodeSpecified)
                 result.NetNetWeightMeasureUnitCode = Enum.GetName(typeof(Ubl2.Lists.Units.UnitCodeContentType), ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.NetNetWeightMeasure).unitCode);
 
             if (innerObject.__GrossVolumeMeasure != null)
                 result.GrossVolumeMeasure = ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.GrossVolumeMeasure).MixedValue;
 
-            if (((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.GrossVolumeMeasure).__unitCodeSpecified)
+            if (innerObject.__GrossVolumeMeasure != null && ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.GrossVolumeMeasure).__unitCodeSpecified)
                 result.GrossVolumeMeasureUnitCode = Enum.GetName(typeof(Ubl2.Lists.Units.UnitCodeContentType), ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.GrossVolumeMeasure).unitCode);
 
             if (innerObject.__NetVolumeMeasure != null)
                 result.NetVolumeMeasure = ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.NetVolumeMeasure).MixedValue;
 
-            if (((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.NetVolumeMeasure).__unitCodeSpecified)
+            if (innerObject.__NetVolumeMeasure != null && ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.NetVolumeMeasure).__unitCodeSpecified)
                 result.NetVolumeMeasureUnitCode = Enum.GetName(typeof(Ubl2.Lists.Units.UnitCodeContentType), ((Ubl2.Types.UnqualifiedData.MeasureType)innerObject.NetVolumeMeasure).unitCode);
 
             if (innerObject.__TotalGoodsItemQuantity != null)

@@ -171,9 +171,7 @@ namespace Syberix.Composer.Ubl2.Components
 				outerObject.AttributeID = ((Identifier)outerObject.AttributeID).SetOuterClass(innerObject.__AttributeID);
 			if (innerObject.__Measure != null)
 				outerObject.Measure = ((Syberix.Ubl2.Types.UnqualifiedData.MeasureType)innerObject.Measure).MixedValue;
-			// Unlike Measure above, this check is not guarded by a presence test and reads
-			// innerObject.Measure directly.
-			if(((Syberix.Ubl2.Types.UnqualifiedData.MeasureType)innerObject.Measure).__unitCodeSpecified)
+			if (innerObject.__Measure != null && ((Syberix.Ubl2.Types.UnqualifiedData.MeasureType)innerObject.Measure).__unitCodeSpecified)
 				outerObject.MeasureUnitCode = Enum.GetName(typeof(Syberix.Ubl2.Lists.Units.UnitCodeContentType), ((Syberix.Ubl2.Types.UnqualifiedData.MeasureType)innerObject.Measure).unitCode);
 			foreach (Syberix.Ubl2.Common.BasicComponents.Description innerDescription in innerObject.__DescriptionCollection)
 			{

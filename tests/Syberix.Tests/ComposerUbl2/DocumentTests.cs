@@ -241,6 +241,7 @@ namespace Syberix.Tests.ComposerUbl2
         [Fact]
         public void EveryDocumentType_RoundTripsThroughItsXml()
         {
+            var changed = new System.Collections.Generic.List<string>();
             using (new Licensed())
             {
                 foreach (var name in DocumentTypes)
@@ -255,12 +256,13 @@ namespace Syberix.Tests.ComposerUbl2
 
                     var id = (Identifier)type.GetProperty("ID").GetValue(read);
                     Assert.True("RT-" + name == id.Value, name);
-                    // Reading may add unit-coded measures (a new MeasureType counts its unitCode as
-                    // specified), so the check is that nothing the first write held is lost.
                     var again = (string)type.GetMethod("GetDocumentAsText").Invoke(read, null);
-                    Assert.True(!ElementPaths(text).Except(ElementPaths(again)).Any(), name);
+                    // Reading and writing again neither loses an element nor adds one (such as a measure).
+                    if (!ElementPaths(text).OrderBy(p => p).SequenceEqual(ElementPaths(again).OrderBy(p => p)))
+                        changed.Add(name);
                 }
             }
+            Assert.True(changed.Count == 0, string.Join(", ", changed));
         }
     }
 }
