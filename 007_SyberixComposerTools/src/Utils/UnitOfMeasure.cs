@@ -106,9 +106,14 @@ namespace Syberix.Composer.Tools.Utils
         {
             // The first enum value whose description equals the code, case-sensitively, is used.
             // An empty code gives Unset; an unknown code falls through to Rec20.
+            if (code == "")
+            {
+                _unit = Units.Unset;
+                return;
+            }
             foreach (Units duration in Enum.GetValues(typeof(Units)))
             {
-                if (code == duration.GetDescription() && (code != "" || duration == Units.Unset))
+                if (code == duration.GetDescription())
                 {
                     _unit = duration;
                     return;
