@@ -2068,7 +2068,7 @@ namespace Syberix.Composer.Tools
                     // For example, 200 at 10 percent becomes 180, and a note records the discount.
                     var netUnitPrice = unitPrice * (1.0M - percentageDiscount / 100);
                     creditNoteLine.Price.PriceAmount.Value = (netUnitPrice);
-                    AddNoteLine(creditNoteLine, string.Format(StringResources.Label01FixedDiscount, percentageDiscount, currencyCode), NoteFormat.Text);
+                    AddNoteLine(creditNoteLine, string.Format(StringResources.Label0PercentDiscount, percentageDiscount), NoteFormat.Text);
                 }
                 else
                 {

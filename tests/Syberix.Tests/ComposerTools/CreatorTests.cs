@@ -239,6 +239,24 @@ namespace Syberix.Tests.ComposerTools
             }
         }
 
+        [Fact]
+        public void CreditNote_Ubl20CenBiiPercentageDiscount_NetsThePriceAndNotesThePercentage()
+        {
+            using (new Licensed())
+            {
+                var creditNote = new CreditNote();
+                var creator = Billing.CreateCreditNote(creditNote, "BII05-1.0");
+                creator.SetHeader("CN-4", new DateTime(2024, 5, 7), "EUR");
+                var line = creator.AddLine("SKU-2", "Gadget", 1m, new UnitOfMeasure(Units.Piece), 200m);
+                creator.SetTaxSummary(line, 180m, 45m, 25m, TaxCategoryType.StandardRated);
+                creator.SetPercentageLineDiscount(line, 10m, "Loyalty");
+
+                var xml = Xml.Root(creditNote.GetDocumentAsText());
+                Assert.Equal("10% discount", xml.Value("cac:CreditNoteLine/cbc:Note"));
+                Assert.Equal(180m, decimal.Parse(xml.Value("cac:CreditNoteLine/cac:Price/cbc:PriceAmount"), CultureInfo.InvariantCulture));
+            }
+        }
+
         internal static Order NewOrder()
         {
             var order = new Order();

@@ -81,7 +81,10 @@ namespace Syberix.Tests.ComposerTools
             foreach (var profile in Billing.GetSupportProfiles(BillingAction.SubmitInvoice))
                 Assert.Equal(profile.ProfileIdentifier.Split('#')[0], Billing.CreateInvoice(null, profile.ProfileKeyName).ProfileId);
             foreach (var profile in Billing.GetSupportProfiles(BillingAction.CorrectWithCredit))
+            {
                 Assert.Equal(profile.ProfileIdentifier.Split('#')[0], Billing.CreateCreditNote(null, profile.ProfileKeyName).ProfileId);
+                Assert.StartsWith(profile.ProfileKeyName == "BISENCII-3.0" ? "urn:un:unece:uncefact:data:standard:CrossIndustryInvoice:100::CrossIndustryInvoice##" : "urn:oasis:names:specification:ubl:schema:xsd:CreditNote-2::CreditNote-2##", profile.DocumentIdentifier);
+            }
             foreach (var profile in Billing.GetSupportProfiles(BillingAction.SubmitPaymentNotification))
                 Assert.NotNull(Billing.CreateRemittanceAdvice(null, profile.ProfileKeyName));
             foreach (var profile in Billing.GetSupportProfiles(BillingAction.SubmitBillingResponse))
