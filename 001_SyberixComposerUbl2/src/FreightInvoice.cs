@@ -2588,7 +2588,7 @@ namespace Syberix.Composer.Ubl2
         }
 
         /// <summary>
-        /// Only an exact, case-sensitive match against a name from Encoding.GetEncodings() is
+        /// Only a case-insensitive match against a name from Encoding.GetEncodings() is
         /// accepted, so "UTF-8" passes while "utf8" is rejected. Null or empty skips the check and
         /// is stored as is. All three writers then test with IsNullOrEmpty and fall back to the
         /// default XmlWriterSettings encoding, so an empty value returns output to the default.
@@ -2600,7 +2600,7 @@ namespace Syberix.Composer.Ubl2
                 bool e = false;
                 foreach (EncodingInfo enc in Encoding.GetEncodings())
                 {
-                    if (enc.Name == encoding)
+                    if (string.Equals(enc.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         e = true;
                         break;
