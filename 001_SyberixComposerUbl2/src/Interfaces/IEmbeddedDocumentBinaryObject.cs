@@ -13,11 +13,11 @@ namespace Syberix.Composer.Ubl2.Interfaces
     public interface IEmbeddedDocumentBinaryObject
     {
         /// <summary>
-        /// The byte array crosses COM marshalled as IUnknown on read, not as a SAFEARRAY, so script
-        /// clients receive an object here.
+        /// The byte array crosses COM marshalled as a SAFEARRAY of bytes on read, so clients
+        /// receive the data as an array here.
         /// </summary>
         [DispId((Int32)XmlDataBindingDispId.Value)]
-        byte[] Value { [return: MarshalAs(UnmanagedType.IUnknown)] get; set; }
+        byte[] Value { [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UI1)] get; set; }
 
         [DispId((Int32)XmlDataBindingDispId.Format)] string Format { get; set; }
         [DispId((Int32)XmlDataBindingDispId.MimeCode)] string MimeCode { get; set; }
