@@ -1686,7 +1686,7 @@ namespace Syberix.Composer.Ubl2
 
         /// <summary>
         /// Loads a file and merges its content into this object, as SetDocument does. The
-        /// StreamReader picks the text encoding, and the using block releases the file even when
+        /// encoding declared in the XML applies, and the using block releases the file even when
         /// deserialization throws.
         /// </summary>
         public void Read(string fileName)
@@ -1694,7 +1694,7 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(UblInt.Quotation));
-                using (System.IO.TextReader reader = new System.IO.StreamReader(fileName))
+                using (System.IO.Stream reader = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 {
                     UblInt.Quotation ublInstance = (UblInt.Quotation)ser.Deserialize(reader);
                     SetOuterClass(ublInstance);
