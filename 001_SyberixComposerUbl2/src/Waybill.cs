@@ -1581,12 +1581,12 @@ namespace Syberix.Composer.Ubl2
             // Throws exception if encoding not found in system.
             if (!string.IsNullOrEmpty(encoding))
             {
-                // The name is compared against EncodingInfo.Name by exact, case-sensitive string
-                // equality. A name that differs only in case from a listed name is rejected.
+                // The name is compared against EncodingInfo.Name by ordinal string equality,
+                // ignoring case. A name that differs only in case from a listed name is accepted.
                 bool found = false;
                 foreach (System.Text.EncodingInfo info in System.Text.Encoding.GetEncodings())
                 {
-                    if (info.Name == encoding)
+                    if (string.Equals(info.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;
