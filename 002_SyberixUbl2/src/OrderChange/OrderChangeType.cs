@@ -733,9 +733,10 @@ namespace Syberix.Ubl2.OrderChange
 		public void MakeSchemaCompliant()
 		{
 			// These calls go through the lazy getters, not the fields. Any of these members that
-			// was null is created here and will be serialized afterward. That includes IssueDate,
+			// was null is created here and will be serialized afterward. That includes ID, IssueDate,
 			// SequenceNumberID, OrderReference, both parties and the order lines. Calling this
 			// method therefore always adds content and never removes any.
+			ID.MakeSchemaCompliant();
 			IssueDate.MakeSchemaCompliant();
 			SequenceNumberID.MakeSchemaCompliant();
 			OrderReference.MakeSchemaCompliant();
