@@ -255,13 +255,14 @@ namespace TestSyberixWrapper
                     ((dkPaymentMeans)PaymentMeans).PayMeansCodeVal = m_SyberixInvoice.PaymentMeansList[0].PaymentMeansCodeSet ? m_SyberixInvoice.PaymentMeansList[0].PaymentMeansCode.Value : "";
                     ((dkPaymentMeans)PaymentMeans).PayMeansCodeListId = m_SyberixInvoice.PaymentMeansList[0].PaymentMeansCodeSet ? m_SyberixInvoice.PaymentMeansList[0].PaymentMeansCode.ListID : "";
                     ((dkPaymentMeans)PaymentMeans).PayMeansCodeLAId = m_SyberixInvoice.PaymentMeansList[0].PaymentMeansCodeSet ? m_SyberixInvoice.PaymentMeansList[0].PaymentMeansCode.ListAgencyID : "";
-                    // PaymentDueDate is read without checking a Set flag, so an absent due date
-                    // converts whatever default the library returns; for DateTime.MinValue the
-                    // result is a large negative number of seconds.
+                    // PaymentDueDate is converted only when its Set flag is true; an absent due
+                    // date gives an empty string.
                     DateTime xplsDateTime = m_SyberixInvoice.PaymentMeansList[0].PaymentDueDate;
-                    ((dkPaymentMeans)PaymentMeans).PayDueDate = (xplsDateTime.ToUniversalTime()
-                        .Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc))
-                        .TotalMilliseconds / 1000).ToString();
+                    ((dkPaymentMeans)PaymentMeans).PayDueDate = ((Syberix.Composer.Ubl2.Components.PaymentMeans)m_SyberixInvoice.PaymentMeansList[0]).PaymentDueDateSet
+                        ? (xplsDateTime.ToUniversalTime()
+                            .Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc))
+                            .TotalMilliseconds / 1000).ToString()
+                        : "";
 
 
                 }
