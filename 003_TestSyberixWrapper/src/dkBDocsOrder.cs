@@ -65,6 +65,7 @@ namespace TestSyberixWrapper
                 throw new Exception("Error reading OrderNote " + ex1.Message);
             }
 
+            this.Buyer = null;
             dkBuyer Buyer = new dkBuyer();
             if (m_SyberixOrder.BuyerCustomerPartySet)
             {
@@ -89,6 +90,7 @@ namespace TestSyberixWrapper
                 }
             }
 
+            this.Seller = null;
             dkSeller Seler = new dkSeller();
             if (m_SyberixOrder.SellerSupplierPartySet)
             {
