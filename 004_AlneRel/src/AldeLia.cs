@@ -68,8 +68,8 @@ namespace AlneRel
         }
         /// <summary>
         /// Each tuple pairs a registry id with the operation to build. The creditor goes in as the
-        /// first id and the registry id as the second, so for Create they land in Debtor and
-        /// Creditor respectively.
+        /// first id and the registry id as the second, so for Create they land in Creditor and
+        /// Debtor respectively.
         /// </summary>
         public void PushNewClaimInformation(string creditor, Tuple<string, ClaimType>[] toAdd) {
             foreach (Tuple<string, ClaimType> tup in toAdd) {
@@ -95,8 +95,8 @@ namespace AlneRel
                     // ticks.
                     return new Claim() {
                         // Variable parameters
-                        Debtor = p_kennitala1,
-                        Creditor = p_kennitala2,
+                        Creditor = p_kennitala1,
+                        Debtor = p_kennitala2,
                         
                         // Sensible defaults
                         ClaimAmount = 10_000,
@@ -115,8 +115,8 @@ namespace AlneRel
                     return new AlterClaimsRequest() {
                         Claims = new ClaimKey[] {
                             new ClaimKey() {
-                                // Here the first id becomes Creditor and the second Debtor, the
-                                // reverse of the Create branch.
+                                // Here the first id becomes Creditor and the second Debtor, as
+                                // in the Create branch.
                                 Creditor = p_kennitala1,
                                 Debtor = p_kennitala2,
                                 PageId = "",
