@@ -79,10 +79,10 @@ namespace AlneRel.src
         public void Validate(Object field)
         {
             // Only the debtor's name and the creditor's bank account are checked here. A failure
-            // only prints, and the constructor goes on.
-            if (field is DotPayer verification1 && verification1.Nafn.Replace(" ", "").Length == 0) Console.WriteLine("The debtor is not valid!");
-            if (field is DotCreditor verification2 && verification2.BankiReikningur.Replace(" ", "").Length == 0) Console.WriteLine("The creditor is not valid!");
-            if (field is float verification3 && verification3 <= 0) Console.WriteLine("The claim amount is not valid!");
+            // throws, and the constructor stops; the due date below is only reported.
+            if (field is DotPayer verification1 && verification1.Nafn.Replace(" ", "").Length == 0) throw new ArgumentException("The debtor is not valid!");
+            if (field is DotCreditor verification2 && verification2.BankiReikningur.Replace(" ", "").Length == 0) throw new ArgumentException("The creditor is not valid!");
+            if (field is float verification3 && verification3 <= 0) throw new ArgumentException("The claim amount is not valid!");
             // A due date equal to or earlier than the current time is reported. The check compares
             // local time against whatever kind the caller's DateTime has.
             if (field is DateTime verification4 && verification4 <= DateTime.Now) Console.WriteLine("The due date is not valid!");
