@@ -56,9 +56,8 @@ namespace AlneRel.src
         /// <param name="field">The constructor field to validate</param>
         private void Validate(string field)
         {
-            // An empty or all-space field only prints a message and is still assigned afterward. A
-            // null field throws NullReferenceException on Replace.
-            if (field.Replace(" ", "").Length == 0) Console.WriteLine("The DotPayer constructor arguments are not valid!");
+            // A null, empty or all-space field is rejected with an ArgumentException.
+            if (field == null || field.Replace(" ", "").Length == 0) throw new ArgumentException("The DotPayer constructor arguments are not valid!");
         }
     }
 
@@ -79,10 +78,9 @@ namespace AlneRel.src
         /// <param name="kennitala">The creditor's identification number</param>
         public DotCreditor(string bankiReikningur, string kennitala)
         {
-            // Failing validation only writes to the console, and both values are still stored
-            // below.
-            if (!ValidateField(bankiReikningur)) Console.WriteLine("The DotCreditor constructor arguments are not valid!");
-            if (!ValidateField(kennitala)) Console.WriteLine("The DotCreditor constructor arguments are not valid!");
+            // Failing validation throws an ArgumentException, so no values are stored.
+            if (!ValidateField(bankiReikningur)) throw new ArgumentException("The DotCreditor constructor arguments are not valid!");
+            if (!ValidateField(kennitala)) throw new ArgumentException("The DotCreditor constructor arguments are not valid!");
 
             BankiReikningur = bankiReikningur;
             Kennitala = kennitala;
