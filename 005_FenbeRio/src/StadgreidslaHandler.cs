@@ -44,6 +44,21 @@ namespace FenbeRio
             StadgreidslaClient.ClientCredentials.UserName.Password = password;
         }
 
+        private void OpenClient()
+        {
+            // A closed client cannot be opened again, so a fresh one is built with the same settings.
+            if (StadgreidslaClient.State == CommunicationState.Closed)
+            {
+                var closedClient = StadgreidslaClient;
+                StadgreidslaClient = new FenbeRio.service.cydetra.stadgreidsla.StadgreidslaVefskilClient(basicBinding, closedClient.Endpoint.Address);
+                StadgreidslaClient.ClientCredentials.UserName.UserName = closedClient.ClientCredentials.UserName.UserName;
+                StadgreidslaClient.ClientCredentials.UserName.Password = closedClient.ClientCredentials.UserName.Password;
+            }
+
+            if (StadgreidslaClient.State != CommunicationState.Opened)
+                StadgreidslaClient.Open();
+        }
+
         /// <summary>
         /// Flattens the whole InnerException chain into one string, outermost first. For example,
         /// outer "A" wrapping inner "B" gives "A\n - B\n".
@@ -69,8 +84,7 @@ namespace FenbeRio
                 // Opening is skipped if the channel is already open. A client that has faulted
                 // cannot be reopened, so after a fault every later call fails and reports it
                 // through Message.
-                if (StadgreidslaClient.State != CommunicationState.Opened)
-                    StadgreidslaClient.Open();
+                OpenClient();
 
                 FenbeRio.service.cydetra.stadgreidsla.NaIForsendurTimabilsInntak inntakWs = WrapperConverters.ConvertToNaIForsendurTimabilsInntak(inntak);
                 result.ForsendurTimabils = WrapperConverters.ConvertToForsendurTimabils(StadgreidslaClient.NaIForsendurTimabils(inntakWs));
@@ -99,8 +113,7 @@ namespace FenbeRio
 
             try
             {
-                if (StadgreidslaClient.State != CommunicationState.Opened)
-                    StadgreidslaClient.Open();
+                OpenClient();
 
                 result.TimabilOgForsendurListi = WrapperConverters.ConvertToTimabilOgForsendur(StadgreidslaClient.NaITimabilOgForsendur());
 
@@ -130,8 +143,7 @@ namespace FenbeRio
 
             try
             {
-                if (StadgreidslaClient.State != CommunicationState.Opened)
-                    StadgreidslaClient.Open();
+                OpenClient();
 
                 FenbeRio.service.cydetra.stadgreidsla.Stadgreidsla stadgreidslaWs = WrapperConverters.ConvertToStadgreidsla(stadgreidsla);
                 result.Svar = WrapperConverters.ConvertToSvar(StadgreidslaClient.SendaSkilagrein(stadgreidslaWs));
@@ -158,8 +170,7 @@ namespace FenbeRio
 
             try
             {
-                if (StadgreidslaClient.State != CommunicationState.Opened)
-                    StadgreidslaClient.Open();
+                OpenClient();
 
                 FenbeRio.service.cydetra.stadgreidsla.Stadgreidsla stadgreidslaWs = WrapperConverters.ConvertToStadgreidsla(stadgreidsla);
                 result.Svar = WrapperConverters.ConvertToSvarVilluprofun(StadgreidslaClient.VilluprofaSkilagrein(stadgreidslaWs));
