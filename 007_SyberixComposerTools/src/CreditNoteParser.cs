@@ -827,6 +827,7 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "Supplier Inc.";
+                if (GetSupplierParty().PartyNameList.Count == 0) return "";
                 PartyName foeName = (PartyName)GetSupplierParty().PartyNameList[0];
                 if (!foeName.NameSet) return "";
                 return foeName.Name.Value;
@@ -1045,6 +1046,7 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "Customer Inc.";
+                if (GetCustomerParty().PartyNameList.Count == 0) return "";
                 PartyName cusName = (PartyName)GetCustomerParty().PartyNameList[0];
                 if (!cusName.NameSet) return "";
                 return cusName.Name.Value;
@@ -1416,6 +1418,7 @@ namespace Syberix.Composer.Tools
                 if (_sampleMode) return "TaxRepresentative Inc.";
                 var partys = GetTaxRepresentativeParty();
                 if (partys == null) return "";
+                if (partys.PartyNameList.Count == 0) return "";
                 PartyName taxPartyName = (PartyName)partys.PartyNameList[0];
                 if (!taxPartyName.NameSet) return "";
                 return taxPartyName.Name.Value;
@@ -1825,10 +1828,10 @@ namespace Syberix.Composer.Tools
         {
             get
             {
-                // The list is read before the sample check, so it still uses _creditNote.
-                List<IAllowanceCharge> allowanceChargeList = _creditNote.AllowanceChargeList;
                 if (_sampleMode)
                     return "Discount";
+                // The list is read after the sample check, so only a document instance uses _creditNote.
+                List<IAllowanceCharge> allowanceChargeList = _creditNote.AllowanceChargeList;
 
                 foreach (IAllowanceCharge allowanceCharge in allowanceChargeList)
                 {
