@@ -197,10 +197,10 @@ namespace Syberix.Composer.Tools
                     // 20 and quantity 2 give 90 + 20 / 2 = 100.
                     if (_creditNoteParser._codeResolver.ProfileFamily == ProfileFamily.OioUbl)
                     {
-                        if (_creditNoteLine.Price.GetAllowanceChargeCount() > 0)
+                        if (_creditNoteLine.Price.GetAllowanceChargeCount() > 0 && this.Quantity != 0.0M)
                         {
-                            // Divides by Quantity, so a zero or missing credited quantity makes
-                            // this throw DivideByZeroException.
+                            // Divides by Quantity, so it is only taken when the credited quantity
+                            // is non-zero.
                             return _creditNoteLine.Price.PriceAmount.Value + DiscountAmount / this.Quantity;
                         }
 
@@ -768,15 +768,14 @@ namespace Syberix.Composer.Tools
         {
             get
             {
-                // Read before the sample check, but it only touches the line once the sample
-                // branch has returned, so the order is harmless today. Moving any dereference
-                // above the check would break sample mode.
-                var allowanceCharges = _creditNoteLine.AllowanceChargeList;
-
+                // Read after the sample check, because _creditNoteLine is null in sample mode.
+                // Moving any dereference above the check would break sample mode.
                 if (_sampleMode)
                 {
                     return "Discount";
                 }
+
+                var allowanceCharges = _creditNoteLine.AllowanceChargeList;
 
                 foreach (var allowanceCharge in allowanceCharges)
                 {
