@@ -830,6 +830,7 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "Supplier Inc.";
+                if (GetSupplierParty().PartyNameList.Count == 0) return "";
                 var party = (PartyName)GetSupplierParty().PartyNameList[0];
                 return party.NameSet ? party.Name.Value : "";
             }
@@ -1106,6 +1107,7 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "Customer Inc.";
+                if (GetCustomerParty().PartyNameList.Count == 0) return "";
                 var party = (PartyName)GetCustomerParty().PartyNameList[0];
                 return party.NameSet ? party.Name.Value : "";
             }
@@ -2236,9 +2238,9 @@ namespace Syberix.Composer.Tools
         {
             get
             {
-                // The list is read before the sample check, so it is read even in sample mode.
-                var list = _invoice.AllowanceChargeList;
+                // The list is read after the sample check, so it is not read in sample mode.
                 if (_sampleMode) return "Discount";
+                var list = _invoice.AllowanceChargeList;
                 foreach (IAllowanceCharge item in list)
                 {
                     if (!item.ChargeIndicator) //document level discount
