@@ -1135,15 +1135,13 @@ namespace Syberix.Composer.Tools
             {
                 // In BII3, factor numeric is expressed as a percentage (e.g. 95%).
 
+                allowanceCharge.MultiplierFactorNumeric = multiplier;
                 if (_codeResolver.ProfileType == ProfileType.CenBii3)
                 {
                     // CenBii3 gets the percentage back, so 5 gives 5, while other profiles use
-                    // 0.05. The amounts below are computed from this value, so they are 100 times
-                    // larger for CenBii3.
-                    multiplier *= 100;
+                    // 0.05. The amounts below are computed from the fraction.
+                    allowanceCharge.MultiplierFactorNumeric *= 100;
                 }
-
-                allowanceCharge.MultiplierFactorNumeric = multiplier;
             }
 
             if (_codeResolver.ShouldExpressDiscountsOfUnitPrice)
