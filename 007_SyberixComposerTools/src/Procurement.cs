@@ -15,9 +15,9 @@ namespace Syberix.Composer.Tools
         {
             ValidateAbbreviatedOrderProfileId(abbreviatedProfileId);
 
-            // The order creator is given "SubmitInvoice" as its action name, while the other
+            // The order creator is given "SubmitOrder" as its action name, like the other
             // factories pass names that match their ProcurementAction.
-            return new OrderCreator(order, abbreviatedProfileId, "SubmitInvoice");
+            return new OrderCreator(order, abbreviatedProfileId, "SubmitOrder");
         }
 
         public static QuotationRequestCreator CreateQuotationRequest(RequestForQuotation requestForQuotation,
