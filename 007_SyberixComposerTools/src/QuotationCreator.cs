@@ -341,12 +341,10 @@ namespace Syberix.Composer.Tools
         public void SetDeliveryLocation(string description, string departmentName, string streetAndNumber,
                                         string postalCode, string city, string countryCode)
         {
-            // Returns early when every field is empty except the country code; if the country code
-            // is empty too, the method carries on and still creates a delivery node with only an
-            // address format code.
+            // Returns early when every field, the country code included, is empty.
             if (string.IsNullOrEmpty(description) && string.IsNullOrEmpty(departmentName) &&
                 string.IsNullOrEmpty(streetAndNumber) && string.IsNullOrEmpty(postalCode) &&
-                string.IsNullOrEmpty(city) && !string.IsNullOrEmpty(countryCode))
+                string.IsNullOrEmpty(city) && string.IsNullOrEmpty(countryCode))
                 return;
 
             var delivery = GetDeliveryNode();
