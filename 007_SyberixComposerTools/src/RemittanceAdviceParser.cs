@@ -175,11 +175,11 @@ namespace Syberix.Composer.Tools
         }
 
         /// <summary>
-        /// No sample-mode branch here or on the next property, so both read the document directly.
+        /// In sample mode this and the next property return "", otherwise both read the document directly.
         /// </summary>
-        public string PayerNo => _remittanceAdvice.PayerReferenceSet ? _remittanceAdvice.PayerReference.Value : "";
+        public string PayerNo => _sampleMode ? "" : _remittanceAdvice.PayerReferenceSet ? _remittanceAdvice.PayerReference.Value : "";
 
-        public string InvoicingPartyNo => _remittanceAdvice.InvoicingPartyReferenceSet ? _remittanceAdvice.InvoicingPartyReference.Value : "";
+        public string InvoicingPartyNo => _sampleMode ? "" : _remittanceAdvice.InvoicingPartyReferenceSet ? _remittanceAdvice.InvoicingPartyReference.Value : "";
 
         public string CustomerEndpointId
         {
@@ -219,8 +219,13 @@ namespace Syberix.Composer.Tools
                     return "Customer Inc.";
                 }
 
-                // Assumes at least one name; with an empty name list the index throws.
-                var name = (PartyName) GetCustomerParty().PartyNameList[0];
+                // An empty name list returns "" instead of indexing.
+                var nameList = GetCustomerParty().PartyNameList;
+                if (nameList.Count == 0)
+                {
+                    return "";
+                }
+                var name = (PartyName) nameList[0];
 
                 return name.NameSet ? name.Name.Value : "";
             }
@@ -304,7 +309,12 @@ namespace Syberix.Composer.Tools
                     return "Customer Inc.";
                 }
 
-                var name = (PartyName)GetSupplierParty().PartyNameList[0];
+                var nameList = GetSupplierParty().PartyNameList;
+                if (nameList.Count == 0)
+                {
+                    return "";
+                }
+                var name = (PartyName)nameList[0];
 
                 return name.NameSet ? name.Name.Value : "";
             }
@@ -365,7 +375,11 @@ namespace Syberix.Composer.Tools
                     return "";
                 }
 
-                // A payee without any name entries makes this index throw.
+                // A payee without any name entries yields "".
+                if (party.PartyNameList.Count == 0)
+                {
+                    return "";
+                }
                 var name = (PartyName) party.PartyNameList[0];
 
                 return name.NameSet ? name.Name.Value : "";
@@ -373,15 +387,17 @@ namespace Syberix.Composer.Tools
         }
 
         /// <summary>
-        /// Calls GetPayeeParty several times; each returns the same stored party or null. There is
-        /// no sample-mode branch.
+        /// Calls GetPayeeParty several times; each returns the same stored party or null. In
+        /// sample mode both return "".
         /// </summary>
         public string PayeePartyIdentification =>
+            _sampleMode ? "" :
             GetPayeeParty()?.PartyIdentificationList?.Count > 0 && GetPayeeParty().PartyIdentificationList[0].IDSet
                 ? GetPayeeParty().PartyIdentificationList[0].ID.Value
                 : "";
 
         public string PayeePartyIdentificationType =>
+            _sampleMode ? "" :
             GetPayeeParty()?.PartyIdentificationList?.Count > 0 && GetPayeeParty().PartyIdentificationList[0].IDSet &&
             !string.IsNullOrEmpty(GetPayeeParty().PartyIdentificationList[0].ID.SchemeID)
                 ? GetPayeeParty().PartyIdentificationList[0].ID.SchemeID
