@@ -98,6 +98,7 @@ namespace Syberix.Composer.Tools
         {
             get
             {
+                if (_sampleMode) return "";
                 CustomerParty buyerCustomerParty = GetBuyerCustomerParty();
                 return buyerCustomerParty == null || !buyerCustomerParty.PartySet || buyerCustomerParty.Party.PartyIdentificationList.Count <= 0 || !buyerCustomerParty.Party.PartyIdentificationList[0].IDSet || string.IsNullOrWhiteSpace(buyerCustomerParty.Party.PartyIdentificationList[0].ID.SchemeID) ? "" : buyerCustomerParty.Party.PartyIdentificationList[0].ID.SchemeID;
             }
