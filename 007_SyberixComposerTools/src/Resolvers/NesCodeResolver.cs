@@ -66,7 +66,7 @@ namespace Syberix.Composer.Tools.Resolvers
                 // "UK" is accepted as an alias, so both spellings produce the same scheme and
                 // agency.
                 case "UK":
-                    identifier.SchemeID = string.IsNullOrEmpty(vatScheme) ? "GB:ORGNR" : vatScheme; // Register number for VAT (36)
+                    identifier.SchemeID = string.IsNullOrEmpty(vatScheme) ? "GB:VAT" : vatScheme; // Register number for VAT (36)
                     identifier.SchemeAgencyID = "ZZZ"; // Mutually defined
                     return identifier;
 
