@@ -89,7 +89,7 @@ namespace Syberix.Composer.Tools.Utils
         }
 
         /// <summary>
-        /// Unlike the numeric overload, this one always looks up code "49", whatever the profile.
+        /// Like the numeric overload, this one looks up code "9" under CenBii3 and "49" otherwise.
         /// </summary>
         public void GetClaimParams(List<IPaymentMeans> paymentMeansList, out string bankNumber, out string accountTypeNumber, out string accountNumber, string customerCountryCode)
         {
@@ -100,7 +100,7 @@ namespace Syberix.Composer.Tools.Utils
             {
                 return;
             }
-            var paymentMeans = GetPaymentMeans(paymentMeansList, "49");
+            var paymentMeans = GetPaymentMeans(paymentMeansList, _codeResolver.ProfileType == ProfileType.CenBii3 ? "9" : "49");
             GetBankNumbers(paymentMeans, ref bankNumber, ref accountTypeNumber, ref accountNumber, customerCountryCode);
         }
 
@@ -148,12 +148,12 @@ namespace Syberix.Composer.Tools.Utils
         }
 
         /// <summary>
-        /// Has no empty-list guard, unlike its siblings.
+        /// Returns "" when no entry with code "48" exists.
         /// </summary>
         public string CardHolderName(List<IPaymentMeans> paymentMeansList)
         {
             var paymentMeans = GetPaymentMeans(paymentMeansList, "48");
-            if (!paymentMeans.CardAccountSet || !paymentMeans.CardAccount.HolderNameSet)
+            if (paymentMeans == null || !paymentMeans.CardAccountSet || !paymentMeans.CardAccount.HolderNameSet)
             {
                 return "";
             }
