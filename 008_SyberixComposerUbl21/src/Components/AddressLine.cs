@@ -61,7 +61,7 @@ namespace Syberix.Composer.Ubl21.Components
         /// </summary>
         internal void SetInnerClass(AddressLineType innerObject)
         {
-            if (_lineSet == true)
+            if (_lineSet == true && _line != null)
                 ((Text)_line).SetInnerClass(innerObject.Line);
         }
 
@@ -85,7 +85,7 @@ namespace Syberix.Composer.Ubl21.Components
         {
             AddressLine clone = new AddressLine();
 
-            if (_lineSet == true)
+            if (_lineSet == true && _line != null)
                 clone.Line = ((Text)_line).Clone();
 
             return clone;
