@@ -297,10 +297,10 @@ namespace Syberix.Composer.Ubl21.Components {
         }
 
         internal void SetInnerClass(Ubl21.Common.AggregateComponents.AwardingTermsType innerObject) {
-            // Only the set flag decides whether the code is written. After
+            // The set flag decides whether the code is written, and a null code is never written. After
             // ResetWeightingAlgorithmCode the old Code is still held but not emitted, and the
             // inner object's existing code is left as it was.
-            if(_weightingAlgorithmCodeSet) {
+            if(_weightingAlgorithmCodeSet && _weightingAlgorithmCode != null) {
                 ((Code) _weightingAlgorithmCode).SetInnerClass(innerObject.WeightingAlgorithmCode);
             }
 
@@ -461,7 +461,7 @@ namespace Syberix.Composer.Ubl21.Components {
 
             // The code is copied only when it is flagged as set. A reset code that is still held
             // is therefore dropped from the clone.
-            if(_weightingAlgorithmCodeSet) {
+            if(_weightingAlgorithmCodeSet && _weightingAlgorithmCode != null) {
                 clone.WeightingAlgorithmCode = ((Code) _weightingAlgorithmCode).Clone();
             }
 
