@@ -90,12 +90,11 @@ namespace Syberix.Composer.Ubl21.Components
                 _executionRequirementCodeSet = true;
                 return _executionRequirementCode;
             }
-            // A null assignment still marks the code set, and SetInnerClass and Clone will then
-            // call into null.
+            // A null assignment marks the code as not set.
             set
             {
 				_executionRequirementCode = value;
-                _executionRequirementCodeSet = true;
+                _executionRequirementCodeSet = value != null;
             }
 		}
 
