@@ -56,10 +56,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still sets the flag; SetInnerClass and Clone would then call on
-                // null.
+                // Assigning null clears the flag, so SetInnerClass and Clone skip the amount.
                 this._taxEnergyAmount = value;
-                _taxEnergyAmountSet = true;
+                _taxEnergyAmountSet = value != null;
             }
         }
 
