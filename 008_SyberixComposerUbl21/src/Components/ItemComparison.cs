@@ -117,11 +117,11 @@ namespace Syberix.Composer.Ubl21.Components
         /// </summary>
         internal void SetInnerClass(Syberix.Ubl21.Common.AggregateComponents.ItemComparisonType innerObject)
         {
-            if (_priceAmountSet)
+            if (_priceAmountSet && _priceAmount != null)
             {
                 ((Amount)_priceAmount).SetInnerClass(innerObject.PriceAmount);
             }
-            if (_quantitySet)
+            if (_quantitySet && _quantity != null)
             {
                 ((Quantity)_quantity).SetInnerClass(innerObject.Quantity);
             }
@@ -154,11 +154,11 @@ namespace Syberix.Composer.Ubl21.Components
 
             // Unset fields are skipped, so a value kept after ResetPriceAmount is not carried into
             // the copy.
-            if (_priceAmountSet)
+            if (_priceAmountSet && _priceAmount != null)
             {
                 objectToClone.PriceAmount = ((Amount)_priceAmount).Clone();
             }
-            if (_quantitySet)
+            if (_quantitySet && _quantity != null)
             {
                 objectToClone.Quantity = ((Quantity)_quantity).Clone();
             }
