@@ -1831,6 +1831,20 @@ namespace Syberix.Composer.Ubl21.Components
 				((TaxTotal)_taxTotalList[i]).SetInnerClass(entityDataEntityList);
 				innerObject.TaxTotalCollection.Add(entityDataEntityList);
 			}
+			if(_itemPriceExtensionAmountSet || GetItemPriceExtensionTaxTotalCount() > 0)
+			{
+				if(_itemPriceExtensionAmountSet)
+				{
+					((Amount)_itemPriceExtensionAmount).SetInnerClass(innerObject.ItemPriceExtension.Amount);
+				}
+				innerObject.ItemPriceExtension.TaxTotalCollection.Clear();
+				for(int i = 0; i < GetItemPriceExtensionTaxTotalCount(); i++)
+				{
+					Syberix.Ubl21.Common.AggregateComponents.TaxTotal entityDataEntityList = new Syberix.Ubl21.Common.AggregateComponents.TaxTotal();
+					((TaxTotal)_itemPriceExtensionTaxTotalList[i]).SetInnerClass(entityDataEntityList);
+					innerObject.ItemPriceExtension.TaxTotalCollection.Add(entityDataEntityList);
+				}
+			}
 			innerObject.LineReferenceCollection.Clear();
 			for(int i = 0; i < GetLineReferenceCount(); i++)
 			{
@@ -1985,6 +1999,18 @@ namespace Syberix.Composer.Ubl21.Components
 			{
 				TaxTotal taxTotal = new TaxTotal();
 				outerObject.AddTaxTotal(taxTotal.SetOuterClass(elem));
+			}
+			if(innerObject.__ItemPriceExtension != null)
+			{
+				if(innerObject.__ItemPriceExtension.__Amount != null)
+				{
+					outerObject.ItemPriceExtensionAmount = ((Amount)outerObject.ItemPriceExtensionAmount).SetOuterClass(innerObject.__ItemPriceExtension.__Amount);
+				}
+				foreach(Syberix.Ubl21.Common.AggregateComponents.TaxTotal elem in innerObject.__ItemPriceExtension.__TaxTotalCollection)
+				{
+					TaxTotal taxTotal = new TaxTotal();
+					outerObject.AddItemPriceExtensionTaxTotal(taxTotal.SetOuterClass(elem));
+				}
 			}
 			foreach(Syberix.Ubl21.Common.AggregateComponents.LineReference elem in innerObject.__LineReferenceCollection)
 			{
