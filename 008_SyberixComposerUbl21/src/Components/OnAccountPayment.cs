@@ -51,9 +51,9 @@ namespace Syberix.Composer.Ubl21.Components
             // only looks, so a later SetInnerClass writes an empty quantity. Check
             // EstimatedConsumedQuantitySet first to test presence without this side effect.
             get { if (_estimatedConsumedQuantity == null) _estimatedConsumedQuantity = new Syberix.Composer.Ubl21.Components.Quantity(); _estimatedConsumedQuantitySet = true; return _estimatedConsumedQuantity; }
-            // Assigning null still marks the value as set, and the next read then builds a fresh
-            // empty Quantity in its place.
-            set { _estimatedConsumedQuantity = value; _estimatedConsumedQuantitySet = true;}
+            // Assigning null clears the flag, and the next read then builds a fresh empty
+            // Quantity in its place.
+            set { _estimatedConsumedQuantity = value; _estimatedConsumedQuantitySet = value != null;}
         }
 
         /// <summary>
