@@ -90,10 +90,10 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set
 			{
-				// Null is accepted and still marks the field set. A later read replaces it with a
+				// Null is accepted and leaves the field unset. A later read replaces it with a
 				// fresh empty Identifier.
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		public bool IDSet
