@@ -47,7 +47,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
         public bool NameSet
@@ -114,9 +114,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still marks the reference as set.
+                // Assigning null clears the set flag.
                 _templateDocumentRef = value;
-                _templateDocumentRefSet = true;
+                _templateDocumentRefSet = value != null;
             }
         }
         public bool TemplateDocumentRefSet
