@@ -1972,6 +1972,39 @@ namespace Syberix.Composer.Ubl21.Components
                 ((Period)_contractAcceptancePeriod).SetInnerClass(innerObject.ContractAcceptancePeriod);
             }
 
+            // Reading innerObject.AppealTerms creates the element, so it is touched only when an
+            // appeal terms field holds a value.
+            if (GetAppealTermsDescriptionCount() > 0 || _appealTermsPresentationPeriodSet || _appealTermsAppealInformationPartySet
+                || _appealTermsAppealReceiverPartySet || _appealTermsMediationPartySet)
+            {
+                ((System.Collections.ArrayList)innerObject.AppealTerms.DescriptionCollection).Clear();
+                for (var i = 0; i < GetAppealTermsDescriptionCount(); i++)
+                {
+                    var objectAppealTermsDescription = new Syberix.Ubl21.Common.BasicComponents.Description();
+                    ((Text)_appealTermsDescriptionList[i]).SetInnerClass(objectAppealTermsDescription);
+                    innerObject.AppealTerms.DescriptionCollection.Add(objectAppealTermsDescription);
+                }
+
+                if (_appealTermsPresentationPeriodSet)
+                {
+                    ((Period)_appealTermsPresentationPeriod).SetInnerClass(innerObject.AppealTerms.PresentationPeriod);
+                }
+
+                if (_appealTermsAppealInformationPartySet)
+                {
+                    ((Syberix.Composer.Ubl21.Components.Party)_appealTermsAppealInformationParty).SetInnerClass(innerObject.AppealTerms.AppealInformationParty);
+                }
+
+                if (_appealTermsAppealReceiverPartySet)
+                {
+                    ((Syberix.Composer.Ubl21.Components.Party)_appealTermsAppealReceiverParty).SetInnerClass(innerObject.AppealTerms.AppealReceiverParty);
+                }
+
+                if (_appealTermsMediationPartySet)
+                {
+                    ((Syberix.Composer.Ubl21.Components.Party)_appealTermsMediationParty).SetInnerClass(innerObject.AppealTerms.MediationParty);
+                }
+            }
 
             ((System.Collections.ArrayList)innerObject.LanguageCollection).Clear();
             for (var i = 0; i < GetLanguageCount(); i++)
