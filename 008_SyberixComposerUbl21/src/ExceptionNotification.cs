@@ -1160,10 +1160,10 @@ namespace Syberix.Composer.Ubl21
 			if (!string.IsNullOrEmpty(encoding))
 			{
 				var isEncodingSupported = false;
-				// The match is exact and case-sensitive against EncodingInfo.Name. For example,
-				// "utf-8" matches, while "UTF-8" finds no entry and throws.
+				// The match is exact but case-insensitive against EncodingInfo.Name. For example,
+				// "utf-8" and "UTF-8" both match.
 				foreach (EncodingInfo enc in SysEncoding.GetEncodings())
-					if (enc.Name == encoding)
+					if (string.Equals(enc.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						isEncodingSupported = true;
 						break;
