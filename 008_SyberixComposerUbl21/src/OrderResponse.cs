@@ -2862,13 +2862,13 @@ namespace Syberix.Composer.Ubl21 {
 		}
 
 		/// <summary>
-		/// A StreamReader detects the encoding from a byte-order mark and otherwise assumes UTF-8,
-		/// so the XML encoding declaration is not used here.
+		/// OpenText takes the encoding from a byte-order mark or else the XML encoding
+		/// declaration.
 		/// </summary>
 		public void Read(string fileName) {
 			XmlSerializer s = new XmlSerializer(typeof(Syberix.Ubl21.OrderResponse.OrderResponse));
 
-			using (TextReader sr = new StreamReader(fileName)) {
+			using (TextReader sr = XmlFile.OpenText(fileName)) {
 				Syberix.Ubl21.OrderResponse.OrderResponse tempObject = (Syberix.Ubl21.OrderResponse.OrderResponse) s.Deserialize(sr);
 				SetOuterClass(tempObject);
 				sr.Close();
