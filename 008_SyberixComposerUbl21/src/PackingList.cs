@@ -1338,9 +1338,9 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
 		{
 			var serializer = new XmlSerializer(typeof (InnerPackingList));
-			// StreamReader detects a byte order mark and otherwise assumes UTF-8. The file's own
-			// XML declaration does not change how the reader decodes it.
-			using (TextReader textReader = new StreamReader(fileName))
+			// OpenText takes the encoding from a byte order mark or else the file's own XML
+			// declaration.
+			using (TextReader textReader = XmlFile.OpenText(fileName))
 			{
 				var obj = (InnerPackingList) serializer.Deserialize(textReader);
 				SetOuterClass(obj);
