@@ -2080,8 +2080,8 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(UBL21.Quotation));
-            // StreamReader detects a byte-order mark and otherwise reads the file as UTF-8.
-            using (TextReader reader = new StreamReader(fileName))
+            // OpenText takes the encoding from a byte-order mark or else the XML declaration.
+            using (TextReader reader = XmlFile.OpenText(fileName))
             {
                 UBL21.Quotation innerObject = (UBL21.Quotation)serializer.Deserialize(reader);
                 SetOuterClass(innerObject);
