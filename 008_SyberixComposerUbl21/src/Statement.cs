@@ -1676,10 +1676,9 @@ namespace Syberix.Composer.Ubl21
 				bool found = false;
 				foreach (var encodingInfo in System.Text.Encoding.GetEncodings())
 				{
-					// The name is matched with case-sensitive ordinal comparison against the
-					// registered web names, so "utf-8" is rejected while "UTF-8"-style names count
-					// only if they appear in exactly that spelling in GetEncodings.
-					if (encodingInfo.Name == encoding)
+					// The name is matched with case-insensitive ordinal comparison against the
+					// registered web names, so "UTF-8" and "utf-8" are both accepted.
+					if (String.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						found = true;
 						break;
