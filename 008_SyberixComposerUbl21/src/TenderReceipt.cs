@@ -1148,14 +1148,14 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// StreamReader detects a byte order mark and otherwise reads UTF-8. Read merges into the
-        /// current content in the same way as SetDocument.
+        /// OpenText takes the encoding from a byte order mark or else the XML declaration. Read
+        /// merges into the current content in the same way as SetDocument.
         /// </summary>
         public void Read(string fileName)
         {
             //Deserialize inner object
             var serializer = new XmlSerializer(typeof(Syberix.Ubl21.TenderReceipt.TenderReceipt));
-            using (TextReader textReader = new StreamReader(fileName))
+            using (TextReader textReader = XmlFile.OpenText(fileName))
             {
                 var innerObject = (Syberix.Ubl21.TenderReceipt.TenderReceipt)serializer.Deserialize(textReader);
 
