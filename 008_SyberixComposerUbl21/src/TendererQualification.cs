@@ -864,6 +864,31 @@ namespace Syberix.Composer.Ubl21
                  ((Components.TendererPartyQualification)this._tendererPartyQualificationList[i]).SetInnerClass(item);
                  innerObject.TendererPartyQualificationCollection.Add(item);
              }
+            if(this._contractingPartyBuyerProfileURISet || GetContractingPartyContractingPartyTypeCount() > 0 || GetContractingPartyContractingActivityCount() > 0 || this._contractingPartyPartySet)
+            {
+                if(this._contractingPartyBuyerProfileURISet)
+                {
+                    ((Components.Identifier)this._contractingPartyBuyerProfileURI).SetInnerClass(innerObject.ContractingParty.BuyerProfileURI);
+                }
+                innerObject.ContractingParty.ContractingPartyTypeCollection.Clear();
+                for(int i = 0; i < GetContractingPartyContractingPartyTypeCount(); i++)
+                {
+                    var item =  new Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2();
+                    ((Components.ContractingPartyType)this._contractingPartyContractingPartyTypeList[i]).SetInnerClass(item);
+                    innerObject.ContractingParty.ContractingPartyTypeCollection.Add(item);
+                }
+                innerObject.ContractingParty.ContractingActivityCollection.Clear();
+                for(int i = 0; i < GetContractingPartyContractingActivityCount(); i++)
+                {
+                    var item =  new Syberix.Ubl21.Common.AggregateComponents.ContractingActivity();
+                    ((Components.ContractingActivity)this._contractingPartyContractingActivityList[i]).SetInnerClass(item);
+                    innerObject.ContractingParty.ContractingActivityCollection.Add(item);
+                }
+                if(this._contractingPartyPartySet)
+                {
+                    ((Components.Party)this._contractingPartyParty).SetInnerClass(innerObject.ContractingParty.Party);
+                }
+            }
             innerObject.EvidenceCollection.Clear();
             for(int i = 0; i < GetEvidenceCount(); i++)
             {
@@ -960,6 +985,27 @@ namespace Syberix.Composer.Ubl21
                    var item2 =  new Components.TendererPartyQualification();
                  AddTendererPartyQualification(item2.SetOuterClass(item));
              }
+            if(innerObject.__ContractingParty != null)
+            {
+                if(innerObject.__ContractingParty.__BuyerProfileURI != null)
+                {
+                    ContractingPartyBuyerProfileURI = ((Components.Identifier)this.ContractingPartyBuyerProfileURI).SetOuterClass(innerObject.__ContractingParty.__BuyerProfileURI);
+                }
+                foreach (Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2 item in innerObject.__ContractingParty.__ContractingPartyTypeCollection)
+                {
+                    var item2 =  new Components.ContractingPartyType();
+                    AddContractingPartyContractingPartyType(item2.SetOuterClass(item));
+                }
+                foreach (Syberix.Ubl21.Common.AggregateComponents.ContractingActivity item in innerObject.__ContractingParty.__ContractingActivityCollection)
+                {
+                    var item2 =  new Components.ContractingActivity();
+                    AddContractingPartyContractingActivity(item2.SetOuterClass(item));
+                }
+                if(innerObject.__ContractingParty.__Party != null)
+                {
+                    ContractingPartyParty = ((Components.Party)this.ContractingPartyParty).SetOuterClass(innerObject.__ContractingParty.__Party);
+                }
+            }
             foreach (Syberix.Ubl21.Common.AggregateComponents.Evidence item in innerObject.__EvidenceCollection)
             {
                    var item2 =  new Components.Evidence();
