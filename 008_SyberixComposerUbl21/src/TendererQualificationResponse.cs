@@ -1079,7 +1079,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 	/// Copies this object into the serializer's object. Only fields whose flag is set are written,
 	/// so a field that was never assigned or read stays absent. Each list is emptied first and then
 	/// rebuilt in order, so calling this twice on the same target yields one copy of each item, not
-	/// two. The appeal-terms fields are not touched here.
+	/// two. The appeal-terms fields are written only when at least one of them is set.
 	/// </summary>
 	internal void SetInnerClass (Ubl21.TendererQualificationResponse.TendererQualificationResponse innerObject)
 	{
@@ -1167,6 +1167,32 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 			((QualificationResolution)_qualificationResolutionList[i]).SetInnerClass (innerItem);
 			innerObject.QualificationResolutionCollection.Add (innerItem);
 		}
+		if (this.GetAppealTermsDescriptionCount () > 0 || this._appealTermsPresentationPeriodSet || this._appealTermsAppealInformationPartySet || this._appealTermsAppealReceiverPartySet || this._appealTermsMediationPartySet)
+		{
+			innerObject.AppealTerms.DescriptionCollection.Clear ();
+			for (int i = 0; i < this.GetAppealTermsDescriptionCount (); i++)
+			{
+				Ubl21.Common.BasicComponents.Description innerItem = new Ubl21.Common.BasicComponents.Description ();
+				((Text)_appealTermsDescriptionList[i]).SetInnerClass (innerItem);
+				innerObject.AppealTerms.DescriptionCollection.Add (innerItem);
+			}
+			if (this._appealTermsPresentationPeriodSet)
+			{
+				((Period)_appealTermsPresentationPeriod).SetInnerClass (innerObject.AppealTerms.PresentationPeriod);
+			}
+			if (this._appealTermsAppealInformationPartySet)
+			{
+				((Party)_appealTermsAppealInformationParty).SetInnerClass (innerObject.AppealTerms.AppealInformationParty);
+			}
+			if (this._appealTermsAppealReceiverPartySet)
+			{
+				((Party)_appealTermsAppealReceiverParty).SetInnerClass (innerObject.AppealTerms.AppealReceiverParty);
+			}
+			if (this._appealTermsMediationPartySet)
+			{
+				((Party)_appealTermsMediationParty).SetInnerClass (innerObject.AppealTerms.MediationParty);
+			}
+		}
 		innerObject.SignatureCollection.Clear ();
 		for (int i = 0; i < this.GetSignatureCount (); i++)
 		{
@@ -1180,7 +1206,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 	/// Fills this object from a deserialized inner object. Only elements present in the input
 	/// (non-null backing fields) are taken over. Scalar fields missing from the input keep their
 	/// current values and flags. List items are appended, not replaced, so reading into a non-empty
-	/// object adds to the existing lists. Appeal-terms fields are not read here.
+	/// object adds to the existing lists. Appeal-terms fields are read when the input has them.
 	/// </summary>
 	internal void SetOuterClass (Ubl21.TendererQualificationResponse.TendererQualificationResponse innerObject)
 	{
@@ -1260,6 +1286,30 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		{
 			QualificationResolution tempInterface = new QualificationResolution ();
 			this.AddQualificationResolution (tempInterface.SetOuterClass (tempObject));
+		}
+		if (innerObject.__AppealTerms != null)
+		{
+			foreach (Ubl21.Common.BasicComponents.Description tempObject in innerObject.__AppealTerms.__DescriptionCollection)
+			{
+				Text tempInterface = new Text ();
+				this.AddAppealTermsDescription (tempInterface.SetOuterClass (tempObject));
+			}
+			if (innerObject.__AppealTerms.__PresentationPeriod != null)
+			{
+				AppealTermsPresentationPeriod = ((Period)this.AppealTermsPresentationPeriod).SetOuterClass (innerObject.__AppealTerms.__PresentationPeriod);
+			}
+			if (innerObject.__AppealTerms.__AppealInformationParty != null)
+			{
+				AppealTermsAppealInformationParty = ((Party)this.AppealTermsAppealInformationParty).SetOuterClass (innerObject.__AppealTerms.__AppealInformationParty);
+			}
+			if (innerObject.__AppealTerms.__AppealReceiverParty != null)
+			{
+				AppealTermsAppealReceiverParty = ((Party)this.AppealTermsAppealReceiverParty).SetOuterClass (innerObject.__AppealTerms.__AppealReceiverParty);
+			}
+			if (innerObject.__AppealTerms.__MediationParty != null)
+			{
+				AppealTermsMediationParty = ((Party)this.AppealTermsMediationParty).SetOuterClass (innerObject.__AppealTerms.__MediationParty);
+			}
 		}
 		foreach (Ubl21.Common.AggregateComponents.Signature tempObject in innerObject.__SignatureCollection)
 		{
