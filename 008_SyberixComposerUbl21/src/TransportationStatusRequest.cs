@@ -1823,10 +1823,10 @@ namespace Syberix.Composer.Ubl21
                 bool encodingFound = false;
                 foreach (EncodingInfo supported_encoding in Encoding.GetEncodings())
                 {
-                    // The comparison is exact and case-sensitive against EncodingInfo.Name, so for
-                    // example "UTF-8" does not match "utf-8". An unknown name throws and leaves
+                    // The comparison against EncodingInfo.Name ignores case, so for
+                    // example "UTF-8" matches "utf-8". An unknown name throws and leaves
                     // the earlier encoding in place.
-                    if (supported_encoding.Name == encoding)
+                    if (string.Equals(supported_encoding.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         encodingFound = true;
                         break;
