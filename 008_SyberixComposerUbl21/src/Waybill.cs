@@ -1189,9 +1189,9 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             XmlSerializer xmlSerializer = new XmlSerializer(typeof(Syberix.Ubl21.Waybill.Waybill));
-            // StreamReader guesses the encoding from a byte order mark and falls back to UTF-8; it
-            // does not use the encoding in the XML declaration.
-            using (TextReader textReader = new StreamReader(fileName))
+            // OpenText takes the encoding from a byte order mark or else from the XML
+            // declaration.
+            using (TextReader textReader = XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.Waybill.Waybill innerObject = (Syberix.Ubl21.Waybill.Waybill)xmlSerializer.Deserialize(textReader);
                 SetOuterClass(innerObject);
