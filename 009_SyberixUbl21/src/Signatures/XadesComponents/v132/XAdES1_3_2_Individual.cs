@@ -142,10 +142,9 @@ namespace Syberix.Ubl21.Signatures.XadesComponents.v132
 
         public ResponderIDType()
         {
-            // ByName starts as an empty string rather than null, so a new ResponderID always
-            // serializes a ByName element. To emit only ByKey, set ByName to null; null members
-            // with IsNullable = false are left out.
-            ByName = string.Empty;
+            // ByName starts as null, so a new ResponderID writes only the choice the caller sets.
+            // Null members with IsNullable = false are left out.
+            ByName = null;
         }
 
 		public void MakeSchemaCompliant()
