@@ -142,8 +142,8 @@ namespace Syberix.Utility.Auth
                         result.Attributes.Add(new SamlAttribute
                         {
                             Name = attributes["Name"].Value,
-                            FriendlyName = attributes["FriendlyName"].Value,
-                            Value = node.FirstChild.InnerText
+                            FriendlyName = attributes["FriendlyName"]?.Value,
+                            Value = (node.SelectSingleNode("*") ?? node.FirstChild).InnerText
                         });
                     }
                 }
