@@ -82,6 +82,7 @@ namespace Syberix.Utility
                         {
                             foreach (AssemblyName assemblyItem in assembly.GetReferencedAssemblies())
                                 Assembly.Load(assemblyItem);
+                            tp = assembly.GetType(searchClass, false);
                         }
 #pragma warning restore 219
                     }
