@@ -14,6 +14,7 @@ namespace Syberix.Utility
     {
         private static Dictionary<string, Country> _countryList;
         private static Country _instance;
+        private static readonly object _instanceLock = new object();
 
         private readonly string _countryCode;
         private readonly string _nativeName;
@@ -60,12 +61,15 @@ namespace Syberix.Utility
         {
             get
             {
-                if (_instance == null)
+                lock (_instanceLock)
                 {
-                    _instance = new Country();
-                    FillWithISOCountries();
+                    if (_instance == null)
+                    {
+                        FillWithISOCountries();
+                        _instance = new Country();
+                    }
+                    return _instance;
                 }
-                return _instance;
             }
         }
 
