@@ -32,14 +32,21 @@ namespace Syberix.Utility.Edi
             {
                 //Calculate identifier type based on value length or *(default) 
                 var indexOfEqual = rule.IndexOf('=');
-                // The text before '=' is the type that is returned. The text after '=' is the key
+                // The text after '=' is the type that is returned. The text before '=' is the key
                 // matched against the identifier length, or '*' for the default. Example: with
-                // 'GLN=13,W=*' a 13-character identifier gives GLN and a 5-character one gives W.
+                // '13=GLN,*=W' a 13-character identifier gives GLN and a 5-character one gives W.
+                // A rule written type first, as in 'GLN=13,W=*', is read the same way.
                 // A rule without '=' makes Substring throw.
-                var type = rule.Substring(0, indexOfEqual);
+                var identifierLength = rule.Substring(0, indexOfEqual);
                 
                 //Insert into dictionary 
-                var identifierLength = indexOfEqual < rule.Length ? rule.Substring(indexOfEqual + 1) : "";
+                var type = indexOfEqual < rule.Length ? rule.Substring(indexOfEqual + 1) : "";
+                if (identifierLength != "*" && !identifierLength.All(char.IsDigit))
+                {
+                    var typeFirst = identifierLength;
+                    identifierLength = type;
+                    type = typeFirst;
+                }
                 // Two rules with the same key make Add throw.
                 identifierType.Add(identifierLength, type);
             }
