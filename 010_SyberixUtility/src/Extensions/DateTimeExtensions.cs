@@ -6,9 +6,11 @@ namespace Syberix.Utility.Extensions
     {
         public static DateTime StartOfWeek(this DateTime dt)
         {
-            // Weeks start on Monday: Sunday (0) gives diff 1, so a Sunday maps to the following
-            // Monday, not the previous one.
+            // Weeks start on Monday: Sunday (0) gives diff 1, which is moved back a week so a
+            // Sunday maps to the previous Monday.
             int diff = 1 - (int)dt.DayOfWeek;
+            if (diff > 0)
+                diff -= 7;
             return dt.AddDays(diff).Date;
         }
 
