@@ -44,8 +44,8 @@ namespace Syberix.Utility.IO
             int file2byte;
             // These streams are not in using blocks, so an exception between opening and closing
             // leaves them open.
-            FileStream fs1 = new FileStream(file1, FileMode.Open);
-            FileStream fs2 = new FileStream(file2, FileMode.Open);
+            FileStream fs1 = new FileStream(file1, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+            FileStream fs2 = new FileStream(file2, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
             // Check the file sizes. If they are not the same, the files are not the same.
             if (fs1.Length != fs2.Length)
