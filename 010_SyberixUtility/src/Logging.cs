@@ -19,6 +19,7 @@ namespace Syberix.Utility
 		protected static bool _autoFlush = true;
 		protected static bool _disposed = false;
 		protected static StreamWriter _writer = null;
+		private static readonly object _writerLock = new object();
 
 		/// <summary>
 		/// Indicates whether logging has been enabled
@@ -103,6 +104,7 @@ namespace Syberix.Utility
 		/// <param name="source">Indicates the origin of the message e.g clas name</param>
 		public static void LogToFile(string source, LogSeverity severity, Exception exc)
 		{
+			lock(_writerLock)
 			if(PrepareWriter())
 			{
 				DateTime now = DateTime.Now;
@@ -121,6 +123,7 @@ namespace Syberix.Utility
 		/// </summary>
 		public static void LogToFile(string source, LogSeverity severity, string text)
 		{
+			lock(_writerLock)
 			if(PrepareWriter())
 			{
 				DateTime now = DateTime.Now;
@@ -219,9 +222,9 @@ namespace Syberix.Utility
 				return true;
 			try
 			{
-				// This StreamWriter constructor overwrites any existing file, so each first write
-				// after startup truncates the log.
-				_writer = new StreamWriter(_logFile);
+				// The first write after startup truncates the log; after a Dispose the file is
+				// reopened for appending, so the lines written before are kept.
+				_writer = new StreamWriter(_logFile, _disposed);
 			}
 			catch
 			{
@@ -251,9 +254,11 @@ namespace Syberix.Utility
 			{
 				// The writer and the disposed flag are static, so disposing any one instance
 				// closes the shared writer for all callers and later instances skip the disposal.
+				lock(_writerLock)
 				if (disposing && _writer != null)
 				{
 					_writer.Dispose();
+					_writer = null;
 				}
 			}
 			_disposed = true;
