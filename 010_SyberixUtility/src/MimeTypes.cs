@@ -16,7 +16,7 @@ namespace Syberix.Utility
                 UInt32 cbSize,
                 [MarshalAs(UnmanagedType.LPStr)] string pwzMimeProposed,
                 UInt32 dwMimeFlags,
-                out UInt32 ppwzMimeOut,
+                out IntPtr ppwzMimeOut,
                 UInt32 dwReserverd
             );
 
@@ -169,7 +169,7 @@ namespace Syberix.Utility
                 throw new FileNotFoundException(filename + " not found");
 
             var buffer = new byte[256];
-            using (var fs = new FileStream(filename, FileMode.Open))
+            using (var fs = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 if (fs.Length >= 256)
                     fs.Read(buffer, 0, 256);
@@ -178,9 +178,9 @@ namespace Syberix.Utility
             }
             try
             {
-                UInt32 mimetype;
+                IntPtr mimetype;
                 FindMimeFromData(0, null, buffer, 256, null, 0, out mimetype, 0);
-                System.IntPtr mimeTypePtr = new IntPtr(mimetype);
+                System.IntPtr mimeTypePtr = mimetype;
                 string mime = Marshal.PtrToStringUni(mimeTypePtr);
                 Marshal.FreeCoTaskMem(mimeTypePtr);
 
