@@ -102,8 +102,16 @@ namespace Syberix.Utility.Users
                     throw new UserException("Failed to duplicate token", null);
                 }
 
-                WindowsIdentity id = new WindowsIdentity(dupeTokenHandle);
-                return id.Impersonate();
+                try
+                {
+                    WindowsIdentity id = new WindowsIdentity(dupeTokenHandle);
+                    return id.Impersonate();
+                }
+                finally
+                {
+                    Win32Security.CloseHandle(tokenHandle);
+                    Win32Security.CloseHandle(dupeTokenHandle);
+                }
             }
             catch (Exception ex)
             {
