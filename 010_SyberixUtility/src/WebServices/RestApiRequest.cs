@@ -159,7 +159,7 @@ namespace Syberix.Utility.WebServices
         {
             Uri uri = new Uri(new Uri(_baseUrl), _resource);
 
-            WebRequest webRequest = WebRequest.Create(uri);
+            WebRequest webRequest = CreateAuthenticatedWebRequest(uri);
             webRequest.ContentType = _contentType;
             AddHeadersToRequest(webRequest);
             webRequest.Method = _method.ToString();
@@ -177,6 +177,34 @@ namespace Syberix.Utility.WebServices
             }
 
             return null;
+        }
+
+        private WebRequest CreateAuthenticatedWebRequest(Uri uri)
+        {
+            if (_authenticator == null)
+                return WebRequest.Create(uri);
+
+            var client = new RestClient { BaseUrl = new Uri(_baseUrl) };
+            var request = new RestRequest(_method);
+            _authenticator.Authenticate(client, request);
+
+            var uriBuilder = new UriBuilder(uri);
+            foreach (var parameter in request.Parameters.Where(p => p.Type == ParameterType.GetOrPost))
+            {
+                string pair = Uri.EscapeDataString(parameter.Name) + "=" + Uri.EscapeDataString(Convert.ToString(parameter.Value));
+                uriBuilder.Query = string.IsNullOrEmpty(uriBuilder.Query) ? pair : uriBuilder.Query.Substring(1) + "&" + pair;
+            }
+
+            WebRequest webRequest = WebRequest.Create(uriBuilder.Uri);
+            foreach (var parameter in request.Parameters.Where(p => p.Type == ParameterType.HttpHeader))
+            {
+                webRequest.Headers[parameter.Name] = Convert.ToString(parameter.Value);
+            }
+            if (request.Credentials != null)
+            {
+                webRequest.Credentials = request.Credentials;
+            }
+            return webRequest;
         }
 
         private void AddHeadersToRequest(WebRequest webRequest)
