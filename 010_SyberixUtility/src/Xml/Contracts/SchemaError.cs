@@ -1,8 +1,8 @@
 namespace Syberix.Utility.Xml.Contracts
 {
     /// <summary>
-    /// One schema violation with its position in the instance document. The formatters insert the
-    /// message as is, without escaping.
+    /// One schema violation with its position in the instance document. The JSON and HTML formatters
+    /// escape the message; the text formatters insert it as is.
     /// </summary>
     public class SchemaError
     {
@@ -46,13 +46,13 @@ namespace Syberix.Utility.Xml.Contracts
         public string ToJson()
         {
             return string.Format("{{ \"message\": \"{0}\", \"line-number\": {1}, \"line-position\": {2} }}",
-                _message, _lineNumber, _linePosition);
+                EscapeJson(_message), _lineNumber, _linePosition);
         }
 
         public string ToHtml()
         {
             return string.Format("<strong>Message:</strong> {0} <br/>Line number: {1} Line position: {2}<br/><br/>",
-                _message, _lineNumber, _linePosition);
+                System.Net.WebUtility.HtmlEncode(_message), _lineNumber, _linePosition);
         }
 
         public string ToText()
@@ -64,6 +64,31 @@ namespace Syberix.Utility.Xml.Contracts
         public string ToSimpleText()
         {
             return string.Format("{0} (line:{1}, pos:{2})", _message, _lineNumber, _linePosition);
+        }
+
+        private static string EscapeJson(string value)
+        {
+            if (value == null)
+                return null;
+            var sb = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                switch (c)
+                {
+                    case '"': sb.Append("\\\""); break;
+                    case '\\': sb.Append("\\\\"); break;
+                    case '\n': sb.Append("\\n"); break;
+                    case '\r': sb.Append("\\r"); break;
+                    case '\t': sb.Append("\\t"); break;
+                    default:
+                        if (c < ' ')
+                            sb.Append("\\u").Append(((int)c).ToString("x4"));
+                        else
+                            sb.Append(c);
+                        break;
+                }
+            }
+            return sb.ToString();
         }
     }
 }
