@@ -86,23 +86,22 @@ namespace Syberix.Utility.Xml.Contracts
         }
 
         /// <summary>
-        /// Output is built only when there are errors. With no errors, only a closing brace line is
+        /// Output is built only when there are errors. With no errors, an empty object is
         /// written.
         /// </summary>
         public string ErrorsToJson(bool errorsOnly = false)
         {
             var stringBuilder = new StringBuilder();
+            // AppendLine does not format, so a single brace is written as is.
+            stringBuilder.AppendLine("{");
 
             if (!IsValid)
             {
-                // AppendLine does not format, so the doubled brace is written literally as "{{".
-                stringBuilder.AppendLine("{{");
-
                 stringBuilder.AppendLine(string.Format("  \"information\": \"{0}\",", Information));
                 stringBuilder.AppendLine("  \"errors\": [");
-                foreach (SchemaError error in _schemaErrors)
+                for (int i = 0; i < _schemaErrors.Count; i++)
                 {
-                    stringBuilder.AppendLine(string.Format("    {0},",error.ToJson()));
+                    stringBuilder.AppendLine(string.Format("    {0}{1}", _schemaErrors[i].ToJson(), i < _schemaErrors.Count - 1 ? "," : ""));
                 }
 
                 // With errorsOnly, the errors array is closed by the shared closing line below.
@@ -110,16 +109,16 @@ namespace Syberix.Utility.Xml.Contracts
                 {
                     stringBuilder.AppendLine("  ],");
                     stringBuilder.AppendLine("  \"warnings\": [");
-                    foreach (SchemaError error in _schemaWarnings)
+                    for (int i = 0; i < _schemaWarnings.Count; i++)
                     {
-                        stringBuilder.AppendLine(error.ToJson());
+                        stringBuilder.AppendLine(string.Format("    {0}{1}", _schemaWarnings[i].ToJson(), i < _schemaWarnings.Count - 1 ? "," : ""));
                     }
                 }
 
                 stringBuilder.AppendLine("  ]");
             }
 
-            stringBuilder.AppendLine("}}");
+            stringBuilder.AppendLine("}");
             return stringBuilder.ToString();
         }
 
