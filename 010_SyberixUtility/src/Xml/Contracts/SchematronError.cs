@@ -58,14 +58,14 @@ namespace Syberix.Utility.Xml.Contracts
         }
 
         /// <summary>
-        /// Fields are concatenated into HTML as is.
+        /// Fields are HTML-encoded and concatenated into HTML.
         /// </summary>
         public string ToHtml()
         {
-            return "<strong>Context:</strong> " + _context +
-                   "<br/><strong>Pattern:</strong> " + _pattern +
-                   "<br/><strong>Description:</strong> " + _description +
-                   "<br/><strong>XPath:</strong> " + _xPath + "<br/><br/>";
+            return "<strong>Context:</strong> " + System.Net.WebUtility.HtmlEncode(_context) +
+                   "<br/><strong>Pattern:</strong> " + System.Net.WebUtility.HtmlEncode(_pattern) +
+                   "<br/><strong>Description:</strong> " + System.Net.WebUtility.HtmlEncode(_description) +
+                   "<br/><strong>XPath:</strong> " + System.Net.WebUtility.HtmlEncode(_xPath) + "<br/><br/>";
         }
 
         public string ToText()
