@@ -47,7 +47,9 @@ namespace Syberix.Utility.Xml
             if (!File.Exists(filePath))
                 return settings;
 
-            var nesSchema = XmlSchema.Read(File.OpenText(filePath).BaseStream, null);
+            XmlSchema nesSchema;
+            using (var reader = File.OpenText(filePath))
+                nesSchema = XmlSchema.Read(reader.BaseStream, null);
             settings.ValidationType = ValidationType.Schema;
             settings.Schemas.Add(nesSchema);
             settings.ValidationEventHandler += (sender, args) =>
