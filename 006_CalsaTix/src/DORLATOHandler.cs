@@ -65,6 +65,23 @@ namespace CalsaTix
         }
 
         /// <summary>
+        /// A closed client cannot be opened again, so after a call has closed it a fresh one is
+        /// built with the same binding, address and credentials before opening.
+        /// </summary>
+        private void OpenDORLATOClient()
+        {
+            if (DORLATOClient.State == System.ServiceModel.CommunicationState.Closed)
+            {
+                var closedClient = DORLATOClient;
+                DORLATOClient = new dorlatoClient(myBinding, endPoint);
+                DORLATOClient.ChannelFactory.Credentials.UserName.UserName = closedClient.ChannelFactory.Credentials.UserName.UserName;
+                DORLATOClient.ChannelFactory.Credentials.UserName.Password = closedClient.ChannelFactory.Credentials.UserName.Password;
+            }
+
+            DORLATOClient.Open();
+        }
+
+        /// <summary>
         /// Walks the inner exception chain recursively. Each message ends with a newline and each
         /// inner one is prefixed with " - ", so an outer "A" with inner "B" gives "A\n - B\n".
         /// </summary>
@@ -91,7 +108,7 @@ namespace CalsaTix
                 // reuses it.
                 if (DORLATOClient.State != System.ServiceModel.CommunicationState.Opened) 
                 {
-                    DORLATOClient.Open();
+                    OpenDORLATOClient();
                 }
                 // Success is set only after the conversion returns. If the service or the
                 // converter throws, the payload stays null and Success is false.
@@ -123,7 +140,7 @@ namespace CalsaTix
             {
                 if (DORLATOClient.State != System.ServiceModel.CommunicationState.Opened)
                 {
-                    DORLATOClient.Open();
+                    OpenDORLATOClient();
                 }
                 response.Profun = WrapperConverters.ConvertToProfun(DORLATOClient.profun(sendandi));
                 (response.Result as WrapperTypes.ResultItem).Success = true;
@@ -152,7 +169,7 @@ namespace CalsaTix
             {
                 if (DORLATOClient.State != System.ServiceModel.CommunicationState.Opened)
                 {
-                    DORLATOClient.Open();
+                    OpenDORLATOClient();
                 }
                 response.StadaSjuklings = WrapperConverters.ConvertToStadaSjuklings(DORLATOClient.stadasjuklings(inntak.sendandi, inntak.kennitala, inntak.dagsetning));
                 (response.Result as WrapperTypes.ResultItem).Success = true;
@@ -181,7 +198,7 @@ namespace CalsaTix
             {
                 if (DORLATOClient.State != System.ServiceModel.CommunicationState.Opened)
                 {
-                    DORLATOClient.Open();
+                    OpenDORLATOClient();
                 }
                 response.Tryggingaskra = WrapperConverters.ConvertToTryggingaSkra(DORLATOClient.tryggingaskra(sendandi));
                 (response.Result as WrapperTypes.ResultItem).Success = true;

@@ -16,7 +16,6 @@ namespace ServiceClients.Tests.CalsaTix
             address = standIn.Address("/dorlato");
         }
 
-        // The handler closes its client after each call, so every call gets its own handler.
         DORLATOHandler Handler(string password = StandInHost.Password) => new DORLATOHandler(address, StandInHost.User, password);
 
         [Fact]
@@ -46,9 +45,11 @@ namespace ServiceClients.Tests.CalsaTix
         [Fact]
         public void StadaSjuklings_FollowsTheDate_InsuredBeforeMovingAbroadAndNotAfter()
         {
-            var before = Handler().StadaSjuklings(new WrapperTypes.Inntak { sendandi = "HG-1", kennitala = "2307882009", dagsetning = new DateTime(2024, 6, 30) });
-            var after = Handler().StadaSjuklings(new WrapperTypes.Inntak { sendandi = "HG-1", kennitala = "2307882009", dagsetning = new DateTime(2024, 7, 1) });
+            var handler = Handler();
+            var before = handler.StadaSjuklings(new WrapperTypes.Inntak { sendandi = "HG-1", kennitala = "2307882009", dagsetning = new DateTime(2024, 6, 30) });
+            var after = handler.StadaSjuklings(new WrapperTypes.Inntak { sendandi = "HG-1", kennitala = "2307882009", dagsetning = new DateTime(2024, 7, 1) });
 
+            Assert.True(before.Result.Success, before.Result.Message);
             Assert.True(after.Result.Success, after.Result.Message);
             Assert.Equal(1, before.StadaSjuklings.sjukratryggdur);
             Assert.Equal(0, after.StadaSjuklings.sjukratryggdur);
