@@ -84,6 +84,39 @@ namespace AlneRel
         }
 
         /// <summary>
+        /// A closed client cannot be opened again, so after a call has closed the claims client a
+        /// fresh one is built with the same binding, address and credentials before opening.
+        /// </summary>
+        private void OpenIOBSClient()
+        {
+            if (IOBSClient.State == System.ServiceModel.CommunicationState.Closed)
+            {
+                var closedClient = IOBSClient;
+                IOBSClient = new AlneRel.serv.torrivex.iobs.IcelandicOnlineBankingClaimsSoapClient(myBinding, closedClient.Endpoint.Address);
+                IOBSClient.ChannelFactory.Credentials.UserName.UserName = closedClient.ChannelFactory.Credentials.UserName.UserName;
+                IOBSClient.ChannelFactory.Credentials.UserName.Password = closedClient.ChannelFactory.Credentials.UserName.Password;
+            }
+
+            IOBSClient.Open();
+        }
+
+        /// <summary>
+        /// The same as OpenIOBSClient, for the basic service client.
+        /// </summary>
+        private void OpenBasicClient()
+        {
+            if (BasicClient.State == System.ServiceModel.CommunicationState.Closed)
+            {
+                var closedClient = BasicClient;
+                BasicClient = new AlneRel.serv.torrivex.basic.TorrivexBasicServiceClient(myBinding, closedClient.Endpoint.Address);
+                BasicClient.ChannelFactory.Credentials.UserName.UserName = closedClient.ChannelFactory.Credentials.UserName.UserName;
+                BasicClient.ChannelFactory.Credentials.UserName.Password = closedClient.ChannelFactory.Credentials.UserName.Password;
+            }
+
+            BasicClient.Open();
+        }
+
+        /// <summary>
         /// Builds the message text recursively along the InnerException chain, so a fault wrapped
         /// by WCF still shows its root cause. For an outer "A" and an inner "B", the result is "A"
         /// + newline + " - B" + newline.
@@ -118,7 +151,7 @@ namespace AlneRel
                 // This guards against opening a channel that is already open, which WCF would
                 // reject.
                 if (IOBSClient.State != System.ServiceModel.CommunicationState.Opened)
-                    IOBSClient.Open();
+                    OpenIOBSClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.IOBSConverters.ConvertClaimOperationResultToDkClaimOperationResult(IOBSClient.CreateClaim(con)));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -154,7 +187,7 @@ namespace AlneRel
                 Claim[] cons = AlneRel.IOBSConverters.ConvertDkClaimsListToClaimArray(JsonConvert.DeserializeObject<DkClaimList>(input));
 
                 if (IOBSClient.State != System.ServiceModel.CommunicationState.Opened)
-                    IOBSClient.Open();
+                    OpenIOBSClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = IOBSClient.CreateClaims(cons);
                 (res as DkTorrivexQueryResult).Success = true;
@@ -182,7 +215,7 @@ namespace AlneRel
                 Claim con = AlneRel.IOBSConverters.ConvertDkClaimToClaim(JsonConvert.DeserializeObject<DkClaim>(input));
 
                 if (IOBSClient.State != System.ServiceModel.CommunicationState.Opened)
-                    IOBSClient.Open();
+                    OpenIOBSClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.IOBSConverters.ConvertClaimOperationResultToDkClaimOperationResult(IOBSClient.AlterClaim(con)));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -213,7 +246,7 @@ namespace AlneRel
                 Claim[] cons = AlneRel.IOBSConverters.ConvertDkClaimsListToClaimArray(JsonConvert.DeserializeObject<DkClaimList>(input));
 
                 if (IOBSClient.State != System.ServiceModel.CommunicationState.Opened)
-                    IOBSClient.Open();
+                    OpenIOBSClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = IOBSClient.AlterClaims(cons);
                 (res as DkTorrivexQueryResult).Success = true;
@@ -241,7 +274,7 @@ namespace AlneRel
                 ClaimKey con = AlneRel.IOBSConverters.ConvertDkClaimKeyToClaimKey(JsonConvert.DeserializeObject<DkClaimKey>(input));
 
                 if (IOBSClient.State != System.ServiceModel.CommunicationState.Opened)
-                    IOBSClient.Open();
+                    OpenIOBSClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.IOBSConverters.ConvertClaimOperationResultToDkClaimOperationResult(IOBSClient.CancelClaim(con)));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -272,7 +305,7 @@ namespace AlneRel
                 ClaimKey[] cons = AlneRel.IOBSConverters.ConvertDkClaimKeysListToClaimKeyArray(JsonConvert.DeserializeObject<DkClaimKeyList>(input));
 
                 if (IOBSClient.State != System.ServiceModel.CommunicationState.Opened)
-                    IOBSClient.Open();
+                    OpenIOBSClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = IOBSClient.CancelClaims(cons);
                 (res as DkTorrivexQueryResult).Success = true;
@@ -301,7 +334,7 @@ namespace AlneRel
             try
             {
                 if (IOBSClient.State != System.ServiceModel.CommunicationState.Opened)
-                    IOBSClient.Open();
+                    OpenIOBSClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.IOBSConverters.ConvertClaimOperationResultToDkClaimOperationResult(IOBSClient.GetClaimOperationResult(input)));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -329,7 +362,7 @@ namespace AlneRel
                 ClaimKey con = AlneRel.IOBSConverters.ConvertDkClaimKeyToClaimKey(JsonConvert.DeserializeObject<DkClaimKey>(input));
 
                 if (IOBSClient.State != System.ServiceModel.CommunicationState.Opened)
-                    IOBSClient.Open();
+                    OpenIOBSClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.IOBSConverters.ConvertClaimInfoToDkClaimInfo(IOBSClient.QueryClaim(con)));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -357,7 +390,7 @@ namespace AlneRel
                 ClaimsQuery con = AlneRel.IOBSConverters.ConvertDkClaimsQueryToClaimsQuery(JsonConvert.DeserializeObject<DkClaimsQuery>(input));
 
                 if (IOBSClient.State != System.ServiceModel.CommunicationState.Opened)
-                    IOBSClient.Open();
+                    OpenIOBSClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.IOBSConverters.ConvertQueryClaimsResultToDkQueryClaimsResult(IOBSClient.QueryClaims(con)));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -389,7 +422,7 @@ namespace AlneRel
                 PaymentsQuery query = AlneRel.IOBSConverters.ConvertDkPaymentsQueryToPaymentsQuery(JsonConvert.DeserializeObject<DkPaymentsQuery>(input));
 
                 if (IOBSClient.State != System.ServiceModel.CommunicationState.Opened)
-                    IOBSClient.Open();
+                    OpenIOBSClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.IOBSConverters.ConvertQueryPaymentsResultToDkQueryPaymentsResult(IOBSClient.QueryPayments(query)), Formatting.Indented);
                 (res as DkTorrivexQueryResult).Success = true;
@@ -423,7 +456,7 @@ namespace AlneRel
                 BankClaimKey KEY = AlneRel.BasicConverters.ConvertDkClaimKeyToBankClaimKey(content.Key);
 
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 // The service returns nothing here, so RequestResult is null on success.
                 BasicClient.AddCommentToClaim(KEY, content.Comment);
@@ -452,7 +485,7 @@ namespace AlneRel
                 DkAddCommentToClientInput content = JsonConvert.DeserializeObject<DkAddCommentToClientInput>(input);
 
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 // The claimant and client identifiers are forwarded as they were deserialized,
                 // without any conversion.
@@ -489,7 +522,7 @@ namespace AlneRel
                 BankClaimKey KEY = AlneRel.BasicConverters.ConvertDkClaimKeyToBankClaimKey(content.Key);
 
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.BasicConverters.ConvertTorrivexServiceAddPaymentResultToDkTorrivexServiceAddPaymentResult(BasicClient.AddFinalPayment(KEY, Convert.ToDecimal(content.Amount), Convert.ToDecimal(content.SplitCoef))));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -519,7 +552,7 @@ namespace AlneRel
                 BankClaimKey KEY = AlneRel.BasicConverters.ConvertDkClaimKeyToBankClaimKey(content.Key);
 
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.BasicConverters.ConvertTorrivexServiceAddPaymentResultToDkTorrivexServiceAddPaymentResult(BasicClient.AddPayment(KEY, Convert.ToDecimal(content.Amount), Convert.ToDecimal(content.SplitCoef))));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -549,7 +582,7 @@ namespace AlneRel
             try
             {
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.BasicConverters.ConvertTorrivexServiceAddPaymentResultToDkTorrivexServiceAddPaymentResult(BasicClient.GetAddPaymentResult(Convert.ToInt64(input))));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -580,7 +613,7 @@ namespace AlneRel
                 BankClaimKey KEY = AlneRel.BasicConverters.ConvertDkClaimKeyToBankClaimKey(JsonConvert.DeserializeObject<DkClaimKey>(input));
 
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.BasicConverters.ConvertTorrivexServiceQueryClaimHistoryResultArrayToDkTorrivexServiceQueryClaimHistoryResultList(BasicClient.GetClaimHistory(KEY)));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -609,7 +642,7 @@ namespace AlneRel
             try
             {
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.BasicConverters.ConvertTorrivexServiceClaimResultToDkBasicTorrivexServiceClaimResult(BasicClient.GetClaimOperationResult(Convert.ToInt64(input))));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -637,7 +670,7 @@ namespace AlneRel
                 BankClaimKey KEY = AlneRel.BasicConverters.ConvertDkClaimKeyToBankClaimKey(JsonConvert.DeserializeObject<DkClaimKey>(input));
 
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 // The service may answer with no date; that case is sent back as an empty string
                 // with Success still true, so callers must treat "" as "no postponement" rather
@@ -682,7 +715,7 @@ namespace AlneRel
             try
             {
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.BasicConverters.ConvertTorrivexServiceReturnClaimResultToDkTorrivexServiceReturnClaimResult(BasicClient.GetReturnClaimResult(Convert.ToInt64(input))));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -710,7 +743,7 @@ namespace AlneRel
                 QueryPaymentPlanRequest req = AlneRel.BasicConverters.ConvertDkQueryPaymentPlanRequestToQueryPaymentPlanRequest(JsonConvert.DeserializeObject<DkQueryPaymentPlanRequest>(input));
 
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.BasicConverters.ConvertPaymentPlanRequestResultToDkPaymentPlanRequestResult(BasicClient.QueryPaymentPlans(req)));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -739,7 +772,7 @@ namespace AlneRel
             try
             {
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.BasicConverters.ConvertTorrivexServiceQueryPostponeResultArrayToDkTorrivexServiceQueryPostponeResultList(BasicClient.QueryPostponeDate()));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -770,7 +803,7 @@ namespace AlneRel
                 BankClaimKey KEY = AlneRel.BasicConverters.ConvertDkClaimKeyToBankClaimKey(JsonConvert.DeserializeObject<DkClaimKey>(input));
 
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 (res as DkTorrivexQueryResult).RequestResult = JsonConvert.SerializeObject(AlneRel.BasicConverters.ConvertTorrivexServiceReturnClaimResultToDkTorrivexServiceReturnClaimResult(BasicClient.ReturnClaim(KEY)));
                 (res as DkTorrivexQueryResult).Success = true;
@@ -801,7 +834,7 @@ namespace AlneRel
                 SetPostponeDateRecord content = AlneRel.BasicConverters.ConvertDkSetPostponeDateRecordToSetPostponeDateRecord(JsonConvert.DeserializeObject<DkSetPostponeDateRecord>(input));
 
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 BasicClient.SetPostponeDate(content);
                 (res as DkTorrivexQueryResult).RequestResult = null;
@@ -835,7 +868,7 @@ namespace AlneRel
                 BankClaimKey KEY = AlneRel.BasicConverters.ConvertDkClaimKeyToBankClaimKey(JsonConvert.DeserializeObject<DkClaimKey>(input));
 
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 BasicClient.StartCollection(KEY);
                 (res as DkTorrivexQueryResult).RequestResult = null;
@@ -866,7 +899,7 @@ namespace AlneRel
                 BankClaimKey KEY = AlneRel.BasicConverters.ConvertDkClaimKeyToBankClaimKey(JsonConvert.DeserializeObject<DkClaimKey>(input));
 
                 if (BasicClient.State != System.ServiceModel.CommunicationState.Opened)
-                    BasicClient.Open();
+                    OpenBasicClient();
 
                 BasicClient.StopCollection(KEY);
                 (res as DkTorrivexQueryResult).RequestResult = null;
