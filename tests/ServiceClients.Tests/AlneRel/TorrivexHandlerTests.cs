@@ -8,8 +8,7 @@ using Xunit;
 namespace ServiceClients.Tests.AlneRel
 {
     /// <summary>TorrivexHandler against the Torrivex stand-in (one claim store behind the claims and the basic
-    /// service). Each test uses claimants of its own; a handler serves one call per service, so every call gets a
-    /// new one.</summary>
+    /// service). Each test uses claimants of its own; most calls get a new handler.</summary>
     [Collection("StandIn")]
     public class TorrivexHandlerTests
     {
@@ -278,6 +277,18 @@ namespace ServiceClients.Tests.AlneRel
             Assert.Equal("Paid", (string)plan["Installments"][0]["Status"]);
             Assert.Equal("1", (string)plan["Payments"][0]["InstallmentId"]);
             Assert.Equal("0", (string)none["TotalCount"]);
+        }
+
+        [Fact]
+        public void OneHandler_ServesSeveralCallsToEachService()
+        {
+            var handler = Handler();
+            Ok(handler.CreateClaim(Claim("4101010190", "A1", "700").ToJsonString()));
+
+            foreach (var amount in new[] { "200", "100" })
+                Ok(handler.AddPayment(new JsonObject { ["Key"] = Key("4101010190", "A1"), ["Amount"] = amount, ["SplitCoef"] = "0" }.ToJsonString()));
+
+            Assert.Equal("400", (string)Ok(handler.QueryClaim(Key("4101010190", "A1").ToJsonString()))["TotalAmountDue"]);
         }
 
         [Fact]
