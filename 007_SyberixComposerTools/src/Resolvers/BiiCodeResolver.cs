@@ -92,9 +92,9 @@ namespace Syberix.Composer.Tools.Resolvers
                     break;
                 case "GB":
                 // Both "GB" and "UK" map to the same scheme, so either spelling of the country
-                // yields "GB:ORGNR" unless a vatScheme is given.
+                // yields "GB:VAT" unless a vatScheme is given.
                 case "UK":
-                    node.SchemeID = string.IsNullOrEmpty(vatScheme) ? "GB:ORGNR" : vatScheme;
+                    node.SchemeID = string.IsNullOrEmpty(vatScheme) ? "GB:VAT" : vatScheme;
                     node.SchemeAgencyID = "ZZZ";
                     break;
                 default:
