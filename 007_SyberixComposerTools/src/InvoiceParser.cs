@@ -1596,6 +1596,7 @@ namespace Syberix.Composer.Tools
                 if (_sampleMode) return "TaxRepresentative Inc.";
                 var party = GetTaxRepresentativeParty();
                 if (party == null) return "";
+                if (party.PartyNameList.Count == 0) return "";
                 var partyName = (PartyName) party.PartyNameList[0];
                 return partyName.NameSet ? partyName.Name.Value : "";
             }

@@ -804,8 +804,11 @@ namespace Syberix.Composer.Tools{
                 {
                     return "Seller Inc.";
                 }
-                // Expects at least one party name. The first entry is used and any others are
-                // ignored.
+                // The first entry is used and any others are ignored; no entry gives "".
+                if (this.GetSellerParty().PartyNameList.Count == 0)
+                {
+                    return "";
+                }
                 PartyName partyName = (PartyName)this.GetSellerParty().PartyNameList[0];
                 if (!partyName.NameSet)
                 {
@@ -1183,6 +1186,10 @@ namespace Syberix.Composer.Tools{
                 if (_sampleMode)
                 {
                     return "Customer Inc.";
+                }
+                if (this.GetBuyerParty().PartyNameList.Count == 0)
+                {
+                    return "";
                 }
                 PartyName partyName = (PartyName)this.GetBuyerParty().PartyNameList[0];
                 if (!partyName.NameSet)
@@ -1632,8 +1639,10 @@ namespace Syberix.Composer.Tools{
                 {
                     return "";
                 }
-                // The null check above covers a missing originator, but a present originator is
-                // still expected to have at least one party name.
+                if (originatorParty.PartyNameList.Count == 0)
+                {
+                    return "";
+                }
                 PartyName partyName = (PartyName)originatorParty.PartyNameList[0];
                 if (!partyName.NameSet)
                 {
