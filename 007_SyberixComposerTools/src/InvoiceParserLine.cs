@@ -407,10 +407,10 @@ namespace Syberix.Composer.Tools
 				// Unlike the discount amount, the reason is always read from line-level
 				// allowances, whatever the profile family. The free-text reason is preferred over
 				// the reason code.
-				var ACs = _invoiceLine.AllowanceChargeList;
-
 				if (_sampleMode)
 					return "Discount";
+
+				var ACs = _invoiceLine.AllowanceChargeList;
 
 				foreach (var ac in ACs)
 				{
