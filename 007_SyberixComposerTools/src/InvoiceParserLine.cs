@@ -112,13 +112,12 @@ namespace Syberix.Composer.Tools
 					return 999.0M;
 
 				// Under the OioUbl profile family, when the price carries allowances or charges,
-				// DiscountAmount / Quantity is added back onto the stated price. DiscountAmount /
-				// Quantity throws DivideByZeroException when Quantity is 0, and Quantity is 0
-				// whenever InvoicedQuantity is missing. Example: a price of 90, discount 20 and
-				// quantity 2 gives 100.
+				// DiscountAmount / Quantity is added back onto the stated price. With a zero or
+				// missing InvoicedQuantity the stated price is returned as it is. Example: a price
+				// of 90, discount 20 and quantity 2 gives 100.
 				return _invoiceLine.PriceSet && _invoiceLine.Price.PriceAmountSet
 					? _invoiceParser._codeResolver.ProfileFamily == ProfileFamily.OioUbl ?
-						_invoiceLine.Price.GetAllowanceChargeCount() > 0 ?
+						_invoiceLine.Price.GetAllowanceChargeCount() > 0 && Quantity != 0.0M ?
 							_invoiceLine.Price.PriceAmount.Value + DiscountAmount / Quantity : 
 							_invoiceLine.Price.PriceAmount.Value :
 						_invoiceLine.Price.PriceAmount.Value
