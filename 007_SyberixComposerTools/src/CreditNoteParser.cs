@@ -532,7 +532,7 @@ namespace Syberix.Composer.Tools
             {
                 if (_creditNote.PaymentMeansList.Count == 0 || !_creditNote.PaymentMeansList[0].PaymentMeansCodeSet)
                     return false;
-                if (_creditNote.PaymentMeansList[0].PaymentMeansCode.Value == "49")
+                if (_creditNote.PaymentMeansList[0].PaymentMeansCode.Value == (_codeResolver.ProfileType == ProfileType.CenBii3 ? "9" : "49"))
                     return true;
                 return false;
             }
