@@ -100,6 +100,44 @@ namespace Syberix.Tests.ComposerTools
         }
 
         [Fact]
+        public void CreditNote_OioLineWithoutQuantity_GivesItsPrice()
+        {
+            using (new Licensed())
+            {
+                var creditNote = new CreditNote();
+                var creator = Billing.CreateCreditNote(creditNote, "OIO-BS-1.0-2.02");
+                creator.SetHeader("CN-5", new DateTime(2024, 5, 9), "DKK");
+                var line = creator.AddLine("SKU-2", "Gadget", 0m, new UnitOfMeasure("C62"), 200m);
+                creator.SetTaxSummary(line, 0m, 0m, 25m, TaxCategoryType.StandardRated);
+                creator.SetPercentageLineDiscount(line, 10m, "Damaged");
+
+                Assert.Equal(180m, Assert.Single(Billing.ParseCreditNote(creditNote).BillingLines).PriceAmount);
+            }
+        }
+
+        [Fact]
+        public void SampleParsers_AndPartiesWithoutNames_GiveValues()
+        {
+            Assert.Equal("Discount", new InvoiceParser().DocumentLevelDiscountReason);
+            Assert.Equal("Discount", new CreditNoteParser().DocumentLevelDiscountReason);
+            Assert.Equal("Discount", new CreditNoteParserLine().DiscountReason);
+            var advice = new RemittanceAdviceParser();
+            Assert.Equal(("", "", ""), (advice.PayerNo, advice.InvoicingPartyNo, advice.PayeePartyIdentification));
+            Assert.Equal("", new RemittanceAdviceParserLine(1).BuyerIdentificationType);
+
+            using (new Licensed())
+            {
+                var invoice = new Invoice();
+                var creator = Billing.CreateInvoice(invoice, "BIS4A-2.0");
+                creator.SetHeader("INV-8", new DateTime(2024, 5, 6), "EUR");
+                creator.SetSupplierInfo("Seller AS", "Main St 1", "Oslo", "0150", "NO", "NO999888777MVA");
+                var parser = Billing.ParseInvoice(invoice);
+                Assert.Equal(("Seller AS", ""), (parser.SupplierName, parser.CustomerName));
+                Assert.Equal("", Billing.ParseRemittanceAdvice(new RemittanceAdvice()).CustomerName);
+            }
+        }
+
+        [Fact]
         public void Order_IsReadBackWithLinesAndReducedRate()
         {
             using (new Licensed())

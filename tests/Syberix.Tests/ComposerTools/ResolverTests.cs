@@ -51,6 +51,15 @@ namespace Syberix.Tests.ComposerTools
             Assert.Equal(ProfileType.CenBii3, helper.GetRequestForQuotationCodeResolver("ALTEFENQuotations-1.0").ProfileType);
         }
 
+        [Theory]
+        [InlineData("NESP3-2.0", "GB")]
+        [InlineData("BII03-1.0", "UK")]
+        public void UnitedKingdomVatNumber_GetsTheVatScheme(string abbreviatedProfileId, string countryCode)
+        {
+            var resolver = new ResolverHelper().GetOrderCodeResolver(abbreviatedProfileId);
+            Assert.Equal("GB:VAT", resolver.GetVatCompanyTaxIdNode(countryCode, "GB123456789").SchemeID);
+        }
+
         [Fact]
         public void UnknownProfiles_AreRefused()
         {

@@ -63,6 +63,15 @@ namespace Syberix.Tests.ComposerTools
         }
 
         [Fact]
+        public void PaymentMeansHelper_ReadsClaimAccountAndMissingCard()
+        {
+            // PEPPOL 3 carries the claim as code 9.
+            Helper("BISENUBL-3.0").GetClaimParams(Means("9", "013326123456"), out string bank, out string type, out string account, "IS");
+            Assert.Equal(("0133", "26", "123456"), (bank, type, account));
+            Assert.Equal("", Helper("BIS4A-2.0").CardHolderName(new List<IPaymentMeans>()));
+        }
+
+        [Fact]
         public void PaymentMeansHelper_ClassifiesByCode()
         {
             Assert.True(Helper("BISENUBL-3.0").IsPaymentMeansClaim(Means("9", "1")));
