@@ -66,7 +66,7 @@ namespace Syberix.Utility.Xml.Contracts
             return string.Format("{0} (line:{1}, pos:{2})", _message, _lineNumber, _linePosition);
         }
 
-        private static string EscapeJson(string value)
+        internal static string EscapeJson(string value)
         {
             if (value == null)
                 return null;

@@ -48,13 +48,12 @@ namespace Syberix.Utility.Xml.Contracts
         }
 
         /// <summary>
-        /// Values are inserted without escaping, so quotes in the description end the JSON string
-        /// early.
+        /// Values are escaped as JSON strings.
         /// </summary>
         public string ToJson()
         {
             return string.Format("{{ \"context\": \"{0}\", \"pattern\": \"{1}\", \"description\": \"{2}\", \"xpath\": \"{3}\" }}",
-                _context, _pattern, _description, _xPath);
+                SchemaError.EscapeJson(_context), SchemaError.EscapeJson(_pattern), SchemaError.EscapeJson(_description), SchemaError.EscapeJson(_xPath));
         }
 
         /// <summary>

@@ -249,36 +249,36 @@ namespace Syberix.Utility.Xml.Contracts
         }
 
         /// <summary>
-        /// Same layout as SchemaResult: output only with errors, and a literal "{{" / "}}" wrapper.
+        /// Same layout as SchemaResult: output only with errors, and an empty object without them.
         /// </summary>
         public string ErrorsToJson(bool errorsOnly = false)
         {
             var stringBuilder = new StringBuilder();
+            stringBuilder.AppendLine("{");
 
             if (!IsValid)
             {
-                stringBuilder.AppendLine("{{");
                 stringBuilder.AppendLine(string.Format("  \"information\": \"{0}\",", Information));
                 stringBuilder.AppendLine("  \"errors\": [");
-                foreach (SchematronError error in _schematronErrors)
+                for (int i = 0; i < _schematronErrors.Count; i++)
                 {
-                    stringBuilder.AppendLine(string.Format("    {0},", error.ToJson()));
+                    stringBuilder.AppendLine(string.Format("    {0}{1}", _schematronErrors[i].ToJson(), i < _schematronErrors.Count - 1 ? "," : ""));
                 }
 
                 if (!errorsOnly)
                 {
                     stringBuilder.AppendLine("  ],");
                     stringBuilder.AppendLine("  \"warnings\": [");
-                    foreach (SchematronError error in _schematronWarnings)
+                    for (int i = 0; i < _schematronWarnings.Count; i++)
                     {
-                        stringBuilder.AppendLine(error.ToJson());
+                        stringBuilder.AppendLine(string.Format("    {0}{1}", _schematronWarnings[i].ToJson(), i < _schematronWarnings.Count - 1 ? "," : ""));
                     }
                 }
 
                 stringBuilder.AppendLine("  ]");
             }
 
-            stringBuilder.AppendLine("}}");
+            stringBuilder.AppendLine("}");
             return stringBuilder.ToString();
         }
 
