@@ -61,7 +61,8 @@ namespace Syberix.Utility.Xml
                     settings.ValidationFlags |= XmlSchemaValidationFlags.AllowXmlAttributes;
                 }
 
-                settings.Schemas.Add(null, XmlReader.Create(xsdFilePath));
+                using (var xsdReader = XmlReader.Create(xsdFilePath))
+                    settings.Schemas.Add(null, xsdReader);
                 
                 using (MemoryStream stream = new MemoryStream(documentArray))
                 {
