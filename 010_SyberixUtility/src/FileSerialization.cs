@@ -42,7 +42,7 @@ namespace Syberix.Utility
                 }
 
                 //FileStream
-                fs = new FileStream(filePath, FileMode.Open);
+                fs = new FileStream(filePath, FileMode.Open, FileAccess.Read);
                 
                 //Construct a BinaryFormatter and use it to deserialize the data from the stream.
                 BinaryFormatter bf = new BinaryFormatter();
