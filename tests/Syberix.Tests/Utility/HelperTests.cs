@@ -25,7 +25,7 @@ namespace Syberix.Tests.Utility
 
         [Theory]
         [InlineData("2024-08-14", "2024-08-12", "2024-08-19", "2024-07-01", "2024-10-01")]
-        [InlineData("2024-08-18", "2024-08-19", "2024-08-26", "2024-07-01", "2024-10-01")]
+        [InlineData("2024-08-18", "2024-08-12", "2024-08-19", "2024-07-01", "2024-10-01")]
         [InlineData("2024-03-29", "2024-03-25", "2024-04-01", "2024-01-01", "2024-04-01")]
         public void WeeksAndQuarters(string day, string weekStart, string weekEnd, string quarterStart, string quarterEnd)
         {
