@@ -18,6 +18,13 @@ namespace Syberix.Tests.Utility
         }
 
         [Fact]
+        public void DocumentedLengthFirstFormulaIsRead()
+        {
+            Assert.Equal("SSCC", Parser.GetIdentifierType("ABCD", "2=GLN,4=SSCC,*=W"));
+            Assert.Equal("W", Parser.GetIdentifierType("5790000000001", "2=GLN,4=SSCC,*=W"));
+        }
+
+        [Fact]
         public void IdentifierWithoutMatchingRuleIsRefused()
         {
             Assert.Throws<UserException>(() => Parser.GetIdentifierType("ABC", "GLN=13"));

@@ -122,6 +122,19 @@ namespace Syberix.Tests.Utility
         }
 
         [Fact]
+        public void RawCallSendsTheConfiguredAuthentication()
+        {
+            using (var server = new TestHttpServer(200, "application/octet-stream", "raw-bytes"))
+            {
+                Request(server.BaseUrl).WithBasicAuthentication("user", "secret").DoCallWithoutSerialization();
+                Request(server.BaseUrl).WithOAuth2QueryAuthentication("token").DoCallWithoutSerialization();
+
+                Assert.Equal("Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("user:secret")), server.Requests[0].Authorization);
+                Assert.Equal("/rates/isk?oauth_token=token", server.Requests[1].PathAndQuery);
+            }
+        }
+
+        [Fact]
         public void CacheServesRepeatsAndRefreshCallsAgain()
         {
             using (var server = new TestHttpServer(200, "application/json", RateJson))

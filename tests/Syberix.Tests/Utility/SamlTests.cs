@@ -63,7 +63,7 @@ namespace Syberix.Tests.Utility
             public DateTime Now { get; set; } = DateTime.Now;
         }
 
-        private static string Saml(X509Certificate2 signer, string userSsn = "0101302989")
+        private static string Saml(X509Certificate2 signer, string userSsn = "0101302989", bool indented = false)
         {
             var now = DateTime.UtcNow;
             var document = new XmlDocument { PreserveWhitespace = true };
@@ -77,6 +77,8 @@ namespace Syberix.Tests.Utility
                 "<Attribute Name=\"UserAgent\" FriendlyName=\"Vafri\"><AttributeValue>TestAgent</AttributeValue></Attribute>" +
                 "<Attribute Name=\"AuthId\" FriendlyName=\"Auðkenni\"><AttributeValue>auth-1</AttributeValue></Attribute>" +
                 "</AttributeStatement></Assertion></Response>");
+            if (indented)
+                document.LoadXml(document.OuterXml.Replace("<AttributeValue>", "\n  <AttributeValue>").Replace(" FriendlyName=\"Nafn\"", ""));
             var assertion = (XmlElement)document.DocumentElement.FirstChild;
             var signed = new SignedXml(assertion) { SigningKey = signer.PrivateKey };
             var reference = new Reference("#a1");
@@ -105,6 +107,15 @@ namespace Syberix.Tests.Utility
             Assert.True(authentication.MatchesClient(info, "127.0.0.1", "TestAgent", ""));
             Assert.False(authentication.MatchesClient(info, "127.0.0.2", null, null));
             Assert.False(authentication.MatchesClient(info, null, null, "auth-2"));
+        }
+
+        [Fact]
+        public void IndentedTokenWithoutFriendlyNamesIsRead()
+        {
+            var info = new IsLykillAuthentication().ParseSaml(Saml(_trust.Signer, indented: true));
+
+            Assert.Equal("0101302989 Jón Jónsson auth-1", $"{info.UserId} {info.Name} {info.AuthId}");
+            Assert.Null(info.Attributes[1].FriendlyName);
         }
 
         [Fact]

@@ -46,6 +46,21 @@ namespace Syberix.Tests.Utility
         }
 
         [Fact]
+        public void ReportedCertificateIsTheOneThatSigned()
+        {
+            var signed = CertificateHelper.SignWithCertificate(Document(), Signer, CertificateHelper.SigningMethod.Sha256);
+            var keyInfo = signed.GetElementsByTagName("KeyInfo", SignedXml.XmlDsigNamespaceUrl)[0];
+            var other = TestCertificates.Make("CN=Other Signer", TestCertificates.NewKey());
+            keyInfo.PrependChild(signed.ImportNode(new KeyInfoX509Data(other).GetXml(), true));
+
+            Assert.True(CertificateHelper.VerifySignature(signed, out var subject, out _));
+            Assert.Equal(Signer.Subject, subject);
+
+            keyInfo.ReplaceChild(signed.ImportNode(new RSAKeyValue(Key).GetXml(), true), keyInfo.LastChild);
+            Assert.False(CertificateHelper.VerifySignature(signed, out _, out _));
+        }
+
+        [Fact]
         public void SigningWithRsaKeyWritesSha1()
         {
             var signed = CertificateHelper.SignWithRSA(Document(), Signer, Key);

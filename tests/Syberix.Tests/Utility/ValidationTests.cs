@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using Syberix.Utility.Xml;
 using Syberix.Utility.Xml.Contracts;
 using Xunit;
@@ -117,6 +118,23 @@ namespace Syberix.Tests.Utility
 
             result.CreateResults("");
             Assert.True(result.IsValid);
+        }
+
+        [Fact]
+        public void FindingsAreWrittenAsJson()
+        {
+            var schema = new SchemaResult();
+            schema.SchemaErrors.AddRange(new[] { new SchemaError("bad \"amount\"", 3, 4), new SchemaError("no id", 5, 1) });
+            schema.SchemaWarnings.AddRange(new[] { new SchemaError("w1", 1, 1), new SchemaError("w2", 2, 1) });
+            var rules = new SchematronResult();
+            rules.SchematronErrors.Add(new SchematronError("c", "@id = 'x'", "say \"x\"", "/a"));
+            string OneLine(string json) => Regex.Replace(json, @"\s*\n\s*", "");
+
+            Assert.Equal("{}", OneLine(new SchemaResult().ErrorsToJson()));
+            Assert.Equal("{\"information\": \"\",\"errors\": [{ \"message\": \"bad \\\"amount\\\"\", \"line-number\": 3, \"line-position\": 4 },{ \"message\": \"no id\", \"line-number\": 5, \"line-position\": 1 }],\"warnings\": [{ \"message\": \"w1\", \"line-number\": 1, \"line-position\": 1 },{ \"message\": \"w2\", \"line-number\": 2, \"line-position\": 1 }]}",
+                OneLine(schema.ErrorsToJson()));
+            Assert.Equal("{\"information\": \"\",\"errors\": [{ \"context\": \"c\", \"pattern\": \"@id = 'x'\", \"description\": \"say \\\"x\\\"\", \"xpath\": \"/a\" }],\"warnings\": []}",
+                OneLine(rules.ErrorsToJson()));
         }
 
         [Fact]
