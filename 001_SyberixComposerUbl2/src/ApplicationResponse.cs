@@ -1054,10 +1054,9 @@ namespace Syberix.Composer.Ubl2
                 bool encFound = false;
                 foreach (EncodingInfo item in encodings)
                 {
-                    // The match is exact and case-sensitive against EncodingInfo.Name, so "utf-8"
-                    // is accepted and "UTF-8" is not. Aliases that GetEncoding would accept are
-                    // also rejected.
-                    if (item.Name == encoding)
+                    // The match against EncodingInfo.Name ignores case, so "utf-8" and "UTF-8"
+                    // are both accepted. Aliases that GetEncoding would accept are also rejected.
+                    if (string.Equals(item.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         encFound = true;
                         break;

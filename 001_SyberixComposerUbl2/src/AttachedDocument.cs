@@ -1455,8 +1455,8 @@ namespace Syberix.Composer.Ubl2
         public void SetOutputEncoding(string encoding)
         {
             // Null or empty clears the setting, and later exports then use the default encoding.
-            // Any other name has to match an EncodingInfo.Name exactly, case included, so a name
-            // such as "utf-8" is accepted while "UTF-8" is rejected. Validating here makes a bad
+            // Any other name has to match an EncodingInfo.Name, case ignored, so both "utf-8" and
+            // "UTF-8" are accepted. Validating here makes a bad
             // name fail at this call instead of at export.
             if(!string.IsNullOrEmpty(encoding))
             {
@@ -1464,7 +1464,7 @@ namespace Syberix.Composer.Ubl2
                 var encodings = Encoding.GetEncodings();
                 foreach(var enc in encodings)
                 {
-                    if(enc.Name == encoding)
+                    if(string.Equals(enc.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         encodingFound = true;
                         break;

@@ -1385,8 +1385,8 @@ namespace Syberix.Composer.Ubl2
         }
 
         /// <summary>
-        /// The match is an exact, case-sensitive comparison against EncodingInfo.Name. For example,
-        /// "utf-8" is accepted but "UTF-8" is rejected. Passing null or an empty string clears the
+        /// The match is a case-insensitive comparison against EncodingInfo.Name. For example,
+        /// "utf-8" and "UTF-8" are both accepted. Passing null or an empty string clears the
         /// setting and brings back the writer's default.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -1397,7 +1397,7 @@ namespace Syberix.Composer.Ubl2
                 EncodingInfo[] encArray = Encoding.GetEncodings();
                 foreach (EncodingInfo enc in encArray)
                 {
-                    if (enc.Name == encoding)
+                    if (string.Equals(enc.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         retval = true;
                         break;

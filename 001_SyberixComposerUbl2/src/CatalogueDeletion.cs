@@ -1007,15 +1007,15 @@ namespace Syberix.Composer.Ubl2 {
 		#region SetOutputEncoding
 
         /// <summary>
-        /// The name must exactly match an EncodingInfo.Name, and the comparison is case-sensitive.
-        /// For example "utf-8" is accepted but "UTF-8" is rejected. An empty or null name is stored
+        /// The name must match an EncodingInfo.Name, and the comparison ignores case.
+        /// For example "utf-8" and "UTF-8" are both accepted. An empty or null name is stored
         /// as given and restores the default encoding.
         /// </summary>
         public void SetOutputEncoding(string encoding) {
             if (!string.IsNullOrEmpty(encoding)) {
                 bool encFound = false;
                 foreach (EncodingInfo encInfo in Encoding.GetEncodings()) {
-                    if (encInfo.Name == encoding) {
+                    if (string.Equals(encInfo.Name, encoding, StringComparison.OrdinalIgnoreCase)) {
                         encFound = true;
                         break;
                     } 

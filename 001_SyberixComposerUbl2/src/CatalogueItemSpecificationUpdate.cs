@@ -1660,9 +1660,9 @@ namespace Syberix.Composer.Ubl2
         bool found = false;
         foreach (EncodingInfo encodingInfo in Encoding.GetEncodings())
         {
-          // The match is an exact, case-sensitive comparison with EncodingInfo.Name. For example
-          // "utf-8" matches, but "UTF-8" does not.
-          if (encodingInfo.Name == encoding)
+          // The match is a case-insensitive comparison with EncodingInfo.Name. For example
+          // "utf-8" and "UTF-8" both match.
+          if (String.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
           {
             found = true;
             break;

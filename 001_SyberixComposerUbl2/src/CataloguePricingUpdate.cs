@@ -1498,9 +1498,8 @@ namespace Syberix.Composer.Ubl2
 		}
 
         /// <summary>
-        /// Null or empty resets the output to the writer default. Any other name must exactly match
-        /// EncodingInfo.Name, which is case-sensitive; for example "utf-8" is accepted and "UTF-8"
-        /// is not.
+        /// Null or empty resets the output to the writer default. Any other name must match
+        /// EncodingInfo.Name, ignoring case; for example "utf-8" and "UTF-8" are both accepted.
         /// </summary>
         public void SetOutputEncoding(string encoding)
         {
@@ -1509,7 +1508,7 @@ namespace Syberix.Composer.Ubl2
                 bool foundEncoding = false;
                 foreach (EncodingInfo encodingInfo in Encoding.GetEncodings())
                 {
-                    if (encodingInfo.Name == encoding)
+                    if (String.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         foundEncoding = true;
                         break;

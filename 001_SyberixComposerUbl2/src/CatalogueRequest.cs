@@ -1510,8 +1510,8 @@ namespace Syberix.Composer.Ubl2
 
         /// <summary>
         /// Null or an empty string restores the default encoding. Any other value must equal an
-        /// EncodingInfo.Name exactly, with case-sensitive comparison. For example, "utf-8" is
-        /// listed and would match. A name that does not match throws a COMException and leaves the
+        /// EncodingInfo.Name, ignoring case. For example, "utf-8" is listed, so "UTF-8" would
+        /// match too. A name that does not match throws a COMException and leaves the
         /// previous setting in place.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -1521,7 +1521,7 @@ namespace Syberix.Composer.Ubl2
                 bool valid = false;
                 foreach (EncodingInfo info in Encoding.GetEncodings()) 
                 {
-                    if (info.Name == encoding)
+                    if (string.Equals(info.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         valid = true;
                         break;

@@ -1166,8 +1166,8 @@ namespace Syberix.Composer.Ubl2
         /// <param name="encoding"></param>
         public void SetOutputEncoding(string encoding)
         {
-            // The name has to match EncodingInfo.Name exactly, with case counting, so a name that
-            // Encoding.GetEncoding would accept, such as a differently cased alias, is still
+            // The name has to match EncodingInfo.Name, with case ignored, so a name that
+            // Encoding.GetEncoding would accept, such as an alias that is not listed, is still
             // refused here. A null or empty value passes unchecked and puts the writer default
             // back.
             if (!string.IsNullOrEmpty(encoding))
@@ -1175,7 +1175,7 @@ namespace Syberix.Composer.Ubl2
                 bool found = false;
                 foreach (EncodingInfo encodingInfo in Encoding.GetEncodings())
                 {
-                    if (encodingInfo.Name == encoding)
+                    if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

@@ -2479,10 +2479,10 @@ namespace Syberix.Composer.Ubl2 {
             // canonical Name values are accepted here.
             EncodingInfo[] encodings = Encoding.GetEncodings();
             foreach (EncodingInfo encodingInfo in encodings) {
-               // This is an exact, case-sensitive string comparison with the canonical name, for
+               // This is a case-insensitive string comparison with the canonical name, for
                // example "utf-8". Display names and aliases that differ from it are rejected even
                // when Encoding.GetEncoding would accept them.
-               if (encodingInfo.Name == encoding) {
+               if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase)) {
                   isFound = true;
                   break;
                }

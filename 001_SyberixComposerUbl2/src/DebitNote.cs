@@ -2517,8 +2517,8 @@ namespace Syberix.Composer.Ubl2
 		}
 		
 		/// <summary>
-		/// The name must match EncodingInfo.Name exactly, and the comparison is case sensitive, so
-		/// "utf-8" matches but "UTF-8" throws. Null or empty clears the setting and restores the
+		/// The name must match EncodingInfo.Name, and the comparison ignores case, so
+		/// "utf-8" and "UTF-8" both match. Null or empty clears the setting and restores the
 		/// default. The check runs here so an unknown name fails now rather than at the next save.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
@@ -2529,7 +2529,7 @@ namespace Syberix.Composer.Ubl2
 			
 				foreach (EncodingInfo encodingInfo in Encoding.GetEncodings())
 				{
-					if (encodingInfo.Name == encoding)
+					if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						found = true;
 						break;

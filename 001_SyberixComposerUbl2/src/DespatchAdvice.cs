@@ -1347,9 +1347,9 @@ namespace Syberix.Composer.Ubl2
 				bool isFound = false;
 				foreach (EncodingInfo encodingInfo in Encoding.GetEncodings())
 				{
-					// The comparison is exact and case-sensitive against EncodingInfo.Name, so
-					// "UTF-8" is rejected while "utf-8" is accepted.
-					if (encodingInfo.Name == encoding)
+					// The comparison against EncodingInfo.Name ignores case, so
+					// "UTF-8" and "utf-8" are both accepted.
+					if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						isFound = true;
 						break;

@@ -1398,9 +1398,9 @@ namespace Syberix.Composer.Ubl2
 		}
         
 		/// <summary>
-		/// Null or empty resets the output to the writer default. Any other name must exactly match
-		/// one of the EncodingInfo.Name values, compared with case sensitivity, so a name that
-		/// Encoding.GetEncoding would accept, such as a differently cased alias, is still rejected
+		/// Null or empty resets the output to the writer default. Any other name must match
+		/// one of the EncodingInfo.Name values, compared ignoring case, so a name that
+		/// Encoding.GetEncoding would accept, such as an alias that is not listed, is still rejected
 		/// here.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
@@ -1412,7 +1412,7 @@ namespace Syberix.Composer.Ubl2
 				EncodingInfo[] encInfos = Encoding.GetEncodings();
 				foreach (EncodingInfo encInfo in encInfos)
 				{
-					if (encInfo.Name == encoding)
+					if (string.Equals(encInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						isEncodingFound = true;
 						break;

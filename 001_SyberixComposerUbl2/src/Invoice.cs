@@ -3661,9 +3661,9 @@ namespace Syberix.Composer.Ubl2
 				bool encodingOk = false;
 				foreach(System.Text.EncodingInfo encodingInfo in System.Text.Encoding.GetEncodings())
 				{
-					// The comparison is exact and case-sensitive against EncodingInfo.Name. For
-					// example, "utf-8" matches but "UTF-8" does not.
-					if (encodingInfo.Name == encoding)
+					// The comparison against EncodingInfo.Name ignores case. For
+					// example, "utf-8" and "UTF-8" both match.
+					if (String.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						encodingOk = true;
 						break;

@@ -2415,8 +2415,8 @@ namespace Syberix.Composer.Ubl2
 
         /// <summary>
         /// Null or empty resets to the default encoding. Any other name must equal an
-        /// EncodingInfo.Name exactly, with case-sensitive comparison. For example, "utf-8" is
-        /// accepted and "UTF-8" is not. An unknown name throws and leaves the previous setting
+        /// EncodingInfo.Name, with case-insensitive comparison. For example, "utf-8" and "UTF-8"
+        /// are both accepted. An unknown name throws and leaves the previous setting
         /// unchanged.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -2426,7 +2426,7 @@ namespace Syberix.Composer.Ubl2
                 var encodingExists = false;
                 foreach (var myEnc in Encoding.GetEncodings())
                 {
-                    if (myEnc.Name == encoding)
+                    if (string.Equals(myEnc.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         encodingExists = true;
                         break;

@@ -1041,8 +1041,8 @@ namespace Syberix.Composer.Ubl2
 		}
 		
 		/// <summary>
-		/// The name must exactly match one of the Name values from Encoding.GetEncodings, and the
-		/// comparison is case-sensitive. Null or empty resets to the default without a lookup. An
+		/// The name must match one of the Name values from Encoding.GetEncodings, and the
+		/// comparison ignores case. Null or empty resets to the default without a lookup. An
 		/// unknown name throws, and the previous setting is kept.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
@@ -1052,7 +1052,7 @@ namespace Syberix.Composer.Ubl2
 				bool found = false;
 				foreach (System.Text.EncodingInfo theEncodingInfo in System.Text.Encoding.GetEncodings())
 				{
-					if (theEncodingInfo.Name == encoding)
+					if (string.Equals(theEncodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						found = true;
 						break;

@@ -2936,9 +2936,9 @@ namespace Syberix.Composer.Ubl2
 				bool encodingExists = false;
 				foreach (System.Text.EncodingInfo encodingEntry in System.Text.Encoding.GetEncodings())
 				{
-					// The name must exactly match an EncodingInfo.Name, and the comparison is
-					// case-sensitive. For example, "utf-8" is accepted but "UTF-8" throws.
-					if (encodingEntry.Name == encoding)
+					// The name must match an EncodingInfo.Name, and the comparison ignores
+					// case. For example, "utf-8" and "UTF-8" are both accepted.
+					if (string.Equals(encodingEntry.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						encodingExists = true;
 						break;

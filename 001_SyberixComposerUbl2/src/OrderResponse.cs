@@ -2664,8 +2664,8 @@ namespace Syberix.Composer.Ubl2
 		}
 
         /// <summary>
-        /// The name must exactly match an EncodingInfo.Name, such as "utf-8", using ordinal,
-        /// case-sensitive comparison. An unknown name throws COMException and keeps the previous
+        /// The name must match an EncodingInfo.Name, such as "utf-8", using ordinal,
+        /// case-insensitive comparison. An unknown name throws COMException and keeps the previous
         /// setting. Null or empty clears the setting back to the writer default.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -2675,7 +2675,7 @@ namespace Syberix.Composer.Ubl2
                 bool encodingFound = false;
                 foreach (EncodingInfo info in Encoding.GetEncodings())
                 {
-                    if (info.Name == encoding)
+                    if (string.Equals(info.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         encodingFound = true;
                         break;

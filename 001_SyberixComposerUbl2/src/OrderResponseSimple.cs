@@ -1603,10 +1603,10 @@ namespace Syberix.Composer.Ubl2
 				EncodingInfo[] encodings = Encoding.GetEncodings();
 				foreach (EncodingInfo info in encodings)
 				{
-					// The comparison is against EncodingInfo.Name with ordinal, case-sensitive
-					// equality. A name must match exactly as the framework lists it, so "utf-8"
-					// passes while "UTF-8" does not.
-					if (info.Name == encoding)
+					// The comparison is against EncodingInfo.Name with ordinal, case-insensitive
+					// equality. A name must match as the framework lists it, apart from case, so
+					// "utf-8" and "UTF-8" both pass.
+					if (string.Equals(info.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						encodingFound = true;
 						break;

@@ -1136,9 +1136,10 @@ namespace Syberix.Composer.Ubl2
 		}
 
 		/// <summary>
-		/// The name must equal an EncodingInfo.Name exactly, using case-sensitive ordinal
-		/// comparison. Those names are lowercase web names such as "utf-8", so "UTF-8" is rejected
-		/// with COMException. Null or empty is accepted and restores the default encoding.
+		/// The name must equal an EncodingInfo.Name, using case-insensitive ordinal
+		/// comparison. Those names are lowercase web names such as "utf-8", which "UTF-8" also
+		/// matches; an unknown name is rejected with COMException. Null or empty is accepted and
+		/// restores the default encoding.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
 		{
@@ -1147,7 +1148,7 @@ namespace Syberix.Composer.Ubl2
 				var found = false;
 				foreach (EncodingInfo enc in Encoding.GetEncodings())
 				{
-					if (enc.Name == encoding)
+					if (string.Equals(enc.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						found = true;
 						break;

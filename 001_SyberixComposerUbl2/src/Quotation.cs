@@ -1723,8 +1723,8 @@ namespace Syberix.Composer.Ubl2
         /// </summary>
         private string _outputEncoding = "";
         /// <summary>
-        /// Only names that match an EncodingInfo.Name exactly are accepted; the comparison is
-        /// case-sensitive. An unknown name raises a COMException and keeps the previous setting.
+        /// Only names that match an EncodingInfo.Name are accepted; the comparison is
+        /// case-insensitive. An unknown name raises a COMException and keeps the previous setting.
         /// Null or empty resets to the default.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -1735,9 +1735,9 @@ namespace Syberix.Composer.Ubl2
                 bool encodingFound = false;
                 foreach (System.Text.EncodingInfo ei in System.Text.Encoding.GetEncodings())
                 {
-                    // Ordinal comparison, so a name must match the casing that
+                    // Ordinal comparison ignoring case, so a name need not match the casing that
                     // Encoding.GetEncodings reports.
-                    if (ei.Name == encoding)
+                    if (String.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         encodingFound = true;
                         break;

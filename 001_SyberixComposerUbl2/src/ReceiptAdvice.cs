@@ -1213,7 +1213,7 @@ namespace Syberix.Composer.Ubl2
 
         /// <summary>
         /// A null or empty name clears the setting so the writer default is used. Any other name
-        /// must match, case-sensitively, the Name of an encoding known to the runtime, or a
+        /// must match, ignoring case, the Name of an encoding known to the runtime, or a
         /// COMException is thrown and the previous setting is kept.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -1223,7 +1223,7 @@ namespace Syberix.Composer.Ubl2
                 var found = false;
                 foreach (var encodingInfo in System.Text.Encoding.GetEncodings())
                 {
-                    if (encodingInfo.Name == encoding)
+                    if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

@@ -2555,8 +2555,8 @@ namespace Syberix.Composer.Ubl2
 	}
 
 	/// <summary>
-	/// Accepts only an exact, case-sensitive match against the EncodingInfo.Name values the runtime
-	/// lists. For example, "utf-8" is found, but "UTF-8" is rejected. Null or empty skips the check
+	/// Accepts only a case-insensitive match against the EncodingInfo.Name values the runtime
+	/// lists. For example, "utf-8" and "UTF-8" are both found. Null or empty skips the check
 	/// and clears the setting, so the writers fall back to their default.
 	/// </summary>
 	public void SetOutputEncoding(string encoding)
@@ -2565,7 +2565,7 @@ namespace Syberix.Composer.Ubl2
 		{
 			bool found = false;
 			foreach (System.Text.EncodingInfo ei in System.Text.Encoding.GetEncodings())
-				if (ei.Name == encoding)
+				if (string.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
 				{
 					found = true;
 					break;

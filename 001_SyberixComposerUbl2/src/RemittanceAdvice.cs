@@ -1821,8 +1821,8 @@ namespace Syberix.Composer.Ubl2
 		}
 
 		/// <summary>
-		/// The name must equal an EncodingInfo.Name exactly, and that comparison is case-sensitive.
-		/// For example, "utf-8" is accepted but "UTF-8" throws. Null or empty skips the check and
+		/// The name must equal an EncodingInfo.Name, and that comparison ignores case.
+		/// For example, "utf-8" and "UTF-8" are both accepted. Null or empty skips the check and
 		/// restores the default encoding.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
@@ -1832,7 +1832,7 @@ namespace Syberix.Composer.Ubl2
 				bool encodingFound = false;
 				foreach (EncodingInfo encodingInfo in System.Text.Encoding.GetEncodings())
 				{
-					if (encodingInfo.Name == encoding)
+					if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						encodingFound = true;
 						break;

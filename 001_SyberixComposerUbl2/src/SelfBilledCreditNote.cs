@@ -1990,8 +1990,8 @@ namespace Syberix.Composer.Ubl2
         #region Output encoding
         /// <summary>
         /// A null or empty name clears the setting, so the writers go back to their default. Any
-        /// other name must equal an EncodingInfo.Name exactly; the match is case-sensitive, so
-        /// "utf-8" is accepted but "UTF-8" throws COMException.
+        /// other name must equal an EncodingInfo.Name; the match ignores case, so "utf-8" and
+        /// "UTF-8" are both accepted, and an unknown name throws COMException.
         /// </summary>
         public void SetOutputEncoding(string encoding)
         {
@@ -2000,7 +2000,7 @@ namespace Syberix.Composer.Ubl2
                 bool encodingValid = false;
                 foreach (System.Text.EncodingInfo currentEncoding in System.Text.Encoding.GetEncodings())
                 {
-                    if (currentEncoding.Name == encoding)
+                    if (string.Equals(currentEncoding.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         encodingValid = true;
                         break;

@@ -2944,7 +2944,7 @@ namespace Syberix.Composer.Ubl2
 
         /// <summary>
         /// A null or empty name clears the setting, and the XmlWriter default encoding is used
-        /// then. Any other name must exactly match an EncodingInfo.Name, including case, or a
+        /// then. Any other name must match an EncodingInfo.Name, ignoring case, or a
         /// COMException is thrown and the current setting is kept.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -2955,7 +2955,7 @@ namespace Syberix.Composer.Ubl2
                 bool isFound = false;
                 foreach (System.Text.EncodingInfo ei in System.Text.Encoding.GetEncodings())
                 {
-                    if (ei.Name == encoding)
+                    if (String.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         isFound = true;
                         break;

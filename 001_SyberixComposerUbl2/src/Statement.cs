@@ -1651,8 +1651,8 @@ namespace Syberix.Composer.Ubl2
 		}
 		/// <summary>
 		/// Validates the name against the platform's registered encodings before storing it, so the
-		/// later Encoding.GetEncoding calls do not fail on an unknown name. The match is exact and
-		/// case-sensitive, and only the canonical Name counts, not aliases. An empty or null value
+		/// later Encoding.GetEncoding calls do not fail on an unknown name. The match ignores
+		/// case, and only the canonical Name counts, not aliases. An empty or null value
 		/// is stored as is and means the writer default.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
@@ -1662,7 +1662,7 @@ namespace Syberix.Composer.Ubl2
 				bool encodingExists = false;
 				foreach (EncodingInfo encodingInfo in Encoding.GetEncodings())
 				{
-					if (encodingInfo.Name == encoding)
+					if (String.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						encodingExists = true;
 						break;

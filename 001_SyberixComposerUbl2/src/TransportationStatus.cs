@@ -1325,14 +1325,14 @@ namespace Syberix.Composer.Ubl2
         public void SetOutputEncoding(string encoding)
         {
             // Null or empty clears the choice and restores the writer default; any other value
-            // must match an EncodingInfo.Name exactly, with case, or a COMException is raised and
+            // must match an EncodingInfo.Name, ignoring case, or a COMException is raised and
             // the previous encoding is kept.
             if (!string.IsNullOrEmpty(encoding))
             {
                 var found = false;
                 foreach (EncodingInfo ei in Encoding.GetEncodings())
                 {
-                    if (ei.Name == encoding)
+                    if (string.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;
