@@ -1018,9 +1018,8 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 XmlSerializer xs = new XmlSerializer(typeof(Syberix.Ubl2.ApplicationResponse.ApplicationResponse));
-                // StreamReader defaults to UTF-8 and switches encoding if the file starts with a
-                // byte order mark.
-                using (TextReader textReader = new StreamReader(fileName))
+                // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     Syberix.Ubl2.ApplicationResponse.ApplicationResponse innerObject = (Syberix.Ubl2.ApplicationResponse.ApplicationResponse)xs.Deserialize(textReader);
                     SetOuterClass(innerObject);

@@ -1420,9 +1420,8 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl2.AttachedDocument.AttachedDocument));
-                // The StreamReader detects the encoding from a byte order mark and otherwise reads
-                // the file as UTF-8.
-                using (TextReader textReader = new StreamReader(fileName))
+                // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     Syberix.Ubl2.AttachedDocument.AttachedDocument documentObject = (Syberix.Ubl2.AttachedDocument.AttachedDocument) serializer.Deserialize(textReader);
                     SetOuterClass(documentObject);

@@ -1999,10 +1999,8 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl2.BillOfLading.BillOfLading));
-                // StreamReader takes the encoding from a byte order mark and otherwise assumes
-                // UTF-8. An encoding named only in the XML declaration is not used to decode the
-                // file.
-                using (System.IO.TextReader reader = new System.IO.StreamReader(fileName))
+                // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+                using (System.IO.Stream reader = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 {
                     Syberix.Ubl2.BillOfLading.BillOfLading invoice = (Syberix.Ubl2.BillOfLading.BillOfLading)serializer.Deserialize(reader);
                     // Merges into this object like SetDocument: lists grow, and absent elements

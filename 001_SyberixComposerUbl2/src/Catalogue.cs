@@ -1354,7 +1354,7 @@ namespace Syberix.Composer.Ubl2
         }
 
         /// <summary>
-        /// StreamReader detects the encoding from the byte order mark and falls back to UTF-8.
+        /// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
         /// Parsed data is merged into this object the same way SetDocument does it.
         /// </summary>
         public void Read(string fileName)
@@ -1362,7 +1362,7 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(global::Syberix.Ubl2.Catalogue.Catalogue));
-                using (TextReader reader = new StreamReader(fileName))
+                using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     global::Syberix.Ubl2.Catalogue.Catalogue obj = (global::Syberix.Ubl2.Catalogue.Catalogue)serializer.Deserialize(reader);
                     SetOuterClass(obj);

@@ -977,9 +977,8 @@ namespace Syberix.Composer.Ubl2 {
 			try {
 				XmlSerializer xmls = new XmlSerializer(typeof(Syberix.Ubl2.CatalogueDeletion.CatalogueDeletion));
 
-				// StreamReader detects the encoding from a byte order mark and otherwise reads the
-				// file as UTF-8.
-				using (TextReader reader = new StreamReader(fileName)) {
+				// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+				using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read)) {
 					Syberix.Ubl2.CatalogueDeletion.CatalogueDeletion innerObject =
 						(Syberix.Ubl2.CatalogueDeletion.CatalogueDeletion)xmls.Deserialize(reader);
 					this.SetOuterClass(innerObject);

@@ -1622,9 +1622,9 @@ namespace Syberix.Composer.Ubl2
       try
       {
         XmlSerializer xmlSerializer = new XmlSerializer(typeof(CatalogueItemSpecificationUpdateDocument));
-        // StreamReader detects the file's encoding from its byte order mark, or uses UTF-8 if
-        // there is none. The using block disposes the reader even when deserialization throws.
-        using (TextReader textReader = new StreamReader(fileName))
+        // The file's encoding comes from its byte order mark or XML declaration, else UTF-8.
+        // The using block disposes the stream even when deserialization throws.
+        using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
         {
           CatalogueItemSpecificationUpdateDocument catItemSpecUpdate = (CatalogueItemSpecificationUpdateDocument)xmlSerializer.Deserialize(textReader);
           SetOuterClass(catItemSpecUpdate);

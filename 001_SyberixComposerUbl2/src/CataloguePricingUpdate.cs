@@ -1473,9 +1473,8 @@ namespace Syberix.Composer.Ubl2
 			try 
 			{
 				XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl2.CataloguePricingUpdate.CataloguePricingUpdate));
-				// StreamReader detects the encoding from a byte-order mark and otherwise falls
-				// back to UTF-8.
-				using (TextReader r = new StreamReader(fileName))
+				// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+				using (Stream r = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 				{
 					Syberix.Ubl2.CataloguePricingUpdate.CataloguePricingUpdate innerObject = (Syberix.Ubl2.CataloguePricingUpdate.CataloguePricingUpdate) serializer.Deserialize(r);
 					this.SetOuterClass(innerObject);

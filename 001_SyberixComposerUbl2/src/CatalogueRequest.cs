@@ -1478,14 +1478,14 @@ namespace Syberix.Composer.Ubl2
         }
 
         /// <summary>
-        /// StreamReader detects the encoding from a byte order mark and otherwise reads the file as
-        /// UTF-8. As with SetDocument, the values are merged into this instance.
+        /// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+        /// As with SetDocument, the values are merged into this instance.
         /// </summary>
         public void Read(string fileName)
         {
             try 
             {
-                using(TextReader tr=new StreamReader(fileName))
+                using(Stream tr=new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     XmlSerializer _xmls = new XmlSerializer(typeof(Syberix.Ubl2.CatalogueRequest.CatalogueRequest));
 

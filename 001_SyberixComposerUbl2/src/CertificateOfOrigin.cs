@@ -1136,9 +1136,8 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(InnerCertificateOfOrigin));
-                // StreamReader detects the encoding from a byte order mark and otherwise reads the
-                // file as UTF-8, so an encoding named only in the XML declaration is not applied.
-                using (TextReader textReader = new StreamReader(fileName))
+                // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     InnerCertificateOfOrigin innerObject = (InnerCertificateOfOrigin)serializer.Deserialize(textReader);
                     this.SetOuterClass(innerObject);

@@ -2444,9 +2444,9 @@ namespace Syberix.Composer.Ubl2 {
          // kept.
          try {
             XmlSerializer ser = new XmlSerializer(typeof(Syberix.Ubl2.CreditNote.CreditNote));
-            // StreamReader detects the encoding from a byte-order mark and falls back to UTF-8.
+            // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
             // The using block closes the file even when deserialization throws.
-            using(TextReader reader = new StreamReader(fileName)) {
+            using(Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read)) {
                Syberix.Ubl2.CreditNote.CreditNote creditNote = (Syberix.Ubl2.CreditNote.CreditNote)ser.Deserialize(reader);
                this.SetOuterClass(creditNote);
                reader.Close();

@@ -2482,7 +2482,7 @@ namespace Syberix.Composer.Ubl2
 		}
 		
 		/// <summary>
-		/// StreamReader picks the encoding from a byte order mark and otherwise assumes UTF-8.
+		/// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
 		/// Loaded values merge into the current state rather than replacing it.
 		/// </summary>
 		public void Read(string fileName)
@@ -2492,7 +2492,7 @@ namespace Syberix.Composer.Ubl2
 			{
 				XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl2.DebitNote.DebitNote));
 				
-				using (TextReader reader = new StreamReader(fileName))
+				using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 				{
 					innerObject = (Syberix.Ubl2.DebitNote.DebitNote) serializer.Deserialize(reader);
 					this.SetOuterClass(innerObject);

@@ -1306,7 +1306,7 @@ namespace Syberix.Composer.Ubl2
 		}
 
 		/// <summary>
-		/// StreamReader detects the encoding from the byte order mark and falls back to UTF-8.
+		/// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
 		/// Loaded data is merged into the current state.
 		/// </summary>
 		public void Read(string fileName)
@@ -1314,7 +1314,7 @@ namespace Syberix.Composer.Ubl2
 			try
             {
                 XmlSerializer theSerializer = new XmlSerializer(typeof(Syberix.Ubl2.DespatchAdvice.DespatchAdvice));
-                using (TextReader textReader = new StreamReader(fileName))
+                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     Syberix.Ubl2.DespatchAdvice.DespatchAdvice innerObject = (Syberix.Ubl2.DespatchAdvice.DespatchAdvice)theSerializer.Deserialize(textReader);
                     this.SetOuterClass(innerObject);

@@ -1377,9 +1377,8 @@ namespace Syberix.Composer.Ubl2
 			try
 			{
 				XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl2.ForwardingInstructions.ForwardingInstructions));
-				// StreamReader detects the encoding from the byte order mark or defaults to UTF-8;
-				// it does not use the encoding named in the XML declaration.
-				using (TextReader reader = new StreamReader(fileName))
+				// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+				using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 				{
 					Syberix.Ubl2.ForwardingInstructions.ForwardingInstructions innerObject = (Syberix.Ubl2.ForwardingInstructions.ForwardingInstructions)serializer.Deserialize(reader);
 					SetOuterClass(innerObject);

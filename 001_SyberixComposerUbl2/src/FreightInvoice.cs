@@ -2554,8 +2554,8 @@ namespace Syberix.Composer.Ubl2
         }
 
         /// <summary>
-        /// StreamReader decodes the file using a byte-order mark if one is present, and UTF-8
-        /// otherwise. The data is merged into the current content, not substituted for it.
+        /// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+        /// The data is merged into the current content, not substituted for it.
         /// </summary>
         public void Read(string fileName)
         {
@@ -2565,7 +2565,7 @@ namespace Syberix.Composer.Ubl2
                 XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl2.FreightInvoice.FreightInvoice));
                 // The using block closes the file even when deserialization throws, so the
                 // explicit Close inside it has no further effect.
-                using (TextReader textReader = new StreamReader(fileName))
+                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     Syberix.Ubl2.FreightInvoice.FreightInvoice o = (Syberix.Ubl2.FreightInvoice.FreightInvoice)serializer.Deserialize(textReader);
                     SetOuterClass(o);

@@ -3616,13 +3616,13 @@ namespace Syberix.Composer.Ubl2
 		/// <param name="fileName">File name</param>
 		public void Read(string fileName)
 		{
-			// Loads a file through StreamReader and merges it into this model in the same way as
+			// Loads a file and merges it into this model in the same way as
 			// SetDocument.
 			try
 			{
 				System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl2.Invoice.Invoice));
 
-				using (System.IO.TextReader reader = new System.IO.StreamReader(fileName))
+				using (System.IO.Stream reader = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
 				{
 					Syberix.Ubl2.Invoice.Invoice invoiceTmp = (Syberix.Ubl2.Invoice.Invoice)serializer.Deserialize(reader);
 

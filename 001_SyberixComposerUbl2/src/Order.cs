@@ -2383,15 +2383,15 @@ namespace Syberix.Composer.Ubl2
         }
 
         /// <summary>
-        /// StreamReader detects the file's encoding from its byte order mark and otherwise uses
-        /// UTF-8. The result merges into this object as in SetDocument.
+        /// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+        /// The result merges into this object as in SetDocument.
         /// </summary>
         public void Read(string fileName)
         {
             try
             {
                 var serializer = new XmlSerializer(typeof(Syberix.Ubl2.Order.Order));
-                using (TextReader reader = new StreamReader(fileName))
+                using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     var invoice = (Syberix.Ubl2.Order.Order)serializer.Deserialize(reader);
                     SetOuterClass(invoice);

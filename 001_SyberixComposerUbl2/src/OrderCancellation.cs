@@ -1010,15 +1010,15 @@ namespace Syberix.Composer.Ubl2
 		}
 
 		/// <summary>
-		/// The file is opened with StreamReader encoding detection. Its content is merged into this
-		/// instance in the same way as SetDocument.
+		/// The encoding comes from a byte order mark or the XML declaration, else UTF-8. Its content
+		/// is merged into this instance in the same way as SetDocument.
 		/// </summary>
 		public void Read(string fileName)
 		{
 			try
 			{
 				System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl2.OrderCancellation.OrderCancellation));
-				using (System.IO.TextReader reader = new System.IO.StreamReader(fileName))
+				using (System.IO.Stream reader = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
 				{
 					Syberix.Ubl2.OrderCancellation.OrderCancellation innerObject = (Syberix.Ubl2.OrderCancellation.OrderCancellation)serializer.Deserialize(reader);
 					SetOuterClass(innerObject);

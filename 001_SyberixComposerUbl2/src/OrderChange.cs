@@ -2899,8 +2899,8 @@ namespace Syberix.Composer.Ubl2
 			{
 				XmlSerializer doc = new XmlSerializer(typeof(global::Syberix.Ubl2.OrderChange.OrderChange));
 
-				// StreamReader detects a byte order mark and otherwise assumes UTF-8.
-				using (TextReader txtReader = new StreamReader(fileName))
+				// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+				using (Stream txtReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 				{
 					global::Syberix.Ubl2.OrderChange.OrderChange readTemp = (global::Syberix.Ubl2.OrderChange.OrderChange)doc.Deserialize(txtReader);
 					SetOuterClass(readTemp);

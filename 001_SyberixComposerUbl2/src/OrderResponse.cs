@@ -2625,7 +2625,7 @@ namespace Syberix.Composer.Ubl2
 		}
 
 		/// <summary>
-		/// StreamReader detects the encoding from a BOM and otherwise reads as UTF-8. The data is
+		/// The encoding comes from a byte order mark or the XML declaration, else UTF-8. The data is
 		/// appended to this object through SetOuterClass.
 		/// </summary>
 		public void Read(string fileName)
@@ -2636,7 +2636,7 @@ namespace Syberix.Composer.Ubl2
 				XmlSerializer xmlSerializer = new XmlSerializer(typeof(UblDoc));
 
 				// Create input reader
-				using (TextReader reader = new StreamReader(fileName))
+				using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 				{
 					// Deserialize document
 					UblDoc ublDocument = (UblDoc)xmlSerializer.Deserialize(reader);
@@ -2644,7 +2644,7 @@ namespace Syberix.Composer.Ubl2
 					// Get values from innerObject variables
 					SetOuterClass(ublDocument);
 
-					// Close the TextReader
+					// Close the stream
 					reader.Close();
 				}
 			}

@@ -1560,12 +1560,11 @@ namespace Syberix.Composer.Ubl2
 		/// </summary>
 		public void Read(string fileName)
 		{
-		    // The file is read through a StreamReader. Its encoding is detected from a byte order
-		    // mark, with UTF-8 as the fallback.
+		    // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
 		    try
 			{
 				var reader = new XmlSerializer(typeof(Syberix.Ubl2.OrderResponseSimple.OrderResponseSimple));
-				using (TextReader file = new StreamReader(fileName))
+				using (Stream file = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 				{
 					Syberix.Ubl2.OrderResponseSimple.OrderResponseSimple innerObject = (Syberix.Ubl2.OrderResponseSimple.OrderResponseSimple)reader.Deserialize(file);
 					// Merged into the current state like SetDocument: lists grow and absent fields

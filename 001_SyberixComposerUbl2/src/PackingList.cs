@@ -1110,8 +1110,8 @@ namespace Syberix.Composer.Ubl2
 			try
 			{
 				XmlSerializer serializer = new XmlSerializer(typeof(InnerBase.PackingList));
-				// StreamReader detects a byte order mark and otherwise decodes as UTF-8.
-				using (TextReader reader = new StreamReader(fileName))
+				// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+				using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 				{
                     InnerBase.PackingList innerDocument = (InnerBase.PackingList)serializer.Deserialize(reader);
 

@@ -1189,9 +1189,8 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(Syberix.Ubl2.ReceiptAdvice.ReceiptAdvice));
-                // StreamReader picks the encoding from a byte order mark and otherwise assumes
-                // UTF-8.
-                using (TextReader textReader = new StreamReader(fileName))
+                // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     Syberix.Ubl2.ReceiptAdvice.ReceiptAdvice loadedObject = (Syberix.Ubl2.ReceiptAdvice.ReceiptAdvice)xmlSerializer.Deserialize(textReader);
                     this.SetOuterClass(loadedObject);

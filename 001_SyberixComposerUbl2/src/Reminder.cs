@@ -2535,7 +2535,7 @@ namespace Syberix.Composer.Ubl2
 
 			// The using block closes the reader on every path. The explicit Close inside it only
 			// adds an earlier close on success.
-			using (System.IO.TextReader r = new System.IO.StreamReader(fileName))
+			using (System.IO.Stream r = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
 			{
 				Syberix.Ubl2.Reminder.Reminder innerObject = (Syberix.Ubl2.Reminder.Reminder)xmlSerializer.Deserialize(r);
 				this.SetOuterClass(innerObject);

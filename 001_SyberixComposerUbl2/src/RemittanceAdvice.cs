@@ -1788,7 +1788,7 @@ namespace Syberix.Composer.Ubl2
         }
 
         /// <summary>
-        /// StreamReader detects the encoding from a byte order mark and otherwise reads as UTF-8.
+        /// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
         /// Results are merged through SetOuterClass like SetDocument.
         /// </summary>
         public void Read(string fileName)
@@ -1798,7 +1798,7 @@ namespace Syberix.Composer.Ubl2
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl2.RemittanceAdvice.RemittanceAdvice));
 
-                using (TextReader reader = new StreamReader(fileName))
+                using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     Syberix.Ubl2.RemittanceAdvice.RemittanceAdvice doc = (Syberix.Ubl2.RemittanceAdvice.RemittanceAdvice)serializer.Deserialize(reader);
                     SetOuterClass(doc);

@@ -1955,7 +1955,7 @@ namespace Syberix.Composer.Ubl2
         }
 
         /// <summary>
-        /// StreamReader picks the encoding from a byte order mark and otherwise uses UTF-8. The
+        /// The encoding comes from a byte order mark or the XML declaration, else UTF-8. The
         /// content is merged like SetDocument, so reading into a used instance appends to its
         /// lists.
         /// </summary>
@@ -1964,7 +1964,7 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 XmlSerializer xmlSer = new XmlSerializer(typeof(SelfBilledCreditNoteDocument));
-                using (TextReader reader = new StreamReader(fileName))
+                using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     SelfBilledCreditNoteDocument selfBilledCreditNoteType = (SelfBilledCreditNoteDocument)xmlSer.Deserialize(reader);
                     SetOuterClass(selfBilledCreditNoteType);

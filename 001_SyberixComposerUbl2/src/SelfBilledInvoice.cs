@@ -2911,7 +2911,7 @@ namespace Syberix.Composer.Ubl2
         }
 
         /// <summary>
-        /// StreamReader uses a byte order mark if the file has one and reads UTF-8 otherwise.
+        /// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
         /// </summary>
         public void Read(string fileName)
         {
@@ -2919,7 +2919,7 @@ namespace Syberix.Composer.Ubl2
             {
                 XmlSerializer ser = new XmlSerializer(typeof(Syberix.Ubl2.SelfBilledInvoice.SelfBilledInvoice));
 
-                using (TextReader textReader = new StreamReader(fileName))
+                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     Syberix.Ubl2.SelfBilledInvoice.SelfBilledInvoice doc = (Syberix.Ubl2.SelfBilledInvoice.SelfBilledInvoice)ser.Deserialize(textReader);
 

@@ -1620,15 +1620,15 @@ namespace Syberix.Composer.Ubl2
 		}
 
 		/// <summary>
-		/// Reads a file and merges it into this statement like SetDocument. StreamReader detects a
-		/// byte-order mark and otherwise assumes UTF-8.
+		/// Reads a file and merges it into this statement like SetDocument.
+		/// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
 		/// </summary>
 		public void Read(string fileName)
 		{
                 try
                 {
 				XmlSerializer serializer = new XmlSerializer(typeof (Syberix.Ubl2.Statement.Statement));
-				using (TextReader reader = new StreamReader(fileName))
+				using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
 				{
 					Syberix.Ubl2.Statement.Statement innerObject = (Syberix.Ubl2.Statement.Statement) serializer.Deserialize(reader);
 					SetOuterClass(innerObject);

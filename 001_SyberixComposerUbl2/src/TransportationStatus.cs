@@ -1291,9 +1291,8 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 var xmlSerializer = new XmlSerializer(typeof(Syberix.Ubl2.TransportationStatus.TransportationStatus));
-                // StreamReader detects a byte order mark and otherwise reads as UTF-8; it does not
-                // use the encoding named in the XML declaration.
-                using (TextReader reader = new StreamReader(fileName))
+                // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+                using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     var outerObject = (Syberix.Ubl2.TransportationStatus.TransportationStatus)xmlSerializer.Deserialize(reader);
                     // As with SetDocument, list contents read from the file are appended to

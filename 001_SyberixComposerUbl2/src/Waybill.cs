@@ -1548,10 +1548,8 @@ namespace Syberix.Composer.Ubl2
             {
                 // Deseserialize from disk.
                 XmlSerializer s = new XmlSerializer(typeof(Syberix.Ubl2.Waybill.Waybill));
-                // StreamReader decodes using the byte-order mark when present and UTF-8 otherwise.
-                // A declaration naming another encoding without a matching mark is not used for
-                // decoding.
-                using (TextReader textReader = new StreamReader(fileName))
+                // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
+                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     Syberix.Ubl2.Waybill.Waybill innerObject = (Syberix.Ubl2.Waybill.Waybill)s.Deserialize(textReader);
 
