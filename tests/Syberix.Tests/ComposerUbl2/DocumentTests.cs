@@ -264,5 +264,33 @@ namespace Syberix.Tests.ComposerUbl2
             }
             Assert.True(changed.Count == 0, string.Join(", ", changed));
         }
+
+        [Fact]
+        public void EveryDocumentType_ReadsBackAFileWrittenInAnUpperCaseEncodingName()
+        {
+            var file = Path.GetTempFileName();
+            try
+            {
+                using (new Licensed())
+                {
+                    foreach (var name in DocumentTypes)
+                    {
+                        var type = typeof(Invoice).Assembly.GetType("Syberix.Composer.Ubl2." + name, true);
+                        var written = Activator.CreateInstance(type);
+                        type.GetProperty("ID").SetValue(written, new Identifier { Value = "Øl-" + name });
+                        type.GetMethod("SetOutputEncoding").Invoke(written, new object[] { "ISO-8859-1" });
+                        type.GetMethod("Write").Invoke(written, new object[] { file });
+
+                        var read = Activator.CreateInstance(type);
+                        type.GetMethod("Read").Invoke(read, new object[] { file });
+                        Assert.Equal("Øl-" + name, ((Identifier)type.GetProperty("ID").GetValue(read)).Value);
+                    }
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 }

@@ -188,6 +188,10 @@ namespace Syberix.Tests.Ubl2
             withLines.MakeSchemaCompliant();
             Assert.Equal(new[] { "1", "2" }, withLines.InvoiceLineCollection.Cast<InvoiceLine>().Select(l => l.ID.MixedValue));
             Assert.All(withLines.InvoiceLineCollection.Cast<InvoiceLine>(), l => Assert.NotNull(l.__LineExtensionAmount));
+
+            var change = new Syberix.Ubl2.OrderChange.OrderChangeType();
+            change.MakeSchemaCompliant();
+            Assert.Equal(new[] { CbcX + "ID", CbcX + "IssueDate", CbcX + "SequenceNumberID" }, Write(change).Root.Elements().Take(3).Select(e => e.Name));
         }
 
         [Fact]
