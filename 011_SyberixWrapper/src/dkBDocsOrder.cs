@@ -47,10 +47,8 @@ namespace SyberixWrapper
                 OrderNote = order.NoteList.Count > 0 ? order.NoteList[0].Value : "";
                 if (order.IssueDateSet)
                     IssueDateSecFromEpoch = dkDates.EpochSeconds(order.IssueTimeSet ? order.IssueDate.Add(order.IssueTime.TimeOfDay) : order.IssueDate);
-                if (order.BuyerCustomerPartySet && order.BuyerCustomerParty.PartySet)
-                    Buyer = dkBuyer.FromUbl(order.BuyerCustomerParty.Party);
-                if (order.SellerSupplierPartySet && order.SellerSupplierParty.PartySet)
-                    Seller = dkSeller.FromUbl(order.SellerSupplierParty.Party);
+                Buyer = order.BuyerCustomerPartySet && order.BuyerCustomerParty.PartySet ? dkBuyer.FromUbl(order.BuyerCustomerParty.Party) : null;
+                Seller = order.SellerSupplierPartySet && order.SellerSupplierParty.PartySet ? dkSeller.FromUbl(order.SellerSupplierParty.Party) : null;
                 if (order.DeliveryList.Count > 0)
                     Delivery = new dkDelivery { Location = dkDeliveryLocation.FromUbl(order.DeliveryList[0]) };
             }

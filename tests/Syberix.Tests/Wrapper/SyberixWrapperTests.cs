@@ -245,6 +245,12 @@ namespace Syberix.Tests.Wrapper
             Assert.Equal(250, line.GetPriceAmount());
             Assert.Equal("Blue widget", line.GetItemDesc());
             Assert.Equal("5701234567891", line.GetStandardItemId());
+
+            // A second order read into the same object, without parties, gives none.
+            using (new Licensed())
+                ((dkBDocsOrder)order).SetFromUBL("<Order xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:Order-2\" " + Ns + "><cbc:ID>ORD-4</cbc:ID><cbc:IssueDate>2024-03-02</cbc:IssueDate></Order>");
+            Assert.Null(order.GetBuyer());
+            Assert.Null(order.GetSeller());
         }
 
         [Fact]
