@@ -1641,6 +1641,20 @@ namespace Syberix.Composer.Ubl21.Components
                 ((CreditNoteLine)_subCreditNoteLineList[i]).SetInnerClass(subCreditNoteLineInner);
                 innerObject.SubCreditNoteLineCollection.Add(subCreditNoteLineInner);
             }
+            if(_itemPriceExtensionAmountSet || GetItemPriceExtensionTaxTotalCount() > 0)
+            {
+                if(_itemPriceExtensionAmountSet)
+                {
+                    ((Amount) _itemPriceExtensionAmount).SetInnerClass(innerObject.ItemPriceExtension.Amount);
+                }
+                innerObject.ItemPriceExtension.TaxTotalCollection.Clear();
+                for(Int32 i = 0; i < GetItemPriceExtensionTaxTotalCount(); i++)
+                {
+                    Aggregates.TaxTotal taxTotalInner = new Aggregates.TaxTotal();
+                    ((TaxTotal)_itemPriceExtensionTaxTotalList[i]).SetInnerClass(taxTotalInner);
+                    innerObject.ItemPriceExtension.TaxTotalCollection.Add(taxTotalInner);
+                }
+            }
         }
         
         /// <summary>
@@ -1787,8 +1801,18 @@ namespace Syberix.Composer.Ubl21.Components
                 var n = new CreditNoteLine();
                 component.AddSubCreditNoteLine(n.SetOuterClass(subCreditNoteLineInner));
             }
-            // ItemPriceExtensionAmount and its tax totals are not read from the model here, so
-            // they stay unset on the returned component.
+            if(innerObject.__ItemPriceExtension != null)
+            {
+                if(innerObject.__ItemPriceExtension.__Amount != null)
+                {
+                    component.ItemPriceExtensionAmount = ((Amount) component.ItemPriceExtensionAmount).SetOuterClass(innerObject.__ItemPriceExtension.__Amount);
+                }
+                foreach(Aggregates.TaxTotal taxTotalInner in innerObject.__ItemPriceExtension.__TaxTotalCollection)
+                {
+                    var n = new TaxTotal();
+                    component.AddItemPriceExtensionTaxTotal(n.SetOuterClass(taxTotalInner));
+                }
+            }
             return component;
         }
 
@@ -1919,8 +1943,6 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 component._subCreditNoteLineList.Add((CreditNoteLine) subCreditNoteLineInner.Clone());
             }
-            // Unlike SetInnerClass and SetOuterClass, Clone does carry the item price extension
-            // amount and its tax totals.
             if(_itemPriceExtensionAmountSet)
             {
                 component.ItemPriceExtensionAmount = ((Amount) _itemPriceExtensionAmount).Clone();

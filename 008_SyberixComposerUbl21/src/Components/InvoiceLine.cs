@@ -975,6 +975,20 @@ namespace Syberix.Composer.Ubl21.Components
                 ((InvoiceLine)_subInvoiceLineList[x]).SetInnerClass(tmp);
                 innerObject.SubInvoiceLineCollection.Add(tmp);
             }
+            if (_itemPriceExtensionAmountSet || GetItemPriceExtensionTaxTotalCount() > 0)
+            {
+                if (_itemPriceExtensionAmountSet)
+                {
+                    ((Amount)_itemPriceExtensionAmount).SetInnerClass(innerObject.ItemPriceExtension.Amount);
+                }
+                innerObject.ItemPriceExtension.TaxTotalCollection.Clear();
+                for (int x = 0; x < GetItemPriceExtensionTaxTotalCount(); x++)
+                {
+                    Syberix.Ubl21.Common.AggregateComponents.TaxTotal tmp = new Syberix.Ubl21.Common.AggregateComponents.TaxTotal();
+                    ((TaxTotal)_itemPriceExtensionTaxTotalList[x]).SetInnerClass(tmp);
+                    innerObject.ItemPriceExtension.TaxTotalCollection.Add(tmp);
+                }
+            }
         }
 
         /// <summary>
@@ -1113,6 +1127,18 @@ namespace Syberix.Composer.Ubl21.Components
                 // Recursion: each sub-line converts its own sub-lines the same way.
                 InvoiceLine newTmp = new InvoiceLine();
                 outerObject.AddSubInvoiceLine(newTmp.SetOuterClass(tmp));
+            }
+            if (innerObject.__ItemPriceExtension != null)
+            {
+                if (innerObject.__ItemPriceExtension.__Amount != null)
+                {
+                    outerObject.ItemPriceExtensionAmount = ((Amount)outerObject.ItemPriceExtensionAmount).SetOuterClass(innerObject.__ItemPriceExtension.__Amount);
+                }
+                foreach (Syberix.Ubl21.Common.AggregateComponents.TaxTotal tmp in innerObject.__ItemPriceExtension.__TaxTotalCollection)
+                {
+                    TaxTotal newTmp = new TaxTotal();
+                    outerObject.AddItemPriceExtensionTaxTotal(newTmp.SetOuterClass(tmp));
+                }
             }
             return outerObject;
         }

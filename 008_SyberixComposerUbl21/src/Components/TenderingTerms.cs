@@ -2281,6 +2281,35 @@ namespace Syberix.Composer.Ubl21.Components
                 retObj.ContractAcceptancePeriod = ((Period)retObj.ContractAcceptancePeriod).SetOuterClass(innerObject.__ContractAcceptancePeriod);
             }
 
+            if (innerObject.__AppealTerms != null)
+            {
+                foreach (Syberix.Ubl21.Common.BasicComponents.Description itemDescription in innerObject.__AppealTerms.__DescriptionCollection)
+                {
+                    var item = new Text();
+                    retObj.AddAppealTermsDescription(item.SetOuterClass(itemDescription));
+                }
+
+                if (innerObject.__AppealTerms.__PresentationPeriod != null)
+                {
+                    retObj.AppealTermsPresentationPeriod = ((Period)retObj.AppealTermsPresentationPeriod).SetOuterClass(innerObject.__AppealTerms.__PresentationPeriod);
+                }
+
+                if (innerObject.__AppealTerms.__AppealInformationParty != null)
+                {
+                    retObj.AppealTermsAppealInformationParty = ((Party)retObj.AppealTermsAppealInformationParty).SetOuterClass(innerObject.__AppealTerms.__AppealInformationParty);
+                }
+
+                if (innerObject.__AppealTerms.__AppealReceiverParty != null)
+                {
+                    retObj.AppealTermsAppealReceiverParty = ((Party)retObj.AppealTermsAppealReceiverParty).SetOuterClass(innerObject.__AppealTerms.__AppealReceiverParty);
+                }
+
+                if (innerObject.__AppealTerms.__MediationParty != null)
+                {
+                    retObj.AppealTermsMediationParty = ((Party)retObj.AppealTermsMediationParty).SetOuterClass(innerObject.__AppealTerms.__MediationParty);
+                }
+            }
+
             for (var i = 0; i < innerObject.__LanguageCollection.Count; i++)
             {
                 var objectLanguage = (Syberix.Ubl21.Common.AggregateComponents.Language)innerObject.__LanguageCollection[i];
