@@ -41,10 +41,9 @@ namespace Syberix.Composer.Ubl21.Components {
                 return _id;
             }
             set {
-                // A null value still counts as set; SetInnerClass would then cast and call on
-                // null.
+                // Assigning null clears the flag.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -68,7 +67,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _supplyChainActivityTypeCode = value;
-                _supplyChainActivityTypeCodeSet = true;
+                _supplyChainActivityTypeCodeSet = value != null;
             }
         }
 
@@ -88,7 +87,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
 
@@ -108,7 +107,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -128,7 +127,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _activityPeriod = value;
-                _activityPeriodSet = true;
+                _activityPeriodSet = value != null;
             }
         }
 
@@ -148,7 +147,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _activityOriginLocation = value;
-                _activityOriginLocationSet = true;
+                _activityOriginLocationSet = value != null;
             }
         }
 
@@ -168,7 +167,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _activityFinalLocation = value;
-                _activityFinalLocationSet = true;
+                _activityFinalLocationSet = value != null;
             }
         }
 

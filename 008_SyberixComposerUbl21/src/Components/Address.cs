@@ -98,9 +98,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning any value, null included, flags the field as set.
+                // Assigning any value other than null flags the field as set.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -139,7 +139,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _addressTypeCode = value;
-                _addressTypeCodeSet = true;
+                _addressTypeCodeSet = value != null;
             }
         }
 
@@ -169,7 +169,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _addressFormatCode = value;
-                _addressFormatCodeSet = true;
+                _addressFormatCodeSet = value != null;
             }
         }
 
@@ -199,7 +199,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _postbox = value;
-                _PostboxSet = true;
+                _PostboxSet = value != null;
             }
         }
 
@@ -229,7 +229,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _floor = value;
-                _floorSet = true;
+                _floorSet = value != null;
             }
         }
 
@@ -259,7 +259,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _room = value;
-                _roomSet = true;
+                _roomSet = value != null;
             }
         }
 
@@ -289,7 +289,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _streetName = value;
-                _streetNameSet = true;
+                _streetNameSet = value != null;
             }
         }
 
@@ -319,7 +319,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _additionalStreetName = value;
-                _additionalStreetNameSet = true;
+                _additionalStreetNameSet = value != null;
             }
         }
 
@@ -349,7 +349,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _blockName = value;
-                _blockNameSet = true;
+                _blockNameSet = value != null;
             }
         }
 
@@ -379,7 +379,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _buildingName = value;
-                _buildingNameSet = true;
+                _buildingNameSet = value != null;
             }
         }
 
@@ -409,7 +409,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _buildingNumber = value;
-                _buildingNumberSet = true;
+                _buildingNumberSet = value != null;
             }
         }
 
@@ -439,7 +439,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _inhouseMail = value;
-                _inhouseMailSet = true;
+                _inhouseMailSet = value != null;
             }
         }
 
@@ -469,7 +469,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _department = value;
-                _departmentSet = true;
+                _departmentSet = value != null;
             }
         }
 
@@ -499,7 +499,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _markAttention = value;
-                _markAttentionSet = true;
+                _markAttentionSet = value != null;
             }
         }
 
@@ -529,7 +529,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _markCare = value;
-                _markCareSet = true;
+                _markCareSet = value != null;
             }
         }
 
@@ -559,7 +559,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _plotIdentification = value;
-                _plotIdentificationSet = true;
+                _plotIdentificationSet = value != null;
             }
         }
 
@@ -589,7 +589,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _citySubdivisionName = value;
-                _citySubdivisionNameSet = true;
+                _citySubdivisionNameSet = value != null;
             }
         }
 
@@ -619,7 +619,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _cityName = value;
-                _cityNameSet = true;
+                _cityNameSet = value != null;
             }
         }
 
@@ -649,7 +649,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _postalZone = value;
-                _postalZoneSet = true;
+                _postalZoneSet = value != null;
             }
         }
 
@@ -679,7 +679,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _countrySubentity = value;
-                _countrySubentitySet = true;
+                _countrySubentitySet = value != null;
             }
         }
 
@@ -709,7 +709,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _countrySubentityCode = value;
-                _countrySubentityCodeSet = true;
+                _countrySubentityCodeSet = value != null;
             }
         }
 
@@ -739,7 +739,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _region = value;
-                _regionSet = true;
+                _regionSet = value != null;
             }
         }
 
@@ -769,7 +769,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _district = value;
-                _districtSet = true;
+                _districtSet = value != null;
             }
         }
 
@@ -799,7 +799,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _timezoneOffset = value;
-                _timezoneOffsetSet = true;
+                _timezoneOffsetSet = value != null;
             }
         }
 
@@ -876,7 +876,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _country = value;
-                _countrySet = true;
+                _countrySet = value != null;
             }
         }
 

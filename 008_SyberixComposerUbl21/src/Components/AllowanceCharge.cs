@@ -88,10 +88,10 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still marks the field as set. The next read replaces the null
-                // with a new empty Identifier, so the getter never returns null.
+                // Assigning null clears the flag. The next read replaces the null with a new empty
+                // Identifier, so the getter never returns null.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         /// <summary>
@@ -167,7 +167,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _allowanceChargeReasonCode = value;
-                _allowanceChargeReasonCodeSet = true;
+                _allowanceChargeReasonCodeSet = value != null;
             }
         }
         /// <summary>
@@ -466,7 +466,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _amount = value;
-                _amountSet = true;
+                _amountSet = value != null;
             }
         }
         /// <summary>
@@ -503,7 +503,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _baseAmount = value;
-                _baseAmountSet = true;
+                _baseAmountSet = value != null;
             }
         }
         /// <summary>
@@ -540,7 +540,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
         /// <summary>
@@ -577,7 +577,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
         /// <summary>
@@ -614,7 +614,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _perUnitAmount = value;
-                _perUnitAmountSet = true;
+                _perUnitAmountSet = value != null;
             }
         }
         /// <summary>
@@ -710,7 +710,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _taxTotal = value;
-                _taxTotalSet = true;
+                _taxTotalSet = value != null;
             }
         }
         /// <summary>
@@ -918,8 +918,6 @@ namespace Syberix.Composer.Ubl21.Components
         internal AllowanceCharge Clone()
         {
             AllowanceCharge newComposer = new AllowanceCharge();
-            // The null check is skipped. If ID was set to null and never read back, the flag is
-            // true and this call throws.
             if (_idSet) newComposer.ID = ((Identifier)_id).Clone();
             if (_chargeIndicatorSet) newComposer.ChargeIndicator = _chargeIndicator;
             if (_allowanceChargeReasonCodeSet) newComposer.AllowanceChargeReasonCode = ((AllowanceChargeReasonCode)_allowanceChargeReasonCode).Clone();

@@ -33,10 +33,9 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set
 			{
-			  // Assigning null still sets the flag. SetInnerClass and Clone would then cast and
-			  // dereference null.
+			  // Assigning null clears the flag.
 			  _embeddedDocumentBinaryObject = value;
-			  _embeddedDocumentBinaryObjectSet = true;
+			  _embeddedDocumentBinaryObjectSet = value != null;
 			}
 		}
 		public bool EmbeddedDocumentBinaryObjectSet
@@ -69,7 +68,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 			  _externalReference = value;
-			  _externalReferenceSet = true;
+			  _externalReferenceSet = value != null;
 			}
 		}
 		public bool ExternalReferenceSet

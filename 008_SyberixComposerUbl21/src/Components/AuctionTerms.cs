@@ -212,7 +212,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 			  _auctionURI = value;
-			  _auctionURISet = true;
+			  _auctionURISet = value != null;
 			}
 		}
 		public bool AuctionURISet

@@ -113,7 +113,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -148,7 +148,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _awardingCriterionTypeCode = value;
-                _awardingCriterionTypeCodeSet = true;
+                _awardingCriterionTypeCodeSet = value != null;
             }
         }
 
@@ -419,7 +419,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _calculationExpressionCode = value;
-                _calculationExpressionCodeSet = true;
+                _calculationExpressionCodeSet = value != null;
             }
         }
 
@@ -453,7 +453,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _minimumQuantity = value;
-                _minimumQuantitySet = true;
+                _minimumQuantitySet = value != null;
             }
         }
 
@@ -485,7 +485,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _maximumQuantity = value;
-                _maximumQuantitySet = true;
+                _maximumQuantitySet = value != null;
             }
         }
 
@@ -517,7 +517,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _minimumAmount = value;
-                _minimumAmountSet = true;
+                _minimumAmountSet = value != null;
             }
         }
 
@@ -549,7 +549,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _maximumAmount = value;
-                _maximumAmountSet = true;
+                _maximumAmountSet = value != null;
             }
         }
 

@@ -52,7 +52,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -90,7 +90,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _awardingCriterionID = value;
-                _awardingCriterionIDSet = true;
+                _awardingCriterionIDSet = value != null;
             }
         }
 
@@ -245,7 +245,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
 
@@ -283,7 +283,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _amount = value;
-                _amountSet = true;
+                _amountSet = value != null;
             }
         }
 

@@ -78,10 +78,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still raises the flag; SetInnerClass and Clone then cast and call
-                // on the null field and fail.
+                // Assigning null clears the flag.
                 this._invoiceDocumentRef = value;
-                this._invoiceDocumentRefSet = true;
+                this._invoiceDocumentRefSet = value != null;
             }
         }
 
@@ -122,7 +121,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._selfBilledInvoiceDocumentRef = value;
-                this._selfBilledInvoiceDocumentRefSet = true;
+                this._selfBilledInvoiceDocumentRefSet = value != null;
             }
         }
 
@@ -161,7 +160,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._creditNoteDocumentRef = value;
-                this._creditNoteDocumentRefSet = true;
+                this._creditNoteDocumentRefSet = value != null;
             }
         }
 
@@ -200,7 +199,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._selfBilledCreditNoteDocumentRef = value;
-                this._selfBilledCreditNoteDocumentRefSet = true;
+                this._selfBilledCreditNoteDocumentRefSet = value != null;
             }
         }
 
@@ -239,7 +238,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._debitNoteDocumentRef = value;
-                this._debitNoteDocumentRefSet = true;
+                this._debitNoteDocumentRefSet = value != null;
             }
         }
 
@@ -278,7 +277,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._reminderDocumentRef = value;
-                this._reminderDocumentRefSet = true;
+                this._reminderDocumentRefSet = value != null;
             }
         }
 
@@ -317,7 +316,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._additionalDocumentRef = value;
-                this._additionalDocumentRefSet = true;
+                this._additionalDocumentRefSet = value != null;
             }
         }
 

@@ -51,7 +51,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._id = value;
-				this._idSet = true;
+				this._idSet = value != null;
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._amount = value;
-				this._amountSet = true;
+				this._amountSet = value != null;
 			}
 		}
 

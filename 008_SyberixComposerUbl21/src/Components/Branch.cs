@@ -53,7 +53,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._id = value;
-				this._idSet = true;
+				this._idSet = value != null;
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._name = value;
-				this._nameSet = true;
+				this._nameSet = value != null;
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
                 this._financialInstitution = value;
-				this._financialInstitutionSet = true;
+				this._financialInstitutionSet = value != null;
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
                 this._address = value;
-				this._addressSet = true;
+				this._addressSet = value != null;
 			}
 		}
 

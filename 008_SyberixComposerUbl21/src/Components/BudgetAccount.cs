@@ -59,7 +59,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._id = value;
-				this._idSet = true;
+				this._idSet = value != null;
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._requiredClassificationScheme = value;
-				this._requiredClassificationSchemeSet = true;
+				this._requiredClassificationSchemeSet = value != null;
 			}
 		}
 

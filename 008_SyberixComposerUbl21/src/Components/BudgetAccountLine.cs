@@ -35,12 +35,11 @@ namespace Syberix.Composer.Ubl21.Components
                 _idSet = true;
                 return _id;
             }
-            // Assigning null still sets the flag, so SetInnerClass would later cast and call on
-            // null and throw.
+            // Assigning null clears the flag.
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -79,7 +78,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _totalAmount = value;
-                _totalAmountSet = true;
+                _totalAmountSet = value != null;
             }
         }
 

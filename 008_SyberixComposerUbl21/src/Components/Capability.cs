@@ -35,12 +35,11 @@ namespace Syberix.Composer.Ubl21.Components
                 _capabilityTypeCodeSet = true;
                 return _capabilityTypeCode;
             }
-            // A null value still sets the flag, and SetInnerClass would then fail on the cast
-            // call.
+            // Assigning null clears the flag.
             set
             {
                 _capabilityTypeCode = value;
-                _capabilityTypeCodeSet = true;
+                _capabilityTypeCodeSet = value != null;
             }
         }
 
@@ -127,7 +126,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _valueAmount = value;
-                _valueAmountSet = true;
+                _valueAmountSet = value != null;
             }
         }
 
@@ -163,7 +162,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _valueQuantity = value;
-                _valueQuantitySet = true;
+                _valueQuantitySet = value != null;
             }
         }
 
@@ -243,7 +242,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _validityPeriod = value;
-                _validityPeriodSet = true;
+                _validityPeriodSet = value != null;
             }
         }
 

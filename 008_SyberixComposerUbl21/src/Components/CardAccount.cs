@@ -33,11 +33,11 @@ namespace Syberix.Composer.Ubl21.Components
                 _primaryAccountNumberIDSet = true;
                 return _primaryAccountNumberID;
             }
-            // Null still sets the flag and would make SetInnerClass throw.
+            // Assigning null clears the flag.
             set
             {
                 _primaryAccountNumberID = value;
-                _primaryAccountNumberIDSet = true;
+                _primaryAccountNumberIDSet = value != null;
             }
         }
 
@@ -72,7 +72,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _networkID = value;
-                _networkIDSet = true;
+                _networkIDSet = value != null;
             }
         }
 
@@ -104,7 +104,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _cardTypeCode = value;
-                _cardTypeCodeSet = true;
+                _cardTypeCodeSet = value != null;
             }
         }
 
@@ -203,7 +203,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _issuerID = value;
-                _issuerIDSet = true;
+                _issuerIDSet = value != null;
             }
         }
 
@@ -235,7 +235,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _issueNumberID = value;
-                _issueNumberIDSet = true;
+                _issueNumberIDSet = value != null;
             }
         }
 
@@ -270,7 +270,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _cv2id = value;
-                _cv2idSet = true;
+                _cv2idSet = value != null;
             }
         }
 
@@ -308,7 +308,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _cardChipCode = value;
-                _cardChipCodeSet = true;
+                _cardChipCodeSet = value != null;
             }
         }
 
@@ -340,7 +340,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _chipApplicationID = value;
-                _chipApplicationIDSet = true;
+                _chipApplicationIDSet = value != null;
             }
         }
 
@@ -375,7 +375,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _holderName = value;
-                _holderNameSet = true;
+                _holderNameSet = value != null;
             }
         }
 

@@ -43,12 +43,11 @@ namespace Syberix.Composer.Ubl21.Components
                 return _id;
             }
 
-            // Assigning null still marks the part as set, and the null then reaches the
-            // cast-and-call in SetInnerClass or Clone.
+            // Assigning null clears the flag.
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -83,7 +82,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _contractorCustomerParty = value;
-                _contractorCustomerPartySet = true;
+                _contractorCustomerPartySet = value != null;
             }
         }
 
@@ -114,7 +113,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -145,7 +144,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _item = value;
-                _itemSet = true;
+                _itemSet = value != null;
             }
         }
 

@@ -128,12 +128,11 @@ namespace Syberix.Composer.Ubl21.Components
                 this._idSet = true;
                 return (IIdentifier)this._id;
             }
-            // Assigning null still sets the flag. SetInnerClass and Clone then cast the null field
-            // and call into it, so a null assignment needs a later Reset before either runs.
+            // Assigning null clears the flag.
             set
             {
                 this._id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
         public Boolean IDSet
@@ -167,7 +166,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._actionCode = value;
-                this._actionCodeSet = true;
+                this._actionCodeSet = value != null;
             }
         }
         public Boolean ActionCodeSet
@@ -197,7 +196,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._lifeCycleStatusCode = value;
-                this._lifeCycleStatusCodeSet = true;
+                this._lifeCycleStatusCodeSet = value != null;
             }
         }
 
@@ -228,7 +227,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._contractSubdivision = value;
-                this._contractSubdivisionSet = true;
+                this._contractSubdivisionSet = value != null;
             }
         }
         public Boolean ContractSubdivisionSet
@@ -326,7 +325,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._orderableUnit = value;
-                this._orderableUnitSet = true;
+                this._orderableUnitSet = value != null;
             }
         }
         public Boolean OrderableUnitSet
@@ -356,7 +355,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._contentUnitQuantity = value;
-                this._contentUnitQuantitySet = true;
+                this._contentUnitQuantitySet = value != null;
             }
         }
         public Boolean ContentUnitQuantitySet
@@ -440,7 +439,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._minimumOrderQuantity = value;
-                this._minimumOrderQuantitySet = true;
+                this._minimumOrderQuantitySet = value != null;
             }
         }
         public Boolean MinimumOrderQuantitySet
@@ -470,7 +469,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._maximumOrderQuantity = value;
-                this._maximumOrderQuantitySet = true;
+                this._maximumOrderQuantitySet = value != null;
             }
         }
         public Boolean MaximumOrderQuantitySet
@@ -531,7 +530,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._packLevelCode = value;
-                this._packLevelCodeSet = true;
+                this._packLevelCodeSet = value != null;
             }
         }
         public Boolean PackLevelCodeSet
@@ -561,7 +560,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._contractorCustomerParty = value;
-                this._contractorCustomerPartySet = true;
+                this._contractorCustomerPartySet = value != null;
             }
         }
         public Boolean ContractorCustomerPartySet
@@ -591,7 +590,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._sellerSupplierParty = value;
-                this._sellerSupplierPartySet = true;
+                this._sellerSupplierPartySet = value != null;
             }
         }
         public Boolean SellerSupplierPartySet
@@ -621,7 +620,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._warrantyParty = value;
-                this._warrantyPartySet = true;
+                this._warrantyPartySet = value != null;
             }
         }
         public Boolean WarrantyPartySet
@@ -650,7 +649,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._warrantyValidityPeriod = value;
-                this._warrantyValidityPeriodSet = true;
+                this._warrantyValidityPeriodSet = value != null;
             }
         }
         public Boolean WarrantyValidityPeriodSet
@@ -680,7 +679,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._lineValidityPeriod = value;
-                this._lineValidityPeriodSet = true;
+                this._lineValidityPeriodSet = value != null;
             }
         }
         public Boolean LineValidityPeriodSet
@@ -988,7 +987,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._item = value;
-                this._itemSet = true;
+                this._itemSet = value != null;
             }
         }
         public Boolean ItemSet
@@ -1049,7 +1048,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._callForTendersLineReference = value;
-                this._callForTendersLineReferenceSet = true;
+                this._callForTendersLineReferenceSet = value != null;
             }
         }
         public Boolean CallForTendersLineReferenceSet
@@ -1079,7 +1078,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._callForTendersDocumentRef = value;
-                this._callForTendersDocumentRefSet = true;
+                this._callForTendersDocumentRefSet = value != null;
             }
         }
         public Boolean CallForTendersDocumentRefSet

@@ -46,7 +46,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -83,7 +83,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _contractorCustomerParty = value;
-                _contractorCustomerPartySet = true;
+                _contractorCustomerPartySet = value != null;
             }
         }
 
@@ -116,7 +116,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 

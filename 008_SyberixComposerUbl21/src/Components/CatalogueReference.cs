@@ -48,7 +48,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -81,7 +81,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -304,7 +304,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _versionID = value;
-                _versionIDSet = true;
+                _versionIDSet = value != null;
             }
         }
 
@@ -337,7 +337,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _previousVersionID = value;
-                _previousVersionIDSet = true;
+                _previousVersionIDSet = value != null;
             }
         }
 

@@ -44,7 +44,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -79,7 +79,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _contractSubdivision = value;
-                _contractSubdivisionSet = true;
+                _contractSubdivisionSet = value != null;
             }
         }
 
@@ -154,7 +154,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _lineValidityPeriod = value;
-                _lineValidityPeriodSet = true;
+                _lineValidityPeriodSet = value != null;
             }
         }
 
@@ -227,7 +227,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _item = value;
-                _itemSet = true;
+                _itemSet = value != null;
             }
         }
 

@@ -52,7 +52,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -87,7 +87,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _certificateTypeCode = value;
-                _certificateTypeCodeSet = true;
+                _certificateTypeCodeSet = value != null;
             }
         }
 
@@ -115,7 +115,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _certificateType = value;
-                _certificateTypeSet = true;
+                _certificateTypeSet = value != null;
             }
         }
 
@@ -182,7 +182,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _issuerParty = value;
-                _issuerPartySet = true;
+                _issuerPartySet = value != null;
             }
         }
 

@@ -71,10 +71,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still sets the flag, and a later SetInnerClass or Clone would
-                // then cast and use the null value.
+                // Assigning null clears the flag.
                 _referenceID = value;
-                _referenceIDSet = true;
+                _referenceIDSet = value != null;
             }
         }
 
@@ -109,7 +108,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _certificateType = value;
-                _certificateTypeSet = true;
+                _certificateTypeSet = value != null;
             }
         }
 
@@ -140,7 +139,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _applicationStatusCode = value;
-                _applicationStatusCodeSet = true;
+                _applicationStatusCodeSet = value != null;
             }
         }
 
@@ -171,7 +170,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _originalJobID = value;
-                _originalJobIDSet = true;
+                _originalJobIDSet = value != null;
             }
         }
 
@@ -202,7 +201,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _previousJobID = value;
-                _previousJobIDSet = true;
+                _previousJobIDSet = value != null;
             }
         }
 
@@ -280,7 +279,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _shipment = value;
-                _shipmentSet = true;
+                _shipmentSet = value != null;
             }
         }
 
@@ -348,7 +347,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _preparationParty = value;
-                _preparationPartySet = true;
+                _preparationPartySet = value != null;
             }
         }
 
@@ -379,7 +378,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _issuerParty = value;
-                _issuerPartySet = true;
+                _issuerPartySet = value != null;
             }
         }
 
@@ -410,7 +409,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _exporterParty = value;
-                _exporterPartySet = true;
+                _exporterPartySet = value != null;
             }
         }
 
@@ -441,7 +440,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _importerParty = value;
-                _importerPartySet = true;
+                _importerPartySet = value != null;
             }
         }
 
@@ -472,7 +471,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _issuingCountry = value;
-                _issuingCountrySet = true;
+                _issuingCountrySet = value != null;
             }
         }
 

@@ -85,10 +85,9 @@ namespace Syberix.Composer.Ubl21.Components {
                 return this._id;
             }
             set {
-                // Assigning null still sets the flag. SetInnerClass and Clone then cast the null
-                // field and call into it, so they fail on null.
+                // Assigning null clears the flag.
                 this._id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
         
@@ -112,7 +111,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._uuid = value;
-                this._uuidSet = true;
+                this._uuidSet = value != null;
             }
         }
         
@@ -208,7 +207,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._name = value;
-                this._nameSet = true;
+                this._nameSet = value != null;
             }
         }
         
@@ -273,7 +272,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._agencyID = value;
-                this._agencyIDSet = true;
+                this._agencyIDSet = value != null;
             }
         }
         
@@ -297,7 +296,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._agencyName = value;
-                this._agencyNameSet = true;
+                this._agencyNameSet = value != null;
             }
         }
         
@@ -321,7 +320,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._versionID = value;
-                this._versionIDSet = true;
+                this._versionIDSet = value != null;
             }
         }
         
@@ -345,7 +344,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._uri = value;
-                this._uriSet = true;
+                this._uriSet = value != null;
             }
         }
         
@@ -369,7 +368,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._schemeURI = value;
-                this._schemeURISet = true;
+                this._schemeURISet = value != null;
             }
         }
         
@@ -393,7 +392,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._languageID = value;
-                this._languageIDSet = true;
+                this._languageIDSet = value != null;
             }
         }
         

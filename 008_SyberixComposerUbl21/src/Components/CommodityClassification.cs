@@ -29,10 +29,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still raises the flag, and SetInnerClass or Clone would then fail
-                // on the cast.
+                // Assigning null clears the flag.
                 _natureCode = value;
-                _natureCodeSet = true;
+                _natureCodeSet = value != null;
             }
         }
 
@@ -65,7 +64,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _cargoTypeCode = value;
-                _cargoTypeCodeSet = true;
+                _cargoTypeCodeSet = value != null;
             }
         }
 
@@ -96,7 +95,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _commodityCode = value;
-                _commodityCodeSet = true;
+                _commodityCodeSet = value != null;
             }
         }
 
@@ -127,7 +126,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _itemClassificationCode = value;
-                _itemClassificationCodeSet = true;
+                _itemClassificationCodeSet = value != null;
             }
         }
 

@@ -30,7 +30,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _channelCode = value;
-                _channelCodeSet = true;
+                _channelCodeSet = value != null;
             }
         }
 
@@ -61,7 +61,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _channel = value;
-                _channelSet = true;
+                _channelSet = value != null;
             }
         }
 

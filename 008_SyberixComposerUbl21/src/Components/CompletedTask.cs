@@ -32,7 +32,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _annualAverageAmount = value;
-                _annualAverageAmountSet = true;
+                _annualAverageAmountSet = value != null;
             }
         }
 
@@ -63,7 +63,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _totalTaskAmount = value;
-                _totalTaskAmountSet = true;
+                _totalTaskAmountSet = value != null;
             }
         }
 
@@ -94,7 +94,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _partyCapacityAmount = value;
-                _partyCapacityAmountSet = true;
+                _partyCapacityAmountSet = value != null;
             }
         }
 
@@ -210,7 +210,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _period = value;
-                _periodSet = true;
+                _periodSet = value != null;
             }
         }
 
@@ -241,7 +241,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _recipientCustomerParty = value;
-                _recipientCustomerPartySet = true;
+                _recipientCustomerPartySet = value != null;
             }
         }
 

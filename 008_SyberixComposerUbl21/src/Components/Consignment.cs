@@ -262,7 +262,7 @@ namespace Syberix.Composer.Ubl21.Components
         // The setter stores the caller's reference as is and does not clone it. Later changes the
         // caller makes to that object show up in this consignment.
         _id = value;
-        _idSet = true;
+        _idSet = value != null;
       }
     }
 
@@ -298,7 +298,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _carrierAssignedID = value;
-        _carrierAssignedIDSet = true;
+        _carrierAssignedIDSet = value != null;
       }
     }
 
@@ -326,7 +326,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _consigneeAssignedID = value;
-        _consigneeAssignedIDSet = true;
+        _consigneeAssignedIDSet = value != null;
       }
     }
 
@@ -354,7 +354,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _consignorAssignedID = value;
-        _consignorAssignedIDSet = true;
+        _consignorAssignedIDSet = value != null;
       }
     }
 
@@ -382,7 +382,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _freightForwarderAssignedID = value;
-        _freightForwarderAssignedIDSet = true;
+        _freightForwarderAssignedIDSet = value != null;
       }
     }
 
@@ -410,7 +410,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _brokerAssignedID = value;
-        _brokerAssignedIDSet = true;
+        _brokerAssignedIDSet = value != null;
       }
     }
 
@@ -438,7 +438,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _contractedCarrierAssignedID = value;
-        _contractedCarrierAssignedIDSet = true;
+        _contractedCarrierAssignedIDSet = value != null;
       }
     }
 
@@ -466,7 +466,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _performingCarrierAssignedID = value;
-        _performingCarrierAssignedIDSet = true;
+        _performingCarrierAssignedIDSet = value != null;
       }
     }
 
@@ -547,7 +547,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _totalInvoiceAmount = value;
-        _totalInvoiceAmountSet = true;
+        _totalInvoiceAmountSet = value != null;
       }
     }
 
@@ -575,7 +575,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _declaredCustomsValueAmount = value;
-        _declaredCustomsValueAmountSet = true;
+        _declaredCustomsValueAmountSet = value != null;
       }
     }
 
@@ -639,7 +639,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _tariffCode = value;
-        _tariffCodeSet = true;
+        _tariffCodeSet = value != null;
       }
     }
 
@@ -667,7 +667,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _insurancePremiumAmount = value;
-        _insurancePremiumAmountSet = true;
+        _insurancePremiumAmountSet = value != null;
       }
     }
 
@@ -1505,7 +1505,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _sequenceID = value;
-        _sequenceIDSet = true;
+        _sequenceIDSet = value != null;
       }
     }
 
@@ -1533,7 +1533,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _shippingPriorityLevelCode = value;
-        _shippingPriorityLevelCodeSet = true;
+        _shippingPriorityLevelCodeSet = value != null;
       }
     }
 
@@ -1561,7 +1561,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _handlingCode = value;
-        _handlingCodeSet = true;
+        _handlingCodeSet = value != null;
       }
     }
 
@@ -1661,7 +1661,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _totalGoodsItemQuantity = value;
-        _totalGoodsItemQuantitySet = true;
+        _totalGoodsItemQuantitySet = value != null;
       }
     }
 
@@ -1689,7 +1689,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _totalTransportHandlingUnitQuantity = value;
-        _totalTransportHandlingUnitQuantitySet = true;
+        _totalTransportHandlingUnitQuantitySet = value != null;
       }
     }
 
@@ -1717,7 +1717,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _insuranceValueAmount = value;
-        _insuranceValueAmountSet = true;
+        _insuranceValueAmountSet = value != null;
       }
     }
 
@@ -1745,7 +1745,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _declaredForCarriageValueAmount = value;
-        _declaredForCarriageValueAmountSet = true;
+        _declaredForCarriageValueAmountSet = value != null;
       }
     }
 
@@ -1773,7 +1773,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _declaredStatisticsValueAmount = value;
-        _declaredStatisticsValueAmountSet = true;
+        _declaredStatisticsValueAmountSet = value != null;
       }
     }
 
@@ -1801,7 +1801,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _freeOnBoardValueAmount = value;
-        _freeOnBoardValueAmountSet = true;
+        _freeOnBoardValueAmountSet = value != null;
       }
     }
 
@@ -1921,7 +1921,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _consignmentQuantity = value;
-        _consignmentQuantitySet = true;
+        _consignmentQuantitySet = value != null;
       }
     }
 
@@ -2005,7 +2005,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _loadingSequenceID = value;
-        _loadingSequenceIDSet = true;
+        _loadingSequenceIDSet = value != null;
       }
     }
 
@@ -2033,7 +2033,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _childConsignmentQuantity = value;
-        _childConsignmentQuantitySet = true;
+        _childConsignmentQuantitySet = value != null;
       }
     }
 
@@ -2061,7 +2061,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _totalPackagesQuantity = value;
-        _totalPackagesQuantitySet = true;
+        _totalPackagesQuantitySet = value != null;
       }
     }
 
@@ -2165,7 +2165,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _requestedPickupTransportEvent = value;
-        _requestedPickupTransportEventSet = true;
+        _requestedPickupTransportEventSet = value != null;
       }
     }
 
@@ -2193,7 +2193,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _requestedDeliveryTransportEvent = value;
-        _requestedDeliveryTransportEventSet = true;
+        _requestedDeliveryTransportEventSet = value != null;
       }
     }
 
@@ -2221,7 +2221,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _plannedPickupTransportEvent = value;
-        _plannedPickupTransportEventSet = true;
+        _plannedPickupTransportEventSet = value != null;
       }
     }
 
@@ -2249,7 +2249,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _plannedDeliveryTransportEvent = value;
-        _plannedDeliveryTransportEventSet = true;
+        _plannedDeliveryTransportEventSet = value != null;
       }
     }
 
@@ -2359,7 +2359,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _consigneeParty = value;
-        _consigneePartySet = true;
+        _consigneePartySet = value != null;
       }
     }
 
@@ -2387,7 +2387,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _exporterParty = value;
-        _exporterPartySet = true;
+        _exporterPartySet = value != null;
       }
     }
 
@@ -2415,7 +2415,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _consignorParty = value;
-        _consignorPartySet = true;
+        _consignorPartySet = value != null;
       }
     }
 
@@ -2443,7 +2443,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _importerParty = value;
-        _importerPartySet = true;
+        _importerPartySet = value != null;
       }
     }
 
@@ -2471,7 +2471,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _carrierParty = value;
-        _carrierPartySet = true;
+        _carrierPartySet = value != null;
       }
     }
 
@@ -2499,7 +2499,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _freightForwarderParty = value;
-        _freightForwarderPartySet = true;
+        _freightForwarderPartySet = value != null;
       }
     }
 
@@ -2527,7 +2527,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _notifyParty = value;
-        _notifyPartySet = true;
+        _notifyPartySet = value != null;
       }
     }
 
@@ -2555,7 +2555,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _originalDespatchParty = value;
-        _originalDespatchPartySet = true;
+        _originalDespatchPartySet = value != null;
       }
     }
 
@@ -2583,7 +2583,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _finalDeliveryParty = value;
-        _finalDeliveryPartySet = true;
+        _finalDeliveryPartySet = value != null;
       }
     }
 
@@ -2611,7 +2611,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _performingCarrierParty = value;
-        _performingCarrierPartySet = true;
+        _performingCarrierPartySet = value != null;
       }
     }
 
@@ -2639,7 +2639,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _substituteCarrierParty = value;
-        _substituteCarrierPartySet = true;
+        _substituteCarrierPartySet = value != null;
       }
     }
 
@@ -2667,7 +2667,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _logisticsOperatorParty = value;
-        _logisticsOperatorPartySet = true;
+        _logisticsOperatorPartySet = value != null;
       }
     }
 
@@ -2695,7 +2695,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _transportAdvisorParty = value;
-        _transportAdvisorPartySet = true;
+        _transportAdvisorPartySet = value != null;
       }
     }
 
@@ -2723,7 +2723,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _hazardousItemNotificationParty = value;
-        _hazardousItemNotificationPartySet = true;
+        _hazardousItemNotificationPartySet = value != null;
       }
     }
 
@@ -2751,7 +2751,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _insuranceParty = value;
-        _insurancePartySet = true;
+        _insurancePartySet = value != null;
       }
     }
 
@@ -2779,7 +2779,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _mortgageHolderParty = value;
-        _mortgageHolderPartySet = true;
+        _mortgageHolderPartySet = value != null;
       }
     }
 
@@ -2807,7 +2807,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _billOfLadingHolderParty = value;
-        _billOfLadingHolderPartySet = true;
+        _billOfLadingHolderPartySet = value != null;
       }
     }
 
@@ -2835,7 +2835,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _originalDepartureCountry = value;
-        _originalDepartureCountrySet = true;
+        _originalDepartureCountrySet = value != null;
       }
     }
 
@@ -2863,7 +2863,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _finalDestinationCountry = value;
-        _finalDestinationCountrySet = true;
+        _finalDestinationCountrySet = value != null;
       }
     }
 
@@ -2927,7 +2927,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _transportContract = value;
-        _transportContractSet = true;
+        _transportContractSet = value != null;
       }
     }
 
@@ -2991,7 +2991,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _originalDespatchTransportationService = value;
-        _originalDespatchTransportationServiceSet = true;
+        _originalDespatchTransportationServiceSet = value != null;
       }
     }
 
@@ -3019,7 +3019,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _finalDeliveryTransportationService = value;
-        _finalDeliveryTransportationServiceSet = true;
+        _finalDeliveryTransportationServiceSet = value != null;
       }
     }
 
@@ -3051,7 +3051,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _deliveryTerms = value;
-        _deliveryTermsSet = true;
+        _deliveryTermsSet = value != null;
       }
     }
 
@@ -3083,7 +3083,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _paymentTerms = value;
-        _paymentTermsSet = true;
+        _paymentTermsSet = value != null;
       }
     }
 
@@ -3111,7 +3111,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _collectPaymentTerms = value;
-        _collectPaymentTermsSet = true;
+        _collectPaymentTermsSet = value != null;
       }
     }
 
@@ -3139,7 +3139,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _disbursementPaymentTerms = value;
-        _disbursementPaymentTermsSet = true;
+        _disbursementPaymentTermsSet = value != null;
       }
     }
 
@@ -3167,7 +3167,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _prepaidPaymentTerms = value;
-        _prepaidPaymentTermsSet = true;
+        _prepaidPaymentTermsSet = value != null;
       }
     }
 
@@ -3411,7 +3411,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _firstArrivalPortLocation = value;
-        _firstArrivalPortLocationSet = true;
+        _firstArrivalPortLocationSet = value != null;
       }
     }
 
@@ -3439,7 +3439,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _lastExitPortLocation = value;
-        _lastExitPortLocationSet = true;
+        _lastExitPortLocationSet = value != null;
       }
     }
 

@@ -39,7 +39,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _averageAmount    = value;
-                _averageAmountSet = true;
+                _averageAmountSet = value != null;
             }
         }
 

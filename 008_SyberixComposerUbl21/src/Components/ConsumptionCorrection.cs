@@ -58,7 +58,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _correctionType    = value;
-                _correctionTypeSet = true;
+                _correctionTypeSet = value != null;
             }
         }
 
@@ -91,7 +91,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _correctionTypeCode    = value;
-                _correctionTypeCodeSet = true;
+                _correctionTypeCodeSet = value != null;
             }
         }
 
@@ -120,7 +120,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _meterNumber    = value;
-                _meterNumberSet = true;
+                _meterNumberSet = value != null;
             }
         }
 
@@ -149,7 +149,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _gasPressureQuantity    = value;
-                _gasPressureQuantitySet = true;
+                _gasPressureQuantitySet = value != null;
             }
         }
 
@@ -178,7 +178,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _actualTemperatureReductionQuantity    = value;
-                _actualTemperatureReductionQuantitySet = true;
+                _actualTemperatureReductionQuantitySet = value != null;
             }
         }
 
@@ -207,7 +207,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _normalTemperatureReductionQuantity    = value;
-                _normalTemperatureReductionQuantitySet = true;
+                _normalTemperatureReductionQuantitySet = value != null;
             }
         }
 
@@ -236,7 +236,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _differenceTemperatureReductionQuantity    = value;
-                _differenceTemperatureReductionQuantitySet = true;
+                _differenceTemperatureReductionQuantitySet = value != null;
             }
         }
 
@@ -301,7 +301,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _correctionUnitAmount    = value;
-                _correctionUnitAmountSet = true;
+                _correctionUnitAmountSet = value != null;
             }
         }
 
@@ -330,7 +330,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionEnergyQuantity    = value;
-                _consumptionEnergyQuantitySet = true;
+                _consumptionEnergyQuantitySet = value != null;
             }
         }
 
@@ -359,7 +359,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionWaterQuantity    = value;
-                _consumptionWaterQuantitySet = true;
+                _consumptionWaterQuantitySet = value != null;
             }
         }
 
@@ -388,7 +388,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _correctionAmount    = value;
-                _correctionAmountSet = true;
+                _correctionAmountSet = value != null;
             }
         }
 

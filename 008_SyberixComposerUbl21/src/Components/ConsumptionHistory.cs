@@ -49,7 +49,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _meterNumber    = value;
-                _meterNumberSet = true;
+                _meterNumberSet = value != null;
             }
         }
 
@@ -81,7 +81,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _quantity    = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
 
@@ -110,7 +110,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _amount    = value;
-                _amountSet = true;
+                _amountSet = value != null;
             }
         }
 
@@ -139,7 +139,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionLevelCode    = value;
-                _consumptionLevelCodeSet = true;
+                _consumptionLevelCodeSet = value != null;
             }
         }
 
@@ -168,7 +168,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionLevel    = value;
-                _consumptionLevelSet = true;
+                _consumptionLevelSet = value != null;
             }
         }
 
@@ -234,7 +234,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _period    = value;
-                _periodSet = true;
+                _periodSet = value != null;
             }
         }
 

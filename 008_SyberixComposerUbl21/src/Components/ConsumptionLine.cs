@@ -84,10 +84,10 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set
 			{
-				// Assigning null still sets the flag. A later get then replaces the null with a
-				// new empty instance.
+				// Assigning null clears the flag. A later get then replaces the null with a new empty
+				// instance.
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_parentDocumentLineReferenceID = value;
-				_parentDocumentLineReferenceIDSet = true;
+				_parentDocumentLineReferenceIDSet = value != null;
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_invoicedQuantity = value;
-				_invoicedQuantitySet = true;
+				_invoicedQuantitySet = value != null;
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_lineExtensionAmount = value;
-				_lineExtensionAmountSet = true;
+				_lineExtensionAmountSet = value != null;
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_period = value;
-				_periodSet = true;
+				_periodSet = value != null;
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_utilityItem = value;
-				_utilityItemSet = true;
+				_utilityItemSet = value != null;
 			}
 		}
 
@@ -469,7 +469,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_price = value;
-				_priceSet = true;
+				_priceSet = value != null;
 			}
 		}
 
@@ -507,7 +507,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_unstructuredPricePriceAmount = value;
-				_unstructuredPricePriceAmountSet = true;
+				_unstructuredPricePriceAmountSet = value != null;
 			}
 		}
 
@@ -544,7 +544,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_unstructuredPriceTimeAmount = value;
-				_unstructuredPriceTimeAmountSet = true;
+				_unstructuredPriceTimeAmountSet = value != null;
 			}
 		}
 

@@ -96,7 +96,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -135,12 +135,11 @@ namespace Syberix.Composer.Ubl21.Components
                 return _consumptionType;
             }
 
-            // Assigning null still marks the member as set. SetInnerClass and Clone then cast the
-            // null value and call a method on it, which throws NullReferenceException.
+            // Assigning null clears the flag.
             set
             {
                 _consumptionType = value;
-                _consumptionTypeSet = true;
+                _consumptionTypeSet = value != null;
             }
         }
 
@@ -186,7 +185,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionTypeCode = value;
-                _consumptionTypeCodeSet = true;
+                _consumptionTypeCodeSet = value != null;
             }
         }
 
@@ -307,7 +306,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _totalConsumedQuantity = value;
-                _totalConsumedQuantitySet = true;
+                _totalConsumedQuantitySet = value != null;
             }
         }
 
@@ -356,7 +355,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _basicConsumedQuantity = value;
-                _basicConsumedQuantitySet = true;
+                _basicConsumedQuantitySet = value != null;
             }
         }
 
@@ -468,7 +467,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumersEnergyLevelCode = value;
-                _consumersEnergyLevelCodeSet = true;
+                _consumersEnergyLevelCodeSet = value != null;
             }
         }
 
@@ -507,7 +506,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumersEnergyLevel = value;
-                _consumersEnergyLevelSet = true;
+                _consumersEnergyLevelSet = value != null;
             }
         }
 
@@ -546,7 +545,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _residenceType = value;
-                _residenceTypeSet = true;
+                _residenceTypeSet = value != null;
             }
         }
 
@@ -585,7 +584,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _residenceTypeCode = value;
-                _residenceTypeCodeSet = true;
+                _residenceTypeCodeSet = value != null;
             }
         }
 
@@ -624,7 +623,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _heatingType = value;
-                _heatingTypeSet = true;
+                _heatingTypeSet = value != null;
             }
         }
 
@@ -663,7 +662,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _heatingTypeCode = value;
-                _heatingTypeCodeSet = true;
+                _heatingTypeCodeSet = value != null;
             }
         }
 
@@ -708,7 +707,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _period = value;
-                _periodSet = true;
+                _periodSet = value != null;
             }
         }
 
@@ -756,7 +755,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _guidanceDocumentRef = value;
-                _guidanceDocumentRefSet = true;
+                _guidanceDocumentRefSet = value != null;
             }
         }
 
@@ -803,7 +802,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _documentRef = value;
-                _documentRefSet = true;
+                _documentRefSet = value != null;
             }
         }
 

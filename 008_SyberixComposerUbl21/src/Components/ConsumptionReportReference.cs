@@ -59,10 +59,9 @@ namespace Syberix.Composer.Ubl21.Components
       }
       set
       {
-        // A null value still marks the field set; SetInnerClass and Clone would then cast and call
-        // on null.
+        // Assigning null clears the flag.
         _consumptionReportID = value;
-        _consumptionReportIDSet = true;
+        _consumptionReportIDSet = value != null;
       }
     }
 
@@ -97,7 +96,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _consumptionType = value;
-        _consumptionTypeSet = true;
+        _consumptionTypeSet = value != null;
       }
     }
 
@@ -128,7 +127,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _consumptionTypeCode = value;
-        _consumptionTypeCodeSet = true;
+        _consumptionTypeCodeSet = value != null;
       }
     }
 
@@ -159,7 +158,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _totalConsumedQuantity = value;
-        _totalConsumedQuantitySet = true;
+        _totalConsumedQuantitySet = value != null;
       }
     }
 
@@ -190,7 +189,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _period = value;
-        _periodSet = true;
+        _periodSet = value != null;
       }
     }
 

@@ -56,7 +56,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _id = value;
-        _idSet = true;
+        _idSet = value != null;
       }
     }
 
@@ -88,7 +88,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _name = value;
-        _nameSet = true;
+        _nameSet = value != null;
       }
     }
 
@@ -119,7 +119,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _telephone = value;
-        _telephoneSet = true;
+        _telephoneSet = value != null;
       }
     }
 
@@ -150,7 +150,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _telefax = value;
-        _telefaxSet = true;
+        _telefaxSet = value != null;
       }
     }
 
@@ -181,7 +181,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _electronicMail = value;
-        _electronicMailSet = true;
+        _electronicMailSet = value != null;
       }
     }
 

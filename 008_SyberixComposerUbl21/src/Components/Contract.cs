@@ -66,12 +66,11 @@ namespace Syberix.Composer.Ubl21.Components
 				_idSet = true;
 				return _id;
 			}
-			// Assigning null still marks the member set; SetInnerClass and Clone then cast the
-			// null value and call into it.
+			// Assigning null clears the flag.
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value is not null;
 			}
 		}
 
@@ -243,7 +242,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
 				_contractTypeCode = value;
-				_contractTypeCodeSet = true;
+				_contractTypeCodeSet = value is not null;
             }
 		}
 
@@ -281,7 +280,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
 				_contractType = value;
-                _contractTypeSet = true;
+                _contractTypeSet = value is not null;
             }
 		}
 
@@ -372,7 +371,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
 				_versionID = value;
-                _versionIDSet = true;
+                _versionIDSet = value is not null;
             }
 		}
 
@@ -462,7 +461,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
 				_validityPeriod = value;
-                _validityPeriodSet = true;
+                _validityPeriodSet = value is not null;
             }
 		}
 
@@ -552,7 +551,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
 				_nominationPeriod = value;
-                _nominationPeriodSet = true;
+                _nominationPeriodSet = value is not null;
             }
 		}
 
@@ -588,7 +587,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
 				_contractualDelivery = value;
-                _contractualDeliverySet = true;
+                _contractualDeliverySet = value is not null;
             }
 		}
 

@@ -224,7 +224,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_optionValidityPeriod = value;
-				_optionValidityPeriodSet = true;
+				_optionValidityPeriodSet = value != null;
 			}
 		}
 

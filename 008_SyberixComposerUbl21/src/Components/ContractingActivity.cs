@@ -43,7 +43,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_activityTypeCode = value;
-				_activityTypeCodeSet = true;
+				_activityTypeCodeSet = value != null;
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_activityType = value;
-				_activityTypeSet = true;
+				_activityTypeSet = value != null;
 			}
 		}
 

@@ -43,7 +43,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_partyTypeCode = value;
-				_partyTypeCodeSet = true;
+				_partyTypeCodeSet = value != null;
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_partyType = value;
-				_partyTypeSet = true;
+				_partyTypeSet = value != null;
 			}
 		}
 

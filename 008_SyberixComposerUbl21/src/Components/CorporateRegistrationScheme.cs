@@ -86,7 +86,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_name = value;
-				_nameSet = true;
+				_nameSet = value != null;
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_corporateRegistrationTypeCode = value;
-				_corporateRegistrationTypeCodeSet = true;
+				_corporateRegistrationTypeCodeSet = value != null;
 			}
 		}
 

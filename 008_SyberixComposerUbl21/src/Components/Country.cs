@@ -42,7 +42,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_identificationCode = value;
-				_identificationCodeSet = true;
+				_identificationCodeSet = value != null;
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_name = value;
-				_nameSet = true;
+				_nameSet = value != null;
 			}
 		}
 

@@ -107,11 +107,11 @@ namespace Syberix.Composer.Ubl21.Components
                 return _id;
             }
 
-            // Assigning null still marks ID as set.
+            // Assigning null clears the flag.
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -154,7 +154,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -257,7 +257,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _creditedQuantity = value;
-                _creditedQuantitySet = true;
+                _creditedQuantitySet = value != null;
             }
         }
 
@@ -298,7 +298,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _lineExtensionAmount = value;
-                _lineExtensionAmountSet = true;
+                _lineExtensionAmountSet = value != null;
             }
         }
 
@@ -376,7 +376,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
 
@@ -417,7 +417,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
 
@@ -458,7 +458,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _paymentPurposeCode = value;
-                _paymentPurposeCodeSet = true;
+                _paymentPurposeCodeSet = value != null;
             }
         }
 
@@ -908,7 +908,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _pricingReference = value;
-                _pricingReferenceSet = true;
+                _pricingReferenceSet = value != null;
             }
         }
 
@@ -949,7 +949,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _originatorParty = value;
-                _originatorPartySet = true;
+                _originatorPartySet = value != null;
             }
         }
 
@@ -1199,7 +1199,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _item = value;
-                _itemSet = true;
+                _itemSet = value != null;
             }
         }
 
@@ -1240,7 +1240,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _price = value;
-                _priceSet = true;
+                _priceSet = value != null;
             }
         }
 
@@ -1388,7 +1388,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _itemPriceExtensionAmount = value;
-                _itemPriceExtensionAmountSet = true;
+                _itemPriceExtensionAmountSet = value != null;
             }
         }
 
@@ -1477,9 +1477,6 @@ namespace Syberix.Composer.Ubl21.Components
         /// </summary>
         internal void SetInnerClass(CreditNoteLineType innerObject)
         {
-            // A member whose flag is true but whose value was assigned null reaches the cast and
-            // the call with a null reference, which throws NullReferenceException. The same holds
-            // for every flagged member below.
             if(_idSet)
             {
                 ((Identifier) _id).SetInnerClass(innerObject.ID);

@@ -26,9 +26,8 @@ namespace Syberix.Composer.Ubl21.Components
         public IIdentifier CustomerAssignedAccountID
         {
             get { if (_customerAssignedAccountID == null) { _customerAssignedAccountID = new Identifier(); } _customerAssignedAccountIDSet = true; return _customerAssignedAccountID; }
-            // Assigning null still marks the child as set. SetInnerClass would then cast and call
-            // on null.
-            set { _customerAssignedAccountID = value; _customerAssignedAccountIDSet = true; }
+            // Assigning null clears the flag.
+            set { _customerAssignedAccountID = value; _customerAssignedAccountIDSet = value != null; }
         }
 
         private bool _customerAssignedAccountIDSet;
@@ -49,7 +48,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IIdentifier SupplierAssignedAccountID
         {
             get { if (_supplierAssignedAccountID == null) { _supplierAssignedAccountID = new Identifier(); } _supplierAssignedAccountIDSet = true; return _supplierAssignedAccountID; }
-            set { _supplierAssignedAccountID = value; _supplierAssignedAccountIDSet = true; }
+            set { _supplierAssignedAccountID = value; _supplierAssignedAccountIDSet = value != null; }
         }
 
         private bool _supplierAssignedAccountIDSet;
@@ -105,7 +104,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IParty Party
         {
             get { if (_party == null) { _party = new Party(); } _partySet = true; return _party; }
-            set { _party = value; _partySet = true; }
+            set { _party = value; _partySet = value != null; }
         }
 
         private bool _partySet;
@@ -122,7 +121,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IContact DeliveryContact
         {
             get { if (_deliveryContact == null) { _deliveryContact = new Contact(); } _deliveryContactSet = true; return _deliveryContact; }
-            set { _deliveryContact = value; _deliveryContactSet = true; }
+            set { _deliveryContact = value; _deliveryContactSet = value != null; }
         }
 
         private bool _deliveryContactSet;
@@ -139,7 +138,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IContact AccountingContact
         {
             get { if (_accountingContact == null) { _accountingContact = new Contact(); } _accountingContactSet = true; return _accountingContact; }
-            set { _accountingContact = value; _accountingContactSet = true; }
+            set { _accountingContact = value; _accountingContactSet = value != null; }
         }
 
         private bool _accountingContactSet;
@@ -156,7 +155,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IContact BuyerContact
         {
             get { if (_buyerContact == null) { _buyerContact = new Contact(); } _buyerContactSet = true; return _buyerContact; }
-            set { _buyerContact = value; _buyerContactSet = true; }
+            set { _buyerContact = value; _buyerContactSet = value != null; }
         }
 
         private bool _buyerContactSet;

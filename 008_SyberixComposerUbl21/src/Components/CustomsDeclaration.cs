@@ -23,7 +23,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IIdentifier ID
         {
             get { if (_id == null) { _id = new Identifier(); } _idSet = true; return _id; }
-            set { _id = value; _idSet = true; }
+            set { _id = value; _idSet = value != null; }
         }
 
         private bool _idSet;
@@ -44,7 +44,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IParty IssuerParty
         {
             get { if (_issuerParty == null) { _issuerParty = new Party(); } _issuerPartySet = true; return _issuerParty; }
-            set { _issuerParty = value; _issuerPartySet = true; }
+            set { _issuerParty = value; _issuerPartySet = value != null; }
         }
 
         private bool _issuerPartySet;

@@ -78,10 +78,9 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set
 			{
-				// Assigning null still marks ID as set. SetInnerClass and Clone then cast the null
-				// field, and the call into it fails.
+				// Assigning null clears the flag.
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -115,7 +114,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -193,7 +192,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_debitedQuantity = value;
-				_debitedQuantitySet = true;
+				_debitedQuantitySet = value != null;
 			}
 		}
 
@@ -224,7 +223,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_lineExtensionAmount = value;
-				_lineExtensionAmountSet = true;
+				_lineExtensionAmountSet = value != null;
 			}
 		}
 
@@ -288,7 +287,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 
@@ -319,7 +318,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 
@@ -350,7 +349,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_paymentPurposeCode = value;
-				_paymentPurposeCodeSet = true;
+				_paymentPurposeCodeSet = value != null;
 			}
 		}
 
@@ -571,7 +570,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_pricingReference = value;
-				_pricingReferenceSet = true;
+				_pricingReferenceSet = value != null;
 			}
 		}
 
@@ -716,7 +715,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_item = value;
-				_itemSet = true;
+				_itemSet = value != null;
 			}
 		}
 
@@ -747,7 +746,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_price = value;
-				_priceSet = true;
+				_priceSet = value != null;
 			}
 		}
 

@@ -74,7 +74,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _declarationTypeCode = value;
-                _declarationTypeCodeSet = true;
+                _declarationTypeCodeSet = value != null;
             }
         }
 

@@ -112,11 +112,11 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 // The value must be an Identifier instance or null. SetInnerClass and Clone cast
-                // it with "as Identifier", so any other IIdentifier implementation, or a null,
-                // throws NullReferenceException there. The same holds for every reference-typed
+                // it with "as Identifier", so any other IIdentifier implementation throws
+                // NullReferenceException there. The same holds for every reference-typed
                 // property and its concrete class.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -155,7 +155,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
 
@@ -192,7 +192,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _minimumQuantity = value;
-                _minimumQuantitySet = true;
+                _minimumQuantitySet = value != null;
             }
         }
 
@@ -229,7 +229,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _maximumQuantity = value;
-                _maximumQuantitySet = true;
+                _maximumQuantitySet = value != null;
             }
         }
 
@@ -393,7 +393,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _releaseID = value;
-                _releaseIDSet = true;
+                _releaseIDSet = value != null;
             }
         }
 
@@ -430,7 +430,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _trackingID = value;
-                _trackingIDSet = true;
+                _trackingIDSet = value != null;
             }
         }
 
@@ -467,7 +467,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _deliveryAddress = value;
-                _deliveryAddressSet = true;
+                _deliveryAddressSet = value != null;
             }
         }
 
@@ -504,7 +504,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _deliveryLocation = value;
-                _deliveryLocationSet = true;
+                _deliveryLocationSet = value != null;
             }
         }
 
@@ -540,7 +540,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _alternativeDeliveryLocation = value;
-                _alternativeDeliveryLocationSet = true;
+                _alternativeDeliveryLocationSet = value != null;
             }
         }
 
@@ -577,7 +577,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _requestedDeliveryPeriod = value;
-                _requestedDeliveryPeriodSet = true;
+                _requestedDeliveryPeriodSet = value != null;
             }
         }
 
@@ -614,7 +614,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _promisedDeliveryPeriod = value;
-                _promisedDeliveryPeriodSet = true;
+                _promisedDeliveryPeriodSet = value != null;
             }
         }
 
@@ -650,7 +650,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _estimatedDeliveryPeriod = value;
-                _estimatedDeliveryPeriodSet = true;
+                _estimatedDeliveryPeriodSet = value != null;
             }
         }
 
@@ -687,7 +687,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _carrierParty = value;
-                _carrierPartySet = true;
+                _carrierPartySet = value != null;
             }
         }
 
@@ -724,7 +724,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _deliveryParty = value;
-                _deliveryPartySet = true;
+                _deliveryPartySet = value != null;
             }
         }
 
@@ -827,7 +827,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _despatch = value;
-                _despatchSet = true;
+                _despatchSet = value != null;
             }
         }
 
@@ -920,7 +920,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _minimumDeliveryUnit = value;
-                _minimumDeliveryUnitSet = true;
+                _minimumDeliveryUnitSet = value != null;
             }
         }
 
@@ -956,7 +956,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _maximumDeliveryUnit = value;
-                _maximumDeliveryUnitSet = true;
+                _maximumDeliveryUnitSet = value != null;
             }
         }
 
@@ -992,7 +992,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _shipment = value;
-                _shipmentSet = true;
+                _shipmentSet = value != null;
             }
         }
 
@@ -1023,8 +1023,6 @@ namespace Syberix.Composer.Ubl21.Components
         /// </summary>
         internal void SetInnerClass(DeliveryType innerObject)
         {
-            // This runs only when the flag is set, and a flag raised by a setter given null leads
-            // to a NullReferenceException here. Every flagged field below follows the same rule.
             if (_idSet)
                 (_id as Identifier).SetInnerClass(innerObject.ID);
 

@@ -59,7 +59,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
 		}
 
@@ -141,7 +141,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _lossRiskResponsibilityCode = value;
-                _lossRiskResponsibilityCodeSet = true;
+                _lossRiskResponsibilityCodeSet = value != null;
             }
 		}
 
@@ -206,7 +206,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _amount = value;
-                _amountSet = true;
+                _amountSet = value != null;
             }
 		}
 
@@ -237,7 +237,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _deliveryLocation = value;
-                _deliveryLocationSet = true;
+                _deliveryLocationSet = value != null;
             }
 		}
 
@@ -268,7 +268,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _allowanceCharge = value;
-                _allowanceChargeSet = true;
+                _allowanceChargeSet = value != null;
             }
 		}
 

@@ -46,7 +46,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _batchQuantity = value;
-                _batchQuantitySet = true;
+                _batchQuantitySet = value != null;
             }
 		}
 
@@ -77,7 +77,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumerUnitQuantity = value;
-                _consumerUnitQuantitySet = true;
+                _consumerUnitQuantitySet = value != null;
             }
 		}
 

@@ -107,7 +107,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _locationAddress = value;
-                _locationAddressSet = true;
+                _locationAddressSet = value != null;
             }
 		}
 
@@ -138,7 +138,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _dependentLineReference = value;
-                _dependentLineReferenceSet = true;
+                _dependentLineReferenceSet = value != null;
             }
 		}
 

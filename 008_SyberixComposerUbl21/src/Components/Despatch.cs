@@ -76,12 +76,11 @@ namespace Syberix.Composer.Ubl21.Components
 				_idSet = true;
 				return _id;
 			}
-			// Assigning null still marks ID as set. SetInnerClass and Clone would then dereference
-			// the null value.
+			// Assigning null clears the flag.
 			set 
 			{ 
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		/// <summary>
@@ -338,7 +337,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{ 
 				_releaseID = value;
-				_releaseIDSet = true;
+				_releaseIDSet = value != null;
 			}
 		}
 		/// <summary>
@@ -431,7 +430,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{ 
 				_despatchAddress = value;
-				_despatchAddressSet = true;
+				_despatchAddressSet = value != null;
 			}
 		}
 		/// <summary>
@@ -465,7 +464,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{ 
 				_despatchLocation = value;
-				_despatchLocationSet = true;
+				_despatchLocationSet = value != null;
 			}
 		}
 		/// <summary>
@@ -500,7 +499,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{ 
 				_despatchParty = value;
-				_despatchPartySet = true;
+				_despatchPartySet = value != null;
 			}
 		}
 		/// <summary>
@@ -534,7 +533,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{ 
 				_carrierParty = value;
-				_carrierPartySet = true;
+				_carrierPartySet = value != null;
 			}
 		}
 		/// <summary>
@@ -621,7 +620,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{ 
 				_contact = value;
-				_contactSet = true;
+				_contactSet = value != null;
 			}
 		}
 		/// <summary>
@@ -655,7 +654,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{ 
 				_estimatedDespatchPeriod = value;
-				_estimatedDespatchPeriodSet = true;
+				_estimatedDespatchPeriodSet = value != null;
 			}
 		}
 		/// <summary>
@@ -689,7 +688,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{ 
 				_requestedDespatchPeriod = value;
-				_requestedDespatchPeriodSet = true;
+				_requestedDespatchPeriodSet = value != null;
 			}
 		}
 		/// <summary>

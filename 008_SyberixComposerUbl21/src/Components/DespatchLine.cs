@@ -83,10 +83,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still sets the flag. SetInnerClass and Clone then cast and use
-                // the null field, so a cleared element must go through ResetID instead.
+                // Assigning null clears the flag.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -137,7 +136,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -267,7 +266,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _lineStatusCode = value;
-                _lineStatusCodeSet = true;
+                _lineStatusCodeSet = value != null;
             }
         }
 
@@ -317,9 +316,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // A null value still counts as set, so SetInnerClass would cast and use null.
+                // Assigning null clears the flag.
                 _deliveredQuantity = value;
-                _deliveredQuantitySet = true;
+                _deliveredQuantitySet = value != null;
             }
         }
 
@@ -370,7 +369,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _backorderQuantity = value;
-                _backorderQuantitySet = true;
+                _backorderQuantitySet = value != null;
             }
         }
 
@@ -493,7 +492,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _outstandingQuantity = value;
-                _outstandingQuantitySet = true;
+                _outstandingQuantitySet = value != null;
             }
         }
 
@@ -614,7 +613,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _oversupplyQuantity = value;
-                _oversupplyQuantitySet = true;
+                _oversupplyQuantitySet = value != null;
             }
         }
 
@@ -809,9 +808,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // A null value still counts as set.
+                // Assigning null clears the flag.
                 _item = value;
-                _itemSet = true;
+                _itemSet = value != null;
             }
         }
 

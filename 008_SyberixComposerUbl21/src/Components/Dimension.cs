@@ -52,7 +52,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _attributeID = value;
-                _attributeIDSet = true;
+                _attributeIDSet = value != null;
             }
         }
 

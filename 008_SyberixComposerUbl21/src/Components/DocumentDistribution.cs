@@ -38,7 +38,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _printQualifier = value;
-                _printQualifierSet = true;
+                _printQualifierSet = value != null;
             }
         }
 
@@ -133,7 +133,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _party = value;
-                _partySet = true;
+                _partySet = value != null;
             }
         }
 

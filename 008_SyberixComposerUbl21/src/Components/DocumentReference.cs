@@ -75,10 +75,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still marks ID as set. SetInnerClass would then cast and call on
-                // a null reference, and so would Clone.
+                // Assigning null clears the flag.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -159,7 +158,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -275,7 +274,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _documentTypeCode = value;
-                _documentTypeCodeSet = true;
+                _documentTypeCodeSet = value != null;
             }
         }
 
@@ -317,7 +316,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _documentType = value;
-                _documentTypeSet = true;
+                _documentTypeSet = value != null;
             }
         }
 
@@ -423,7 +422,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _languageID = value;
-                _languageIDSet = true;
+                _languageIDSet = value != null;
             }
         }
 
@@ -463,7 +462,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _localeCode = value;
-                _localeCodeSet = true;
+                _localeCodeSet = value != null;
             }
         }
 
@@ -503,7 +502,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _versionID = value;
-                _versionIDSet = true;
+                _versionIDSet = value != null;
             }
         }
 
@@ -545,7 +544,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _documentStatusCode = value;
-                _documentStatusCodeSet = true;
+                _documentStatusCodeSet = value != null;
             }
         }
 
@@ -646,7 +645,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _attachment = value;
-                _attachmentSet = true;
+                _attachmentSet = value != null;
             }
         }
 
@@ -686,7 +685,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _validityPeriod = value;
-                _validityPeriodSet = true;
+                _validityPeriodSet = value != null;
             }
         }
 
@@ -726,7 +725,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _issuerParty = value;
-                _issuerPartySet = true;
+                _issuerPartySet = value != null;
             }
         }
 
@@ -766,7 +765,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _resultOfVerification = value;
-                _resultOfVerificationSet = true;
+                _resultOfVerificationSet = value != null;
             }
         }
 

@@ -44,10 +44,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Null is accepted and still flags the field. SetInnerClass and Clone would then
-                // fail on the cast call.
+                // Assigning null clears the flag.
                 _response = value;
-                _responseSet = true;
+                _responseSet = value != null;
             }
         }
 
@@ -151,7 +150,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _issuerParty = value;
-                _issuerPartySet = true;
+                _issuerPartySet = value != null;
             }
         }
 
@@ -191,7 +190,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _recipientParty = value;
-                _recipientPartySet = true;
+                _recipientPartySet = value != null;
             }
         }
 

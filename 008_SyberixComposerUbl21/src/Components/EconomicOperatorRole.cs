@@ -35,7 +35,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_roleCode = value;
-				_roleCodeSet = true;
+				_roleCodeSet = value != null;
 			}
 		}
 

@@ -38,7 +38,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_calculationMethodCode = value;
-				_calculationMethodCodeSet = true;
+				_calculationMethodCodeSet = value != null;
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_fullnessIndicationCode = value;
-				_fullnessIndicationCodeSet = true;
+				_fullnessIndicationCodeSet = value != null;
 			}
 		}
 
@@ -104,7 +104,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_measurementFromLocation = value;
-				_measurementFromLocationSet = true;
+				_measurementFromLocationSet = value != null;
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_measurementToLocation = value;
-				_measurementToLocationSet = true;
+				_measurementToLocationSet = value != null;
 			}
 		}
 
@@ -167,8 +167,6 @@ namespace Syberix.Composer.Ubl21.Components
 			{
 				((Code) _fullnessIndicationCode).SetInnerClass(innerObject.FullnessIndicationCode);
 			}
-			// A location assigned as null with the flag raised would throw NullReferenceException
-			// here, since the setter accepts null.
 			if (_measurementFromLocationSet)
 			{
 				((Location) _measurementFromLocation).SetInnerClass(innerObject.MeasurementFromLocation);

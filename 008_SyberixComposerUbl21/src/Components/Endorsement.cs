@@ -59,10 +59,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // A null value still sets the flag, and SetInnerClass and Clone would then cast
-                // and call on null.
+                // Assigning null clears the flag.
                 this._documentID = value;
-                _documentIDSet = true;
+                _documentIDSet = value != null;
             }
         }
 
@@ -105,7 +104,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._approvalStatus = value;
-                _approvalStatusSet = true;
+                _approvalStatusSet = value != null;
             }
         }
 
@@ -207,7 +206,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._endorserParty = value;
-                _endorserPartySet = true;
+                _endorserPartySet = value != null;
             }
         }
 

@@ -60,7 +60,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._roleCode = value;
-                _roleCodeSet = true;
+                _roleCodeSet = value != null;
             }
         }
 
@@ -187,7 +187,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._party = value;
-                _partySet = true;
+                _partySet = value != null;
             }
         }
 
@@ -228,7 +228,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._signatoryContact = value;
-                _signatoryContactSet = true;
+                _signatoryContactSet = value != null;
             }
         }
 

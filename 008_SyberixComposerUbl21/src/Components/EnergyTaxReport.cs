@@ -100,7 +100,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._taxEnergyOnAccountAmount = value;
-                _taxEnergyOnAccountAmountSet = true;
+                _taxEnergyOnAccountAmountSet = value != null;
             }
         }
 
@@ -141,7 +141,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._taxEnergyBalanceAmount = value;
-                _taxEnergyBalanceAmountSet = true;
+                _taxEnergyBalanceAmountSet = value != null;
             }
         }
 
@@ -184,7 +184,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._taxScheme = value;
-                _taxSchemeSet = true;
+                _taxSchemeSet = value != null;
             }
         }
 

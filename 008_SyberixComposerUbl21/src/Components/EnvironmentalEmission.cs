@@ -67,7 +67,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._environmentalEmissionTypeCode = value;
-                _environmentalEmissionTypeCodeSet = true;
+                _environmentalEmissionTypeCodeSet = value != null;
             }
         }
 

@@ -44,7 +44,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._evaluationCriterionTypeCode = value;
-                _evaluationCriterionTypeCodeSet = true;
+                _evaluationCriterionTypeCodeSet = value != null;
             }
         }
 
@@ -108,7 +108,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._thresholdAmount = value;
-                _thresholdAmountSet = true;
+                _thresholdAmountSet = value != null;
             }
         }
 
@@ -130,7 +130,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._thresholdQuantity = value;
-                _thresholdQuantitySet = true;
+                _thresholdQuantitySet = value != null;
             }
         }
 
@@ -152,7 +152,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._expressionCode = value;
-                _expressionCodeSet = true;
+                _expressionCodeSet = value != null;
             }
         }
 
@@ -199,7 +199,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._durationPeriod = value;
-                _durationPeriodSet = true;
+                _durationPeriodSet = value != null;
             }
         }
 

@@ -52,7 +52,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._identificationID = value;
-                _identificationIDSet = true;
+                _identificationIDSet = value != null;
             }
         }
 
@@ -114,7 +114,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._typeCode = value;
-                _typeCodeSet = true;
+                _typeCodeSet = value != null;
             }
         }
 
@@ -245,7 +245,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._occurenceLocation = value;
-                _occurenceLocationSet = true;
+                _occurenceLocationSet = value != null;
             }
         }
 

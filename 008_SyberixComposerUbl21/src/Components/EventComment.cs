@@ -38,7 +38,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 this._comment = value;
-                _commentSet = true;
+                _commentSet = value != null;
             }
         }
 

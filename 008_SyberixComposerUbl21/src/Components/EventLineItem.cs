@@ -102,7 +102,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _participatingLocationsLocationSet = true;
                 return _participatingLocationsLocation;
             }
-            set { _participatingLocationsLocation = value; _participatingLocationsLocationSet = true; }
+            set { _participatingLocationsLocation = value; _participatingLocationsLocationSet = value != null; }
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _supplyItemSet = true;
                 return _supplyItem;
             }
-            set { _supplyItem = value; _supplyItemSet = true; }
+            set { _supplyItem = value; _supplyItemSet = value != null; }
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _commentSet = true;
                 return _comment;
             }
-            set { _comment = value; _commentSet = true; }
+            set { _comment = value; _commentSet = value != null; }
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _quantitySet = true;
                 return _quantity;
             }
-            set { _quantity = value; _quantitySet = true; }
+            set { _quantity = value; _quantitySet = value != null; }
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _eventTacticEnumerationConsumerIncentiveTacticTypeCodeSet = true;
                 return _eventTacticEnumerationConsumerIncentiveTacticTypeCode;
             }
-            set { _eventTacticEnumerationConsumerIncentiveTacticTypeCode = value; _eventTacticEnumerationConsumerIncentiveTacticTypeCodeSet = true; }
+            set { _eventTacticEnumerationConsumerIncentiveTacticTypeCode = value; _eventTacticEnumerationConsumerIncentiveTacticTypeCodeSet = value != null; }
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _eventTacticEnumerationDisplayTacticTypeCodeSet = true;
                 return _eventTacticEnumerationDisplayTacticTypeCode;
             }
-            set { _eventTacticEnumerationDisplayTacticTypeCode = value; _eventTacticEnumerationDisplayTacticTypeCodeSet = true; }
+            set { _eventTacticEnumerationDisplayTacticTypeCode = value; _eventTacticEnumerationDisplayTacticTypeCodeSet = value != null; }
         }
 
         /// <summary>
@@ -170,7 +170,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _eventTacticEnumerationFeatureTacticTypeCodeSet = true;
                 return _eventTacticEnumerationFeatureTacticTypeCode;
             }
-            set { _eventTacticEnumerationFeatureTacticTypeCode = value; _eventTacticEnumerationFeatureTacticTypeCodeSet = true; }
+            set { _eventTacticEnumerationFeatureTacticTypeCode = value; _eventTacticEnumerationFeatureTacticTypeCodeSet = value != null; }
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _eventTacticEnumerationTradeItemPackingLabelingTypeCodeSet = true;
                 return _eventTacticEnumerationTradeItemPackingLabelingTypeCode;
             }
-            set { _eventTacticEnumerationTradeItemPackingLabelingTypeCode = value; _eventTacticEnumerationTradeItemPackingLabelingTypeCodeSet = true; }
+            set { _eventTacticEnumerationTradeItemPackingLabelingTypeCode = value; _eventTacticEnumerationTradeItemPackingLabelingTypeCodeSet = value != null; }
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _periodSet = true;
                 return _period;
             }
-            set { _period = value; _periodSet = true; }
+            set { _period = value; _periodSet = value != null; }
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _idSet = true;
                 return _id;
             }
-            set { _id = value; _idSet = true; }
+            set { _id = value; _idSet = value != null; }
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _evidenceTypeCodeSet = true;
                 return _evidenceTypeCode;
             }
-            set { _evidenceTypeCode = value; _evidenceTypeCodeSet = true; }
+            set { _evidenceTypeCode = value; _evidenceTypeCodeSet = value != null; }
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _evidenceIssuingPartySet = true;
                 return _evidenceIssuingParty;
             }
-            set { _evidenceIssuingParty = value; _evidenceIssuingPartySet = true; }
+            set { _evidenceIssuingParty = value; _evidenceIssuingPartySet = value != null; }
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _documentRefSet = true;
                 return _documentRef;
             }
-            set { _documentRef = value; _documentRefSet = true; }
+            set { _documentRef = value; _documentRefSet = value != null; }
         }
 
         /// <summary>
@@ -273,7 +273,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _languageSet = true;
                 return _language;
             }
-            set { _language = value; _languageSet = true; }
+            set { _language = value; _languageSet = value != null; }
         }
 
         /// <summary>

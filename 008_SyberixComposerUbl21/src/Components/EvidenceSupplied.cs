@@ -36,7 +36,7 @@ namespace Syberix.Composer.Ubl21.Components {
                 _idSet = true;
                 return _id;
             }
-            set { _id = value; _idSet = true; }
+            set { _id = value; _idSet = value != null; }
         }
 
         /// <summary>

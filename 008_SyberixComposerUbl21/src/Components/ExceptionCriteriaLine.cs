@@ -128,7 +128,7 @@ namespace Syberix.Composer.Ubl21.Components
                 // The instance is stored as given, not copied, so later changes by the caller show
                 // through here.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -206,7 +206,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _thresholdValueComparisonCode = value;
-                _thresholdValueComparisonCodeSet = true;
+                _thresholdValueComparisonCodeSet = value != null;
             }
         }
 
@@ -235,7 +235,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _thresholdQuantity = value;
-                _thresholdQuantitySet = true;
+                _thresholdQuantitySet = value != null;
             }
         }
 
@@ -264,7 +264,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _exceptionStatusCode = value;
-                _exceptionStatusCodeSet = true;
+                _exceptionStatusCodeSet = value != null;
             }
         }
 
@@ -293,7 +293,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _collaborationPriorityCode = value;
-                _collaborationPriorityCodeSet = true;
+                _collaborationPriorityCodeSet = value != null;
             }
         }
 
@@ -322,7 +322,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _exceptionResolutionCode = value;
-                _exceptionResolutionCodeSet = true;
+                _exceptionResolutionCodeSet = value != null;
             }
         }
 
@@ -351,7 +351,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _supplyChainActivityTypeCode = value;
-                _supplyChainActivityTypeCodeSet = true;
+                _supplyChainActivityTypeCodeSet = value != null;
             }
         }
 
@@ -380,7 +380,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _performanceMetricTypeCode = value;
-                _performanceMetricTypeCodeSet = true;
+                _performanceMetricTypeCodeSet = value != null;
             }
         }
 
@@ -409,7 +409,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _effectivePeriod = value;
-                _effectivePeriodSet = true;
+                _effectivePeriodSet = value != null;
             }
         }
 
@@ -479,7 +479,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _forecastExceptionCriterionLineForecastPurposeCode = value;
-                _forecastExceptionCriterionLineForecastPurposeCodeSet = true;
+                _forecastExceptionCriterionLineForecastPurposeCodeSet = value != null;
             }
         }
 
@@ -508,7 +508,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _forecastExceptionCriterionLineForecastTypeCode = value;
-                _forecastExceptionCriterionLineForecastTypeCodeSet = true;
+                _forecastExceptionCriterionLineForecastTypeCodeSet = value != null;
             }
         }
 
@@ -537,7 +537,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _forecastExceptionCriterionLineComparisonDataSourceCode = value;
-                _forecastExceptionCriterionLineComparisonDataSourceCodeSet = true;
+                _forecastExceptionCriterionLineComparisonDataSourceCodeSet = value != null;
             }
         }
 
@@ -566,7 +566,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _forecastExceptionCriterionLineDataSourceCode = value;
-                _forecastExceptionCriterionLineDataSourceCodeSet = true;
+                _forecastExceptionCriterionLineDataSourceCodeSet = value != null;
             }
         }
 
@@ -595,7 +595,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _forecastExceptionCriterionLineTimeDeltaDaysQuantity = value;
-                _forecastExceptionCriterionLineTimeDeltaDaysQuantitySet = true;
+                _forecastExceptionCriterionLineTimeDeltaDaysQuantitySet = value != null;
             }
         }
 

@@ -86,10 +86,9 @@ namespace Syberix.Composer.Ubl21.Components
          }
          set
          {
-            // Assigning null still sets the flag. SetInnerClass would then cast and dereference a
-            // null _id, so pass a real object or call ResetID instead.
+            // Assigning null clears the flag.
             _id = value;
-            _idSet = true;
+            _idSet = value != null;
          }
       }
 
@@ -244,7 +243,7 @@ namespace Syberix.Composer.Ubl21.Components
          set
          {
             _exceptionStatusCode = value;
-            _exceptionStatusCodeSet = true;
+            _exceptionStatusCodeSet = value != null;
          }
       }
 
@@ -272,7 +271,7 @@ namespace Syberix.Composer.Ubl21.Components
          set
          {
             _collaborationPriorityCode = value;
-            _collaborationPriorityCodeSet = true;
+            _collaborationPriorityCodeSet = value != null;
          }
       }
 
@@ -300,7 +299,7 @@ namespace Syberix.Composer.Ubl21.Components
          set
          {
             _resolutionCode = value;
-            _resolutionCodeSet = true;
+            _resolutionCodeSet = value != null;
          }
       }
 
@@ -477,7 +476,7 @@ namespace Syberix.Composer.Ubl21.Components
          set
          {
             _varianceQuantity = value;
-            _varianceQuantitySet = true;
+            _varianceQuantitySet = value != null;
          }
       }
 
@@ -505,7 +504,7 @@ namespace Syberix.Composer.Ubl21.Components
          set
          {
             _supplyChainActivityTypeCode = value;
-            _supplyChainActivityTypeCodeSet = true;
+            _supplyChainActivityTypeCodeSet = value != null;
          }
       }
 
@@ -533,7 +532,7 @@ namespace Syberix.Composer.Ubl21.Components
          set
          {
             _performanceMetricTypeCode = value;
-            _performanceMetricTypeCodeSet = true;
+            _performanceMetricTypeCodeSet = value != null;
          }
       }
 
@@ -561,7 +560,7 @@ namespace Syberix.Composer.Ubl21.Components
          set
          {
             _exceptionObservationPeriod = value;
-            _exceptionObservationPeriodSet = true;
+            _exceptionObservationPeriodSet = value != null;
          }
       }
 
@@ -653,7 +652,7 @@ namespace Syberix.Composer.Ubl21.Components
          set
          {
             _forecastException = value;
-            _forecastExceptionSet = true;
+            _forecastExceptionSet = value != null;
          }
       }
 
@@ -681,7 +680,7 @@ namespace Syberix.Composer.Ubl21.Components
          set
          {
             _supplyItem = value;
-            _supplyItemSet = true;
+            _supplyItemSet = value != null;
          }
       }
 

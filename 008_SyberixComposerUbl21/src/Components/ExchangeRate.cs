@@ -88,7 +88,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _sourceCurrencyCode = value;
-                _sourceCurrencyCodeSet = true;
+                _sourceCurrencyCodeSet = value != null;
             }
         }
 
@@ -165,7 +165,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _targetCurrencyCode = value;
-                _targetCurrencyCodeSet = true;
+                _targetCurrencyCodeSet = value != null;
             }
         }
 
@@ -231,7 +231,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _exchangeMarketID = value;
-                _exchangeMarketIDSet = true;
+                _exchangeMarketIDSet = value != null;
             }
         }
 
@@ -300,7 +300,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _mathematicOperatorCode = value;
-                _mathematicOperatorCodeSet = true;
+                _mathematicOperatorCodeSet = value != null;
             }
         }
 
@@ -349,7 +349,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _foreignExchangeContract = value;
-                _foreignExchangeContractSet = true;
+                _foreignExchangeContractSet = value != null;
             }
         }
 
@@ -371,8 +371,6 @@ namespace Syberix.Composer.Ubl21.Components
         /// </summary>
         internal void SetInnerClass(ExchangeRateType innerObject)
         {
-            // The flag can be true while the field still holds null, if a client assigned null
-            // through the setter. The cast then yields null and the call throws.
             if (_sourceCurrencyCodeSet)
                 ((Code)_sourceCurrencyCode).SetInnerClass(innerObject.SourceCurrencyCode);
 
@@ -455,7 +453,7 @@ namespace Syberix.Composer.Ubl21.Components
         {
             var clone = new ExchangeRate();
 
-            // Guarded by the flag alone. A flagged but null member makes this cast-and-call throw.
+            // Guarded by the flag alone.
             if (_sourceCurrencyCodeSet)
                 clone.SourceCurrencyCode = ((Code)_sourceCurrencyCode).Clone();
 

@@ -79,7 +79,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _uri = value;
-                _uriSet = true;
+                _uriSet = value != null;
             }
         }
         public bool URISet
@@ -105,7 +105,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _documentHash = value;
-                _documentHashSet = true;
+                _documentHashSet = value != null;
             }
         }
         public bool DocumentHashSet
@@ -128,7 +128,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _hashAlgorithmMethod = value;
-                _hashAlgorithmMethodSet = true;
+                _hashAlgorithmMethodSet = value != null;
             }
         }
         public bool HashAlgorithmMethodSet
@@ -191,7 +191,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _mimeCode = value;
-                _mimeCodeSet = true;
+                _mimeCodeSet = value != null;
             }
         }
         public bool MimeCodeSet
@@ -214,7 +214,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _formatCode = value;
-                _formatCodeSet = true;
+                _formatCodeSet = value != null;
             }
         }
         public bool FormatCodeSet
@@ -237,7 +237,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _encodingCode = value;
-                _encodingCodeSet = true;
+                _encodingCodeSet = value != null;
             }
         }
         public bool EncodingCodeSet
@@ -260,7 +260,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _characterSetCode = value;
-                _characterSetCodeSet = true;
+                _characterSetCodeSet = value != null;
             }
         }
         public bool CharacterSetCodeSet
@@ -283,7 +283,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _fileName = value;
-                _fileNameSet = true;
+                _fileNameSet = value != null;
             }
         }
         public bool FileNameSet

@@ -65,7 +65,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		
@@ -93,7 +93,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_name = value;
-				_nameSet = true;
+				_nameSet = value != null;
 			}
 		}
 		
@@ -117,7 +117,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_aliasName = value;
-				_aliasNameSet = true;
+				_aliasNameSet = value != null;
 			}
 		}
 		
@@ -141,7 +141,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_accountTypeCode = value;
-				_accountTypeCodeSet = true;
+				_accountTypeCodeSet = value != null;
 			}
 		}
 		
@@ -165,7 +165,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_accountFormatCode = value;
-				_accountFormatCodeSet = true;
+				_accountFormatCodeSet = value != null;
 			}
 		}
 		
@@ -189,7 +189,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_currencyCode = value;
-				_currencyCodeSet = true;
+				_currencyCodeSet = value != null;
 			}
 		}
 		
@@ -256,7 +256,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_financialInstitutionBranch = value;
-				_financialInstitutionBranchSet = true;
+				_financialInstitutionBranchSet = value != null;
 			}
 		}
 		
@@ -280,7 +280,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_country = value;
-				_countrySet = true;
+				_countrySet = value != null;
 			}
 		}
 		

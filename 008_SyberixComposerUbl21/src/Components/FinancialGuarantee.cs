@@ -55,7 +55,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_guaranteeTypeCode = value;
-				_guaranteeTypeCodeSet = true;
+				_guaranteeTypeCodeSet = value != null;
 			}
 		}
 		
@@ -113,7 +113,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_liabilityAmount = value;
-				_liabilityAmountSet = true;
+				_liabilityAmountSet = value != null;
 			}
 		}
 		
@@ -181,7 +181,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_constitutionPeriod = value;
-				_constitutionPeriodSet = true;
+				_constitutionPeriodSet = value != null;
 			}
 		}
 		

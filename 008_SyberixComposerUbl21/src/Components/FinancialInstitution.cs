@@ -53,7 +53,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		
@@ -77,7 +77,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_name = value;
-				_nameSet = true;
+				_nameSet = value != null;
 			}
 		}
 		
@@ -101,7 +101,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_address = value;
-				_addressSet = true;
+				_addressSet = value != null;
 			}
 		}
 		

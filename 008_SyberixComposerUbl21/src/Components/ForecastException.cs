@@ -61,7 +61,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_forecastPurposeCode = value;
-				_forecastPurposeCodeSet = true;
+				_forecastPurposeCodeSet = value != null;
 			}
 		}
 		
@@ -85,7 +85,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_forecastTypeCode = value;
-				_forecastTypeCodeSet = true;
+				_forecastTypeCodeSet = value != null;
 			}
 		}
 		
@@ -151,7 +151,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_dataSourceCode = value;
-				_dataSourceCodeSet = true;
+				_dataSourceCodeSet = value != null;
 			}
 		}
 		
@@ -175,7 +175,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_comparisonDataCode = value;
-				_comparisonDataCodeSet = true;
+				_comparisonDataCodeSet = value != null;
 			}
 		}
 		

@@ -60,7 +60,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -165,7 +165,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _forecastTypeCode = value;
-                _forecastTypeCodeSet = true;
+                _forecastTypeCodeSet = value != null;
             }
         }
 
@@ -195,7 +195,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _forecastPeriod = value;
-                _forecastPeriodSet = true;
+                _forecastPeriodSet = value != null;
             }
         }
 
@@ -225,7 +225,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _salesItem = value;
-                _salesItemSet = true;
+                _salesItemSet = value != null;
             }
         }
 

@@ -67,7 +67,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -187,7 +187,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _revisedForecastLineID = value;
-                _revisedForecastLineIDSet = true;
+                _revisedForecastLineIDSet = value != null;
             }
         }
 
@@ -270,7 +270,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _adjustmentReasonCode = value;
-                _adjustmentReasonCodeSet = true;
+                _adjustmentReasonCodeSet = value != null;
             }
         }
 
@@ -300,7 +300,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _forecastPeriod = value;
-                _forecastPeriodSet = true;
+                _forecastPeriodSet = value != null;
             }
         }
 
@@ -330,7 +330,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _salesItem = value;
-                _salesItemSet = true;
+                _salesItemSet = value != null;
             }
         }
 

@@ -133,14 +133,12 @@ namespace Syberix.Composer.Ubl21.Components
                 this._idSet = true;
                 return _id;
             }
-            // Assigning null still sets the flag. SetInnerClass and Clone then dereference the
-            // null field and throw NullReferenceException, so only assign non-null values or call
-            // ResetID afterwards.
+            // Assigning null clears the flag.
             set {
                 // The caller's object is stored as given, not copied. Later changes the caller
                 // makes to it show up in this item.
                 _id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
         
@@ -172,7 +170,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _sequenceNumberID = value;
-                this._sequenceNumberIDSet = true;
+                this._sequenceNumberIDSet = value != null;
             }
         }
         
@@ -280,7 +278,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _declaredCustomsValueAmount = value;
-                this._declaredCustomsValueAmountSet = true;
+                this._declaredCustomsValueAmountSet = value != null;
             }
         }
         
@@ -304,7 +302,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _declaredForCarriageValueAmount = value;
-                this._declaredForCarriageValueAmountSet = true;
+                this._declaredForCarriageValueAmountSet = value != null;
             }
         }
         
@@ -328,7 +326,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _declaredStatisticsValueAmount = value;
-                this._declaredStatisticsValueAmountSet = true;
+                this._declaredStatisticsValueAmountSet = value != null;
             }
         }
         
@@ -352,7 +350,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _freeOnBoardValueAmount = value;
-                this._freeOnBoardValueAmountSet = true;
+                this._freeOnBoardValueAmountSet = value != null;
             }
         }
         
@@ -376,7 +374,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _insuranceValueAmount = value;
-                this._insuranceValueAmountSet = true;
+                this._insuranceValueAmountSet = value != null;
             }
         }
         
@@ -400,7 +398,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _valueAmount = value;
-                this._valueAmountSet = true;
+                this._valueAmountSet = value != null;
             }
         }
         
@@ -823,7 +821,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _quantity = value;
-                this._quantitySet = true;
+                this._quantitySet = value != null;
             }
         }
         
@@ -847,7 +845,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _preferenceCriterionCode = value;
-                this._preferenceCriterionCodeSet = true;
+                this._preferenceCriterionCodeSet = value != null;
             }
         }
         
@@ -909,7 +907,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _requiredCustomsID = value;
-                this._requiredCustomsIDSet = true;
+                this._requiredCustomsIDSet = value != null;
             }
         }
         
@@ -933,7 +931,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _customsStatusCode = value;
-                this._customsStatusCodeSet = true;
+                this._customsStatusCodeSet = value != null;
             }
         }
         
@@ -957,7 +955,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _customsTariffQuantity = value;
-                this._customsTariffQuantitySet = true;
+                this._customsTariffQuantitySet = value != null;
             }
         }
         
@@ -1005,7 +1003,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _chargeableQuantity = value;
-                this._chargeableQuantitySet = true;
+                this._chargeableQuantitySet = value != null;
             }
         }
         
@@ -1029,7 +1027,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _returnableQuantity = value;
-                this._returnableQuantitySet = true;
+                this._returnableQuantitySet = value != null;
             }
         }
         
@@ -1053,7 +1051,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _traceID = value;
-                this._traceIDSet = true;
+                this._traceIDSet = value != null;
             }
         }
         
@@ -1249,7 +1247,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _originAddress = value;
-                this._originAddressSet = true;
+                this._originAddressSet = value != null;
             }
         }
         
@@ -1273,7 +1271,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _delivery = value;
-                this._deliverySet = true;
+                this._deliverySet = value != null;
             }
         }
         
@@ -1297,7 +1295,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _pickup = value;
-                this._pickupSet = true;
+                this._pickupSet = value != null;
             }
         }
         
@@ -1321,7 +1319,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _despatch = value;
-                this._despatchSet = true;
+                this._despatchSet = value != null;
             }
         }
         
@@ -1414,7 +1412,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _shipmentDocumentRef = value;
-                this._shipmentDocumentRefSet = true;
+                this._shipmentDocumentRefSet = value != null;
             }
         }
         
@@ -1438,7 +1436,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _minimumTemperature = value;
-                this._minimumTemperatureSet = true;
+                this._minimumTemperatureSet = value != null;
             }
         }
         
@@ -1462,7 +1460,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _maximumTemperature = value;
-                this._maximumTemperatureSet = true;
+                this._maximumTemperatureSet = value != null;
             }
         }
         

@@ -34,9 +34,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // The flag is set for any assigned value, null included.
+                // The flag is set for any assigned value other than null.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -70,7 +70,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
         public bool QuantitySet

@@ -95,12 +95,11 @@ namespace Syberix.Composer.Ubl21.Components
         _idSet = true;
         return _id;
       }
-      // Assigning null still sets the flag. SetInnerClass would then cast and dereference a null
-      // _id.
+      // Assigning null clears the flag.
       set
       {
         _id = value;
-        _idSet = true;
+        _idSet = value != null;
       }
     }
 
@@ -135,7 +134,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _placardNotation = value;
-        _placardNotationSet = true;
+        _placardNotationSet = value != null;
       }
     }
 
@@ -168,7 +167,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _placardEndorsement = value;
-        _placardEndorsementSet = true;
+        _placardEndorsementSet = value != null;
       }
     }
 
@@ -254,7 +253,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _uNDGCode = value;
-        _uNDGCodeSet = true;
+        _uNDGCodeSet = value != null;
       }
     }
 
@@ -283,7 +282,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _emergencyProceduresCode = value;
-        _emergencyProceduresCodeSet = true;
+        _emergencyProceduresCodeSet = value != null;
       }
     }
 
@@ -312,7 +311,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _medicalFirstAidGuideCode = value;
-        _medicalFirstAidGuideCodeSet = true;
+        _medicalFirstAidGuideCodeSet = value != null;
       }
     }
 
@@ -341,7 +340,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _technicalName = value;
-        _technicalNameSet = true;
+        _technicalNameSet = value != null;
       }
     }
 
@@ -370,7 +369,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _categoryName = value;
-        _categoryNameSet = true;
+        _categoryNameSet = value != null;
       }
     }
 
@@ -399,7 +398,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _hazardousCategoryCode = value;
-        _hazardousCategoryCodeSet = true;
+        _hazardousCategoryCodeSet = value != null;
       }
     }
 
@@ -428,7 +427,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _upperOrangeHazardPlacardID = value;
-        _upperOrangeHazardPlacardIDSet = true;
+        _upperOrangeHazardPlacardIDSet = value != null;
       }
     }
 
@@ -457,7 +456,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _lowerOrangeHazardPlacardID = value;
-        _lowerOrangeHazardPlacardIDSet = true;
+        _lowerOrangeHazardPlacardIDSet = value != null;
       }
     }
 
@@ -486,7 +485,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _markingID = value;
-        _markingIDSet = true;
+        _markingIDSet = value != null;
       }
     }
 
@@ -515,7 +514,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _hazardClassID = value;
-        _hazardClassIDSet = true;
+        _hazardClassIDSet = value != null;
       }
     }
 
@@ -688,7 +687,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _quantity = value;
-        _quantitySet = true;
+        _quantitySet = value != null;
       }
     }
 
@@ -720,7 +719,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _contactParty = value;
-        _contactPartySet = true;
+        _contactPartySet = value != null;
       }
     }
 
@@ -821,7 +820,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _emergencyTemperature = value;
-        _emergencyTemperatureSet = true;
+        _emergencyTemperatureSet = value != null;
       }
     }
 
@@ -850,7 +849,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         _flashpointTemperature = value;
-        _flashpointTemperatureSet = true;
+        _flashpointTemperatureSet = value != null;
       }
     }
 

@@ -46,12 +46,11 @@ namespace Syberix.Composer.Ubl21.Components
                 _immobilizationCertificateIDSet = true;
                 return _immobilizationCertificateID;
             }
-            // Assigning null still sets the flag, and SetInnerClass and Clone then dereference
-            // null. Use the Reset method to drop a member.
+            // Assigning null clears the flag.
             set
             {
                 _immobilizationCertificateID = value;
-                _immobilizationCertificateIDSet = true;
+                _immobilizationCertificateIDSet = value != null;
             }
         }
 
@@ -84,7 +83,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _securityID = value;
-                _securityIDSet = true;
+                _securityIDSet = value != null;
             }
         }
 
@@ -143,7 +142,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _faceValueAmount = value;
-                _faceValueAmountSet = true;
+                _faceValueAmountSet = value != null;
             }
         }
 
@@ -172,7 +171,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _marketValueAmount = value;
-                _marketValueAmountSet = true;
+                _marketValueAmountSet = value != null;
             }
         }
 
@@ -201,7 +200,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _sharesNumberQuantity = value;
-                _sharesNumberQuantitySet = true;
+                _sharesNumberQuantitySet = value != null;
             }
         }
 
@@ -230,7 +229,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _issuerParty = value;
-                _issuerPartySet = true;
+                _issuerPartySet = value != null;
             }
         }
 

@@ -43,7 +43,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -118,7 +118,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
 
@@ -147,7 +147,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _manufacturerParty = value;
-                _manufacturerPartySet = true;
+                _manufacturerPartySet = value != null;
             }
         }
 
@@ -176,7 +176,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _item = value;
-                _itemSet = true;
+                _itemSet = value != null;
             }
         }
 

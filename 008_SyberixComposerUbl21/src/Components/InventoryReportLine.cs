@@ -51,7 +51,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -130,7 +130,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
 
@@ -159,7 +159,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _inventoryValueAmount = value;
-                _inventoryValueAmountSet = true;
+                _inventoryValueAmountSet = value != null;
             }
         }
 
@@ -218,7 +218,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _availabilityStatusCode = value;
-                _availabilityStatusCodeSet = true;
+                _availabilityStatusCodeSet = value != null;
             }
         }
 
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _item = value;
-                _itemSet = true;
+                _itemSet = value != null;
             }
         }
 
@@ -276,7 +276,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _inventoryLocation = value;
-                _inventoryLocationSet = true;
+                _inventoryLocationSet = value != null;
             }
         }
 

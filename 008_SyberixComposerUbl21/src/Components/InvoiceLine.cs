@@ -98,7 +98,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet { get { return _idSet; } }
@@ -125,7 +125,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         public bool UUIDSet { get { return _uuidSet; } }
@@ -187,7 +187,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _invoicedQuantity = value;
-                _invoicedQuantitySet = true;
+                _invoicedQuantitySet = value != null;
             }
         }
         public bool InvoicedQuantitySet { get { return _invoicedQuantitySet; } }
@@ -210,7 +210,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _lineExtensionAmount = value;
-                _lineExtensionAmountSet = true;
+                _lineExtensionAmountSet = value != null;
             }
         }
         public bool LineExtensionAmountSet { get { return _lineExtensionAmountSet; } }
@@ -254,7 +254,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
         public bool AccountingCostCodeSet { get { return _accountingCostCodeSet; } }
@@ -277,7 +277,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
         public bool AccountingCostSet { get { return _accountingCostSet; } }
@@ -300,7 +300,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _paymentPurposeCode = value;
-                _paymentPurposeCodeSet = true;
+                _paymentPurposeCodeSet = value != null;
             }
         }
         public bool PaymentPurposeCodeSet { get { return _paymentPurposeCodeSet; } }
@@ -478,8 +478,8 @@ namespace Syberix.Composer.Ubl21.Components
         public List<IDocumentReference> DocumentRefList { get { return _documentRefList; } }
 
         /// <summary>
-        /// Reading this property creates and marks a PricingReference. Assigning null sets the flag
-        /// with a null field, and a later read then replaces it with a new empty object.
+        /// Reading this property creates and marks a PricingReference. Assigning null clears the
+        /// flag, and a later read then replaces it with a new empty object.
         /// </summary>
         public IPricingReference PricingReference
         {
@@ -495,7 +495,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _pricingReference = value;
-                _pricingReferenceSet = true;
+                _pricingReferenceSet = value != null;
             }
         }
         public bool PricingReferenceSet { get { return _pricingReferenceSet; } }
@@ -518,7 +518,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _originatorParty = value;
-                _originatorPartySet = true;
+                _originatorPartySet = value != null;
             }
         }
         public bool OriginatorPartySet { get { return _originatorPartySet; } }
@@ -668,7 +668,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _item = value;
-                _itemSet = true;
+                _itemSet = value != null;
             }
         }
         public bool ItemSet { get { return _itemSet; } }
@@ -691,7 +691,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _price = value;
-                _priceSet = true;
+                _priceSet = value != null;
             }
         }
         public bool PriceSet { get { return _priceSet; } }
@@ -714,7 +714,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _deliveryTerms = value;
-                _deliveryTermsSet = true;
+                _deliveryTermsSet = value != null;
             }
         }
         public bool DeliveryTermsSet { get { return _deliveryTermsSet; } }
@@ -768,7 +768,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _itemPriceExtensionAmount = value;
-                _itemPriceExtensionAmountSet = true;
+                _itemPriceExtensionAmountSet = value != null;
             }
         }
         public bool ItemPriceExtensionAmountSet { get { return _itemPriceExtensionAmountSet; } }

@@ -187,9 +187,9 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 // The value is stored as given and is not cloned, so the caller and this item
-                // share the object. Assigning null still sets the flag.
+                // share the object. Assigning null clears the flag.
                 _packQuantity = value;
-                _packQuantitySet = true;
+                _packQuantitySet = value != null;
             }
         }
 
@@ -315,7 +315,7 @@ namespace Syberix.Composer.Ubl21.Components
                 // The value is stored as given, not cloned. Null is accepted here but makes
                 // SetInnerClass and Clone throw while the flag is set.
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 
@@ -603,7 +603,7 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 // The assigned object is shared with the caller, not cloned.
                 _buyersItemIdentification = value;
-                _buyersItemIdentificationSet = true;
+                _buyersItemIdentificationSet = value != null;
             }
         }
 
@@ -637,7 +637,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _sellersItemIdentification = value;
-                _sellersItemIdentificationSet = true;
+                _sellersItemIdentificationSet = value != null;
             }
         }
 
@@ -727,7 +727,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _standardItemIdentification = value;
-                _standardItemIdentificationSet = true;
+                _standardItemIdentificationSet = value != null;
             }
         }
 
@@ -760,7 +760,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _catalogueItemIdentification = value;
-                _catalogueItemIdentificationSet = true;
+                _catalogueItemIdentificationSet = value != null;
             }
         }
 
@@ -849,7 +849,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _catalogueDocumentRef = value;
-                _catalogueDocumentRefSet = true;
+                _catalogueDocumentRefSet = value != null;
             }
         }
 
@@ -938,7 +938,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _originCountry = value;
-                _originCountrySet = true;
+                _originCountrySet = value != null;
             }
         }
 
@@ -1308,7 +1308,7 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 // The party is shared with the caller, not cloned.
                 _informationContentProviderParty = value;
-                _informationContentProviderPartySet = true;
+                _informationContentProviderPartySet = value != null;
             }
         }
 
@@ -1569,9 +1569,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
 
             // This writes only when the flag is set, not when the field is non-null. A value that
-            // was reset keeps its object but is skipped here. A value that was set to null passes
-            // this check, and the cast below then calls SetInnerClass on null, which throws a
-            // NullReferenceException.
+            // was reset keeps its object but is skipped here.
             if (_packQuantitySet)
                 ((Quantity)_packQuantity).SetInnerClass(innerObject.PackQuantity);
             // A pack size of 0 is written here when the flag is set. Because the flag is checked
@@ -1939,8 +1937,7 @@ namespace Syberix.Composer.Ubl21.Components
                 item._descriptionList.Add((Interfaces.IText)description.Clone());
             }
 
-            // Assigning through the property setter also sets the copy's flag. A single value that
-            // was set to null passes this check and throws when Clone is called on it.
+            // Assigning through the property setter also sets the copy's flag.
             if (_packQuantitySet)
                 item.PackQuantity = ((Quantity)_packQuantity).Clone();
             if (_packSizeNumericSet)

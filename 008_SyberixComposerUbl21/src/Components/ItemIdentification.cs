@@ -41,7 +41,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -83,7 +83,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _extendedID = value;
-                _extendedIDSet = true;
+                _extendedIDSet = value != null;
             }
         }
 
@@ -123,7 +123,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _barcodeSymbologyID = value;
-                _barcodeSymbologyIDSet = true;
+                _barcodeSymbologyIDSet = value != null;
             }
         }
 
@@ -234,7 +234,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _issuerParty = value;
-                _issuerPartySet = true;
+                _issuerPartySet = value != null;
             }
         }
 

@@ -41,9 +41,8 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _timeFrequencyCode = value;
-                // Assigning null still sets the flag; the next read replaces the null with a new
-                // Code.
-                _timeFrequencyCodeSet = true;
+                // Assigning null clears the flag; the next read replaces the null with a new Code.
+                _timeFrequencyCodeSet = value != null;
             }
         }
 
@@ -85,7 +84,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _supplyChainActivityTypeCode = value;
-                _supplyChainActivityTypeCodeSet = true;
+                _supplyChainActivityTypeCodeSet = value != null;
             }
         }
 
@@ -125,7 +124,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _forecastTypeCode = value;
-                _forecastTypeCodeSet = true;
+                _forecastTypeCodeSet = value != null;
             }
         }
 
@@ -165,7 +164,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _performanceMetricTypeCode = value;
-                _performanceMetricTypeCodeSet = true;
+                _performanceMetricTypeCodeSet = value != null;
             }
         }
 

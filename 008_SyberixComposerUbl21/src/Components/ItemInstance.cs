@@ -69,10 +69,9 @@ namespace Syberix.Composer.Ubl21.Components
 				return _productTraceID;
 			}
 			set {
-				// Assigning null still sets the flag. SetInnerClass and Clone would then cast and
-				// call through a null reference.
+				// Assigning null clears the flag.
 				_productTraceID = value;
-				_productTraceIDSet = true;
+				_productTraceIDSet = value != null;
 			}
 		}
 		
@@ -212,7 +211,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_registrationID = value;
-				_registrationIDSet = true;
+				_registrationIDSet = value != null;
 			}
 		}
 		
@@ -249,7 +248,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_serialID = value;
-				_serialIDSet = true;
+				_serialIDSet = value != null;
 			}
 		}
 		
@@ -328,7 +327,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_lotIdentification = value;
-				_lotIdentificationSet = true;
+				_lotIdentificationSet = value != null;
 			}
 		}
 		

@@ -173,10 +173,9 @@ namespace Syberix.Composer.Ubl21.Components
 				return _minimumQuantity;
 			}
 			set {
-				// A null assignment still sets the flag, and the later casts in SetInnerClass and
-				// Clone would use that null.
+				// Assigning null clears the flag.
 				_minimumQuantity = value;
-				_minimumQuantitySet = true;
+				_minimumQuantitySet = value != null;
 			}
 		}
 		
@@ -213,7 +212,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_maximumQuantity = value;
-				_maximumQuantitySet = true;
+				_maximumQuantitySet = value != null;
 			}
 		}
 		
@@ -355,7 +354,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_price = value;
-				_priceSet = true;
+				_priceSet = value != null;
 			}
 		}
 		
@@ -459,7 +458,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_package = value;
-				_packageSet = true;
+				_packageSet = value != null;
 			}
 		}
 		
@@ -529,7 +528,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_dependentPriceReference = value;
-				_dependentPriceReferenceSet = true;
+				_dependentPriceReferenceSet = value != null;
 			}
 		}
 		

@@ -121,10 +121,9 @@ public  IQuantity MinimumInventoryQuantity
 	}
 	set
 	{
-		// Assigning null still marks the value set; SetInnerClass would then cast and call through
-		// a null reference.
+		// Assigning null clears the flag.
 		_minimumInventoryQuantity = value;
-		_minimumInventoryQuantitySet = true;
+		_minimumInventoryQuantitySet = value != null;
 	}
 }
 /// <summary>
@@ -159,7 +158,7 @@ public  IQuantity MultipleOrderQuantity
 	set
 	{
 		_multipleOrderQuantity = value;
-		_multipleOrderQuantitySet = true;
+		_multipleOrderQuantitySet = value != null;
 	}
 }
 /// <summary>
@@ -327,7 +326,7 @@ public  IQuantity TargetInventoryQuantity
 	set
 	{
 		_targetInventoryQuantity = value;
-		_targetInventoryQuantitySet = true;
+		_targetInventoryQuantitySet = value != null;
 	}
 }
 /// <summary>
@@ -360,7 +359,7 @@ public  IPeriod EffectivePeriod
 	set
 	{
 		_effectivePeriod = value;
-		_effectivePeriodSet = true;
+		_effectivePeriodSet = value != null;
 	}
 }
 /// <summary>
@@ -393,7 +392,7 @@ public  IItem Item
 	set
 	{
 		_item = value;
-		_itemSet = true;
+		_itemSet = value != null;
 	}
 }
 /// <summary>
@@ -426,7 +425,7 @@ public  IItemLocationQuantity ItemLocationQuantity
 	set
 	{
 		_itemLocationQuantity = value;
-		_itemLocationQuantitySet = true;
+		_itemLocationQuantitySet = value != null;
 	}
 }
 /// <summary>

@@ -197,7 +197,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._id = value;
-				this._idSet = true;
+				this._idSet = value != null;
 			}
 		}
 
@@ -237,7 +237,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._name = value;
-				this._nameSet = true;
+				this._nameSet = value != null;
 			}
 		}
 
@@ -277,7 +277,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._nameCode = value;
-				this._nameCodeSet = true;
+				this._nameCodeSet = value != null;
 			}
 		}
 
@@ -317,7 +317,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._testMethod = value;
-				this._testMethodSet = true;
+				this._testMethodSet = value != null;
 			}
 		}
 
@@ -431,7 +431,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._valueQuantity = value;
-				this._valueQuantitySet = true;
+				this._valueQuantitySet = value != null;
 			}
 		}
 
@@ -533,7 +533,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._importanceCode = value;
-				this._importanceCodeSet = true;
+				this._importanceCodeSet = value != null;
 			}
 		}
 
@@ -630,7 +630,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._usabilityPeriod = value;
-				this._usabilityPeriodSet = true;
+				this._usabilityPeriodSet = value != null;
 			}
 		}
 
@@ -727,7 +727,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._rangeDimension = value;
-				this._rangeDimensionSet = true;
+				this._rangeDimensionSet = value != null;
 			}
 		}
 
@@ -767,7 +767,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._itemPropertyRangeMinimumValue = value;
-				this._itemPropertyRangeMinimumValueSet = true;
+				this._itemPropertyRangeMinimumValueSet = value != null;
 			}
 		}
 
@@ -807,7 +807,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._itemPropertyRangeMaximumValue = value;
-				this._itemPropertyRangeMaximumValueSet = true;
+				this._itemPropertyRangeMaximumValueSet = value != null;
 			}
 		}
 

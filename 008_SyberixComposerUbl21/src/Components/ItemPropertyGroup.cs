@@ -85,7 +85,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._id = value;
-				this._idSet = true;
+				this._idSet = value != null;
 			}
 		}
 
@@ -125,7 +125,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._name = value;
-				this._nameSet = true;
+				this._nameSet = value != null;
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._importanceCode = value;
-				this._importanceCodeSet = true;
+				this._importanceCodeSet = value != null;
 			}
 		}
 

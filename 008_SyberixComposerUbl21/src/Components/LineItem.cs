@@ -339,12 +339,11 @@ namespace Syberix.Composer.Ubl21.Components
 				_idSet = true;
 				return _id;
 			}
-			// Assigning null still marks the field as set. SetInnerClass and Clone then cast and
-			// call through a null reference, so a null value must be paired with ResetID.
+			// Assigning null clears the flag.
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 	  
@@ -383,7 +382,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_salesOrderID = value;
-				_salesOrderIDSet = true;
+				_salesOrderIDSet = value != null;
 			}
 		}
 	  
@@ -420,7 +419,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 	  
@@ -518,7 +517,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_lineStatusCode = value;
-				_lineStatusCodeSet = true;
+				_lineStatusCodeSet = value != null;
 			}
 		}
 	  
@@ -555,7 +554,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_quantity = value;
-				_quantitySet = true;
+				_quantitySet = value != null;
 			}
 		}
 	  
@@ -592,7 +591,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_lineExtensionAmount = value;
-				_lineExtensionAmountSet = true;
+				_lineExtensionAmountSet = value != null;
 			}
 		}
 	  
@@ -629,7 +628,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_totalTaxAmount = value;
-				_totalTaxAmountSet = true;
+				_totalTaxAmountSet = value != null;
 			}
 		}
 	  
@@ -666,7 +665,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_minimumQuantity = value;
-				_minimumQuantitySet = true;
+				_minimumQuantitySet = value != null;
 			}
 		}
 	  
@@ -703,7 +702,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_maximumQuantity = value;
-				_maximumQuantitySet = true;
+				_maximumQuantitySet = value != null;
 			}
 		}
 	  
@@ -740,7 +739,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_minimumBackorderQuantity = value;
-				_minimumBackorderQuantitySet = true;
+				_minimumBackorderQuantitySet = value != null;
 			}
 		}
 	  
@@ -777,7 +776,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_maximumBackorderQuantity = value;
-				_maximumBackorderQuantitySet = true;
+				_maximumBackorderQuantitySet = value != null;
 			}
 		}
 	  
@@ -814,7 +813,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_inspectionMethodCode = value;
-				_inspectionMethodCodeSet = true;
+				_inspectionMethodCodeSet = value != null;
 			}
 		}
 	  
@@ -915,7 +914,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 	  
@@ -952,7 +951,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 	  
@@ -1087,7 +1086,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_deliveryTerms = value;
-				_deliveryTermsSet = true;
+				_deliveryTermsSet = value != null;
 			}
 		}
 	  
@@ -1124,7 +1123,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_originatorParty = value;
-				_originatorPartySet = true;
+				_originatorPartySet = value != null;
 			}
 		}
 	  
@@ -1210,7 +1209,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_pricingReference = value;
-				_pricingReferenceSet = true;
+				_pricingReferenceSet = value != null;
 			}
 		}
 	  
@@ -1296,7 +1295,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_price = value;
-				_priceSet = true;
+				_priceSet = value != null;
 			}
 		}
 	  
@@ -1333,7 +1332,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_item = value;
-				_itemSet = true;
+				_itemSet = value != null;
 			}
 		}
 	  
@@ -1424,7 +1423,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_warrantyValidityPeriod = value;
-				_warrantyValidityPeriodSet = true;
+				_warrantyValidityPeriodSet = value != null;
 			}
 		}
 	  
@@ -1461,7 +1460,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_warrantyParty = value;
-				_warrantyPartySet = true;
+				_warrantyPartySet = value != null;
 			}
 		}
 	  
@@ -1548,7 +1547,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_itemPriceExtensionAmount = value;
-				_itemPriceExtensionAmountSet = true;
+				_itemPriceExtensionAmountSet = value != null;
 			}
 		}
 	  

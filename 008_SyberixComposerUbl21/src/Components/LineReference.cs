@@ -51,7 +51,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_lineID = value;
-				_lineIDSet = true;
+				_lineIDSet = value != null;
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_lineStatusCode = value;
-				_lineStatusCodeSet = true;
+				_lineStatusCodeSet = value != null;
 			}
 		}
 
@@ -171,7 +171,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_documentRef = value;
-				_documentRefSet = true;
+				_documentRefSet = value != null;
 			}
 		}
 

@@ -46,7 +46,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set 
 			{
 				_lineReference = value;
-				_lineReferenceSet = true;
+				_lineReferenceSet = value != null;
 			}
 		}
 

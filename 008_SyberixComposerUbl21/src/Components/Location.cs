@@ -55,7 +55,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -156,7 +156,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _countrySubentity = value;
-                _countrySubentitySet = true;
+                _countrySubentitySet = value != null;
             }
         }
 
@@ -183,7 +183,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _countrySubentityCode = value;
-                _countrySubentityCodeSet = true;
+                _countrySubentityCodeSet = value != null;
             }
         }
 
@@ -210,7 +210,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _locationTypeCode = value;
-                _locationTypeCodeSet = true;
+                _locationTypeCodeSet = value != null;
             }
         }
 
@@ -237,7 +237,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _informationURI = value;
-                _informationURISet = true;
+                _informationURISet = value != null;
             }
         }
 
@@ -264,7 +264,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 
@@ -321,7 +321,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _address = value;
-                _addressSet = true;
+                _addressSet = value != null;
             }
         }
 

@@ -82,12 +82,11 @@ namespace Syberix.Composer.Ubl21.Components
                 _coordinateSystemCodeSet = true;
                 return _coordinateSystemCode;
             }
-            // Assigning null still raises the flag. SetInnerClass and Clone would then call
-            // through a null reference.
+            // Assigning null clears the flag.
             set
             {
                 _coordinateSystemCode = value;
-                _coordinateSystemCodeSet = true;
+                _coordinateSystemCodeSet = value != null;
             }
         }
 
@@ -257,7 +256,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _latitudeDirectionCode = value;
-                _latitudeDirectionCodeSet = true;
+                _latitudeDirectionCodeSet = value != null;
             }
         }
 
@@ -414,7 +413,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _longitudeDirectionCode = value;
-                _longitudeDirectionCodeSet = true;
+                _longitudeDirectionCodeSet = value != null;
             }
         }
 

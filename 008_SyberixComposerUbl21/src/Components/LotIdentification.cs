@@ -40,7 +40,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _lotNumberID = value;
-                _lotNumberIDSet = true;
+                _lotNumberIDSet = value != null;
             }
         }
         

@@ -66,7 +66,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _vesselID = value;
-                _vesselIDSet = true;
+                _vesselIDSet = value != null;
             }
         }
         
@@ -98,7 +98,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _vesselName = value;
-                _vesselNameSet = true;
+                _vesselNameSet = value != null;
             }
         }
         
@@ -126,7 +126,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _radioCallSignID = value;
-                _radioCallSignIDSet = true;
+                _radioCallSignIDSet = value != null;
             }
         }
         
@@ -352,7 +352,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _registryCertificateDocumentRef = value;
-                _registryCertificateDocumentRefSet = true;
+                _registryCertificateDocumentRefSet = value != null;
             }
         }
         
@@ -380,7 +380,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _registryPortLocation = value;
-                _registryPortLocationSet = true;
+                _registryPortLocationSet = value != null;
             }
         }
         

@@ -46,7 +46,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _meterNumber = value;
-                _meterNumberSet = true;
+                _meterNumberSet = value != null;
             }
         }
         
@@ -78,7 +78,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _meterName = value;
-                _meterNameSet = true;
+                _meterNameSet = value != null;
             }
         }
         
@@ -110,7 +110,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _meterConstant = value;
-                _meterConstantSet = true;
+                _meterConstantSet = value != null;
             }
         }
         
@@ -138,7 +138,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _meterConstantCode = value;
-                _meterConstantCodeSet = true;
+                _meterConstantCodeSet = value != null;
             }
         }
         
@@ -166,7 +166,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _totalDeliveredQuantity = value;
-                _totalDeliveredQuantitySet = true;
+                _totalDeliveredQuantitySet = value != null;
             }
         }
         

@@ -49,7 +49,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_name = value; 
-				_nameSet = true; 
+				_nameSet = value != null; 
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_nameCode = value; 
-				_nameCodeSet = true; 
+				_nameCodeSet = value != null; 
 			}
 		}
 
@@ -141,7 +141,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_valueQuantity = value; 
-				_valueQuantitySet = true; 
+				_valueQuantitySet = value != null; 
 			}
 		}
 

@@ -70,7 +70,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_id = value; 
-				_idSet = true; 
+				_idSet = value != null; 
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_meterReadingType = value; 
-				_meterReadingTypeSet = true; 
+				_meterReadingTypeSet = value != null; 
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_meterReadingTypeCode = value; 
-				_meterReadingTypeCodeSet = true; 
+				_meterReadingTypeCodeSet = value != null; 
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_previousMeterQuantity = value; 
-				_previousMeterQuantitySet = true; 
+				_previousMeterQuantitySet = value != null; 
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_latestMeterQuantity = value; 
-				_latestMeterQuantitySet = true; 
+				_latestMeterQuantitySet = value != null; 
 			}
 		}
 
@@ -239,7 +239,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_previousMeterReadingMethod = value; 
-				_previousMeterReadingMethodSet = true; 
+				_previousMeterReadingMethodSet = value != null; 
 			}
 		}
 
@@ -264,7 +264,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_previousMeterReadingMethodCode = value; 
-				_previousMeterReadingMethodCodeSet = true; 
+				_previousMeterReadingMethodCodeSet = value != null; 
 			}
 		}
 
@@ -289,7 +289,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_latestMeterReadingMethod = value; 
-				_latestMeterReadingMethodSet = true; 
+				_latestMeterReadingMethodSet = value != null; 
 			}
 		}
 
@@ -314,7 +314,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_latestMeterReadingMethodCode = value; 
-				_latestMeterReadingMethodCodeSet = true; 
+				_latestMeterReadingMethodCodeSet = value != null; 
 			}
 		}
 
@@ -376,7 +376,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_deliveredQuantity = value; 
-				_deliveredQuantitySet = true; 
+				_deliveredQuantitySet = value != null; 
 			}
 		}
 

@@ -138,7 +138,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._lineExtensionAmount = value;
-                this._lineExtensionAmountSet = true;
+                this._lineExtensionAmountSet = value != null;
             }
         }
 
@@ -191,7 +191,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._taxExclusiveAmount = value;
-                this._taxExclusiveAmountSet = true;
+                this._taxExclusiveAmountSet = value != null;
             }
         }
 
@@ -240,7 +240,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._taxInclusiveAmount = value;
-                this._taxInclusiveAmountSet = true;
+                this._taxInclusiveAmountSet = value != null;
             }
         }
 
@@ -291,7 +291,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._allowanceTotalAmount = value;
-                this._allowanceTotalAmountSet = true;
+                this._allowanceTotalAmountSet = value != null;
             }
         }
 
@@ -341,7 +341,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._chargeTotalAmount = value;
-                this._chargeTotalAmountSet = true;
+                this._chargeTotalAmountSet = value != null;
             }
         }
 
@@ -390,7 +390,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._prepaidAmount = value;
-                this._prepaidAmountSet = true;
+                this._prepaidAmountSet = value != null;
             }
         }
 
@@ -439,7 +439,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._payableRoundingAmount = value;
-                this._payableRoundingAmountSet = true;
+                this._payableRoundingAmountSet = value != null;
             }
         }
 
@@ -488,7 +488,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._payableAmount = value;
-                this._payableAmountSet = true;
+                this._payableAmountSet = value != null;
             }
         }
 
@@ -537,7 +537,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._payableAlternativeAmount = value;
-                this._payableAlternativeAmountSet = true;
+                this._payableAlternativeAmountSet = value != null;
             }
         }
 

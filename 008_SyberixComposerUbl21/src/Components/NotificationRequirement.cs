@@ -129,7 +129,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._notificationTypeCode = value;
-                this._notificationTypeCodeSet = true;
+                this._notificationTypeCodeSet = value != null;
             }
         }
 

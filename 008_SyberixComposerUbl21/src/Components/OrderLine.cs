@@ -64,7 +64,7 @@ namespace Syberix.Composer.Ubl21.Components
             // will then write it; check SubstitutionStatusCodeSet to test presence without that
             // side effect.
             get { if (_substitutionStatusCode == null) _substitutionStatusCode = new Syberix.Composer.Ubl21.Components.SubstitutionStatusCode(); _substitutionStatusCodeSet = true; return _substitutionStatusCode; }
-            set { _substitutionStatusCode = value; _substitutionStatusCodeSet = true;}
+            set { _substitutionStatusCode = value; _substitutionStatusCodeSet = value != null;}
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace Syberix.Composer.Ubl21.Components
             // Reading LineItem creates an empty line item and sets the flag, so that item is then
             // written by SetInnerClass.
             get { if (_lineItem == null) _lineItem = new Syberix.Composer.Ubl21.Components.LineItem(); _lineItemSet = true; return _lineItem; }
-            set { _lineItem = value; _lineItemSet = true;}
+            set { _lineItem = value; _lineItemSet = value != null;}
         }
 
         /// <summary>
@@ -318,7 +318,7 @@ namespace Syberix.Composer.Ubl21.Components
             // Both line references behave the same way: reading creates an empty LineReference and
             // marks it as set.
             get { if (_catalogueLineReference == null) _catalogueLineReference = new Syberix.Composer.Ubl21.Components.LineReference(); _catalogueLineReferenceSet = true; return _catalogueLineReference; }
-            set { _catalogueLineReference = value; _catalogueLineReferenceSet = true;}
+            set { _catalogueLineReference = value; _catalogueLineReferenceSet = value != null;}
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace Syberix.Composer.Ubl21.Components
         public Syberix.Composer.Ubl21.Interfaces.ILineReference QuotationLineReference
         {
             get { if (_quotationLineReference == null) _quotationLineReference = new Syberix.Composer.Ubl21.Components.LineReference(); _quotationLineReferenceSet = true; return _quotationLineReference; }
-            set { _quotationLineReference = value; _quotationLineReferenceSet = true;}
+            set { _quotationLineReference = value; _quotationLineReferenceSet = value != null;}
         }
 
         /// <summary>

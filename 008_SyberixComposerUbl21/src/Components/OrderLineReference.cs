@@ -63,11 +63,9 @@ namespace Syberix.Composer.Ubl21.Components {
                 return _lineID;
             }
             set {
-                // Assigning null still sets the flag. SetInnerClass and Clone would then cast and
-                // dereference a null child, so assign null only after calling ResetLineID or not
-                // at all.
+                // Assigning null clears the flag.
                 _lineID = value;
-                _lineIDSet = true;
+                _lineIDSet = value != null;
             }
         }
         
@@ -107,7 +105,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _salesOrderLineID = value;
-                _salesOrderLineIDSet = true;
+                _salesOrderLineIDSet = value != null;
             }
         }
         
@@ -143,7 +141,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         
@@ -181,7 +179,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _lineStatusCode = value;
-                _lineStatusCodeSet = true;
+                _lineStatusCodeSet = value != null;
             }
         }
         
@@ -219,7 +217,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _orderReference = value;
-                _orderReferenceSet = true;
+                _orderReferenceSet = value != null;
             }
         }
         

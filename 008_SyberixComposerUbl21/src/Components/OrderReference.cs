@@ -75,7 +75,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         
@@ -111,7 +111,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _salesOrderID = value;
-                _salesOrderIDSet = true;
+                _salesOrderIDSet = value != null;
             }
         }
         
@@ -182,7 +182,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         
@@ -288,7 +288,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _customerReference = value;
-                _customerReferenceSet = true;
+                _customerReferenceSet = value != null;
             }
         }
         
@@ -324,7 +324,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _orderTypeCode = value;
-                _orderTypeCodeSet = true;
+                _orderTypeCodeSet = value != null;
             }
         }
         
@@ -362,7 +362,7 @@ namespace Syberix.Composer.Ubl21.Components {
             }
             set {
                 _documentRef = value;
-                _documentRefSet = true;
+                _documentRefSet = value != null;
             }
         }
         

@@ -45,7 +45,7 @@ namespace Syberix.Composer.Ubl21.Components
             // Reading Shipment marks it as set and creates an empty one if needed, so even a plain
             // read causes SetInnerClass to write a shipment. Use ShipmentSet to test presence.
             get { if (_shipment == null) _shipment = new Syberix.Composer.Ubl21.Components.Shipment(); _shipmentSet = true; return _shipment; }
-            set { _shipment = value; _shipmentSet = true;}
+            set { _shipment = value; _shipmentSet = value != null;}
         }
 
         /// <summary>

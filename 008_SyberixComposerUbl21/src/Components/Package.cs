@@ -38,7 +38,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         this._id = value;
-        _idSet = true;
+        _idSet = value != null;
       }
     }
 
@@ -72,7 +72,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         this._quantity = value;
-        _quantitySet = true;
+        _quantitySet = value != null;
       }
     }
 
@@ -132,7 +132,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         this._packageLevelCode = value;
-        _packageLevelCodeSet = true;
+        _packageLevelCodeSet = value != null;
       }
     }
 
@@ -162,7 +162,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         this._packagingTypeCode = value;
-        _packagingTypeCodeSet = true;
+        _packagingTypeCodeSet = value != null;
       }
     }
 
@@ -237,7 +237,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         this._traceID = value;
-        _traceIDSet = true;
+        _traceIDSet = value != null;
       }
     }
 
@@ -306,7 +306,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         this._containingTransportEquipment = value;
-        _containingTransportEquipmentSet = true;
+        _containingTransportEquipmentSet = value != null;
       }
     }
 
@@ -443,7 +443,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         this._delivery = value;
-        _deliverySet = true;
+        _deliverySet = value != null;
       }
     }
 
@@ -472,7 +472,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         this._pickup = value;
-        _pickupSet = true;
+        _pickupSet = value != null;
       }
     }
 
@@ -501,7 +501,7 @@ namespace Syberix.Composer.Ubl21.Components
       set
       {
         this._despatch = value;
-        _despatchSet = true;
+        _despatchSet = value != null;
       }
     }
 

@@ -159,10 +159,10 @@ namespace Syberix.Composer.Ubl21.Components
                 return _websiteURI;
             }
             set {
-                // A null assigned here still sets the flag, and SetInnerClass and Clone then
-                // dereference null. Any IIdentifier that is not Identifier fails their cast.
+                // Assigning null clears the flag. Any IIdentifier that is not Identifier fails the
+                // cast in SetInnerClass and Clone.
                 _websiteURI    = value;
-                _websiteURISet = true;
+                _websiteURISet = value != null;
             }
         }
             
@@ -200,7 +200,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _logoReferenceID    = value;
-                _logoReferenceIDSet = true;
+                _logoReferenceIDSet = value != null;
             }
         }
             
@@ -237,7 +237,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _endpointID    = value;
-                _endpointIDSet = true;
+                _endpointIDSet = value != null;
             }
         }
             
@@ -274,7 +274,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _industryClassificationCode    = value;
-                _industryClassificationCodeSet = true;
+                _industryClassificationCodeSet = value != null;
             }
         }
             
@@ -425,7 +425,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _language    = value;
-                _languageSet = true;
+                _languageSet = value != null;
             }
         }
             
@@ -462,7 +462,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _postalAddress    = value;
-                _postalAddressSet = true;
+                _postalAddressSet = value != null;
             }
         }
             
@@ -499,7 +499,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _physicalLocation    = value;
-                _physicalLocationSet = true;
+                _physicalLocationSet = value != null;
             }
         }
             
@@ -643,7 +643,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _contact    = value;
-                _contactSet = true;
+                _contactSet = value != null;
             }
         }
             
@@ -735,7 +735,7 @@ namespace Syberix.Composer.Ubl21.Components
                 // Assigning this party, or any ancestor, creates a cycle, and SetInnerClass and
                 // Clone then recurse until the stack overflows.
                 _agentParty    = value;
-                _agentPartySet = true;
+                _agentPartySet = value != null;
             }
         }
             
@@ -879,7 +879,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set {
                 _financialAccount    = value;
-                _financialAccountSet = true;
+                _financialAccountSet = value != null;
             }
         }
             
@@ -913,8 +913,7 @@ namespace Syberix.Composer.Ubl21.Components
             if (_markAttentionIndicatorSet) {
                 ((Syberix.Ubl21.Types.UnqualifiedData.IndicatorType2) innerObject.MarkAttentionIndicator).MixedValue    = _markAttentionIndicator;
             }
-            // The stored component must be the concrete Identifier and must not be null while
-            // flagged, or the cast or call throws.
+            // The stored component must be the concrete Identifier, or the cast throws.
             if (_websiteURISet) {
                 ((Identifier) _websiteURI).SetInnerClass(innerObject.WebsiteURI);
             }

@@ -43,10 +43,9 @@ namespace Syberix.Composer.Ubl21.Components
                 return _id;
             }
             set {
-                // A null value still sets the flag, and later conversion or cloning then
-                // dereferences null.
+                // Assigning null clears the flag.
                 _id    = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
             

@@ -62,10 +62,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // A null assignment still sets the flag, and SetInnerClass would then cast and
-                // call through null. Use ResetRegistrationName to leave the field out.
+                // Assigning null clears the flag.
                 _registrationName = value;
-                _registrationNameSet = true;
+                _registrationNameSet = value != null;
             }
         }
 
@@ -95,7 +94,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _companyID = value;
-                _companyIDSet = true;
+                _companyIDSet = value != null;
             }
         }
 
@@ -165,7 +164,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _companyLegalFormCode = value;
-                _companyLegalFormCodeSet = true;
+                _companyLegalFormCodeSet = value != null;
             }
         }
 
@@ -192,7 +191,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _companyLegalForm = value;
-                _companyLegalFormSet = true;
+                _companyLegalFormSet = value != null;
             }
         }
 
@@ -241,7 +240,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _companyLiquidationStatusCode = value;
-                _companyLiquidationStatusCodeSet = true;
+                _companyLiquidationStatusCodeSet = value != null;
             }
         }
 
@@ -268,7 +267,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _corporateStockAmount = value;
-                _corporateStockAmountSet = true;
+                _corporateStockAmountSet = value != null;
             }
         }
 
@@ -319,7 +318,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _registrationAddress = value;
-                _registrationAddressSet = true;
+                _registrationAddressSet = value != null;
             }
         }
 
@@ -346,7 +345,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _corporateRegistrationScheme = value;
-                _corporateRegistrationSchemeSet = true;
+                _corporateRegistrationSchemeSet = value != null;
             }
         }
 
@@ -373,7 +372,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _headOfficeParty = value;
-                _headOfficePartySet = true;
+                _headOfficePartySet = value != null;
             }
         }
 

@@ -33,7 +33,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 

@@ -46,10 +46,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still sets the flag, and SetInnerClass would then fail. Use
-                // ResetRegistrationName instead.
+                // Assigning null clears the flag.
                 _registrationName = value;
-                _registrationNameSet = true;
+                _registrationNameSet = value != null;
             }
         }
 
@@ -77,7 +76,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _companyID = value;
-                _companyIDSet = true;
+                _companyIDSet = value != null;
             }
         }
 
@@ -104,7 +103,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _taxLevelCode = value;
-                _taxLevelCodeSet = true;
+                _taxLevelCodeSet = value != null;
             }
         }
 
@@ -131,7 +130,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _exemptionReasonCode = value;
-                _exemptionReasonCodeSet = true;
+                _exemptionReasonCodeSet = value != null;
             }
         }
 
@@ -196,7 +195,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _registrationAddress = value;
-                _registrationAddressSet = true;
+                _registrationAddressSet = value != null;
             }
         }
 
@@ -223,7 +222,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _taxScheme = value;
-                _taxSchemeSet = true;
+                _taxSchemeSet = value != null;
             }
         }
 

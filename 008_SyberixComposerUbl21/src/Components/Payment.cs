@@ -42,7 +42,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
         
@@ -77,7 +77,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._paidAmount = value;
-                this._paidAmountSet = true;
+                this._paidAmountSet = value != null;
             }
         }
         
@@ -190,7 +190,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._instructionID = value;
-                this._instructionIDSet = true;
+                this._instructionIDSet = value != null;
             }
         }
         

@@ -52,7 +52,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
         
@@ -83,7 +83,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._mandateTypeCode = value;
-                this._mandateTypeCodeSet = true;
+                this._mandateTypeCodeSet = value != null;
             }
         }
         
@@ -177,7 +177,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._maximumPaidAmount = value;
-                this._maximumPaidAmountSet = true;
+                this._maximumPaidAmountSet = value != null;
             }
         }
         
@@ -208,7 +208,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._signatureID = value;
-                this._signatureIDSet = true;
+                this._signatureIDSet = value != null;
             }
         }
         
@@ -239,7 +239,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._payerParty = value;
-                this._payerPartySet = true;
+                this._payerPartySet = value != null;
             }
         }
         
@@ -270,7 +270,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._payerFinancialAccount = value;
-                this._payerFinancialAccountSet = true;
+                this._payerFinancialAccountSet = value != null;
             }
         }
         
@@ -301,7 +301,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._validityPeriod = value;
-                this._validityPeriodSet = true;
+                this._validityPeriodSet = value != null;
             }
         }
         
@@ -332,7 +332,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._paymentReversalPeriod = value;
-                this._paymentReversalPeriodSet = true;
+                this._paymentReversalPeriodSet = value != null;
             }
         }
         

@@ -71,11 +71,10 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still sets the flag. A later read of ID then replaces the null
-                // with a fresh empty Identifier, and SetInnerClass or Clone cast the stored value
-                // directly.
+                // Assigning null clears the flag. A later read of ID then replaces the null with a
+                // fresh empty Identifier, and SetInnerClass or Clone cast the stored value directly.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -106,7 +105,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _paymentMeansCode = value;
-                _paymentMeansCodeSet = true;
+                _paymentMeansCodeSet = value != null;
             }
         }
 
@@ -161,7 +160,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _paymentChannelCode = value;
-                _paymentChannelCodeSet = true;
+                _paymentChannelCodeSet = value != null;
             }
         }
 
@@ -188,7 +187,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _instructionID = value;
-                _instructionIDSet = true;
+                _instructionIDSet = value != null;
             }
         }
 
@@ -304,7 +303,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _cardAccount = value;
-                _cardAccountSet = true;
+                _cardAccountSet = value != null;
             }
         }
 
@@ -331,7 +330,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _payerFinancialAccount = value;
-                _payerFinancialAccountSet = true;
+                _payerFinancialAccountSet = value != null;
             }
         }
 
@@ -358,7 +357,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _payeeFinancialAccount = value;
-                _payeeFinancialAccountSet = true;
+                _payeeFinancialAccountSet = value != null;
             }
         }
 
@@ -385,7 +384,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _creditAccountAccountID = value;
-                _creditAccountAccountIDSet = true;
+                _creditAccountAccountIDSet = value != null;
             }
         }
 
@@ -412,7 +411,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _paymentMandate = value;
-                _paymentMandateSet = true;
+                _paymentMandateSet = value != null;
             }
         }
 
@@ -439,7 +438,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tradeFinancingID = value;
-                _tradeFinancingIDSet = true;
+                _tradeFinancingIDSet = value != null;
             }
         }
 
@@ -466,7 +465,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tradeFinancingFinancingInstrumentCode = value;
-                _tradeFinancingFinancingInstrumentCodeSet = true;
+                _tradeFinancingFinancingInstrumentCodeSet = value != null;
             }
         }
 
@@ -493,7 +492,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tradeFinancingContractDocumentRef = value;
-                _tradeFinancingContractDocumentRefSet = true;
+                _tradeFinancingContractDocumentRefSet = value != null;
             }
         }
 
@@ -558,7 +557,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tradeFinancingFinancingParty = value;
-                _tradeFinancingFinancingPartySet = true;
+                _tradeFinancingFinancingPartySet = value != null;
             }
         }
 
@@ -585,7 +584,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tradeFinancingFinancingFinancialAccount = value;
-                _tradeFinancingFinancingFinancialAccountSet = true;
+                _tradeFinancingFinancingFinancialAccountSet = value != null;
             }
         }
 

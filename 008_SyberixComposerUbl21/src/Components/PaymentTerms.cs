@@ -125,7 +125,7 @@ namespace Syberix.Composer.Ubl21.Components
                 // The caller's instance is stored as given, not copied, so later changes by the
                 // caller show up here. This differs from AddPaymentMeansID, which stores a clone.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -240,7 +240,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _prepaidPaymentReferenceID = value;
-                _prepaidPaymentReferenceIDSet = true;
+                _prepaidPaymentReferenceIDSet = value != null;
             }
         }
 
@@ -348,7 +348,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _referenceEventCode = value;
-                _referenceEventCodeSet = true;
+                _referenceEventCodeSet = value != null;
             }
         }
 
@@ -611,7 +611,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _amount = value;
-                _amountSet = true;
+                _amountSet = value != null;
             }
         }
 
@@ -651,7 +651,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _settlementDiscountAmount = value;
-                _settlementDiscountAmountSet = true;
+                _settlementDiscountAmountSet = value != null;
             }
         }
 
@@ -691,7 +691,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _penaltyAmount = value;
-                _penaltyAmountSet = true;
+                _penaltyAmountSet = value != null;
             }
         }
 
@@ -731,7 +731,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _paymentTermsDetailsURI = value;
-                _paymentTermsDetailsURISet = true;
+                _paymentTermsDetailsURISet = value != null;
             }
         }
 
@@ -841,7 +841,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _invoicingPartyReference = value;
-                _invoicingPartyReferenceSet = true;
+                _invoicingPartyReferenceSet = value != null;
             }
         }
 
@@ -881,7 +881,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _settlementPeriod = value;
-                _settlementPeriodSet = true;
+                _settlementPeriodSet = value != null;
             }
         }
 
@@ -921,7 +921,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _penaltyPeriod = value;
-                _penaltyPeriodSet = true;
+                _penaltyPeriodSet = value != null;
             }
         }
 
@@ -961,7 +961,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _exchangeRate = value;
-                _exchangeRateSet = true;
+                _exchangeRateSet = value != null;
             }
         }
 
@@ -1003,7 +1003,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _validityPeriod = value;
-                _validityPeriodSet = true;
+                _validityPeriodSet = value != null;
             }
         }
 

@@ -77,11 +77,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set 
             {
-                // Assigning null sets the flag while leaving the field null. SetInnerClass and
-                // Clone would then cast null and call a method on it, which throws
-                // NullReferenceException.
+                // Assigning null clears the flag.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -122,7 +120,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _firstName = value;
-                _firstNameSet = true;
+                _firstNameSet = value != null;
             }
         }
 
@@ -159,7 +157,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _familyName = value;
-                _familyNameSet = true;
+                _familyNameSet = value != null;
             }
         }
 
@@ -197,7 +195,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _title = value;
-                _titleSet = true;
+                _titleSet = value != null;
             }
         }
 
@@ -234,7 +232,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _middleName = value;
-                _middleNameSet = true;
+                _middleNameSet = value != null;
             }
         }
 
@@ -271,7 +269,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _otherName = value;
-                _otherNameSet = true;
+                _otherNameSet = value != null;
             }
         }
 
@@ -309,7 +307,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _nameSuffix = value;
-                _nameSuffixSet = true;
+                _nameSuffixSet = value != null;
             }
         }
 
@@ -346,7 +344,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _jobTitle = value;
-                _jobTitleSet = true;
+                _jobTitleSet = value != null;
             }
         }
 
@@ -383,7 +381,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _nationalityID = value;
-                _nationalityIDSet = true;
+                _nationalityIDSet = value != null;
             }
         }
 
@@ -424,7 +422,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _genderCode = value;
-                _genderCodeSet = true;
+                _genderCodeSet = value != null;
             }
         }
 
@@ -490,7 +488,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _birthplaceName = value;
-                _birthplaceNameSet = true;
+                _birthplaceNameSet = value != null;
             }
         }
 
@@ -527,7 +525,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _organizationDepartment = value;
-                _organizationDepartmentSet = true;
+                _organizationDepartmentSet = value != null;
             }
         }
 
@@ -564,7 +562,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _contact = value;
-                _contactSet = true;
+                _contactSet = value != null;
             }
         }
 
@@ -601,7 +599,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _financialAccount = value;
-                _financialAccountSet = true;
+                _financialAccountSet = value != null;
             }
         }
 
@@ -680,7 +678,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _residenceAddress = value;
-                _residenceAddressSet = true;
+                _residenceAddressSet = value != null;
             }
         }
 

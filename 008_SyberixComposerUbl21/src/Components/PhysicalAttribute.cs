@@ -49,7 +49,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _attributeID = value;
-                _attributeIDSet = true;
+                _attributeIDSet = value != null;
             }
         }
         public bool AttributeIDSet => _attributeIDSet;
@@ -76,7 +76,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _positionCode = value;
-                _positionCodeSet = true;
+                _positionCodeSet = value != null;
             }
         }
         public bool PositionCodeSet => _positionCodeSet;
@@ -103,7 +103,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _descriptionCode = value;
-                _descriptionCodeSet = true;
+                _descriptionCodeSet = value != null;
             }
         }
         public bool DescriptionCodeSet => _descriptionCodeSet;

@@ -62,7 +62,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet => _idSet;
@@ -204,7 +204,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _pickupLocation = value;
-                _pickupLocationSet = true;
+                _pickupLocationSet = value != null;
             }
         }
         public bool PickupLocationSet => _pickupLocationSet;
@@ -227,7 +227,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _pickupParty = value;
-                _pickupPartySet = true;
+                _pickupPartySet = value != null;
             }
         }
         public bool PickupPartySet => _pickupPartySet;

@@ -55,7 +55,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet => _idSet;
@@ -142,7 +142,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _notaryParty = value;
-                _notaryPartySet = true;
+                _notaryPartySet = value != null;
             }
         }
         public bool NotaryPartySet => _notaryPartySet;
@@ -165,7 +165,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _agentParty = value;
-                _agentPartySet = true;
+                _agentPartySet = value != null;
             }
         }
         public bool AgentPartySet => _agentPartySet;

@@ -53,7 +53,7 @@ namespace Syberix.Composer.Ubl21.Components
                 // The object passed in is stored as given, not cloned, so later changes the caller
                 // makes to it are still written out.
                 _priceAmount = value;
-                _priceAmountSet = true;
+                _priceAmountSet = value != null;
             }
         }
 
@@ -83,7 +83,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _baseQuantity = value;
-                _baseQuantitySet = true;
+                _baseQuantitySet = value != null;
             }
         }
 
@@ -166,7 +166,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _priceTypeCode = value;
-                _priceTypeCodeSet = true;
+                _priceTypeCodeSet = value != null;
             }
         }
 
@@ -194,7 +194,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _priceType = value;
-                _priceTypeSet = true;
+                _priceTypeSet = value != null;
             }
         }
 
@@ -320,7 +320,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _priceList = value;
-                _priceListSet = true;
+                _priceListSet = value != null;
             }
         }
 
@@ -384,7 +384,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _pricingExchangeRate = value;
-                _pricingExchangeRateSet = true;
+                _pricingExchangeRateSet = value != null;
             }
         }
 

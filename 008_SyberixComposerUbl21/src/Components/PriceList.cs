@@ -53,7 +53,7 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 // The object passed in is stored as given, not cloned.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -81,7 +81,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _statusCode = value;
-                _statusCodeSet = true;
+                _statusCodeSet = value != null;
             }
         }
 
@@ -146,7 +146,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _previousPriceList = value;
-                _previousPriceListSet = true;
+                _previousPriceListSet = value != null;
             }
         }
 

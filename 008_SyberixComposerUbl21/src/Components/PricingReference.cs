@@ -50,7 +50,7 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 // The object passed in is stored as given, not cloned.
                 _originalItemLocationQuantity = value;
-                _originalItemLocationQuantitySet = true;
+                _originalItemLocationQuantitySet = value != null;
             }
         }
 

@@ -89,10 +89,9 @@ namespace Syberix.Composer.Ubl21.Components
 
             set
             {
-                // Assigning null still marks the field as set, and SetInnerClass would then fail
-                // when it casts and calls through the null reference.
+                // Assigning null clears the flag.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -186,7 +185,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _procurementTypeCode = value;
-                _procurementTypeCodeSet = true;
+                _procurementTypeCodeSet = value != null;
             }
         }
         public bool ProcurementTypeCodeSet
@@ -211,7 +210,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _procurementSubTypeCode = value;
-                _procurementSubTypeCodeSet = true;
+                _procurementSubTypeCodeSet = value != null;
             }
         }
         public bool ProcurementSubTypeCodeSet
@@ -236,7 +235,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _qualityControlCode = value;
-                _qualityControlCodeSet = true;
+                _qualityControlCodeSet = value != null;
             }
         }
         public bool QualityControlCodeSet
@@ -262,7 +261,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _requiredFeeAmount = value;
-                _requiredFeeAmountSet = true;
+                _requiredFeeAmountSet = value != null;
             }
         }
         public bool RequiredFeeAmountSet
@@ -338,7 +337,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _estimatedOverallContractQuantity = value;
-                _estimatedOverallContractQuantitySet = true;
+                _estimatedOverallContractQuantitySet = value != null;
             }
         }
         public bool EstimatedOverallContractQuantitySet
@@ -391,7 +390,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _requestedTenderTotal = value;
-                _requestedTenderTotalSet = true;
+                _requestedTenderTotalSet = value != null;
             }
         }
         public bool RequestedTenderTotalSet
@@ -417,7 +416,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _mainComdtyClassification = value;
-                _mainComdtyClassificationSet = true;
+                _mainComdtyClassificationSet = value != null;
             }
         }
         public bool MainComdtyClassificationSet
@@ -497,7 +496,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _plannedPeriod = value;
-                _plannedPeriodSet = true;
+                _plannedPeriodSet = value != null;
             }
         }
         public bool PlannedPeriodSet
@@ -523,7 +522,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _contractExtension = value;
-                _contractExtensionSet = true;
+                _contractExtensionSet = value != null;
             }
         }
         public bool ContractExtensionSet

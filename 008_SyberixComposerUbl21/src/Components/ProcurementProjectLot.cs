@@ -54,10 +54,9 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set
 			{
-				// Assigning null still sets the flag, and SetInnerClass would then cast and call
-				// on a null field.
+				// Assigning null clears the flag.
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -101,7 +100,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_tenderingTerms = value;
-				_tenderingTermsSet = true;
+				_tenderingTermsSet = value != null;
 			}
 		}
 
@@ -143,7 +142,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_procurementProject = value;
-				_procurementProjectSet = true;
+				_procurementProjectSet = value != null;
 			}
 		}
 

@@ -61,7 +61,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 

@@ -64,7 +64,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_promotionalEventTypeCode = value;
-				_promotionalEventTypeCodeSet = true;
+				_promotionalEventTypeCodeSet = value != null;
 			}
 		}
 

@@ -51,7 +51,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_amount = value;
-				_amountSet = true;
+				_amountSet = value != null;
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_eventLineItem = value;
-				_eventLineItemSet = true;
+				_eventLineItemSet = value != null;
 			}
 		}
 

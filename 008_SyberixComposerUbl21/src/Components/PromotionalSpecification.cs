@@ -51,7 +51,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_specificationID = value;
-				_specificationIDSet = true;
+				_specificationIDSet = value != null;
 			}
 		}
 

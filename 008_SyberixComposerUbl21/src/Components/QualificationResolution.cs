@@ -59,7 +59,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _admissionCode = value;
-                _admissionCodeSet = true;
+                _admissionCodeSet = value != null;
             }
         }
 
@@ -213,7 +213,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _procurementProjectLot = value;
-                _procurementProjectLotSet = true;
+                _procurementProjectLotSet = value != null;
             }
         }
 

@@ -177,7 +177,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _operatingYearsQuantity = value;
-                _operatingYearsQuantitySet = true;
+                _operatingYearsQuantitySet = value != null;
             }
         }
 
@@ -209,7 +209,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _employeeQuantity = value;
-                _employeeQuantitySet = true;
+                _employeeQuantitySet = value != null;
             }
         }
 
@@ -240,7 +240,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _businessClassificationEvidenceID = value;
-                _businessClassificationEvidenceIDSet = true;
+                _businessClassificationEvidenceIDSet = value != null;
             }
         }
 
@@ -269,7 +269,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _businessIdentityEvidenceID = value;
-                _businessIdentityEvidenceIDSet = true;
+                _businessIdentityEvidenceIDSet = value != null;
             }
         }
 
@@ -301,7 +301,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _tendererRoleCode = value;
-                _tendererRoleCodeSet = true;
+                _tendererRoleCodeSet = value != null;
             }
         }
 
@@ -332,7 +332,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _businessClassificationScheme = value;
-                _businessClassificationSchemeSet = true;
+                _businessClassificationSchemeSet = value != null;
             }
         }
 
@@ -503,7 +503,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _party = value;
-                _partySet = true;
+                _partySet = value != null;
             }
         }
 
@@ -538,7 +538,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             {
                 _economicOperatorRole = value;
-                _economicOperatorRoleSet = true;
+                _economicOperatorRoleSet = value != null;
             }
         }
 

@@ -59,7 +59,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -130,7 +130,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
         public bool QuantitySet
@@ -156,7 +156,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _lineExtensionAmount = value;
-                _lineExtensionAmountSet = true;
+                _lineExtensionAmountSet = value != null;
             }
         }
         public bool LineExtensionAmountSet
@@ -182,7 +182,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _totalTaxAmount = value;
-                _totalTaxAmountSet = true;
+                _totalTaxAmountSet = value != null;
             }
         }
         public bool TotalTaxAmountSet
@@ -208,7 +208,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _requestForQuotationLineID = value;
-                _requestForQuotationLineIDSet = true;
+                _requestForQuotationLineIDSet = value != null;
             }
         }
         public bool RequestForQuotationLineIDSet
@@ -262,7 +262,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _lineItem = value;
-                _lineItemSet = true;
+                _lineItemSet = value != null;
             }
         }
         public bool LineItemSet
@@ -342,7 +342,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _requestLineReference = value;
-                _requestLineReferenceSet = true;
+                _requestLineReferenceSet = value != null;
             }
         }
         public bool RequestLineReferenceSet

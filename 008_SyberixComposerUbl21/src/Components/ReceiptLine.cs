@@ -96,11 +96,11 @@ namespace Syberix.Composer.Ubl21.Components
                 _idSet = true;
                 return _id;
             }
-            // Assigning null still raises the flag.
+            // Assigning null clears the flag.
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 		
@@ -142,7 +142,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 		
@@ -243,7 +243,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _receivedQuantity = value;
-                _receivedQuantitySet = true;
+                _receivedQuantitySet = value != null;
             }
         }
 		
@@ -285,7 +285,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _shortQuantity = value;
-                _shortQuantitySet = true;
+                _shortQuantitySet = value != null;
             }
         }
 		
@@ -327,7 +327,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _shortageActionCode = value;
-                _shortageActionCodeSet = true;
+                _shortageActionCodeSet = value != null;
             }
         }
 		
@@ -369,7 +369,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _rejectedQuantity = value;
-                _rejectedQuantitySet = true;
+                _rejectedQuantitySet = value != null;
             }
         }
 		
@@ -411,7 +411,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _rejectReasonCode = value;
-                _rejectReasonCodeSet = true;
+                _rejectReasonCodeSet = value != null;
             }
         }
 		
@@ -510,7 +510,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _rejectActionCode = value;
-                _rejectActionCodeSet = true;
+                _rejectActionCodeSet = value != null;
             }
         }
 		
@@ -552,7 +552,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _quantityDiscrepancyCode = value;
-                _quantityDiscrepancyCodeSet = true;
+                _quantityDiscrepancyCodeSet = value != null;
             }
         }
 		
@@ -594,7 +594,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _oversupplyQuantity = value;
-                _oversupplyQuantitySet = true;
+                _oversupplyQuantitySet = value != null;
             }
         }
 		
@@ -675,7 +675,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _timingComplaintCode = value;
-                _timingComplaintCodeSet = true;
+                _timingComplaintCodeSet = value != null;
             }
         }
 		
@@ -719,7 +719,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _timingComplaint = value;
-                _timingComplaintSet = true;
+                _timingComplaintSet = value != null;
             }
         }
 		
@@ -763,7 +763,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _orderLineReference = value;
-                _orderLineReferenceSet = true;
+                _orderLineReferenceSet = value != null;
             }
         }
 		

@@ -58,7 +58,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 		
@@ -100,7 +100,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _legalReference = value;
-                _legalReferenceSet = true;
+                _legalReferenceSet = value != null;
             }
         }
 		
@@ -142,7 +142,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _ontologyURI = value;
-                _ontologyURISet = true;
+                _ontologyURISet = value != null;
             }
         }
 		

@@ -54,9 +54,8 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 // ---------------------------------------
                 _id    = value;
-                // Assigning null still marks ID as set, and SetInnerClass and Clone would then
-                // cast and call through a null reference.
-                _idSet = true;
+                // Assigning null clears the flag.
+                _idSet = value != null;
             }
         }
         // ---------------------------------------
@@ -101,9 +100,8 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _quantity    = value;
-                // Assigning null still sets the flag, leaving SetInnerClass and Clone to
-                // dereference a null Quantity.
-                _quantitySet = true;
+                // Assigning null clears the flag.
+                _quantitySet = value != null;
             }
         }
         // ---------------------------------------

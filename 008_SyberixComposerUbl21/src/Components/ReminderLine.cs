@@ -83,9 +83,8 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 // ---------------------------------------
                 _id    = value;
-                // A null assignment still marks ID set, and SetInnerClass and Clone would then
-                // dereference null.
-                _idSet = true;
+                // Assigning null clears the flag.
+                _idSet = value != null;
             }
         }
         // ---------------------------------------
@@ -198,8 +197,8 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 // ---------------------------------------
                 _uuid    = value;
-                // A null UUID assigned here still counts as set.
-                _uuidSet = true;
+                // Assigning null clears the flag.
+                _uuidSet = value != null;
             }
         }
         // ---------------------------------------
@@ -281,9 +280,8 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _debitLineAmount    = value;
-                // A null assignment still sets the flag and would fail later in SetInnerClass and
-                // Clone.
-                _debitLineAmountSet = true;
+                // Assigning null clears the flag.
+                _debitLineAmountSet = value != null;
             }
         }
         // ---------------------------------------
@@ -328,9 +326,8 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _creditLineAmount    = value;
-                // A null assignment still sets the flag and would fail later in SetInnerClass and
-                // Clone.
-                _creditLineAmountSet = true;
+                // Assigning null clears the flag.
+                _creditLineAmountSet = value != null;
             }
         }
         // ---------------------------------------
@@ -375,9 +372,8 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _accountingCostCode    = value;
-                // A null assignment still sets the flag and would fail later in SetInnerClass and
-                // Clone.
-                _accountingCostCodeSet = true;
+                // Assigning null clears the flag.
+                _accountingCostCodeSet = value != null;
             }
         }
         // ---------------------------------------
@@ -422,9 +418,8 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _accountingCost    = value;
-                // A null assignment still sets the flag and would fail later in SetInnerClass and
-                // Clone.
-                _accountingCostSet = true;
+                // Assigning null clears the flag.
+                _accountingCostSet = value != null;
             }
         }
         // ---------------------------------------
@@ -539,9 +534,8 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _amount    = value;
-                // A null assignment still sets the flag and would fail later in SetInnerClass and
-                // Clone.
-                _amountSet = true;
+                // Assigning null clears the flag.
+                _amountSet = value != null;
             }
         }
         // ---------------------------------------
@@ -586,9 +580,8 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _paymentPurposeCode    = value;
-                // A null assignment still sets the flag and would fail later in SetInnerClass and
-                // Clone.
-                _paymentPurposeCodeSet = true;
+                // Assigning null clears the flag.
+                _paymentPurposeCodeSet = value != null;
             }
         }
         // ---------------------------------------
@@ -768,9 +761,8 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _exchangeRate    = value;
-                // A null assignment still sets the flag and would fail later in SetInnerClass and
-                // Clone.
-                _exchangeRateSet = true;
+                // Assigning null clears the flag.
+                _exchangeRateSet = value != null;
             }
         }
         // ---------------------------------------

@@ -76,12 +76,11 @@ namespace Syberix.Composer.Ubl21.Components
 				_idSet = true;
 				return _id;
 			}
-			// Assigning null still sets the flag. SetInnerClass would then cast and dereference a
-			// null field.
+			// Assigning null clears the flag.
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -149,7 +148,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -174,7 +173,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_debitLineAmount = value;
-				_debitLineAmountSet = true;
+				_debitLineAmountSet = value != null;
 			}
 		}
 
@@ -199,7 +198,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_creditLineAmount = value;
-				_creditLineAmountSet = true;
+				_creditLineAmountSet = value != null;
 			}
 		}
 
@@ -224,7 +223,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_balanceAmount = value;
-				_balanceAmountSet = true;
+				_balanceAmountSet = value != null;
 			}
 		}
 
@@ -249,7 +248,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_paymentPurposeCode = value;
-				_paymentPurposeCodeSet = true;
+				_paymentPurposeCodeSet = value != null;
 			}
 		}
 
@@ -274,7 +273,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_invoicingPartyReference = value;
-				_invoicingPartyReferenceSet = true;
+				_invoicingPartyReferenceSet = value != null;
 			}
 		}
 
@@ -299,7 +298,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_accountingSupplierParty = value;
-				_accountingSupplierPartySet = true;
+				_accountingSupplierPartySet = value != null;
 			}
 		}
 
@@ -324,7 +323,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_accountingCustomerParty = value;
-				_accountingCustomerPartySet = true;
+				_accountingCustomerPartySet = value != null;
 			}
 		}
 
@@ -349,7 +348,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			}
 		}
 
@@ -374,7 +373,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 
@@ -399,7 +398,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_originatorCustomerParty = value;
-				_originatorCustomerPartySet = true;
+				_originatorCustomerPartySet = value != null;
 			}
 		}
 
@@ -424,7 +423,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_payeeParty = value;
-				_payeePartySet = true;
+				_payeePartySet = value != null;
 			}
 		}
 
@@ -542,7 +541,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_exchangeRate = value;
-				_exchangeRateSet = true;
+				_exchangeRateSet = value != null;
 			}
 		}
 

@@ -38,7 +38,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_amount = value;
-				_amountSet = true;
+				_amountSet = value != null;
 			}
 		}
 
@@ -63,7 +63,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_period = value;
-				_periodSet = true;
+				_periodSet = value != null;
 			}
 		}
 

@@ -48,7 +48,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -188,7 +188,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_privacyCode = value;
-				_privacyCodeSet = true;
+				_privacyCodeSet = value != null;
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_securityClassificationCode = value;
-				_securityClassificationCodeSet = true;
+				_securityClassificationCodeSet = value != null;
 			}
 		}
 
@@ -290,7 +290,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_lineItem = value;
-				_lineItemSet = true;
+				_lineItemSet = value != null;
 			}
 		}
 

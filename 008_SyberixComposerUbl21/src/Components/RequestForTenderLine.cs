@@ -78,12 +78,11 @@ namespace Syberix.Composer.Ubl21.Components
 				_idSet = true;
 				return _id;
 			}
-			// Assigning null still marks the ID as set. SetInnerClass and Clone would then
-			// dereference null, so callers must assign a real Identifier.
+			// Assigning null clears the flag.
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		/// <summary>
@@ -119,7 +118,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 		/// <summary>
@@ -210,7 +209,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_quantity = value;
-				_quantitySet = true;
+				_quantitySet = value != null;
 			}
 		}
 		/// <summary>
@@ -245,7 +244,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_minimumQuantity = value;
-				_minimumQuantitySet = true;
+				_minimumQuantitySet = value != null;
 			}
 		}
 		/// <summary>
@@ -280,7 +279,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_maximumQuantity = value;
-				_maximumQuantitySet = true;
+				_maximumQuantitySet = value != null;
 			}
 		}
 		/// <summary>
@@ -345,7 +344,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_minimumAmount = value;
-				_minimumAmountSet = true;
+				_minimumAmountSet = value != null;
 			}
 		}
 		/// <summary>
@@ -380,7 +379,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_maximumAmount = value;
-				_maximumAmountSet = true;
+				_maximumAmountSet = value != null;
 			}
 		}
 		/// <summary>
@@ -415,7 +414,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_estimatedAmount = value;
-				_estimatedAmountSet = true;
+				_estimatedAmountSet = value != null;
 			}
 		}
 		/// <summary>
@@ -613,7 +612,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_warrantyValidityPeriod = value;
-				_warrantyValidityPeriodSet = true;
+				_warrantyValidityPeriodSet = value != null;
 			}
 		}
 		/// <summary>
@@ -649,7 +648,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_item = value;
-				_itemSet = true;
+				_itemSet = value != null;
 			}
 		}
 		/// <summary>

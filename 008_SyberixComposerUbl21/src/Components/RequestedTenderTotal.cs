@@ -49,7 +49,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_estimatedOverallContractAmount = value;
-				_estimatedOverallContractAmountSet = true;
+				_estimatedOverallContractAmountSet = value != null;
 			}
 		}
 
@@ -84,7 +84,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_totalAmount = value;
-				_totalAmountSet = true;
+				_totalAmountSet = value != null;
 			}
 		}
 
@@ -148,7 +148,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_minimumAmount = value;
-				_minimumAmountSet = true;
+				_minimumAmountSet = value != null;
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_maximumAmount = value;
-				_maximumAmountSet = true;
+				_maximumAmountSet = value != null;
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_averageSubsequentContractAmount = value;
-				_averageSubsequentContractAmountSet = true;
+				_averageSubsequentContractAmountSet = value != null;
 			}
 		}
 

@@ -55,7 +55,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_referenceID = value;
-				_referenceIDSet = true;
+				_referenceIDSet = value != null;
 			}
 		}
 		/// <summary>
@@ -91,7 +91,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_responseCode = value;
-				_responseCodeSet = true;
+				_responseCodeSet = value != null;
 			}
 		}
 		/// <summary>

@@ -55,10 +55,9 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set
 			{
-				// Assigning null still marks the field as set, and SetInnerClass would then fail
-				// on the cast and call for a null value.
+				// Assigning null clears the flag.
 				_validatorID = value;
-				_validatorIDSet = true;
+				_validatorIDSet = value != null;
 			}
 		}
 		/// <summary>
@@ -97,7 +96,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_validationResultCode = value;
-				_validationResultCodeSet = true;
+				_validationResultCodeSet = value != null;
 			}
 		}
 		/// <summary>
@@ -206,7 +205,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_validateProcess = value;
-				_validateProcessSet = true;
+				_validateProcessSet = value != null;
 			}
 		}
 		/// <summary>
@@ -243,7 +242,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_validateTool = value;
-				_validateToolSet = true;
+				_validateToolSet = value != null;
 			}
 		}
 		/// <summary>
@@ -280,7 +279,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_validateToolVersion = value;
-				_validateToolVersionSet = true;
+				_validateToolVersionSet = value != null;
 			}
 		}
 		/// <summary>
@@ -317,7 +316,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_signatoryParty = value;
-				_signatoryPartySet = true;
+				_signatoryPartySet = value != null;
 			}
 		}
 		/// <summary>

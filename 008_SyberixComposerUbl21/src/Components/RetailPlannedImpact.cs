@@ -48,7 +48,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_amount = value;
-				_amountSet = true;
+				_amountSet = value != null;
 			}
 		}
 		/// <summary>
@@ -86,7 +86,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_forecastPurposeCode = value;
-				_forecastPurposeCodeSet = true;
+				_forecastPurposeCodeSet = value != null;
 			}
 		}
 		/// <summary>
@@ -123,7 +123,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_forecastTypeCode = value;
-				_forecastTypeCodeSet = true;
+				_forecastTypeCodeSet = value != null;
 			}
 		}
 		/// <summary>
@@ -160,7 +160,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_period = value;
-				_periodSet = true;
+				_periodSet = value != null;
 			}
 		}
 		/// <summary>

@@ -46,7 +46,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_quantity = value;
-				_quantitySet = true;
+				_quantitySet = value != null;
 			}
 		}
 		/// <summary>
@@ -226,7 +226,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_item = value;
-				_itemSet = true;
+				_itemSet = value != null;
 			}
 		}
 		/// <summary>

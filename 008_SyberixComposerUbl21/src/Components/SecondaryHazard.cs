@@ -50,7 +50,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		/// <summary>
@@ -89,7 +89,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_placardNotation = value;
-				_placardNotationSet = true;
+				_placardNotationSet = value != null;
 			}
 		}
 		/// <summary>
@@ -126,7 +126,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_placardEndorsement = value;
-				_placardEndorsementSet = true;
+				_placardEndorsementSet = value != null;
 			}
 		}
 		/// <summary>
@@ -163,7 +163,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_emergencyProceduresCode = value;
-				_emergencyProceduresCodeSet = true;
+				_emergencyProceduresCodeSet = value != null;
 			}
 		}
 		/// <summary>

@@ -53,7 +53,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             { 
                 _weekDayCode = value;
-                _weekDayCodeSet = true;
+                _weekDayCodeSet = value != null;
             }
         }
 

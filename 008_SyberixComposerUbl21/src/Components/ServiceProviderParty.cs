@@ -57,7 +57,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             { 
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -119,7 +119,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             { 
                 _serviceTypeCode = value;
-                _serviceTypeCodeSet = true;
+                _serviceTypeCodeSet = value != null;
             }
         }
 
@@ -287,7 +287,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             { 
                 _party = value;
-                _partySet = true;
+                _partySet = value != null;
             }
         }
 
@@ -339,7 +339,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             { 
                 _sellerContact = value;
-                _sellerContactSet = true;
+                _sellerContactSet = value != null;
             }
         }
 

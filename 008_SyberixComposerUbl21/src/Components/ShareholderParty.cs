@@ -143,7 +143,7 @@ namespace Syberix.Composer.Ubl21.Components
             set 
             { 
                 _party = value;
-                _partySet = true;
+                _partySet = value != null;
             }
         }
 

@@ -137,10 +137,9 @@ namespace Syberix.Composer.Ubl21.Components
 					return _id;	
 				}
 			set {	
-					// Assigning null still marks the member as set. SetInnerClass would then call
-					// through a null reference and throw NullReferenceException.
+					// Assigning null clears the flag.
 					_id = value;	
-					_idSet = true;	
+					_idSet = value != null;	
 				} 
 		}
 
@@ -173,7 +172,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_shippingPriorityLevelCode = value;	
-					_shippingPriorityLevelCodeSet = true;	
+					_shippingPriorityLevelCodeSet = value != null;	
 				} 
 		}
 
@@ -202,7 +201,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_handlingCode = value;	
-					_handlingCodeSet = true;	
+					_handlingCodeSet = value != null;	
 				} 
 		}
 
@@ -601,7 +600,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_totalGoodsItemQuantity = value;	
-					_totalGoodsItemQuantitySet = true;	
+					_totalGoodsItemQuantitySet = value != null;	
 				} 
 		}
 
@@ -630,7 +629,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_totalTransportHandlingUnitQuantity = value;	
-					_totalTransportHandlingUnitQuantitySet = true;	
+					_totalTransportHandlingUnitQuantitySet = value != null;	
 				} 
 		}
 
@@ -659,7 +658,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_insuranceValueAmount = value;	
-					_insuranceValueAmountSet = true;	
+					_insuranceValueAmountSet = value != null;	
 				} 
 		}
 
@@ -688,7 +687,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_declaredCustomsValueAmount = value;	
-					_declaredCustomsValueAmountSet = true;	
+					_declaredCustomsValueAmountSet = value != null;	
 				} 
 		}
 
@@ -717,7 +716,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_declaredForCarriageValueAmount = value;	
-					_declaredForCarriageValueAmountSet = true;	
+					_declaredForCarriageValueAmountSet = value != null;	
 				} 
 		}
 
@@ -746,7 +745,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_declaredStatisticsValueAmount = value;	
-					_declaredStatisticsValueAmountSet = true;	
+					_declaredStatisticsValueAmountSet = value != null;	
 				} 
 		}
 
@@ -775,7 +774,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_freeOnBoardValueAmount = value;	
-					_freeOnBoardValueAmountSet = true;	
+					_freeOnBoardValueAmountSet = value != null;	
 				} 
 		}
 
@@ -917,7 +916,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_consignmentQuantity = value;	
-					_consignmentQuantitySet = true;	
+					_consignmentQuantitySet = value != null;	
 				} 
 		}
 
@@ -1088,7 +1087,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_delivery = value;	
-					_deliverySet = true;	
+					_deliverySet = value != null;	
 				} 
 		}
 
@@ -1163,7 +1162,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_returnAddress = value;	
-					_returnAddressSet = true;	
+					_returnAddressSet = value != null;	
 				} 
 		}
 
@@ -1192,7 +1191,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_originAddress = value;	
-					_originAddressSet = true;	
+					_originAddressSet = value != null;	
 				} 
 		}
 
@@ -1221,7 +1220,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_firstArrivalPortLocation = value;	
-					_firstArrivalPortLocationSet = true;	
+					_firstArrivalPortLocationSet = value != null;	
 				} 
 		}
 
@@ -1250,7 +1249,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_lastExitPortLocation = value;	
-					_lastExitPortLocationSet = true;	
+					_lastExitPortLocationSet = value != null;	
 				} 
 		}
 
@@ -1279,7 +1278,7 @@ namespace Syberix.Composer.Ubl21.Components
 				}
 			set {	
 					_exportCountry = value;	
-					_exportCountrySet = true;	
+					_exportCountrySet = value != null;	
 				} 
 		}
 

@@ -40,12 +40,12 @@ namespace Syberix.Composer.Ubl21.Components
                 _idSet = true;
                 return _id;
             }
-            // This marks the field as set even when the value is null. The next getter call then
-            // replaces the null with a new empty Identifier.
+            // Assigning null clears the flag. The next getter call then replaces the null with a
+            // new empty Identifier.
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -82,7 +82,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _transportModeCode = value;
-                _transportModeCodeSet = true;
+                _transportModeCodeSet = value != null;
             }
         }
 
@@ -117,7 +117,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _transportMeansTypeCode = value;
-                _transportMeansTypeCodeSet = true;
+                _transportMeansTypeCodeSet = value != null;
             }
         }
 
@@ -150,7 +150,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _transitDirectionCode = value;
-                _transitDirectionCodeSet = true;
+                _transitDirectionCodeSet = value != null;
             }
         }
 
@@ -342,7 +342,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _loadingSequenceID = value;
-                _loadingSequenceIDSet = true;
+                _loadingSequenceIDSet = value != null;
             }
         }
 
@@ -376,7 +376,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _successiveSequenceID = value;
-                _successiveSequenceIDSet = true;
+                _successiveSequenceIDSet = value != null;
             }
         }
 
@@ -492,7 +492,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _crewQuantity = value;
-                _crewQuantitySet = true;
+                _crewQuantitySet = value != null;
             }
         }
 
@@ -525,7 +525,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _passengerQuantity = value;
-                _passengerQuantitySet = true;
+                _passengerQuantitySet = value != null;
             }
         }
 
@@ -558,7 +558,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _transitPeriod = value;
-                _transitPeriodSet = true;
+                _transitPeriodSet = value != null;
             }
         }
 
@@ -635,7 +635,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _transportMeans = value;
-                _transportMeansSet = true;
+                _transportMeansSet = value != null;
             }
         }
 
@@ -668,7 +668,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _loadingPortLocation = value;
-                _loadingPortLocationSet = true;
+                _loadingPortLocationSet = value != null;
             }
         }
 
@@ -701,7 +701,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _unloadingPortLocation = value;
-                _unloadingPortLocationSet = true;
+                _unloadingPortLocationSet = value != null;
             }
         }
 
@@ -734,7 +734,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _transshipPortLocation = value;
-                _transshipPortLocationSet = true;
+                _transshipPortLocationSet = value != null;
             }
         }
 
@@ -767,7 +767,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _loadingTransportEvent = value;
-                _loadingTransportEventSet = true;
+                _loadingTransportEventSet = value != null;
             }
         }
 
@@ -800,7 +800,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _examinationTransportEvent = value;
-                _examinationTransportEventSet = true;
+                _examinationTransportEventSet = value != null;
             }
         }
 
@@ -833,7 +833,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _availabilityTransportEvent = value;
-                _availabilityTransportEventSet = true;
+                _availabilityTransportEventSet = value != null;
             }
         }
 
@@ -866,7 +866,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _exportationTransportEvent = value;
-                _exportationTransportEventSet = true;
+                _exportationTransportEventSet = value != null;
             }
         }
 
@@ -899,7 +899,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _dischargeTransportEvent = value;
-                _dischargeTransportEventSet = true;
+                _dischargeTransportEventSet = value != null;
             }
         }
 
@@ -932,7 +932,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _warehousingTransportEvent = value;
-                _warehousingTransportEventSet = true;
+                _warehousingTransportEventSet = value != null;
             }
         }
 
@@ -965,7 +965,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _takeoverTransportEvent = value;
-                _takeoverTransportEventSet = true;
+                _takeoverTransportEventSet = value != null;
             }
         }
 
@@ -998,7 +998,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _optionalTakeoverTransportEvent = value;
-                _optionalTakeoverTransportEventSet = true;
+                _optionalTakeoverTransportEventSet = value != null;
             }
         }
 
@@ -1031,7 +1031,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _dropoffTransportEvent = value;
-                _dropoffTransportEventSet = true;
+                _dropoffTransportEventSet = value != null;
             }
         }
 
@@ -1064,7 +1064,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _actualPickupTransportEvent = value;
-                _actualPickupTransportEventSet = true;
+                _actualPickupTransportEventSet = value != null;
             }
         }
 
@@ -1097,7 +1097,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _deliveryTransportEvent = value;
-                _deliveryTransportEventSet = true;
+                _deliveryTransportEventSet = value != null;
             }
         }
 
@@ -1130,7 +1130,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _receiptTransportEvent = value;
-                _receiptTransportEventSet = true;
+                _receiptTransportEventSet = value != null;
             }
         }
 
@@ -1163,7 +1163,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _storageTransportEvent = value;
-                _storageTransportEventSet = true;
+                _storageTransportEventSet = value != null;
             }
         }
 
@@ -1196,7 +1196,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _acceptanceTransportEvent = value;
-                _acceptanceTransportEventSet = true;
+                _acceptanceTransportEventSet = value != null;
             }
         }
 
@@ -1231,7 +1231,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _terminalOperatorParty = value;
-                _terminalOperatorPartySet = true;
+                _terminalOperatorPartySet = value != null;
             }
         }
 
@@ -1264,7 +1264,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _customsAgentParty = value;
-                _customsAgentPartySet = true;
+                _customsAgentPartySet = value != null;
             }
         }
 
@@ -1297,7 +1297,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _estimatedTransitPeriod = value;
-                _estimatedTransitPeriodSet = true;
+                _estimatedTransitPeriodSet = value != null;
             }
         }
 
@@ -1371,7 +1371,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _freightChargeLocation = value;
-                _freightChargeLocationSet = true;
+                _freightChargeLocationSet = value != null;
             }
         }
 
@@ -1441,7 +1441,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _requestedDepartureTransportEvent = value;
-                _requestedDepartureTransportEventSet = true;
+                _requestedDepartureTransportEventSet = value != null;
             }
         }
 
@@ -1474,7 +1474,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _requestedArrivalTransportEvent = value;
-                _requestedArrivalTransportEventSet = true;
+                _requestedArrivalTransportEventSet = value != null;
             }
         }
 
@@ -1542,7 +1542,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _plannedDepartureTransportEvent = value;
-                _plannedDepartureTransportEventSet = true;
+                _plannedDepartureTransportEventSet = value != null;
             }
         }
 
@@ -1575,7 +1575,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _plannedArrivalTransportEvent = value;
-                _plannedArrivalTransportEventSet = true;
+                _plannedArrivalTransportEventSet = value != null;
             }
         }
 
@@ -1643,7 +1643,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _actualDepartureTransportEvent = value;
-                _actualDepartureTransportEventSet = true;
+                _actualDepartureTransportEventSet = value != null;
             }
         }
 
@@ -1676,7 +1676,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _actualWaypointTransportEvent = value;
-                _actualWaypointTransportEventSet = true;
+                _actualWaypointTransportEventSet = value != null;
             }
         }
 
@@ -1709,7 +1709,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _actualArrivalTransportEvent = value;
-                _actualArrivalTransportEventSet = true;
+                _actualArrivalTransportEventSet = value != null;
             }
         }
 
@@ -1781,7 +1781,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _estimatedDepartureTransportEvent = value;
-                _estimatedDepartureTransportEventSet = true;
+                _estimatedDepartureTransportEventSet = value != null;
             }
         }
 
@@ -1814,7 +1814,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _estimatedArrivalTransportEvent = value;
-                _estimatedArrivalTransportEventSet = true;
+                _estimatedArrivalTransportEventSet = value != null;
             }
         }
 
@@ -1923,7 +1923,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _reportingPerson = value;
-                _reportingPersonSet = true;
+                _reportingPersonSet = value != null;
             }
         }
 
@@ -1991,7 +1991,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _securityOfficerPerson = value;
-                _securityOfficerPersonSet = true;
+                _securityOfficerPersonSet = value != null;
             }
         }
 
@@ -2024,7 +2024,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _masterPerson = value;
-                _masterPersonSet = true;
+                _masterPersonSet = value != null;
             }
         }
 
@@ -2057,7 +2057,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _shipsSurgeonPerson = value;
-                _shipsSurgeonPersonSet = true;
+                _shipsSurgeonPersonSet = value != null;
             }
         }
 
@@ -2079,8 +2079,7 @@ namespace Syberix.Composer.Ubl21.Components
         /// </summary>
         internal void SetInnerClass(ShipmentStageType innerObject)
         {
-            // The flag, not a null check, decides whether ID is written. A field that was assigned
-            // null and never read again still has its flag set.
+            // The flag, not a null check, decides whether ID is written.
             if (_idSet)
             {
                 ((Identifier)_id).SetInnerClass(innerObject.ID);

@@ -61,7 +61,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -178,7 +178,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _validatorID = value;
-                _validatorIDSet = true;
+                _validatorIDSet = value != null;
             }
         }
 
@@ -206,7 +206,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _canonicalizationMethod = value;
-                _canonicalizationMethodSet = true;
+                _canonicalizationMethodSet = value != null;
             }
         }
 
@@ -234,7 +234,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _signatureMethod = value;
-                _signatureMethodSet = true;
+                _signatureMethodSet = value != null;
             }
         }
 
@@ -262,7 +262,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _signatoryParty = value;
-                _signatoryPartySet = true;
+                _signatoryPartySet = value != null;
             }
         }
 
@@ -290,7 +290,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _digitalSignatureAttachment = value;
-                _digitalSignatureAttachmentSet = true;
+                _digitalSignatureAttachmentSet = value != null;
             }
         }
 
@@ -318,7 +318,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _originalDocumentRef = value;
-                _originalDocumentRefSet = true;
+                _originalDocumentRefSet = value != null;
             }
         }
 

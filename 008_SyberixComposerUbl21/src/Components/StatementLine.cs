@@ -85,10 +85,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still sets the flag, and SetInnerClass then casts and uses the
-                // null value.
+                // Assigning null clears the flag.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -165,7 +164,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -220,7 +219,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _debitLineAmount = value;
-                _debitLineAmountSet = true;
+                _debitLineAmountSet = value != null;
             }
         }
 
@@ -248,7 +247,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _creditLineAmount = value;
-                _creditLineAmountSet = true;
+                _creditLineAmountSet = value != null;
             }
         }
 
@@ -276,7 +275,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _balanceAmount = value;
-                _balanceAmountSet = true;
+                _balanceAmountSet = value != null;
             }
         }
 
@@ -304,7 +303,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _paymentPurposeCode = value;
-                _paymentPurposeCodeSet = true;
+                _paymentPurposeCodeSet = value != null;
             }
         }
 
@@ -332,7 +331,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _paymentMeans = value;
-                _paymentMeansSet = true;
+                _paymentMeansSet = value != null;
             }
         }
 
@@ -398,7 +397,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
 
@@ -426,7 +425,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -454,7 +453,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _originatorCustomerParty = value;
-                _originatorCustomerPartySet = true;
+                _originatorCustomerPartySet = value != null;
             }
         }
 
@@ -482,7 +481,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _accountingCustomerParty = value;
-                _accountingCustomerPartySet = true;
+                _accountingCustomerPartySet = value != null;
             }
         }
 
@@ -510,7 +509,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _accountingSupplierParty = value;
-                _accountingSupplierPartySet = true;
+                _accountingSupplierPartySet = value != null;
             }
         }
 
@@ -538,7 +537,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _payeeParty = value;
-                _payeePartySet = true;
+                _payeePartySet = value != null;
             }
         }
 
@@ -659,7 +658,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _exchangeRate = value;
-                _exchangeRateSet = true;
+                _exchangeRateSet = value != null;
             }
         }
 

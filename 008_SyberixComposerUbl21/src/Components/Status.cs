@@ -73,12 +73,12 @@ namespace Syberix.Composer.Ubl21.Components
                 _conditionCodeSet = true;
                 return _conditionCode;
             }
-            // A null value is stored and flagged as set; the next read replaces it with a new
+            // A null value is stored and clears the flag; the next read replaces it with a new
             // Code.
             set
             {
                 _conditionCode = value;
-                _conditionCodeSet = true;
+                _conditionCodeSet = value != null;
             }
         }
 
@@ -193,7 +193,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _statusReasonCode = value;
-                _statusReasonCodeSet = true;
+                _statusReasonCodeSet = value != null;
             }
         }
 
@@ -252,7 +252,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _sequenceID = value;
-                _sequenceIDSet = true;
+                _sequenceIDSet = value != null;
             }
         }
 

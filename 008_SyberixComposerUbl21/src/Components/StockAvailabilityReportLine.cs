@@ -56,7 +56,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -129,7 +129,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
 
@@ -157,7 +157,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _valueAmount = value;
-                _valueAmountSet = true;
+                _valueAmountSet = value != null;
             }
         }
 
@@ -205,7 +205,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _availabilityStatusCode = value;
-                _availabilityStatusCodeSet = true;
+                _availabilityStatusCodeSet = value != null;
             }
         }
 
@@ -237,7 +237,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _item = value;
-                _itemSet = true;
+                _itemSet = value != null;
             }
         }
 

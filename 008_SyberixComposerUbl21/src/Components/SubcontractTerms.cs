@@ -148,7 +148,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _amount = value;
-                _amountSet = true;
+                _amountSet = value != null;
             }
         }
 
@@ -176,7 +176,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _subcontractingConditionsCode = value;
-                _subcontractingConditionsCodeSet = true;
+                _subcontractingConditionsCodeSet = value != null;
             }
         }
 

@@ -38,7 +38,7 @@ namespace Syberix.Composer.Ubl21.Components
                 // Any value, including null, marks the member as set. The instance is stored as
                 // given, not copied, so later changes by the caller show up here.
                 _consumptionID = value;
-                _consumptionIDSet = true;
+                _consumptionIDSet = value != null;
             }
         }
 
@@ -78,7 +78,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _specificationTypeCode = value;
-                _specificationTypeCodeSet = true;
+                _specificationTypeCodeSet = value != null;
             }
         }
 
@@ -158,7 +158,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _totalMeteredQuantity = value;
-                _totalMeteredQuantitySet = true;
+                _totalMeteredQuantitySet = value != null;
             }
         }
 
@@ -193,7 +193,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _subscriberParty = value;
-                _subscriberPartySet = true;
+                _subscriberPartySet = value != null;
             }
         }
 
@@ -229,7 +229,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _utilityConsumptionPointID = value;
-                _utilityConsumptionPointIDSet = true;
+                _utilityConsumptionPointIDSet = value != null;
             }
         }
 
@@ -299,7 +299,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _utilityConsumptionPointSubscriberID = value;
-                _utilityConsumptionPointSubscriberIDSet = true;
+                _utilityConsumptionPointSubscriberIDSet = value != null;
             }
         }
 
@@ -335,7 +335,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _utilityConsumptionPointSubscriberType = value;
-                _utilityConsumptionPointSubscriberTypeSet = true;
+                _utilityConsumptionPointSubscriberTypeSet = value != null;
             }
         }
 
@@ -369,7 +369,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _utilityConsumptionPointSubscriberTypeCode = value;
-                _utilityConsumptionPointSubscriberTypeCodeSet = true;
+                _utilityConsumptionPointSubscriberTypeCodeSet = value != null;
             }
         }
 
@@ -403,7 +403,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _utilityConsumptionPointTotalDeliveredQuantity = value;
-                _utilityConsumptionPointTotalDeliveredQuantitySet = true;
+                _utilityConsumptionPointTotalDeliveredQuantitySet = value != null;
             }
         }
 
@@ -438,7 +438,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _utilityConsumptionPointAddress = value;
-                _utilityConsumptionPointAddressSet = true;
+                _utilityConsumptionPointAddressSet = value != null;
             }
         }
 
@@ -472,7 +472,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _utilityConsumptionPointWebSiteAccessURI = value;
-                _utilityConsumptionPointWebSiteAccessURISet = true;
+                _utilityConsumptionPointWebSiteAccessURISet = value != null;
             }
         }
 
@@ -508,7 +508,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _utilityConsumptionPointWebSiteAccessPassword = value;
-                _utilityConsumptionPointWebSiteAccessPasswordSet = true;
+                _utilityConsumptionPointWebSiteAccessPasswordSet = value != null;
             }
         }
 
@@ -542,7 +542,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _utilityConsumptionPointWebSiteAccessLogin = value;
-                _utilityConsumptionPointWebSiteAccessLoginSet = true;
+                _utilityConsumptionPointWebSiteAccessLoginSet = value != null;
             }
         }
 
@@ -648,7 +648,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionUtilityStatementTypeCode = value;
-                _consumptionUtilityStatementTypeCodeSet = true;
+                _consumptionUtilityStatementTypeCodeSet = value != null;
             }
         }
 
@@ -683,7 +683,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionMainPeriod = value;
-                _consumptionMainPeriodSet = true;
+                _consumptionMainPeriodSet = value != null;
             }
         }
 
@@ -932,7 +932,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionTelecommunicationsSupply = value;
-                _consumptionTelecommunicationsSupplySet = true;
+                _consumptionTelecommunicationsSupplySet = value != null;
             }
         }
 
@@ -967,7 +967,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionLegalMonetaryTotal = value;
-                _consumptionLegalMonetaryTotalSet = true;
+                _consumptionLegalMonetaryTotalSet = value != null;
             }
         }
 

@@ -110,12 +110,12 @@ namespace Syberix.Composer.Ubl21.Components
                 _utilitySupplierPartySet = true;
                 return _utilitySupplierParty;
             }
-            // Any assignment, null included, marks the property as set. The value is stored as
+            // Any assignment other than null marks the property as set. The value is stored as
             // given, not cloned.
             set
             {
                 _utilitySupplierParty = value;
-                _utilitySupplierPartySet = true;
+                _utilitySupplierPartySet = value != null;
             }
         }
 
@@ -162,7 +162,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _utilityCustomerParty = value;
-                _utilityCustomerPartySet = true;
+                _utilityCustomerPartySet = value != null;
             }
         }
 
@@ -207,7 +207,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionUtilityStatementTypeCode = value;
-                _consumptionUtilityStatementTypeCodeSet = true;
+                _consumptionUtilityStatementTypeCodeSet = value != null;
             }
         }
 
@@ -250,7 +250,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionMainPeriod = value;
-                _consumptionMainPeriodSet = true;
+                _consumptionMainPeriodSet = value != null;
             }
         }
 
@@ -636,7 +636,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionTelecommunicationsSupply = value;
-                _consumptionTelecommunicationsSupplySet = true;
+                _consumptionTelecommunicationsSupplySet = value != null;
             }
         }
 
@@ -679,7 +679,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _consumptionLegalMonetaryTotal = value;
-                _consumptionLegalMonetaryTotalSet = true;
+                _consumptionLegalMonetaryTotalSet = value != null;
             }
         }
 
@@ -723,7 +723,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _contract = value;
-                _contractSet = true;
+                _contractSet = value != null;
             }
         }
 

@@ -47,12 +47,11 @@ namespace Syberix.Composer.Ubl21.Components
 				this._customerAssignedAccountIDSet = true;
 				return this._customerAssignedAccountID;
 			}
-			// Assigning null still raises the flag, and SetInnerClass would then dereference null
-			// through the cast.
+			// Assigning null clears the flag.
 			set
 			{
 				this._customerAssignedAccountID = value;
-				this._customerAssignedAccountIDSet = true;
+				this._customerAssignedAccountIDSet = value != null;
 			}
 		}
 
@@ -132,7 +131,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._dataSendingCapability = value;
-				this._dataSendingCapabilitySet = true;
+				this._dataSendingCapabilitySet = value != null;
 			}
 		}
 
@@ -163,7 +162,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._party = value;
-				this._partySet = true;
+				this._partySet = value != null;
 			}
 		}
 
@@ -194,7 +193,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._despatchContact = value;
-				this._despatchContactSet = true;
+				this._despatchContactSet = value != null;
 			}
 		}
 
@@ -225,7 +224,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._accountingContact = value;
-				this._accountingContactSet = true;
+				this._accountingContactSet = value != null;
 			}
 		}
 
@@ -256,7 +255,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._sellerContact = value;
-				this._sellerContactSet = true;
+				this._sellerContactSet = value != null;
 			}
 		}
 

@@ -63,7 +63,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._id = value;
-				this._idSet = true;
+				this._idSet = value != null;
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._name = value;
-				this._nameSet = true;
+				this._nameSet = value != null;
 			}
 		}
 
@@ -271,7 +271,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._perUnitAmount = value;
-				this._perUnitAmountSet = true;
+				this._perUnitAmountSet = value != null;
 			}
 		}
 
@@ -302,7 +302,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._taxExemptionReasonCode = value;
-				this._taxExemptionReasonCodeSet = true;
+				this._taxExemptionReasonCodeSet = value != null;
 			}
 		}
 
@@ -378,7 +378,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._tierRange = value;
-				this._tierRangeSet = true;
+				this._tierRangeSet = value != null;
 			}
 		}
 
@@ -464,7 +464,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._taxScheme = value;
-				this._taxSchemeSet = true;
+				this._taxSchemeSet = value != null;
 			}
 		}
 

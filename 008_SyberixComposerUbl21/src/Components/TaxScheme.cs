@@ -43,7 +43,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._id = value;
-				this._idSet = true;
+				this._idSet = value != null;
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._name = value;
-				this._nameSet = true;
+				this._nameSet = value != null;
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._taxTypeCode = value;
-				this._taxTypeCodeSet = true;
+				this._taxTypeCodeSet = value != null;
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._currencyCode = value;
-				this._currencyCodeSet = true;
+				this._currencyCodeSet = value != null;
 			}
 		}
 

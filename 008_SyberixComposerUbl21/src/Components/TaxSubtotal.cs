@@ -102,7 +102,7 @@ namespace Syberix.Composer.Ubl21.Components
 				
 			set{
 				_taxableAmount = value;
-				_taxableAmountSet = true;
+				_taxableAmountSet = value != null;
 			}
 		}
 		
@@ -137,7 +137,7 @@ namespace Syberix.Composer.Ubl21.Components
 				
 			set{
 				_taxAmount = value;
-				_taxAmountSet = true;
+				_taxAmountSet = value != null;
 			}
 		}
 		
@@ -219,7 +219,7 @@ namespace Syberix.Composer.Ubl21.Components
 				
 			set{
 				_transactionCurrencyTaxAmount = value;
-				_transactionCurrencyTaxAmountSet = true;
+				_transactionCurrencyTaxAmountSet = value != null;
 			}
 		}
 		
@@ -370,7 +370,7 @@ namespace Syberix.Composer.Ubl21.Components
 				
 			set{
 				_perUnitAmount = value;
-				_perUnitAmountSet = true;
+				_perUnitAmountSet = value != null;
 			}
 		}
 		
@@ -401,7 +401,7 @@ namespace Syberix.Composer.Ubl21.Components
 				
 			set{
 				_tierRange = value;
-				_tierRangeSet = true;
+				_tierRangeSet = value != null;
 			}
 		}
 		
@@ -479,7 +479,7 @@ namespace Syberix.Composer.Ubl21.Components
 				
 			set{
 				_taxCategory = value;
-				_taxCategorySet = true;
+				_taxCategorySet = value != null;
 			}
 		}
 		

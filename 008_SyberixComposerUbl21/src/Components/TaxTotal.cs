@@ -59,7 +59,7 @@ namespace Syberix.Composer.Ubl21.Components
 				
 			set{
 				_taxAmount = value;
-				_taxAmountSet = true;
+				_taxAmountSet = value != null;
 			}
 		}
 		
@@ -90,7 +90,7 @@ namespace Syberix.Composer.Ubl21.Components
 				
 			set{
 				_roundingAmount = value;
-				_roundingAmountSet = true;
+				_roundingAmountSet = value != null;
 			}
 		}
 		

@@ -154,7 +154,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_serviceNumberCalled = value;
-				_serviceNumberCalledSet = true;
+				_serviceNumberCalledSet = value != null;
 			}
 		}
 		public bool ServiceNumberCalledSet
@@ -176,7 +176,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_telecommunicationsServiceCategory = value;
-				_telecommunicationsServiceCategorySet = true;
+				_telecommunicationsServiceCategorySet = value != null;
 			}
 		}
 		public bool TelecommunicationsServiceCategorySet
@@ -198,7 +198,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_telecommunicationsServiceCategoryCode = value;
-				_telecommunicationsServiceCategoryCodeSet = true;
+				_telecommunicationsServiceCategoryCodeSet = value != null;
 			}
 		}
 		public bool TelecommunicationsServiceCategoryCodeSet
@@ -220,7 +220,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_movieTitle = value;
-				_movieTitleSet = true;
+				_movieTitleSet = value != null;
 			}
 		}
 		public bool MovieTitleSet
@@ -242,7 +242,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_roamingPartnerName = value;
-				_roamingPartnerNameSet = true;
+				_roamingPartnerNameSet = value != null;
 			}
 		}
 		public bool RoamingPartnerNameSet
@@ -264,7 +264,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_payPerView = value;
-				_payPerViewSet = true;
+				_payPerViewSet = value != null;
 			}
 		}
 		public bool PayPerViewSet
@@ -286,7 +286,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_quantity = value;
-				_quantitySet = true;
+				_quantitySet = value != null;
 			}
 		}
 		public bool QuantitySet
@@ -308,7 +308,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_telecommunicationsServiceCall = value;
-				_telecommunicationsServiceCallSet = true;
+				_telecommunicationsServiceCallSet = value != null;
 			}
 		}
 		public bool TelecommunicationsServiceCallSet
@@ -330,7 +330,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_telecommunicationsServiceCallCode = value;
-				_telecommunicationsServiceCallCodeSet = true;
+				_telecommunicationsServiceCallCodeSet = value != null;
 			}
 		}
 		public bool TelecommunicationsServiceCallCodeSet
@@ -352,7 +352,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_callBaseAmount = value;
-				_callBaseAmountSet = true;
+				_callBaseAmountSet = value != null;
 			}
 		}
 		public bool CallBaseAmountSet
@@ -374,7 +374,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_callExtensionAmount = value;
-				_callExtensionAmountSet = true;
+				_callExtensionAmountSet = value != null;
 			}
 		}
 		public bool CallExtensionAmountSet
@@ -396,7 +396,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_price = value;
-				_priceSet = true;
+				_priceSet = value != null;
 			}
 		}
 		public bool PriceSet
@@ -418,7 +418,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_country = value;
-				_countrySet = true;
+				_countrySet = value != null;
 			}
 		}
 		public bool CountrySet

@@ -61,13 +61,11 @@ namespace Syberix.Composer.Ubl21.Components
                 _telecommunicationsSupplyTypeSet = true;
                 return _telecommunicationsSupplyType;
             }
-            // Assigning null still sets the flag. SetInnerClass and Clone would then cast and
-            // dereference a null field, so callers should use the reset method rather than null to
-            // drop the value.
+            // Assigning null clears the flag.
             set
             {
                 _telecommunicationsSupplyType = value;
-                _telecommunicationsSupplyTypeSet = true;
+                _telecommunicationsSupplyTypeSet = value != null;
             }
         }
 
@@ -104,7 +102,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _telecommunicationsSupplyTypeCode = value;
-                _telecommunicationsSupplyTypeCodeSet = true;
+                _telecommunicationsSupplyTypeCodeSet = value != null;
             }
         }
 
@@ -137,7 +135,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _privacyCode = value;
-                _privacyCodeSet = true;
+                _privacyCodeSet = value != null;
             }
         }
 
@@ -227,7 +225,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _totalAmount = value;
-                _totalAmountSet = true;
+                _totalAmountSet = value != null;
             }
         }
 

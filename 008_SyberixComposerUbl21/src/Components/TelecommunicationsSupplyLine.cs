@@ -54,12 +54,11 @@ namespace Syberix.Composer.Ubl21.Components
                 _idSet = true;
                 return _id;
             }
-            // A null assignment still marks the value as set, and later conversion or cloning
-            // would then fail on the cast. Use ResetID to drop the value.
+            // Assigning null clears the flag.
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -96,7 +95,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _phoneNumber = value;
-                _phoneNumberSet = true;
+                _phoneNumberSet = value != null;
             }
         }
 
@@ -183,7 +182,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _lineExtensionAmount = value;
-                _lineExtensionAmountSet = true;
+                _lineExtensionAmountSet = value != null;
             }
         }
 

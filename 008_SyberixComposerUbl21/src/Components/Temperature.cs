@@ -51,7 +51,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _attributeID = value;
-                _attributeIDSet = true;
+                _attributeIDSet = value != null;
             }
         }
 

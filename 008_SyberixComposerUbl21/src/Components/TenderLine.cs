@@ -76,7 +76,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
 
@@ -143,7 +143,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._quantity = value;
-                this._quantitySet = true;
+                this._quantitySet = value != null;
             }
         }
 
@@ -166,7 +166,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._lineExtensionAmount = value;
-                this._lineExtensionAmountSet = true;
+                this._lineExtensionAmountSet = value != null;
             }
         }
 
@@ -189,7 +189,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._totalTaxAmount = value;
-                this._totalTaxAmountSet = true;
+                this._totalTaxAmountSet = value != null;
             }
         }
 
@@ -212,7 +212,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._orderableUnit = value;
-                this._orderableUnitSet = true;
+                this._orderableUnitSet = value != null;
             }
         }
 
@@ -235,7 +235,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._contentUnitQuantity = value;
-                this._contentUnitQuantitySet = true;
+                this._contentUnitQuantitySet = value != null;
             }
         }
 
@@ -313,7 +313,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._minimumOrderQuantity = value;
-                this._minimumOrderQuantitySet = true;
+                this._minimumOrderQuantitySet = value != null;
             }
         }
 
@@ -335,7 +335,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._maximumOrderQuantity = value;
-                this._maximumOrderQuantitySet = true;
+                this._maximumOrderQuantitySet = value != null;
             }
         }
 
@@ -387,7 +387,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._packLevelCode = value;
-                this._packLevelCodeSet = true;
+                this._packLevelCodeSet = value != null;
             }
         }
 
@@ -438,7 +438,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._item = value;
-                this._itemSet = true;
+                this._itemSet = value != null;
             }
         }
 
@@ -519,7 +519,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._warrantyParty = value;
-                this._warrantyPartySet = true;
+                this._warrantyPartySet = value != null;
             }
         }
 
@@ -541,7 +541,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._warrantyValidityPeriod = value;
-                this._warrantyValidityPeriodSet = true;
+                this._warrantyValidityPeriodSet = value != null;
             }
         }
 
@@ -601,7 +601,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._callForTendersLineReference = value;
-                this._callForTendersLineReferenceSet = true;
+                this._callForTendersLineReferenceSet = value != null;
             }
         }
 
@@ -623,7 +623,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._callForTendersDocumentRef = value;
-                this._callForTendersDocumentRefSet = true;
+                this._callForTendersDocumentRefSet = value != null;
             }
         }
 

@@ -49,10 +49,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still marks the field as set. SetInnerClass would then cast and
-                // call through a null reference.
+                // Assigning null clears the flag.
                 _tenderEnvelopeID = value;
-                _tenderEnvelopeIDSet = true;
+                _tenderEnvelopeIDSet = value != null;
             }
         }
         public bool TenderEnvelopeIDSet
@@ -89,7 +88,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tenderEnvelopeTypeCode = value;
-                _tenderEnvelopeTypeCodeSet = true;
+                _tenderEnvelopeTypeCodeSet = value != null;
             }
         }
         public bool TenderEnvelopeTypeCodeSet
@@ -159,7 +158,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _openTenderID = value;
-                _openTenderIDSet = true;
+                _openTenderIDSet = value != null;
             }
         }
         public bool OpenTenderIDSet

@@ -48,10 +48,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still raises the flag, and SetInnerClass then casts the null
-                // field and calls it, which throws.
+                // Assigning null clears the flag.
                 _tenderResultCode = value;
-                _tenderResultCodeSet = true;
+                _tenderResultCodeSet = value != null;
             }
         }
         /// <summary>
@@ -156,7 +155,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _advertisementAmount = value;
-                _advertisementAmountSet = true;
+                _advertisementAmountSet = value != null;
             }
         }
         /// <summary>
@@ -283,7 +282,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _receivedTenderQuantity = value;
-                _receivedTenderQuantitySet = true;
+                _receivedTenderQuantitySet = value != null;
             }
         }
         /// <summary>
@@ -326,7 +325,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _lowerTenderAmount = value;
-                _lowerTenderAmountSet = true;
+                _lowerTenderAmountSet = value != null;
             }
         }
         /// <summary>
@@ -369,7 +368,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _higherTenderAmount = value;
-                _higherTenderAmountSet = true;
+                _higherTenderAmountSet = value != null;
             }
         }
         /// <summary>
@@ -450,7 +449,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _receivedElectronicTenderQuantity = value;
-                _receivedElectronicTenderQuantitySet = true;
+                _receivedElectronicTenderQuantitySet = value != null;
             }
         }
         /// <summary>
@@ -493,7 +492,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _receivedForeignTenderQuantity = value;
-                _receivedForeignTenderQuantitySet = true;
+                _receivedForeignTenderQuantitySet = value != null;
             }
         }
         /// <summary>
@@ -536,7 +535,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _contract = value;
-                _contractSet = true;
+                _contractSet = value != null;
             }
         }
         /// <summary>
@@ -579,7 +578,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _awardedTenderedProject = value;
-                _awardedTenderedProjectSet = true;
+                _awardedTenderedProjectSet = value != null;
             }
         }
         /// <summary>
@@ -622,7 +621,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _contractFormalizationPeriod = value;
-                _contractFormalizationPeriodSet = true;
+                _contractFormalizationPeriodSet = value != null;
             }
         }
         /// <summary>

@@ -67,12 +67,11 @@ namespace Syberix.Composer.Ubl21.Components
                 _variantIDSet = true;
                 return _variantID;
             }
-            // Assigning null still raises the flag, and SetInnerClass would then cast and call on
-            // a null field.
+            // Assigning null clears the flag.
             set
             {
                 _variantID = value;
-                _variantIDSet = true;
+                _variantIDSet = value != null;
             }
         }
 
@@ -101,7 +100,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _feeAmount = value;
-                _feeAmountSet = true;
+                _feeAmountSet = value != null;
             }
         }
 
@@ -166,7 +165,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tenderEnvelopeID = value;
-                _tenderEnvelopeIDSet = true;
+                _tenderEnvelopeIDSet = value != null;
             }
         }
 
@@ -191,7 +190,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tenderEnvelopeTypeCode = value;
-                _tenderEnvelopeTypeCodeSet = true;
+                _tenderEnvelopeTypeCodeSet = value != null;
             }
         }
 
@@ -216,7 +215,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _procurementProjectLot = value;
-                _procurementProjectLotSet = true;
+                _procurementProjectLotSet = value != null;
             }
         }
 
@@ -297,7 +296,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _legalMonetaryTotal = value;
-                _legalMonetaryTotalSet = true;
+                _legalMonetaryTotalSet = value != null;
             }
         }
 

@@ -77,7 +77,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _mainQualifyingParty = value;
-                _mainQualifyingPartySet = true;
+                _mainQualifyingPartySet = value != null;
             }
         }
 

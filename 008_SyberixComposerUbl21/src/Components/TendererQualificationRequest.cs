@@ -61,7 +61,7 @@ namespace Syberix.Composer.Ubl21.Components
 			// it afterwards.
 			set {
 				_companyLegalFormCode = value;
-				_companyLegalFormCodeSet = true;
+				_companyLegalFormCodeSet = value != null;
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_companyLegalForm = value;
-				_companyLegalFormSet = true;
+				_companyLegalFormSet = value != null;
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_operatingYearsQuantity = value;
-				_operatingYearsQuantitySet = true;
+				_operatingYearsQuantitySet = value != null;
 			}
 		}
 
@@ -195,7 +195,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_employeeQuantity = value;
-				_employeeQuantitySet = true;
+				_employeeQuantitySet = value != null;
 			}
 		}
 

@@ -76,7 +76,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_tendererRequirementTypeCode = value;
-				_tendererRequirementTypeCodeSet = true;
+				_tendererRequirementTypeCodeSet = value != null;
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set {
 				_legalReference = value;
-				_legalReferenceSet = true;
+				_legalReferenceSet = value != null;
 			}
 		}
 

@@ -124,12 +124,12 @@ namespace Syberix.Composer.Ubl21.Components
                 _idSet = true;
                 return _id;
             }
-            // Assigning null marks ID as set while leaving the field null. The next read replaces
+            // Assigning null clears the flag and leaves the field null. The next read replaces
             // the null with a new empty Identifier.
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -168,7 +168,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _originalContractingSystemID = value;
-                _originalContractingSystemIDSet = true;
+                _originalContractingSystemIDSet = value != null;
             }
         }
 
@@ -290,7 +290,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _procedureCode = value;
-                _procedureCodeSet = true;
+                _procedureCodeSet = value != null;
             }
         }
 
@@ -327,7 +327,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _urgencyCode = value;
-                _urgencyCodeSet = true;
+                _urgencyCodeSet = value != null;
             }
         }
 
@@ -360,7 +360,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _expenseCode = value;
-                _expenseCodeSet = true;
+                _expenseCodeSet = value != null;
             }
         }
 
@@ -393,7 +393,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _partPresentationCode = value;
-                _partPresentationCodeSet = true;
+                _partPresentationCodeSet = value != null;
             }
         }
 
@@ -426,7 +426,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _contractingSystemCode = value;
-                _contractingSystemCodeSet = true;
+                _contractingSystemCodeSet = value != null;
             }
         }
 
@@ -459,7 +459,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _submissionMethodCode = value;
-                _submissionMethodCodeSet = true;
+                _submissionMethodCodeSet = value != null;
             }
         }
 
@@ -551,7 +551,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _documentAvailabilityPeriod = value;
-                _documentAvailabilityPeriodSet = true;
+                _documentAvailabilityPeriodSet = value != null;
             }
         }
 
@@ -587,7 +587,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tenderSubmissionDeadlinePeriod = value;
-                _tenderSubmissionDeadlinePeriodSet = true;
+                _tenderSubmissionDeadlinePeriodSet = value != null;
             }
         }
 
@@ -620,7 +620,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _invitationSubmissionPeriod = value;
-                _invitationSubmissionPeriodSet = true;
+                _invitationSubmissionPeriodSet = value != null;
             }
         }
 
@@ -654,7 +654,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _participationRequestReceptionPeriod = value;
-                _participationRequestReceptionPeriodSet = true;
+                _participationRequestReceptionPeriodSet = value != null;
             }
         }
 
@@ -840,7 +840,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _economicOperatorShortListExpectedQuantity = value;
-                _economicOperatorShortListExpectedQuantitySet = true;
+                _economicOperatorShortListExpectedQuantitySet = value != null;
             }
         }
 
@@ -876,7 +876,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _economicOperatorShortListMaximumQuantity = value;
-                _economicOperatorShortListMaximumQuantitySet = true;
+                _economicOperatorShortListMaximumQuantitySet = value != null;
             }
         }
 
@@ -909,7 +909,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _economicOperatorShortListMinimumQuantity = value;
-                _economicOperatorShortListMinimumQuantitySet = true;
+                _economicOperatorShortListMinimumQuantitySet = value != null;
             }
         }
 
@@ -1017,7 +1017,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _auctionTerms = value;
-                _auctionTermsSet = true;
+                _auctionTermsSet = value != null;
             }
         }
 
@@ -1054,7 +1054,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _frameworkAgreementExpectedOperatorQuantity = value;
-                _frameworkAgreementExpectedOperatorQuantitySet = true;
+                _frameworkAgreementExpectedOperatorQuantitySet = value != null;
             }
         }
 
@@ -1087,7 +1087,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _frameworkAgreementMaximumOperatorQuantity = value;
-                _frameworkAgreementMaximumOperatorQuantitySet = true;
+                _frameworkAgreementMaximumOperatorQuantitySet = value != null;
             }
         }
 
@@ -1194,7 +1194,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _frameworkAgreementDurationPeriod = value;
-                _frameworkAgreementDurationPeriodSet = true;
+                _frameworkAgreementDurationPeriodSet = value != null;
             }
         }
 

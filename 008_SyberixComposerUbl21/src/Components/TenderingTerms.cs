@@ -41,11 +41,9 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // A null assigned here still sets the flag. SetInnerClass and Clone then cast and
-                // call on null for this field, so callers that want the field absent should call
-                // ResetAwardingMethodTypeCode instead.
+                // Assigning null clears the flag.
                 _awardingMethodTypeCode = value;
-                _awardingMethodTypeCodeSet = true;
+                _awardingMethodTypeCodeSet = value != null;
             }
         }
 
@@ -81,7 +79,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _priceEvaluationCode = value;
-                _priceEvaluationCodeSet = true;
+                _priceEvaluationCodeSet = value != null;
             }
         }
 
@@ -115,7 +113,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _maximumVariantQuantity = value;
-                _maximumVariantQuantitySet = true;
+                _maximumVariantQuantitySet = value != null;
             }
         }
 
@@ -277,7 +275,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _fundingProgramCode = value;
-                _fundingProgramCodeSet = true;
+                _fundingProgramCodeSet = value != null;
             }
         }
 
@@ -347,7 +345,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _maximumAdvertisementAmount = value;
-                _maximumAdvertisementAmountSet = true;
+                _maximumAdvertisementAmountSet = value != null;
             }
         }
 
@@ -417,7 +415,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _paymentFrequencyCode = value;
-                _paymentFrequencyCodeSet = true;
+                _paymentFrequencyCodeSet = value != null;
             }
         }
 
@@ -451,7 +449,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _economicOperatorRegistryURI = value;
-                _economicOperatorRegistryURISet = true;
+                _economicOperatorRegistryURISet = value != null;
             }
         }
 
@@ -616,7 +614,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _documentationFeeAmount = value;
-                _documentationFeeAmountSet = true;
+                _documentationFeeAmountSet = value != null;
             }
         }
 
@@ -726,7 +724,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _procurementLegislationDocumentRef = value;
-                _procurementLegislationDocumentRefSet = true;
+                _procurementLegislationDocumentRefSet = value != null;
             }
         }
 
@@ -760,7 +758,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _fiscalLegislationDocumentRef = value;
-                _fiscalLegislationDocumentRefSet = true;
+                _fiscalLegislationDocumentRefSet = value != null;
             }
         }
 
@@ -794,7 +792,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _environmentalLegislationDocumentRef = value;
-                _environmentalLegislationDocumentRefSet = true;
+                _environmentalLegislationDocumentRefSet = value != null;
             }
         }
 
@@ -828,7 +826,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _employmentLegislationDocumentRef = value;
-                _employmentLegislationDocumentRefSet = true;
+                _employmentLegislationDocumentRefSet = value != null;
             }
         }
 
@@ -900,7 +898,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _callForTendersDocumentRef = value;
-                _callForTendersDocumentRefSet = true;
+                _callForTendersDocumentRefSet = value != null;
             }
         }
 
@@ -934,7 +932,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _warrantyValidityPeriod = value;
-                _warrantyValidityPeriodSet = true;
+                _warrantyValidityPeriodSet = value != null;
             }
         }
 
@@ -1160,7 +1158,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _awardingTerms = value;
-                _awardingTermsSet = true;
+                _awardingTermsSet = value != null;
             }
         }
 
@@ -1194,7 +1192,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _additionalInformationParty = value;
-                _additionalInformationPartySet = true;
+                _additionalInformationPartySet = value != null;
             }
         }
 
@@ -1228,7 +1226,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _documentProviderParty = value;
-                _documentProviderPartySet = true;
+                _documentProviderPartySet = value != null;
             }
         }
 
@@ -1262,7 +1260,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tenderRecipientParty = value;
-                _tenderRecipientPartySet = true;
+                _tenderRecipientPartySet = value != null;
             }
         }
 
@@ -1296,7 +1294,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _contractResponsibleParty = value;
-                _contractResponsiblePartySet = true;
+                _contractResponsiblePartySet = value != null;
             }
         }
 
@@ -1368,7 +1366,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tenderValidityPeriod = value;
-                _tenderValidityPeriodSet = true;
+                _tenderValidityPeriodSet = value != null;
             }
         }
 
@@ -1402,7 +1400,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _contractAcceptancePeriod = value;
-                _contractAcceptancePeriodSet = true;
+                _contractAcceptancePeriodSet = value != null;
             }
         }
 
@@ -1473,7 +1471,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _appealTermsPresentationPeriod = value;
-                _appealTermsPresentationPeriodSet = true;
+                _appealTermsPresentationPeriodSet = value != null;
             }
         }
 
@@ -1507,7 +1505,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _appealTermsAppealInformationParty = value;
-                _appealTermsAppealInformationPartySet = true;
+                _appealTermsAppealInformationPartySet = value != null;
             }
         }
 
@@ -1541,7 +1539,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _appealTermsAppealReceiverParty = value;
-                _appealTermsAppealReceiverPartySet = true;
+                _appealTermsAppealReceiverPartySet = value != null;
             }
         }
 
@@ -1575,7 +1573,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _appealTermsMediationParty = value;
-                _appealTermsMediationPartySet = true;
+                _appealTermsMediationPartySet = value != null;
             }
         }
 
@@ -1687,7 +1685,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _replacedNoticeDocumentRef = value;
-                _replacedNoticeDocumentRefSet = true;
+                _replacedNoticeDocumentRefSet = value != null;
             }
         }
 

@@ -92,7 +92,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _reference = value;
-                _referenceSet = true;
+                _referenceSet = value != null;
             }
         }
         /// <summary>
@@ -135,7 +135,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _applicableAddress = value;
-                _applicableAddressSet = true;
+                _applicableAddressSet = value != null;
             }
         }
         /// <summary>

@@ -49,12 +49,11 @@ namespace Syberix.Composer.Ubl21.Components
                 _idSet = true;
                 return _id;
             }
-            // Assigning null still sets the flag. SetInnerClass and Clone would then cast and call
-            // through a null reference.
+            // Assigning null clears the flag.
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -92,7 +91,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _actionCode = value;
-                _actionCodeSet = true;
+                _actionCodeSet = value != null;
             }
         }
 

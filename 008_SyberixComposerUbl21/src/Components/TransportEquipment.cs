@@ -29,9 +29,8 @@ namespace Syberix.Composer.Ubl21.Components
 			// to test it without side effects. The same applies to every object-typed getter
 			// below.
 			get { if(this._id == null) this._id = new Identifier(); this._idSet = true; return this._id; }
-			// Assigning null still marks the member set. SetInnerClass would then dereference the
-			// null value.
-			set { this._id = value; this._idSet = true; }
+			// Assigning null clears the flag.
+			set { this._id = value; this._idSet = value != null; }
 		}
 		public bool IDSet { get { return this._idSet; } }
 		/// <summary>
@@ -90,7 +89,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ICode TransportEquipmentTypeCode
 		{
 			get { if(this._transportEquipmentTypeCode == null) this._transportEquipmentTypeCode = new Code(); this._transportEquipmentTypeCodeSet = true; return this._transportEquipmentTypeCode; }
-			set { this._transportEquipmentTypeCode = value; this._transportEquipmentTypeCodeSet = true; }
+			set { this._transportEquipmentTypeCode = value; this._transportEquipmentTypeCodeSet = value != null; }
 		}
 		public bool TransportEquipmentTypeCodeSet { get { return this._transportEquipmentTypeCodeSet; } }
 		public void ResetTransportEquipmentTypeCode() { this._transportEquipmentTypeCodeSet = false; }
@@ -103,7 +102,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ICode ProviderTypeCode
 		{
 			get { if(this._providerTypeCode == null) this._providerTypeCode = new Code(); this._providerTypeCodeSet = true; return this._providerTypeCode; }
-			set { this._providerTypeCode = value; this._providerTypeCodeSet = true; }
+			set { this._providerTypeCode = value; this._providerTypeCodeSet = value != null; }
 		}
 		public bool ProviderTypeCodeSet { get { return this._providerTypeCodeSet; } }
 		public void ResetProviderTypeCode() { this._providerTypeCodeSet = false; }
@@ -116,7 +115,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ICode OwnerTypeCode
 		{
 			get { if(this._ownerTypeCode == null) this._ownerTypeCode = new Code(); this._ownerTypeCodeSet = true; return this._ownerTypeCode; }
-			set { this._ownerTypeCode = value; this._ownerTypeCodeSet = true; }
+			set { this._ownerTypeCode = value; this._ownerTypeCodeSet = value != null; }
 		}
 		public bool OwnerTypeCodeSet { get { return this._ownerTypeCodeSet; } }
 		public void ResetOwnerTypeCode() { this._ownerTypeCodeSet = false; }
@@ -129,7 +128,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ICode SizeTypeCode
 		{
 			get { if(this._sizeTypeCode == null) this._sizeTypeCode = new Code(); this._sizeTypeCodeSet = true; return this._sizeTypeCode; }
-			set { this._sizeTypeCode = value; this._sizeTypeCodeSet = true; }
+			set { this._sizeTypeCode = value; this._sizeTypeCodeSet = value != null; }
 		}
 		public bool SizeTypeCodeSet { get { return this._sizeTypeCodeSet; } }
 		public void ResetSizeTypeCode() { this._sizeTypeCodeSet = false; }
@@ -142,7 +141,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ICode DispositionCode
 		{
 			get { if(this._dispositionCode == null) this._dispositionCode = new Code(); this._dispositionCodeSet = true; return this._dispositionCode; }
-			set { this._dispositionCode = value; this._dispositionCodeSet = true; }
+			set { this._dispositionCode = value; this._dispositionCodeSet = value != null; }
 		}
 		public bool DispositionCodeSet { get { return this._dispositionCodeSet; } }
 		public void ResetDispositionCode() { this._dispositionCodeSet = false; }
@@ -155,7 +154,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ICode FullnessIndicationCode
 		{
 			get { if(this._fullnessIndicationCode == null) this._fullnessIndicationCode = new Code(); this._fullnessIndicationCodeSet = true; return this._fullnessIndicationCode; }
-			set { this._fullnessIndicationCode = value; this._fullnessIndicationCodeSet = true; }
+			set { this._fullnessIndicationCode = value; this._fullnessIndicationCodeSet = value != null; }
 		}
 		public bool FullnessIndicationCodeSet { get { return this._fullnessIndicationCodeSet; } }
 		public void ResetFullnessIndicationCode() { this._fullnessIndicationCodeSet = false; }
@@ -347,7 +346,7 @@ namespace Syberix.Composer.Ubl21.Components
 		{
 			// Reading Characteristics alone marks it set and creates an empty Text.
 			get { if(this._characteristics == null) this._characteristics = new Text(); this._characteristicsSet = true; return this._characteristics; }
-			set { this._characteristics = value; this._characteristicsSet = true; }
+			set { this._characteristics = value; this._characteristicsSet = value != null; }
 		}
 		public bool CharacteristicsSet { get { return this._characteristicsSet; } }
 		public void ResetCharacteristics() { this._characteristicsSet = false; }
@@ -541,7 +540,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ICode TrackingDeviceCode
 		{
 			get { if(this._trackingDeviceCode == null) this._trackingDeviceCode = new Code(); this._trackingDeviceCodeSet = true; return this._trackingDeviceCode; }
-			set { this._trackingDeviceCode = value; this._trackingDeviceCodeSet = true; }
+			set { this._trackingDeviceCode = value; this._trackingDeviceCodeSet = value != null; }
 		}
 		public bool TrackingDeviceCodeSet { get { return this._trackingDeviceCodeSet; } }
 		public void ResetTrackingDeviceCode() { this._trackingDeviceCodeSet = false; }
@@ -567,7 +566,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.IIdentifier TraceID
 		{
 			get { if(this._traceID == null) this._traceID = new Identifier(); this._traceIDSet = true; return this._traceID; }
-			set { this._traceID = value; this._traceIDSet = true; }
+			set { this._traceID = value; this._traceIDSet = value != null; }
 		}
 		public bool TraceIDSet { get { return this._traceIDSet; } }
 		public void ResetTraceID() { this._traceIDSet = false; }
@@ -636,7 +635,7 @@ namespace Syberix.Composer.Ubl21.Components
 			// Reading this getter marks the temperature set and creates an empty Temperature. The
 			// same applies to MaximumTemperature.
 			get { if(this._minimumTemperature == null) this._minimumTemperature = new Temperature(); this._minimumTemperatureSet = true; return this._minimumTemperature; }
-			set { this._minimumTemperature = value; this._minimumTemperatureSet = true; }
+			set { this._minimumTemperature = value; this._minimumTemperatureSet = value != null; }
 		}
 		public bool MinimumTemperatureSet { get { return this._minimumTemperatureSet; } }
 		public void ResetMinimumTemperature() { this._minimumTemperatureSet = false; }
@@ -649,7 +648,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ITemperature MaximumTemperature
 		{
 			get { if(this._maximumTemperature == null) this._maximumTemperature = new Temperature(); this._maximumTemperatureSet = true; return this._maximumTemperature; }
-			set { this._maximumTemperature = value; this._maximumTemperatureSet = true; }
+			set { this._maximumTemperature = value; this._maximumTemperatureSet = value != null; }
 		}
 		public bool MaximumTemperatureSet { get { return this._maximumTemperatureSet; } }
 		public void ResetMaximumTemperature() { this._maximumTemperatureSet = false; }
@@ -662,7 +661,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.IParty ProviderParty
 		{
 			get { if(this._providerParty == null) this._providerParty = new Party(); this._providerPartySet = true; return this._providerParty; }
-			set { this._providerParty = value; this._providerPartySet = true; }
+			set { this._providerParty = value; this._providerPartySet = value != null; }
 		}
 		public bool ProviderPartySet { get { return this._providerPartySet; } }
 		public void ResetProviderParty() { this._providerPartySet = false; }
@@ -675,7 +674,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.IParty LoadingProofParty
 		{
 			get { if(this._loadingProofParty == null) this._loadingProofParty = new Party(); this._loadingProofPartySet = true; return this._loadingProofParty; }
-			set { this._loadingProofParty = value; this._loadingProofPartySet = true; }
+			set { this._loadingProofParty = value; this._loadingProofPartySet = value != null; }
 		}
 		public bool LoadingProofPartySet { get { return this._loadingProofPartySet; } }
 		public void ResetLoadingProofParty() { this._loadingProofPartySet = false; }
@@ -688,7 +687,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ISupplierParty SupplierParty
 		{
 			get { if(this._supplierParty == null) this._supplierParty = new SupplierParty(); this._supplierPartySet = true; return this._supplierParty; }
-			set { this._supplierParty = value; this._supplierPartySet = true; }
+			set { this._supplierParty = value; this._supplierPartySet = value != null; }
 		}
 		public bool SupplierPartySet { get { return this._supplierPartySet; } }
 		public void ResetSupplierParty() { this._supplierPartySet = false; }
@@ -701,7 +700,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.IParty OwnerParty
 		{
 			get { if(this._ownerParty == null) this._ownerParty = new Party(); this._ownerPartySet = true; return this._ownerParty; }
-			set { this._ownerParty = value; this._ownerPartySet = true; }
+			set { this._ownerParty = value; this._ownerPartySet = value != null; }
 		}
 		public bool OwnerPartySet { get { return this._ownerPartySet; } }
 		public void ResetOwnerParty() { this._ownerPartySet = false; }
@@ -714,7 +713,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.IParty OperatingParty
 		{
 			get { if(this._operatingParty == null) this._operatingParty = new Party(); this._operatingPartySet = true; return this._operatingParty; }
-			set { this._operatingParty = value; this._operatingPartySet = true; }
+			set { this._operatingParty = value; this._operatingPartySet = value != null; }
 		}
 		public bool OperatingPartySet { get { return this._operatingPartySet; } }
 		public void ResetOperatingParty() { this._operatingPartySet = false; }
@@ -727,7 +726,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ILocation LoadingLocation
 		{
 			get { if(this._loadingLocation == null) this._loadingLocation = new Location(); this._loadingLocationSet = true; return this._loadingLocation; }
-			set { this._loadingLocation = value; this._loadingLocationSet = true; }
+			set { this._loadingLocation = value; this._loadingLocationSet = value != null; }
 		}
 		public bool LoadingLocationSet { get { return this._loadingLocationSet; } }
 		public void ResetLoadingLocation() { this._loadingLocationSet = false; }
@@ -740,7 +739,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ILocation UnloadingLocation
 		{
 			get { if(this._unloadingLocation == null) this._unloadingLocation = new Location(); this._unloadingLocationSet = true; return this._unloadingLocation; }
-			set { this._unloadingLocation = value; this._unloadingLocationSet = true; }
+			set { this._unloadingLocation = value; this._unloadingLocationSet = value != null; }
 		}
 		public bool UnloadingLocationSet { get { return this._unloadingLocationSet; } }
 		public void ResetUnloadingLocation() { this._unloadingLocationSet = false; }
@@ -753,7 +752,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ILocation StorageLocation
 		{
 			get { if(this._storageLocation == null) this._storageLocation = new Location(); this._storageLocationSet = true; return this._storageLocation; }
-			set { this._storageLocation = value; this._storageLocationSet = true; }
+			set { this._storageLocation = value; this._storageLocationSet = value != null; }
 		}
 		public bool StorageLocationSet { get { return this._storageLocationSet; } }
 		public void ResetStorageLocation() { this._storageLocationSet = false; }
@@ -955,7 +954,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.ITransportMeans ApplicableTransportMeans
 		{
 			get { if(this._applicableTransportMeans == null) this._applicableTransportMeans = new TransportMeans(); this._applicableTransportMeansSet = true; return this._applicableTransportMeans; }
-			set { this._applicableTransportMeans = value; this._applicableTransportMeansSet = true; }
+			set { this._applicableTransportMeans = value; this._applicableTransportMeansSet = value != null; }
 		}
 		public bool ApplicableTransportMeansSet { get { return this._applicableTransportMeansSet; } }
 		public void ResetApplicableTransportMeans() { this._applicableTransportMeansSet = false; }
@@ -1132,7 +1131,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.IDelivery Delivery
 		{
 			get { if(this._delivery == null) this._delivery = new Delivery(); this._deliverySet = true; return this._delivery; }
-			set { this._delivery = value; this._deliverySet = true; }
+			set { this._delivery = value; this._deliverySet = value != null; }
 		}
 		public bool DeliverySet { get { return this._deliverySet; } }
 		public void ResetDelivery() { this._deliverySet = false; }
@@ -1145,7 +1144,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.IPickup Pickup
 		{
 			get { if(this._pickup == null) this._pickup = new Pickup(); this._pickupSet = true; return this._pickup; }
-			set { this._pickup = value; this._pickupSet = true; }
+			set { this._pickup = value; this._pickupSet = value != null; }
 		}
 		public bool PickupSet { get { return this._pickupSet; } }
 		public void ResetPickup() { this._pickupSet = false; }
@@ -1158,7 +1157,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public Interfaces.IDespatch Despatch
 		{
 			get { if(this._despatch == null) this._despatch = new Despatch(); this._despatchSet = true; return this._despatch; }
-			set { this._despatch = value; this._despatchSet = true; }
+			set { this._despatch = value; this._despatchSet = value != null; }
 		}
 		public bool DespatchSet { get { return this._despatchSet; } }
 		public void ResetDespatch() { this._despatchSet = false; }

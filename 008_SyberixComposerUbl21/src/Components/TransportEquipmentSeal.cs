@@ -41,10 +41,9 @@ namespace Syberix.Composer.Ubl21.Components {
 				return _id;
 			} 
 			set {
-				// Assigning null still marks the field set; SetInnerClass and Clone would then
-				// cast and call through a null reference.
+				// Assigning null clears the flag.
 				_id = value; 
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		
@@ -68,7 +67,7 @@ namespace Syberix.Composer.Ubl21.Components {
 			} 
 			set {
 				_sealIssuerTypeCode = value; 
-				_sealIssuerTypeCodeSet = true;
+				_sealIssuerTypeCodeSet = value != null;
 			}
 		}
 		
@@ -90,7 +89,7 @@ namespace Syberix.Composer.Ubl21.Components {
 			} 
 			set {
 				_condition = value; 
-				_conditionSet = true;
+				_conditionSet = value != null;
 			}
 		}
 		
@@ -112,7 +111,7 @@ namespace Syberix.Composer.Ubl21.Components {
 			} 
 			set {
 				_sealStatusCode = value; 
-				_sealStatusCodeSet = true;
+				_sealStatusCodeSet = value != null;
 			}
 		}
 		
@@ -134,7 +133,7 @@ namespace Syberix.Composer.Ubl21.Components {
 			} 
 			set {
 				_sealingPartyType = value; 
-				_sealingPartyTypeSet = true;
+				_sealingPartyTypeSet = value != null;
 			}
 		}
 		

@@ -53,7 +53,7 @@ namespace Syberix.Composer.Ubl21.Components {
 			} 
 			set {
 				_identificationID = value; 
-				_identificationIDSet = true;
+				_identificationIDSet = value != null;
 			}
 		}
 		
@@ -113,7 +113,7 @@ namespace Syberix.Composer.Ubl21.Components {
 			} 
 			set {
 				_transportEventTypeCode = value; 
-				_transportEventTypeCodeSet = true;
+				_transportEventTypeCodeSet = value != null;
 			}
 		}
 		
@@ -189,7 +189,7 @@ namespace Syberix.Composer.Ubl21.Components {
 			} 
 			set {
 				_reportedShipment = value; 
-				_reportedShipmentSet = true;
+				_reportedShipmentSet = value != null;
 			}
 		}
 		
@@ -268,7 +268,7 @@ namespace Syberix.Composer.Ubl21.Components {
 			} 
 			set {
 				_location = value; 
-				_locationSet = true;
+				_locationSet = value != null;
 			}
 		}
 		
@@ -290,7 +290,7 @@ namespace Syberix.Composer.Ubl21.Components {
 			} 
 			set {
 				_signature = value; 
-				_signatureSet = true;
+				_signatureSet = value != null;
 			}
 		}
 		

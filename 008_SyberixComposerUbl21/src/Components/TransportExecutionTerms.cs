@@ -260,10 +260,10 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 			set
 			{
-				// Assigning marks the slot as set even when value is null. The stored object is
-				// not cloned here, so the caller keeps a shared reference.
+				// Assigning null clears the flag. The stored object is not cloned here, so the
+				// caller keeps a shared reference.
 				this._bonusPaymentTerms = value;
-				this._bonusPaymentTermsSet = true;
+				this._bonusPaymentTermsSet = value != null;
 			}
 		}
 
@@ -297,7 +297,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._commissionPaymentTerms = value;
-				this._commissionPaymentTermsSet = true;
+				this._commissionPaymentTermsSet = value != null;
 			}
 		}
 
@@ -326,7 +326,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._penaltyPaymentTerms = value;
-				this._penaltyPaymentTermsSet = true;
+				this._penaltyPaymentTermsSet = value != null;
 			}
 		}
 
@@ -418,7 +418,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				this._serviceChargePaymentTerms = value;
-				this._serviceChargePaymentTermsSet = true;
+				this._serviceChargePaymentTermsSet = value != null;
 			}
 		}
 
@@ -483,8 +483,7 @@ namespace Syberix.Composer.Ubl21.Components
             
 			// Single payment-term slots are written only when their flag is set. An unset slot
 			// leaves innerObject.BonusPaymentTerms as it was, unlike the collections, which are
-			// cleared and rebuilt. If the flag was set by assigning null, the cast call runs on
-			// null and throws.
+			// cleared and rebuilt.
 			if (this._bonusPaymentTermsSet)
 			{
 				((PaymentTerms)_bonusPaymentTerms).SetInnerClass(innerObject.BonusPaymentTerms);

@@ -82,16 +82,16 @@ namespace Syberix.Composer.Ubl21.Components
 				_idSet = true;
 				return _id;
 			}
-			// Assigning null still marks the part as set, as IDSet reports.
+			// Assigning null clears the flag, as IDSet reports.
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
 		/// <summary>
-		/// Property indicating the ID was set (to null or any other value).
+		/// Property indicating the ID was set (to any value other than null).
 		/// </summary>
 		public bool IDSet
 		{
@@ -130,12 +130,12 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_transportHandlingUnitTypeCode = value;
-				_transportHandlingUnitTypeCodeSet = true;
+				_transportHandlingUnitTypeCodeSet = value != null;
 			}
 		}
 
 		/// <summary>
-		/// Property indicating the TransportHandlingUnitTypeCode was set (to null or any other value).
+		/// Property indicating the TransportHandlingUnitTypeCode was set (to any value other than null).
 		/// </summary>
 		public bool TransportHandlingUnitTypeCodeSet
 		{
@@ -172,12 +172,12 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_handlingCode = value;
-				_handlingCodeSet = true;
+				_handlingCodeSet = value != null;
 			}
 		}
 
 		/// <summary>
-		/// Property indicating the HandlingCode was set (to null or any other value).
+		/// Property indicating the HandlingCode was set (to any value other than null).
 		/// </summary>
 		public bool HandlingCodeSet
 		{
@@ -314,12 +314,12 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_totalGoodsItemQuantity = value;
-				_totalGoodsItemQuantitySet = true;
+				_totalGoodsItemQuantitySet = value != null;
 			}
 		}
 
 		/// <summary>
-		/// Property indicating the TotalGoodsItemQuantity was set (to null or any other value).
+		/// Property indicating the TotalGoodsItemQuantity was set (to any value other than null).
 		/// </summary>
 		public bool TotalGoodsItemQuantitySet
 		{
@@ -356,12 +356,12 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_totalPackageQuantity = value;
-				_totalPackageQuantitySet = true;
+				_totalPackageQuantitySet = value != null;
 			}
 		}
 
 		/// <summary>
-		/// Property indicating the TotalPackageQuantity was set (to null or any other value).
+		/// Property indicating the TotalPackageQuantity was set (to any value other than null).
 		/// </summary>
 		public bool TotalPackageQuantitySet
 		{
@@ -519,12 +519,12 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_traceID = value;
-				_traceIDSet = true;
+				_traceIDSet = value != null;
 			}
 		}
 
 		/// <summary>
-		/// Property indicating the TraceID was set (to null or any other value).
+		/// Property indicating the TraceID was set (to any value other than null).
 		/// </summary>
 		public bool TraceIDSet
 		{
@@ -970,12 +970,12 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_minimumTemperature = value;
-				_minimumTemperatureSet = true;
+				_minimumTemperatureSet = value != null;
 			}
 		}
 
 		/// <summary>
-		/// Property indicating the MinimumTemperature was set (to null or any other value).
+		/// Property indicating the MinimumTemperature was set (to any value other than null).
 		/// </summary>
 		public bool MinimumTemperatureSet
 		{
@@ -1012,12 +1012,12 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_maximumTemperature = value;
-				_maximumTemperatureSet = true;
+				_maximumTemperatureSet = value != null;
 			}
 		}
 
 		/// <summary>
-		/// Property indicating the MaximumTemperature was set (to null or any other value).
+		/// Property indicating the MaximumTemperature was set (to any value other than null).
 		/// </summary>
 		public bool MaximumTemperatureSet
 		{
@@ -1113,12 +1113,12 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_floorSpaceMeasurementDimension = value;
-				_floorSpaceMeasurementDimensionSet = true;
+				_floorSpaceMeasurementDimensionSet = value != null;
 			}
 		}
 
 		/// <summary>
-		/// Property indicating the FloorSpaceMeasurementDimension was set (to null or any other value).
+		/// Property indicating the FloorSpaceMeasurementDimension was set (to any value other than null).
 		/// </summary>
 		public bool FloorSpaceMeasurementDimensionSet
 		{
@@ -1156,12 +1156,12 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_palletSpaceMeasurementDimension = value;
-				_palletSpaceMeasurementDimensionSet = true;
+				_palletSpaceMeasurementDimensionSet = value != null;
 			}
 		}
 
 		/// <summary>
-		/// Property indicating the PalletSpaceMeasurementDimension was set (to null or any other value).
+		/// Property indicating the PalletSpaceMeasurementDimension was set (to any value other than null).
 		/// </summary>
 		public bool PalletSpaceMeasurementDimensionSet
 		{

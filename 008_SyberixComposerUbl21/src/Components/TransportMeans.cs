@@ -107,7 +107,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _journeyID = value;
-                _journeyIDSet = true;
+                _journeyIDSet = value != null;
             }
         }
         /// <summary>
@@ -191,7 +191,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _registrationNationalityID = value;
-                _registrationNationalityIDSet = true;
+                _registrationNationalityIDSet = value != null;
             }
         }
         public bool RegistrationNationalityIDSet
@@ -219,7 +219,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _directionCode = value;
-                _directionCodeSet = true;
+                _directionCodeSet = value != null;
             }
         }
         public bool DirectionCodeSet
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _transportMeansTypeCode = value;
-                _transportMeansTypeCodeSet = true;
+                _transportMeansTypeCodeSet = value != null;
             }
         }
         public bool TransportMeansTypeCodeSet
@@ -275,7 +275,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tradeServiceCode = value;
-                _tradeServiceCodeSet = true;
+                _tradeServiceCodeSet = value != null;
             }
         }
         public bool TradeServiceCodeSet
@@ -304,7 +304,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _stowageLocationID = value;
-                _stowageLocationIDSet = true;
+                _stowageLocationIDSet = value != null;
             }
         }
         public bool StowageLocationIDSet
@@ -398,7 +398,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _airTransportAircraftID = value;
-                _airTransportAircraftIDSet = true;
+                _airTransportAircraftIDSet = value != null;
             }
         }
         public bool AirTransportAircraftIDSet
@@ -426,7 +426,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _roadTransportLicensePlateID = value;
-                _roadTransportLicensePlateIDSet = true;
+                _roadTransportLicensePlateIDSet = value != null;
             }
         }
         public bool RoadTransportLicensePlateIDSet
@@ -454,7 +454,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _railTransportTrainID = value;
-                _railTransportTrainIDSet = true;
+                _railTransportTrainIDSet = value != null;
             }
         }
         public bool RailTransportTrainIDSet
@@ -482,7 +482,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _railTransportRailCarID = value;
-                _railTransportRailCarIDSet = true;
+                _railTransportRailCarIDSet = value != null;
             }
         }
         public bool RailTransportRailCarIDSet
@@ -514,7 +514,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _maritimeTransport = value;
-                _maritimeTransportSet = true;
+                _maritimeTransportSet = value != null;
             }
         }
         public bool MaritimeTransportSet
@@ -545,7 +545,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _ownerParty = value;
-                _ownerPartySet = true;
+                _ownerPartySet = value != null;
             }
         }
         public bool OwnerPartySet

@@ -205,7 +205,7 @@ namespace Syberix.Composer.Ubl21.Components
             // as set. A plain read from a COM client is therefore enough to make SetInnerClass
             // write the location.
             get { if (_statusLocation == null) { _statusLocation = new Location(); }; _statusLocationSet = true; return _statusLocation; }
-            set { _statusLocation = value; _statusLocationSet = true; }
+            set { _statusLocation = value; _statusLocationSet = value != null; }
         }
 
         private bool _statusLocationSet = false;
@@ -226,7 +226,7 @@ namespace Syberix.Composer.Ubl21.Components
             // Reading this property creates an empty TransportEvent if none exists and flags it as
             // set. After a read, SetInnerClass always writes this event, even an empty one.
             get { if (_actualArrivalTransportEvent == null) { _actualArrivalTransportEvent = new TransportEvent(); }; _actualArrivalTransportEventSet = true; return _actualArrivalTransportEvent; }
-            set { _actualArrivalTransportEvent = value; _actualArrivalTransportEventSet = true; }
+            set { _actualArrivalTransportEvent = value; _actualArrivalTransportEventSet = value != null; }
         }
 
         private bool _actualArrivalTransportEventSet = false;
@@ -245,7 +245,7 @@ namespace Syberix.Composer.Ubl21.Components
         public ITransportEvent ActualDepartureTransportEvent
         {
             get { if (_actualDepartureTransportEvent == null) { _actualDepartureTransportEvent = new TransportEvent(); }; _actualDepartureTransportEventSet = true; return _actualDepartureTransportEvent; }
-            set { _actualDepartureTransportEvent = value; _actualDepartureTransportEventSet = true; }
+            set { _actualDepartureTransportEvent = value; _actualDepartureTransportEventSet = value != null; }
         }
 
         private bool _actualDepartureTransportEventSet = false;
@@ -264,7 +264,7 @@ namespace Syberix.Composer.Ubl21.Components
         public ITransportEvent EstimatedDepartureTransportEvent
         {
             get { if (_estimatedDepartureTransportEvent == null) { _estimatedDepartureTransportEvent = new TransportEvent(); }; _estimatedDepartureTransportEventSet = true; return _estimatedDepartureTransportEvent; }
-            set { _estimatedDepartureTransportEvent = value; _estimatedDepartureTransportEventSet = true; }
+            set { _estimatedDepartureTransportEvent = value; _estimatedDepartureTransportEventSet = value != null; }
         }
 
         private bool _estimatedDepartureTransportEventSet = false;
@@ -283,7 +283,7 @@ namespace Syberix.Composer.Ubl21.Components
         public ITransportEvent EstimatedArrivalTransportEvent
         {
             get { if (_estimatedArrivalTransportEvent == null) { _estimatedArrivalTransportEvent = new TransportEvent(); }; _estimatedArrivalTransportEventSet = true; return _estimatedArrivalTransportEvent; }
-            set { _estimatedArrivalTransportEvent = value; _estimatedArrivalTransportEventSet = true; }
+            set { _estimatedArrivalTransportEvent = value; _estimatedArrivalTransportEventSet = value != null; }
         }
 
         private bool _estimatedArrivalTransportEventSet = false;
@@ -302,7 +302,7 @@ namespace Syberix.Composer.Ubl21.Components
         public ITransportEvent PlannedDepartureTransportEvent
         {
             get { if (_plannedDepartureTransportEvent == null) { _plannedDepartureTransportEvent = new TransportEvent(); }; _plannedDepartureTransportEventSet = true; return _plannedDepartureTransportEvent; }
-            set { _plannedDepartureTransportEvent = value; _plannedDepartureTransportEventSet = true; }
+            set { _plannedDepartureTransportEvent = value; _plannedDepartureTransportEventSet = value != null; }
         }
 
         private bool _plannedDepartureTransportEventSet = false;
@@ -321,7 +321,7 @@ namespace Syberix.Composer.Ubl21.Components
         public ITransportEvent PlannedArrivalTransportEvent
         {
             get { if (_plannedArrivalTransportEvent == null) { _plannedArrivalTransportEvent = new TransportEvent(); }; _plannedArrivalTransportEventSet = true; return _plannedArrivalTransportEvent; }
-            set { _plannedArrivalTransportEvent = value; _plannedArrivalTransportEventSet = true; }
+            set { _plannedArrivalTransportEvent = value; _plannedArrivalTransportEventSet = value != null; }
         }
 
         private bool _plannedArrivalTransportEventSet = false;

@@ -117,12 +117,11 @@ namespace Syberix.Composer.Ubl21.Components
                 _transportExecutionPlanReferenceIDSet = true;
                 return _transportExecutionPlanReferenceID;
             }
-            // A null assignment marks the field set, and the later casts in SetInnerClass and
-            // Clone then dereference null.
+            // Assigning null clears the flag.
             set
             {
                 _transportExecutionPlanReferenceID = value;
-                _transportExecutionPlanReferenceIDSet = true;
+                _transportExecutionPlanReferenceIDSet = value != null;
             }
         }
 
@@ -160,7 +159,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _transportationService = value;
-                _transportationServiceSet = true;
+                _transportationServiceSet = value != null;
             }
         }
 
@@ -196,7 +195,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _transportServiceProviderParty = value;
-                _transportServiceProviderPartySet = true;
+                _transportServiceProviderPartySet = value != null;
             }
         }
 
@@ -233,7 +232,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _referencedConsignment = value;
-                _referencedConsignmentSet = true;
+                _referencedConsignmentSet = value != null;
             }
         }
 

@@ -79,10 +79,10 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                // Assigning null still sets the flag. The next get then creates an empty Code in
+                // Assigning null clears the flag. The next get then creates an empty Code in
                 // place of the null.
                 _transportServiceCode = value;
-                _transportServiceCodeSet = true;
+                _transportServiceCodeSet = value != null;
             }
         }
 
@@ -117,7 +117,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _tariffClassCode = value;
-                _tariffClassCodeSet = true;
+                _tariffClassCodeSet = value != null;
             }
         }
 
@@ -150,7 +150,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _priority = value;
-                _prioritySet = true;
+                _prioritySet = value != null;
             }
         }
 
@@ -180,7 +180,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _freightRateClassCode = value;
-                _freightRateClassCodeSet = true;
+                _freightRateClassCodeSet = value != null;
             }
         }
 
@@ -258,7 +258,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _transportationServiceDetailsURI = value;
-                _transportationServiceDetailsURISet = true;
+                _transportationServiceDetailsURISet = value != null;
             }
         }
 
@@ -338,7 +338,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 
@@ -624,7 +624,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _totalCapacityDimension = value;
-                _totalCapacityDimensionSet = true;
+                _totalCapacityDimensionSet = value != null;
             }
         }
 
@@ -722,7 +722,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _responsibleTransportServiceProviderParty = value;
-                _responsibleTransportServiceProviderPartySet = true;
+                _responsibleTransportServiceProviderPartySet = value != null;
             }
         }
 
@@ -786,7 +786,7 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 _estimatedDurationPeriod = value;
-                _estimatedDurationPeriodSet = true;
+                _estimatedDurationPeriodSet = value != null;
             }
         }
 

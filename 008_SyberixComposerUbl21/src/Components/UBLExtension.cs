@@ -29,7 +29,7 @@ namespace Syberix.Composer.Ubl21.Components
             // every child property of this class, so a plain read causes the value to be written
             // later.
             get { if (_id == null) { _id = new Identifier(); }; _idSet = true; return _id; }
-            set { _id = value; _idSet = true; }
+            set { _id = value; _idSet = value != null; }
         }
 
         private bool _idSet = false;
@@ -48,7 +48,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IName Name
         {
             get { if (_name == null) { _name = new Name(); }; _nameSet = true; return _name; }
-            set { _name = value; _nameSet = true; }
+            set { _name = value; _nameSet = value != null; }
         }
 
         private bool _nameSet = false;
@@ -67,7 +67,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IIdentifier ExtensionAgencyID
         {
             get { if (_extensionAgencyID == null) { _extensionAgencyID = new Identifier(); }; _extensionAgencyIDSet = true; return _extensionAgencyID; }
-            set { _extensionAgencyID = value; _extensionAgencyIDSet = true; }
+            set { _extensionAgencyID = value; _extensionAgencyIDSet = value != null; }
         }
 
         private bool _extensionAgencyIDSet = false;
@@ -86,7 +86,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IText ExtensionAgencyName
         {
             get { if (_extensionAgencyName == null) { _extensionAgencyName = new Text(); }; _extensionAgencyNameSet = true; return _extensionAgencyName; }
-            set { _extensionAgencyName = value; _extensionAgencyNameSet = true; }
+            set { _extensionAgencyName = value; _extensionAgencyNameSet = value != null; }
         }
 
         private bool _extensionAgencyNameSet = false;
@@ -105,7 +105,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IIdentifier ExtensionVersionID
         {
             get { if (_extensionVersionID == null) { _extensionVersionID = new Identifier(); }; _extensionVersionIDSet = true; return _extensionVersionID; }
-            set { _extensionVersionID = value; _extensionVersionIDSet = true; }
+            set { _extensionVersionID = value; _extensionVersionIDSet = value != null; }
         }
 
         private bool _extensionVersionIDSet = false;
@@ -124,7 +124,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IIdentifier ExtensionAgencyURI
         {
             get { if (_extensionAgencyURI == null) { _extensionAgencyURI = new Identifier(); }; _extensionAgencyURISet = true; return _extensionAgencyURI; }
-            set { _extensionAgencyURI = value; _extensionAgencyURISet = true; }
+            set { _extensionAgencyURI = value; _extensionAgencyURISet = value != null; }
         }
 
         private bool _extensionAgencyURISet = false;
@@ -143,7 +143,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IIdentifier ExtensionURI
         {
             get { if (_extensionURI == null) { _extensionURI = new Identifier(); }; _extensionURISet = true; return _extensionURI; }
-            set { _extensionURI = value; _extensionURISet = true; }
+            set { _extensionURI = value; _extensionURISet = value != null; }
         }
 
         private bool _extensionURISet = false;
@@ -162,7 +162,7 @@ namespace Syberix.Composer.Ubl21.Components
         public ICode ExtensionReasonCode
         {
             get { if (_extensionReasonCode == null) { _extensionReasonCode = new Code(); }; _extensionReasonCodeSet = true; return _extensionReasonCode; }
-            set { _extensionReasonCode = value; _extensionReasonCodeSet = true; }
+            set { _extensionReasonCode = value; _extensionReasonCodeSet = value != null; }
         }
 
         private bool _extensionReasonCodeSet = false;
@@ -181,7 +181,7 @@ namespace Syberix.Composer.Ubl21.Components
         public IText ExtensionReason
         {
             get { if (_extensionReason == null) { _extensionReason = new Text(); }; _extensionReasonSet = true; return _extensionReason; }
-            set { _extensionReason = value; _extensionReasonSet = true; }
+            set { _extensionReason = value; _extensionReasonSet = value != null; }
         }
 
         private bool _extensionReasonSet = false;

@@ -73,7 +73,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_subscriberID = value;
-				_subscriberIDSet = true;
+				_subscriberIDSet = value != null;
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_subscriberType = value;
-				_subscriberTypeSet = true;
+				_subscriberTypeSet = value != null;
 			}
 		}
 
@@ -148,7 +148,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_subscriberTypeCode = value;
-				_subscriberTypeCodeSet = true;
+				_subscriberTypeCodeSet = value != null;
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_packQuantity = value;
-				_packQuantitySet = true;
+				_packQuantitySet = value != null;
 			}
 		}
 
@@ -264,7 +264,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_consumptionType = value;
-				_consumptionTypeSet = true;
+				_consumptionTypeSet = value != null;
 			}
 		}
 
@@ -288,7 +288,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_consumptionTypeCode = value;
-				_consumptionTypeCodeSet = true;
+				_consumptionTypeCodeSet = value != null;
 			}
 		}
 
@@ -312,7 +312,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_currentChargeType = value;
-				_currentChargeTypeSet = true;
+				_currentChargeTypeSet = value != null;
 			}
 		}
 
@@ -336,7 +336,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_currentChargeTypeCode = value;
-				_currentChargeTypeCodeSet = true;
+				_currentChargeTypeCodeSet = value != null;
 			}
 		}
 
@@ -360,7 +360,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_oneTimeChargeType = value;
-				_oneTimeChargeTypeSet = true;
+				_oneTimeChargeTypeSet = value != null;
 			}
 		}
 
@@ -384,7 +384,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_oneTimeChargeTypeCode = value;
-				_oneTimeChargeTypeCodeSet = true;
+				_oneTimeChargeTypeCodeSet = value != null;
 			}
 		}
 
@@ -408,7 +408,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_taxCategory = value;
-				_taxCategorySet = true;
+				_taxCategorySet = value != null;
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_contract = value;
-				_contractSet = true;
+				_contractSet = value != null;
 			}
 		}
 

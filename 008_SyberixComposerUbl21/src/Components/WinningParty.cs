@@ -40,7 +40,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_rank = value;
-				_rankSet = true;
+				_rankSet = value != null;
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_party = value;
-				_partySet = true;
+				_partySet = value != null;
 			}
 		}
 

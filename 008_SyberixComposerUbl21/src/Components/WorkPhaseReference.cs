@@ -60,7 +60,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace Syberix.Composer.Ubl21.Components
 			set
 			{
 				_workPhaseCode = value;
-				_workPhaseCodeSet = true;
+				_workPhaseCodeSet = value != null;
 			}
 		}
 
