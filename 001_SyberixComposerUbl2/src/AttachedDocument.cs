@@ -113,7 +113,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._uBLExtensions = value;
-                this._uBLExtensionsSet = true;
+                this._uBLExtensionsSet = value != null;
             }
         }
         
@@ -163,7 +163,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._uBLVersionID = value;
-                this._uBLVersionIDSet = true;
+                this._uBLVersionIDSet = value != null;
             }
         }
         
@@ -213,7 +213,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._customizationID = value;
-                this._customizationIDSet = true;
+                this._customizationIDSet = value != null;
             }
         }
         
@@ -263,7 +263,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._profileID = value;
-                this._profileIDSet = true;
+                this._profileIDSet = value != null;
             }
         }
         
@@ -313,7 +313,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
         
@@ -363,7 +363,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._uuid = value;
-                this._uuidSet = true;
+                this._uuidSet = value != null;
             }
         }
         
@@ -591,7 +591,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._documentTypeCode = value;
-                this._documentTypeCodeSet = true;
+                this._documentTypeCodeSet = value != null;
             }
         }
         
@@ -641,7 +641,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._documentType = value;
-                this._documentTypeSet = true;
+                this._documentTypeSet = value != null;
             }
         }
         
@@ -691,7 +691,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._parentDocumentID = value;
-                this._parentDocumentIDSet = true;
+                this._parentDocumentIDSet = value != null;
             }
         }
         
@@ -741,7 +741,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._parentDocumentTypeCode = value;
-                this._parentDocumentTypeCodeSet = true;
+                this._parentDocumentTypeCodeSet = value != null;
             }
         }
         
@@ -840,7 +840,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._senderParty = value;
-                this._senderPartySet = true;
+                this._senderPartySet = value != null;
             }
         }
         
@@ -890,7 +890,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._receiverParty = value;
-                this._receiverPartySet = true;
+                this._receiverPartySet = value != null;
             }
         }
         
@@ -940,7 +940,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._attachment = value;
-                this._attachmentSet = true;
+                this._attachmentSet = value != null;
             }
         }
         

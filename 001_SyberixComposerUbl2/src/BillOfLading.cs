@@ -147,7 +147,7 @@ namespace Syberix.Composer.Ubl2
                 // A null assignment still sets the flag. The next get replaces the null with a new
                 // empty object.
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
 
         } // End property
@@ -194,7 +194,7 @@ namespace Syberix.Composer.Ubl2
                 // cast it to Identifier, so another IIdentifier implementation fails there with an
                 // InvalidCastException.
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
 
         } // End property
@@ -236,7 +236,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
 
         } // End property
@@ -277,7 +277,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
 
         } // End property
@@ -322,7 +322,7 @@ namespace Syberix.Composer.Ubl2
                 // Stored by reference. Later changes made through the caller's object show up in
                 // the serialized document.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
 
         } // End property
@@ -363,7 +363,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _carrierAssignedID = value;
-                _carrierAssignedIDSet = true;
+                _carrierAssignedIDSet = value != null;
             }
 
         } // End property
@@ -406,7 +406,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
 
         } // End property
@@ -520,7 +520,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
 
         } // End property
@@ -694,7 +694,7 @@ namespace Syberix.Composer.Ubl2
             {
                 // Stored by reference and cast to DocumentStatusCode during serialization.
                 _documentStatusCode = value;
-                _documentStatusCodeSet = true;
+                _documentStatusCodeSet = value != null;
             }
 
         } // End property
@@ -736,7 +736,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _shippingOrderID = value;
-                _shippingOrderIDSet = true;
+                _shippingOrderIDSet = value != null;
             }
 
         } // End property
@@ -851,7 +851,7 @@ namespace Syberix.Composer.Ubl2
             {
                 // Stored by reference and later cast to Amount.
                 _declaredCarriageValueAmount = value;
-                _declaredCarriageValueAmountSet = true;
+                _declaredCarriageValueAmountSet = value != null;
             }
 
         } // End property
@@ -957,7 +957,7 @@ namespace Syberix.Composer.Ubl2
             {
                 // Stored by reference and cast to Party during serialization and cloning.
                 _consignorParty = value;
-                _consignorPartySet = true;
+                _consignorPartySet = value != null;
             }
 
         } // End property
@@ -999,7 +999,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _carrierParty = value;
-                _carrierPartySet = true;
+                _carrierPartySet = value != null;
             }
 
         } // End property
@@ -1041,7 +1041,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _freightForwarderParty = value;
-                _freightForwarderPartySet = true;
+                _freightForwarderPartySet = value != null;
             }
 
         } // End property
@@ -1084,7 +1084,7 @@ namespace Syberix.Composer.Ubl2
             {
                 // Stored by reference and cast to Shipment later.
                 _shipment = value;
-                _shipmentSet = true;
+                _shipmentSet = value != null;
             }
 
         } // End property

@@ -122,7 +122,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
         public bool UBLExtensionsSet
@@ -150,7 +150,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
         public bool UBLVersionIDSet
@@ -174,7 +174,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
         public bool CustomizationIDSet
@@ -198,7 +198,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
         public bool ProfileIDSet
@@ -222,7 +222,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -246,7 +246,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         public bool UUIDSet
@@ -270,7 +270,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
         public bool NameSet
@@ -440,7 +440,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _versionID = value;
-                _versionIDSet = true;
+                _versionIDSet = value != null;
             }
         }
         public bool VersionIDSet
@@ -464,7 +464,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _previousVersionID = value;
-                _previousVersionIDSet = true;
+                _previousVersionIDSet = value != null;
             }
         }
         public bool PreviousVersionIDSet
@@ -594,7 +594,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _providerParty = value;
-                _providerPartySet = true;
+                _providerPartySet = value != null;
             }
         }
         public bool ProviderPartySet
@@ -618,7 +618,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _receiverParty = value;
-                _receiverPartySet = true;
+                _receiverPartySet = value != null;
             }
         }
         public bool ReceiverPartySet
@@ -642,7 +642,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
         public bool SellerSupplierPartySet
@@ -666,7 +666,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _contractorCustomerParty = value;
-                _contractorCustomerPartySet = true;
+                _contractorCustomerPartySet = value != null;
             }
         }
         public bool ContractorCustomerPartySet

@@ -94,7 +94,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_uBLExtensions = value; 
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 		public bool UBLExtensionsSet {
@@ -122,7 +122,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_uBLVersionID = value; 
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 		public bool UBLVersionIDSet {
@@ -146,7 +146,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_customizationID = value; 
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 		public bool CustomizationIDSet {
@@ -170,7 +170,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_profileID = value; 
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 		public bool ProfileIDSet {
@@ -194,7 +194,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_id = value; 
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		public bool IDSet {
@@ -218,7 +218,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_uuid = value; 
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 		public bool UUIDSet {
@@ -242,7 +242,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_name = value; 
-				_nameSet = true;
+				_nameSet = value != null;
 			}
 		}
 		public bool NameSet {
@@ -339,7 +339,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_versionID = value; 
-				_versionIDSet = true;
+				_versionIDSet = value != null;
 			}
 		}
 		public bool VersionIDSet {
@@ -417,7 +417,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_deletedCatalogueReference = value; 
-				_deletedCatalogueReferenceSet = true;
+				_deletedCatalogueReferenceSet = value != null;
 			}
 		}
 		public bool DeletedCatalogueReferenceSet {
@@ -498,7 +498,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_receiverParty = value; 
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
 		public bool ReceiverPartySet {
@@ -522,7 +522,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_providerParty = value; 
-				_providerPartySet = true;
+				_providerPartySet = value != null;
 			}
 		}
 		public bool ProviderPartySet {
@@ -546,7 +546,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_sellerSupplierParty = value; 
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 		public bool SellerSupplierPartySet {
@@ -570,7 +570,7 @@ namespace Syberix.Composer.Ubl2 {
 			}
 			set {
 				_contractorCustomerParty = value; 
-				_contractorCustomerPartySet = true;
+				_contractorCustomerPartySet = value != null;
 			}
 		}
 		public bool ContractorCustomerPartySet {

@@ -159,7 +159,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _uBLExtensions = value;
-        _uBLExtensionsSet = true;
+        _uBLExtensionsSet = value != null;
       }
     }
     /// <summary>
@@ -196,7 +196,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _uBLVersionID = value;
-        _uBLVersionIDSet = true;
+        _uBLVersionIDSet = value != null;
       }
     }
     /// <summary>
@@ -230,7 +230,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _customizationID = value;
-        _customizationIDSet = true;
+        _customizationIDSet = value != null;
       }
     }
     /// <summary>
@@ -264,7 +264,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _profileID = value;
-        _profileIDSet = true;
+        _profileIDSet = value != null;
       }
     }
     /// <summary>
@@ -298,7 +298,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _id = value;
-        _idSet = true;
+        _idSet = value != null;
       }
     }
     /// <summary>
@@ -332,7 +332,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _uuid = value;
-        _uuidSet = true;
+        _uuidSet = value != null;
       }
     }
     /// <summary>
@@ -366,7 +366,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _name = value;
-        _nameSet = true;
+        _nameSet = value != null;
       }
     }
     /// <summary>
@@ -618,7 +618,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _versionID = value;
-        _versionIDSet = true;
+        _versionIDSet = value != null;
       }
     }
     /// <summary>
@@ -733,7 +733,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _relatedCatalogueReference = value;
-        _relatedCatalogueReferenceSet = true;
+        _relatedCatalogueReferenceSet = value != null;
       }
     }
     /// <summary>
@@ -867,7 +867,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _providerParty = value;
-        _providerPartySet = true;
+        _providerPartySet = value != null;
       }
     }
     /// <summary>
@@ -901,7 +901,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _receiverParty = value;
-        _receiverPartySet = true;
+        _receiverPartySet = value != null;
       }
     }
     /// <summary>
@@ -935,7 +935,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _sellerSupplierParty = value;
-        _sellerSupplierPartySet = true;
+        _sellerSupplierPartySet = value != null;
       }
     }
     /// <summary>
@@ -969,7 +969,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _contractorCustomerParty = value;
-        _contractorCustomerPartySet = true;
+        _contractorCustomerPartySet = value != null;
       }
     }
     /// <summary>
@@ -1003,7 +1003,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _tradingTerms = value;
-        _tradingTermsSet = true;
+        _tradingTermsSet = value != null;
       }
     }
     /// <summary>
@@ -1037,7 +1037,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _defaultLanguageID = value;
-        _defaultLanguageIDSet = true;
+        _defaultLanguageIDSet = value != null;
       }
     }
     /// <summary>
@@ -1071,7 +1071,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _defaultLanguageName = value;
-        _defaultLanguageNameSet = true;
+        _defaultLanguageNameSet = value != null;
       }
     }
     /// <summary>
@@ -1105,7 +1105,7 @@ namespace Syberix.Composer.Ubl2
       set 
       {
         _defaultLanguageLocaleCode = value;
-        _defaultLanguageLocaleCodeSet = true;
+        _defaultLanguageLocaleCodeSet = value != null;
       }
     }
     /// <summary>

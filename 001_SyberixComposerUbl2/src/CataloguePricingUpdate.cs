@@ -125,7 +125,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -195,7 +195,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -228,7 +228,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -261,7 +261,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -327,7 +327,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_name = value;
-				_nameSet = true;
+				_nameSet = value != null;
 			}
 		}
 
@@ -537,7 +537,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_versionID = value;
-				_versionIDSet = true;
+				_versionIDSet = value != null;
 			}
 		}
 
@@ -635,7 +635,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_relatedCatalogueReference = value;
-				_relatedCatalogueReferenceSet = true;
+				_relatedCatalogueReferenceSet = value != null;
 			}
 		}
 
@@ -732,7 +732,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_providerParty = value;
-				_providerPartySet = true;
+				_providerPartySet = value != null;
 			}
 		}
 
@@ -765,7 +765,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
 
@@ -798,7 +798,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 
@@ -831,7 +831,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_contractorCustomerParty = value;
-				_contractorCustomerPartySet = true;
+				_contractorCustomerPartySet = value != null;
 			}
 		}
 
@@ -864,7 +864,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_tradingTerms = value;
-				_tradingTermsSet = true;
+				_tradingTermsSet = value != null;
 			}
 		}
 
@@ -897,7 +897,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_defaultLanguageID = value;
-				_defaultLanguageIDSet = true;
+				_defaultLanguageIDSet = value != null;
 			}
 		}
 
@@ -930,7 +930,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_defaultLanguageName = value;
-				_defaultLanguageNameSet = true;
+				_defaultLanguageNameSet = value != null;
 			}
 		}
 
@@ -963,7 +963,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_defaultLanguageLocaleCode = value;
-				_defaultLanguageLocaleCodeSet = true;
+				_defaultLanguageLocaleCodeSet = value != null;
 			}
 		}
 

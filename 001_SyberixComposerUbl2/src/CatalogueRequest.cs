@@ -117,7 +117,7 @@ namespace Syberix.Composer.Ubl2
                 _uBLExtensionsSet = true;
                 return _uBLExtensions;
             }
-            set { _uBLExtensions = value; _uBLExtensionsSet = true; }
+            set { _uBLExtensions = value; _uBLExtensionsSet = value != null; }
         }
 
         public bool UBLExtensionsSet
@@ -143,7 +143,7 @@ namespace Syberix.Composer.Ubl2
                 _uBLVersionIDSet = true;
                 return _uBLVersionID;
             }
-            set { _uBLVersionID = value; _uBLVersionIDSet = true; }
+            set { _uBLVersionID = value; _uBLVersionIDSet = value != null; }
         }
 
         public bool UBLVersionIDSet
@@ -164,7 +164,7 @@ namespace Syberix.Composer.Ubl2
                 _customizationIDSet = true;
                 return _customizationID;
             }
-            set { _customizationID = value; _customizationIDSet = true; }
+            set { _customizationID = value; _customizationIDSet = value != null; }
         }
 
         public bool CustomizationIDSet
@@ -185,7 +185,7 @@ namespace Syberix.Composer.Ubl2
                 _profileIDSet = true;
                 return _profileID;
             }
-            set { _profileID = value; _profileIDSet = true; }
+            set { _profileID = value; _profileIDSet = value != null; }
         }
 
         public bool ProfileIDSet
@@ -206,7 +206,7 @@ namespace Syberix.Composer.Ubl2
                 _idSet = true;
                 return _id;
             }
-            set { _id = value; _idSet = true; }
+            set { _id = value; _idSet = value != null; }
         }
 
         public bool IDSet
@@ -227,7 +227,7 @@ namespace Syberix.Composer.Ubl2
                 _uuidSet = true;
                 return _uuid;
             }
-            set { _uuid = value; _uuidSet = true; }
+            set { _uuid = value; _uuidSet = value != null; }
         }
 
         public bool UUIDSet
@@ -248,7 +248,7 @@ namespace Syberix.Composer.Ubl2
                 _nameSet = true;
                 return _name;
             }
-            set { _name = value; _nameSet = true; }
+            set { _name = value; _nameSet = value != null; }
         }
 
         public bool NameSet
@@ -478,7 +478,7 @@ namespace Syberix.Composer.Ubl2
                 _receiverPartySet = true;
                 return _receiverParty;
             }
-            set { _receiverParty = value; _receiverPartySet = true; }
+            set { _receiverParty = value; _receiverPartySet = value != null; }
         }
 
         public bool ReceiverPartySet
@@ -499,7 +499,7 @@ namespace Syberix.Composer.Ubl2
                 _providerPartySet = true;
                 return _providerParty;
             }
-            set { _providerParty = value; _providerPartySet = true; }
+            set { _providerParty = value; _providerPartySet = value != null; }
         }
 
         public bool ProviderPartySet
@@ -520,7 +520,7 @@ namespace Syberix.Composer.Ubl2
                 _sellerSupplierPartySet = true;
                 return _sellerSupplierParty;
             }
-            set { _sellerSupplierParty = value; _sellerSupplierPartySet = true; }
+            set { _sellerSupplierParty = value; _sellerSupplierPartySet = value != null; }
         }
 
         public bool SellerSupplierPartySet
@@ -541,7 +541,7 @@ namespace Syberix.Composer.Ubl2
                 _contractorCustomerPartySet = true;
                 return _contractorCustomerParty;
             }
-            set { _contractorCustomerParty = value; _contractorCustomerPartySet = true; }
+            set { _contractorCustomerParty = value; _contractorCustomerPartySet = value != null; }
         }
 
         public bool ContractorCustomerPartySet
@@ -562,7 +562,7 @@ namespace Syberix.Composer.Ubl2
                 _requestedCatalogueReferenceSet = true;
                 return _requestedCatalogueReference;
             }
-            set { _requestedCatalogueReference = value; _requestedCatalogueReferenceSet = true; }
+            set { _requestedCatalogueReference = value; _requestedCatalogueReferenceSet = value != null; }
         }
 
         public bool RequestedCatalogueReferenceSet
@@ -616,7 +616,7 @@ namespace Syberix.Composer.Ubl2
                 _tradingTermsSet = true;
                 return _tradingTerms;
             }
-            set { _tradingTerms = value; _tradingTermsSet = true; }
+            set { _tradingTerms = value; _tradingTermsSet = value != null; }
         }
 
         public bool TradingTermsSet
@@ -703,7 +703,7 @@ namespace Syberix.Composer.Ubl2
                 _requestedLanguageIDSet = true;
                 return _requestedLanguageID;
             }
-            set { _requestedLanguageID = value; _requestedLanguageIDSet = true; }
+            set { _requestedLanguageID = value; _requestedLanguageIDSet = value != null; }
         }
 
         public bool RequestedLanguageIDSet
@@ -724,7 +724,7 @@ namespace Syberix.Composer.Ubl2
                 _requestedLanguageNameSet = true;
                 return _requestedLanguageName;
             }
-            set { _requestedLanguageName = value; _requestedLanguageNameSet = true; }
+            set { _requestedLanguageName = value; _requestedLanguageNameSet = value != null; }
         }
 
         public bool RequestedLanguageNameSet
@@ -745,7 +745,7 @@ namespace Syberix.Composer.Ubl2
                 _requestedLanguageLocaleCodeSet = true;
                 return _requestedLanguageLocaleCode;
             }
-            set { _requestedLanguageLocaleCode = value; _requestedLanguageLocaleCodeSet = true; }
+            set { _requestedLanguageLocaleCode = value; _requestedLanguageLocaleCodeSet = value != null; }
         }
 
         public bool RequestedLanguageLocaleCodeSet

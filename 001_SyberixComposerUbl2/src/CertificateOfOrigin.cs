@@ -103,7 +103,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -138,7 +138,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -169,7 +169,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -200,7 +200,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -231,7 +231,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -262,7 +262,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -446,7 +446,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _versionID = value;
-                _versionIDSet = true;
+                _versionIDSet = value != null;
             }
         }
 
@@ -474,7 +474,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _exporterParty = value;
-                _exporterPartySet = true;
+                _exporterPartySet = value != null;
             }
         }
 
@@ -505,7 +505,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _importerParty = value;
-                _importerPartySet = true;
+                _importerPartySet = value != null;
             }
         }
 
@@ -569,7 +569,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _certificateOfOriginApplication = value;
-                _certificateOfOriginApplicationSet = true;
+                _certificateOfOriginApplicationSet = value != null;
             }
         }
 
@@ -600,7 +600,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _issuerEndorsement = value;
-                _issuerEndorsementSet = true;
+                _issuerEndorsementSet = value != null;
             }
         }
 
@@ -631,7 +631,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _embassyEndorsement = value;
-                _embassyEndorsementSet = true;
+                _embassyEndorsementSet = value != null;
             }
         }
 
@@ -662,7 +662,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _insuranceEndorsement = value;
-                _insuranceEndorsementSet = true;
+                _insuranceEndorsementSet = value != null;
             }
         }
 

@@ -218,7 +218,7 @@ namespace Syberix.Composer.Ubl2 {
          // into a null value.
          set {
             this._uBLExtensions = value;
-            this._uBLExtensionsSet = true;
+            this._uBLExtensionsSet = value != null;
          }
       }
 
@@ -255,7 +255,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._uBLVersionID = value;
-            this._uBLVersionIDSet = true;
+            this._uBLVersionIDSet = value != null;
          }
       }
 
@@ -288,7 +288,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._customizationID = value;
-            this._customizationIDSet = true;
+            this._customizationIDSet = value != null;
          }
       }
 
@@ -321,7 +321,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._profileID = value;
-            this._profileIDSet = true;
+            this._profileIDSet = value != null;
          }
       }
 
@@ -356,7 +356,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._id = value;
-            this._idSet = true;
+            this._idSet = value != null;
          }
       }
 
@@ -420,7 +420,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._uuid = value;
-            this._uuidSet = true;
+            this._uuidSet = value != null;
          }
       }
 
@@ -605,7 +605,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._documentCurrencyCode = value;
-            this._documentCurrencyCodeSet = true;
+            this._documentCurrencyCodeSet = value != null;
          }
       }
 
@@ -638,7 +638,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._taxCurrencyCode = value;
-            this._taxCurrencyCodeSet = true;
+            this._taxCurrencyCodeSet = value != null;
          }
       }
 
@@ -672,7 +672,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._pricingCurrencyCode = value;
-            this._pricingCurrencyCodeSet = true;
+            this._pricingCurrencyCodeSet = value != null;
          }
       }
 
@@ -705,7 +705,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._paymentCurrencyCode = value;
-            this._paymentCurrencyCodeSet = true;
+            this._paymentCurrencyCodeSet = value != null;
          }
       }
 
@@ -738,7 +738,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._paymentAlternativeCurrencyCode = value;
-            this._paymentAlternativeCurrencyCodeSet = true;
+            this._paymentAlternativeCurrencyCodeSet = value != null;
          }
       }
 
@@ -771,7 +771,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._accountingCostCode = value;
-            this._accountingCostCodeSet = true;
+            this._accountingCostCodeSet = value != null;
          }
       }
 
@@ -805,7 +805,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._accountingCost = value;
-            this._accountingCostSet = true;
+            this._accountingCostSet = value != null;
          }
       }
 
@@ -978,7 +978,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._orderReference = value;
-            this._orderReferenceSet = true;
+            this._orderReferenceSet = value != null;
          }
       }
 
@@ -1325,7 +1325,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._accountingSupplierParty = value;
-            this._accountingSupplierPartySet = true;
+            this._accountingSupplierPartySet = value != null;
          }
       }
 
@@ -1358,7 +1358,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._accountingCustomerParty = value;
-            this._accountingCustomerPartySet = true;
+            this._accountingCustomerPartySet = value != null;
          }
       }
 
@@ -1391,7 +1391,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._payeeParty = value;
-            this._payeePartySet = true;
+            this._payeePartySet = value != null;
          }
       }
 
@@ -1425,7 +1425,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._taxRepresentativeParty = value;
-            this._taxRepresentativePartySet = true;
+            this._taxRepresentativePartySet = value != null;
          }
       }
 
@@ -1459,7 +1459,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._taxExchangeRate = value;
-            this._taxExchangeRateSet = true;
+            this._taxExchangeRateSet = value != null;
          }
       }
 
@@ -1492,7 +1492,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._pricingExchangeRate = value;
-            this._pricingExchangeRateSet = true;
+            this._pricingExchangeRateSet = value != null;
          }
       }
 
@@ -1525,7 +1525,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._paymentExchangeRate = value;
-            this._paymentExchangeRateSet = true;
+            this._paymentExchangeRateSet = value != null;
          }
       }
 
@@ -1558,7 +1558,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._paymentAlternativeExchangeRate = value;
-            this._paymentAlternativeExchangeRateSet = true;
+            this._paymentAlternativeExchangeRateSet = value != null;
          }
       }
 
@@ -1697,7 +1697,7 @@ namespace Syberix.Composer.Ubl2 {
          }
          set {
             this._legalMonetaryTotal = value;
-            this._legalMonetaryTotalSet = true;
+            this._legalMonetaryTotalSet = value != null;
          }
       }
 

@@ -167,7 +167,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._uBLExtensions = value;
-				this._uBLExtensionsSet = true;
+				this._uBLExtensionsSet = value != null;
 			}
 		}
 		
@@ -206,7 +206,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._uBLVersionID = value;
-				this._uBLVersionIDSet = true;
+				this._uBLVersionIDSet = value != null;
 			}
 		}
 		
@@ -240,7 +240,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._customizationID = value;
-				this._customizationIDSet = true;
+				this._customizationIDSet = value != null;
 			}
 		}
 		
@@ -274,7 +274,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._profileID = value;
-				this._profileIDSet = true;
+				this._profileIDSet = value != null;
 			}
 		}
 		
@@ -308,7 +308,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._id = value;
-				this._idSet = true;
+				this._idSet = value != null;
 			}
 		}
 		
@@ -376,7 +376,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._uuid = value;
-				this._uuidSet = true;
+				this._uuidSet = value != null;
 			}
 		}
 		
@@ -549,7 +549,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._documentCurrencyCode = value;
-				this._documentCurrencyCodeSet = true;
+				this._documentCurrencyCodeSet = value != null;
 			}
 		}
 		
@@ -583,7 +583,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._taxCurrencyCode = value;
-				this._taxCurrencyCodeSet = true;
+				this._taxCurrencyCodeSet = value != null;
 			}
 		}
 		
@@ -617,7 +617,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._pricingCurrencyCode = value;
-				this._pricingCurrencyCodeSet = true;
+				this._pricingCurrencyCodeSet = value != null;
 			}
 		}
 		
@@ -651,7 +651,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._paymentCurrencyCode = value;
-				this._paymentCurrencyCodeSet = true;
+				this._paymentCurrencyCodeSet = value != null;
 			}
 		}
 		
@@ -685,7 +685,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._paymentAlternativeCurrencyCode = value;
-				this._paymentAlternativeCurrencyCodeSet = true;
+				this._paymentAlternativeCurrencyCodeSet = value != null;
 			}
 		}
 		
@@ -719,7 +719,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._accountingCostCode = value;
-				this._accountingCostCodeSet = true;
+				this._accountingCostCodeSet = value != null;
 			}
 		}
 		
@@ -753,7 +753,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._accountingCost = value;
-				this._accountingCostSet = true;
+				this._accountingCostSet = value != null;
 			}
 		}
 		
@@ -897,7 +897,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._orderReference = value;
-				this._orderReferenceSet = true;
+				this._orderReferenceSet = value != null;
 			}
 		}
 		
@@ -1159,7 +1159,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._accountingSupplierParty = value;
-				this._accountingSupplierPartySet = true;
+				this._accountingSupplierPartySet = value != null;
 			}
 		}
 		
@@ -1193,7 +1193,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._accountingCustomerParty = value;
-				this._accountingCustomerPartySet = true;
+				this._accountingCustomerPartySet = value != null;
 			}
 		}
 		
@@ -1227,7 +1227,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._payeeParty = value;
-				this._payeePartySet = true;
+				this._payeePartySet = value != null;
 			}
 		}
 		
@@ -1261,7 +1261,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._taxRepresentativeParty = value;
-				this._taxRepresentativePartySet = true;
+				this._taxRepresentativePartySet = value != null;
 			}
 		}
 		
@@ -1333,7 +1333,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._taxExchangeRate = value;
-				this._taxExchangeRateSet = true;
+				this._taxExchangeRateSet = value != null;
 			}
 		}
 		
@@ -1367,7 +1367,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._pricingExchangeRate = value;
-				this._pricingExchangeRateSet = true;
+				this._pricingExchangeRateSet = value != null;
 			}
 		}
 		
@@ -1401,7 +1401,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._paymentExchangeRate = value;
-				this._paymentExchangeRateSet = true;
+				this._paymentExchangeRateSet = value != null;
 			}
 		}
 		
@@ -1435,7 +1435,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._paymentAlternativeExchangeRate = value;
-				this._paymentAlternativeExchangeRateSet = true;
+				this._paymentAlternativeExchangeRateSet = value != null;
 			}
 		}
 		
@@ -1507,7 +1507,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				this._requestedMonetaryTotal = value;
-				this._requestedMonetaryTotalSet = true;
+				this._requestedMonetaryTotalSet = value != null;
 			}
 		}
 		

@@ -126,7 +126,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _uBLExtensions = value;
-                    _uBLExtensionsSet = true;
+                    _uBLExtensionsSet = value != null;
                 }
         }
 
@@ -160,7 +160,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _uBLVersionID = value;
-                    _uBLVersionIDSet = true;
+                    _uBLVersionIDSet = value != null;
                 }
         }
 
@@ -189,7 +189,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _customizationID = value;
-                    _customizationIDSet = true;
+                    _customizationIDSet = value != null;
                 }
         }
 
@@ -216,7 +216,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _profileID = value;
-                    _profileIDSet = true;
+                    _profileIDSet = value != null;
                 }
         }
 
@@ -243,7 +243,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _id = value;
-                    _idSet = true;
+                    _idSet = value != null;
                 }
         }
 
@@ -299,7 +299,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _uuid = value;
-                    _uuidSet = true;
+                    _uuidSet = value != null;
                 }
         }
 
@@ -375,7 +375,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _documentStatusCode = value;
-                    _documentStatusCodeSet = true;
+                    _documentStatusCodeSet = value != null;
                 }
         }
 
@@ -579,7 +579,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _despatchAdviceTypeCode = value;
-                    _despatchAdviceTypeCodeSet = true;
+                    _despatchAdviceTypeCodeSet = value != null;
                 }
         }
 
@@ -635,7 +635,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _despatchSupplierParty = value;
-                    _despatchSupplierPartySet = true;
+                    _despatchSupplierPartySet = value != null;
                 }
         }
 
@@ -662,7 +662,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _deliveryCustomerParty = value;
-                    _deliveryCustomerPartySet = true;
+                    _deliveryCustomerPartySet = value != null;
                 }
         }
 
@@ -689,7 +689,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _buyerCustomerParty = value;
-                    _buyerCustomerPartySet = true;
+                    _buyerCustomerPartySet = value != null;
                 }
         }
 
@@ -716,7 +716,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _sellerSupplierParty = value;
-                    _sellerSupplierPartySet = true;
+                    _sellerSupplierPartySet = value != null;
                 }
         }
 
@@ -743,7 +743,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _originatorCustomerParty = value;
-                    _originatorCustomerPartySet = true;
+                    _originatorCustomerPartySet = value != null;
                 }
         }
 
@@ -770,7 +770,7 @@ namespace Syberix.Composer.Ubl2
                 }
             set {
                     _shipment = value;
-                    _shipmentSet = true;
+                    _shipmentSet = value != null;
                 }
         }
 

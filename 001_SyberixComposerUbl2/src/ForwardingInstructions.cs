@@ -65,7 +65,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLExtensions = value; 
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 		public bool UBLExtensionsSet
@@ -100,7 +100,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLVersionID = value; 
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 		public bool UBLVersionIDSet
@@ -131,7 +131,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_customizationID = value; 
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 		public bool CustomizationIDSet
@@ -162,7 +162,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_profileID = value; 
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 		public bool ProfileIDSet
@@ -193,7 +193,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_id = value; 
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		public bool IDSet
@@ -224,7 +224,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_carrierAssignedID = value; 
-				_carrierAssignedIDSet = true;
+				_carrierAssignedIDSet = value != null;
 			}
 		}
 		public bool CarrierAssignedIDSet
@@ -255,7 +255,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uuid = value; 
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 		public bool UUIDSet
@@ -343,7 +343,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_name = value; 
-				_nameSet = true;
+				_nameSet = value != null;
 			}
 		}
 		public bool NameSet
@@ -455,7 +455,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_documentStatusCode = value; 
-				_documentStatusCodeSet = true;
+				_documentStatusCodeSet = value != null;
 			}
 		}
 		public bool DocumentStatusCodeSet
@@ -486,7 +486,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_shippingOrderID = value; 
-				_shippingOrderIDSet = true;
+				_shippingOrderIDSet = value != null;
 			}
 		}
 		public bool ShippingOrderIDSet
@@ -569,7 +569,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_declaredCarriageValueAmount = value; 
-				_declaredCarriageValueAmountSet = true;
+				_declaredCarriageValueAmountSet = value != null;
 			}
 		}
 		public bool DeclaredCarriageValueAmountSet
@@ -634,7 +634,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_consignorParty = value; 
-				_consignorPartySet = true;
+				_consignorPartySet = value != null;
 			}
 		}
 		public bool ConsignorPartySet
@@ -665,7 +665,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_carrierParty = value; 
-				_carrierPartySet = true;
+				_carrierPartySet = value != null;
 			}
 		}
 		public bool CarrierPartySet
@@ -696,7 +696,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_freightForwarderParty = value; 
-				_freightForwarderPartySet = true;
+				_freightForwarderPartySet = value != null;
 			}
 		}
 		public bool FreightForwarderPartySet
@@ -727,7 +727,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_shipment = value; 
-				_shipmentSet = true;
+				_shipmentSet = value != null;
 			}
 		}
 		public bool ShipmentSet

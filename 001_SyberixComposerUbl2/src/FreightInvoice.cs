@@ -78,7 +78,7 @@ namespace Syberix.Composer.Ubl2
                 // Assigning null still sets the flag. A later getter call then replaces the null
                 // with a new empty component.
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -116,7 +116,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -150,7 +150,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -184,7 +184,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -218,7 +218,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -285,7 +285,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -381,7 +381,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _invoiceTypeCode = value;
-                _invoiceTypeCodeSet = true;
+                _invoiceTypeCodeSet = value != null;
             }
         }
 
@@ -501,7 +501,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _documentCurrencyCode = value;
-                _documentCurrencyCodeSet = true;
+                _documentCurrencyCodeSet = value != null;
             }
         }
 
@@ -535,7 +535,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _taxCurrencyCode = value;
-                _taxCurrencyCodeSet = true;
+                _taxCurrencyCodeSet = value != null;
             }
         }
 
@@ -569,7 +569,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _pricingCurrencyCode = value;
-                _pricingCurrencyCodeSet = true;
+                _pricingCurrencyCodeSet = value != null;
             }
         }
 
@@ -603,7 +603,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _paymentCurrencyCode = value;
-                _paymentCurrencyCodeSet = true;
+                _paymentCurrencyCodeSet = value != null;
             }
         }
 
@@ -637,7 +637,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _paymentAlternativeCurrencyCode = value;
-                _paymentAlternativeCurrencyCodeSet = true;
+                _paymentAlternativeCurrencyCodeSet = value != null;
             }
         }
 
@@ -671,7 +671,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
 
@@ -705,7 +705,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
 
@@ -815,7 +815,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _shipment = value;
-                _shipmentSet = true;
+                _shipmentSet = value != null;
             }
         }
 
@@ -849,7 +849,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _orderReference = value;
-                _orderReferenceSet = true;
+                _orderReferenceSet = value != null;
             }
         }
 
@@ -1163,7 +1163,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingSupplierParty = value;
-                _accountingSupplierPartySet = true;
+                _accountingSupplierPartySet = value != null;
             }
         }
 
@@ -1197,7 +1197,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingCustomerParty = value;
-                _accountingCustomerPartySet = true;
+                _accountingCustomerPartySet = value != null;
             }
         }
 
@@ -1231,7 +1231,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _payeeParty = value;
-                _payeePartySet = true;
+                _payeePartySet = value != null;
             }
         }
 
@@ -1265,7 +1265,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _taxRepresentativeParty = value;
-                _taxRepresentativePartySet = true;
+                _taxRepresentativePartySet = value != null;
             }
         }
 
@@ -1463,7 +1463,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _taxExchangeRate = value;
-                _taxExchangeRateSet = true;
+                _taxExchangeRateSet = value != null;
             }
         }
 
@@ -1497,7 +1497,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _pricingExchangeRate = value;
-                _pricingExchangeRateSet = true;
+                _pricingExchangeRateSet = value != null;
             }
         }
 
@@ -1531,7 +1531,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _paymentExchangeRate = value;
-                _paymentExchangeRateSet = true;
+                _paymentExchangeRateSet = value != null;
             }
         }
 
@@ -1565,7 +1565,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _paymentAlternativeExchangeRate = value;
-                _paymentAlternativeExchangeRateSet = true;
+                _paymentAlternativeExchangeRateSet = value != null;
             }
         }
 
@@ -1639,7 +1639,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _legalMonetaryTotal = value;
-                _legalMonetaryTotalSet = true;
+                _legalMonetaryTotalSet = value != null;
             }
         }
 

@@ -212,7 +212,7 @@ namespace Syberix.Composer.Ubl2
 				// A null value is stored as given and the flag still becomes true. The next read
 				// replaces the null with a new empty object.
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 		
@@ -259,7 +259,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 		
@@ -303,7 +303,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 		
@@ -347,7 +347,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 		
@@ -391,7 +391,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		
@@ -474,7 +474,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 		
@@ -596,7 +596,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_invoiceTypeCode = value;
-				_invoiceTypeCodeSet = true;
+				_invoiceTypeCodeSet = value != null;
 			}
 		}
 		
@@ -745,7 +745,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_documentCurrencyCode = value;
-				_documentCurrencyCodeSet = true;
+				_documentCurrencyCodeSet = value != null;
 			}
 		}
 		
@@ -789,7 +789,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_taxCurrencyCode = value;
-				_taxCurrencyCodeSet = true;
+				_taxCurrencyCodeSet = value != null;
 			}
 		}
 		
@@ -833,7 +833,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_pricingCurrencyCode = value;
-				_pricingCurrencyCodeSet = true;
+				_pricingCurrencyCodeSet = value != null;
 			}
 		}
 		
@@ -877,7 +877,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_paymentCurrencyCode = value;
-				_paymentCurrencyCodeSet = true;
+				_paymentCurrencyCodeSet = value != null;
 			}
 		}
 		
@@ -921,7 +921,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_paymentAlternativeCurrencyCode = value;
-				_paymentAlternativeCurrencyCodeSet = true;
+				_paymentAlternativeCurrencyCodeSet = value != null;
 			}
 		}
 		
@@ -965,7 +965,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 		
@@ -1009,7 +1009,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 		
@@ -1154,7 +1154,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_orderReference = value;
-				_orderReferenceSet = true;
+				_orderReferenceSet = value != null;
 			}
 		}
 		
@@ -1622,7 +1622,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingSupplierParty = value;
-				_accountingSupplierPartySet = true;
+				_accountingSupplierPartySet = value != null;
 			}
 		}
 		
@@ -1666,7 +1666,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCustomerParty = value;
-				_accountingCustomerPartySet = true;
+				_accountingCustomerPartySet = value != null;
 			}
 		}
 		
@@ -1710,7 +1710,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_payeeParty = value;
-				_payeePartySet = true;
+				_payeePartySet = value != null;
 				}
 		}
 		
@@ -1754,7 +1754,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			}
 		}
 		
@@ -1798,7 +1798,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 		
@@ -1842,7 +1842,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_taxRepresentativeParty = value;
-				_taxRepresentativePartySet = true;
+				_taxRepresentativePartySet = value != null;
 				}
 		}
 		
@@ -1949,7 +1949,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_deliveryTerms = value;
-				_deliveryTermsSet = true;
+				_deliveryTermsSet = value != null;
 			}
 		}
 		
@@ -2237,7 +2237,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_taxExchangeRate = value;
-				_taxExchangeRateSet = true;
+				_taxExchangeRateSet = value != null;
 			}
 		}
 		
@@ -2281,7 +2281,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_pricingExchangeRate = value;
-				_pricingExchangeRateSet = true;
+				_pricingExchangeRateSet = value != null;
 			}
 		}
 		
@@ -2325,7 +2325,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_paymentExchangeRate = value;
-				_paymentExchangeRateSet = true;
+				_paymentExchangeRateSet = value != null;
 			}
 		}
 		
@@ -2369,7 +2369,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_paymentAlternativeExchangeRate = value;
-				_paymentAlternativeExchangeRateSet = true;
+				_paymentAlternativeExchangeRateSet = value != null;
 			}
 		}
 		
@@ -2474,7 +2474,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_legalMonetaryTotal = value;
-				_legalMonetaryTotalSet = true;
+				_legalMonetaryTotalSet = value != null;
 			}
 		}
 		

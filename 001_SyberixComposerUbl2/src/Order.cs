@@ -91,7 +91,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -132,7 +132,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -166,7 +166,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -200,7 +200,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -234,7 +234,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -268,7 +268,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _salesOrderID = value;
-                _salesOrderIDSet = true;
+                _salesOrderIDSet = value != null;
             }
         }
 
@@ -338,7 +338,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -495,7 +495,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _requestedInvoiceCurrencyCode = value;
-                _requestedInvoiceCurrencyCodeSet = true;
+                _requestedInvoiceCurrencyCodeSet = value != null;
             }
         }
 
@@ -529,7 +529,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _documentCurrencyCode = value;
-                _documentCurrencyCodeSet = true;
+                _documentCurrencyCodeSet = value != null;
             }
         }
 
@@ -563,7 +563,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _pricingCurrencyCode = value;
-                _pricingCurrencyCodeSet = true;
+                _pricingCurrencyCodeSet = value != null;
             }
         }
 
@@ -597,7 +597,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _taxCurrencyCode = value;
-                _taxCurrencyCodeSet = true;
+                _taxCurrencyCodeSet = value != null;
             }
         }
 
@@ -631,7 +631,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _customerReference = value;
-                _customerReferenceSet = true;
+                _customerReferenceSet = value != null;
             }
         }
 
@@ -665,7 +665,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
 
@@ -699,7 +699,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
 
@@ -811,7 +811,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _quotationDocumentRef = value;
-                _quotationDocumentRefSet = true;
+                _quotationDocumentRefSet = value != null;
             }
         }
 
@@ -885,7 +885,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _originatorDocumentRef = value;
-                _originatorDocumentRefSet = true;
+                _originatorDocumentRefSet = value != null;
             }
         }
 
@@ -1041,7 +1041,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
 
@@ -1075,7 +1075,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -1109,7 +1109,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _originatorCustomerParty = value;
-                _originatorCustomerPartySet = true;
+                _originatorCustomerPartySet = value != null;
             }
         }
 
@@ -1143,7 +1143,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _freightForwarderParty = value;
-                _freightForwarderPartySet = true;
+                _freightForwarderPartySet = value != null;
             }
         }
 
@@ -1177,7 +1177,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingCustomerParty = value;
-                _accountingCustomerPartySet = true;
+                _accountingCustomerPartySet = value != null;
             }
         }
 
@@ -1251,7 +1251,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _deliveryTerms = value;
-                _deliveryTermsSet = true;
+                _deliveryTermsSet = value != null;
             }
         }
 
@@ -1285,7 +1285,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _paymentMeans = value;
-                _paymentMeansSet = true;
+                _paymentMeansSet = value != null;
             }
         }
 
@@ -1319,7 +1319,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _transactionConditions = value;
-                _transactionConditionsSet = true;
+                _transactionConditionsSet = value != null;
             }
         }
 
@@ -1394,7 +1394,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _destinationCountry = value;
-                _destinationCountrySet = true;
+                _destinationCountrySet = value != null;
             }
         }
 
@@ -1468,7 +1468,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _anticipatedMonetaryTotal = value;
-                _anticipatedMonetaryTotalSet = true;
+                _anticipatedMonetaryTotalSet = value != null;
             }
         }
 

@@ -92,7 +92,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			} 
 		}
 		public bool UBLExtensionsSet { get { return _uBLExtensionsSet; } }
@@ -118,7 +118,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			} 
 		}
 		public bool UBLVersionIDSet { get { return _uBLVersionIDSet; } }
@@ -140,7 +140,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			} 
 		}
 		public bool CustomizationIDSet { get { return _customizationIDSet; } }
@@ -162,7 +162,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			} 
 		}
 		public bool ProfileIDSet { get { return _profileIDSet; } }
@@ -184,7 +184,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			} 
 		}
 		public bool IDSet { get { return _idSet; } }
@@ -223,7 +223,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			} 
 		}
 		public bool UUIDSet { get { return _uuidSet; } }
@@ -321,7 +321,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_cancellationNote = value;
-				_cancellationNoteSet = true;
+				_cancellationNoteSet = value != null;
 			} 
 		}
 		public bool CancellationNoteSet { get { return _cancellationNoteSet; } }
@@ -380,7 +380,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_originatorDocumentRef = value;
-				_originatorDocumentRefSet = true;
+				_originatorDocumentRefSet = value != null;
 			} 
 		}
 		public bool OriginatorDocumentRefSet { get { return _originatorDocumentRefSet; } }
@@ -509,7 +509,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			} 
 		}
 		public bool BuyerCustomerPartySet { get { return _buyerCustomerPartySet; } }
@@ -532,7 +532,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			} 
 		}
 		public bool SellerSupplierPartySet { get { return _sellerSupplierPartySet; } }
@@ -555,7 +555,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_originatorCustomerParty = value;
-				_originatorCustomerPartySet = true;
+				_originatorCustomerPartySet = value != null;
 			} 
 		}
 		public bool OriginatorCustomerPartySet { get { return _originatorCustomerPartySet; } }

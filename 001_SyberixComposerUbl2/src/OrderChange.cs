@@ -202,7 +202,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -290,7 +290,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -376,7 +376,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -418,7 +418,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_salesOrderID = value;
-				_salesOrderIDSet = true;
+				_salesOrderIDSet = value != null;
 			}
 		}
 
@@ -496,7 +496,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -610,7 +610,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_sequenceNumberID = value;
-				_sequenceNumberIDSet = true;
+				_sequenceNumberIDSet = value != null;
 			}
 		}
 
@@ -718,7 +718,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_requestedInvoiceCurrencyCode = value;
-				_requestedInvoiceCurrencyCodeSet = true;
+				_requestedInvoiceCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -761,7 +761,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_documentCurrencyCode = value;
-				_documentCurrencyCodeSet = true;
+				_documentCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -804,7 +804,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_pricingCurrencyCode = value;
-				_pricingCurrencyCodeSet = true;
+				_pricingCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -847,7 +847,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_taxCurrencyCode = value;
-				_taxCurrencyCodeSet = true;
+				_taxCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -889,7 +889,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_customerReference = value;
-				_customerReferenceSet = true;
+				_customerReferenceSet = value != null;
 			}
 		}
 
@@ -931,7 +931,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 
@@ -973,7 +973,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 
@@ -1113,7 +1113,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_orderReference = value;
-				_orderReferenceSet = true;
+				_orderReferenceSet = value != null;
 			}
 		}
 
@@ -1155,7 +1155,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_quotationDocumentRef = value;
-				_quotationDocumentRefSet = true;
+				_quotationDocumentRefSet = value != null;
 			}
 		}
 
@@ -1198,7 +1198,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_originatorDocumentRef = value;
-				_originatorDocumentRefSet = true;
+				_originatorDocumentRefSet = value != null;
 			}
 		}
 
@@ -1417,7 +1417,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			}
 		}
 
@@ -1459,7 +1459,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 
@@ -1502,7 +1502,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_originatorCustomerParty = value;
-				_originatorCustomerPartySet = true;
+				_originatorCustomerPartySet = value != null;
 			}
 		}
 
@@ -1544,7 +1544,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_freightForwarderParty = value;
-				_freightForwarderPartySet = true;
+				_freightForwarderPartySet = value != null;
 			}
 		}
 
@@ -1586,7 +1586,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCustomerParty = value;
-				_accountingCustomerPartySet = true;
+				_accountingCustomerPartySet = value != null;
 			}
 		}
 
@@ -1628,7 +1628,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingSupplierParty = value;
-				_accountingSupplierPartySet = true;
+				_accountingSupplierPartySet = value != null;
 			}
 		}
 
@@ -1728,7 +1728,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_deliveryTerms = value;
-				_deliveryTermsSet = true;
+				_deliveryTermsSet = value != null;
 			}
 		}
 		/// <summary>
@@ -1769,7 +1769,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_paymentMeans = value;
-				_paymentMeansSet = true;
+				_paymentMeansSet = value != null;
 			}
 		}
 		/// <summary>
@@ -1810,7 +1810,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_transactionConditions = value;
-				_transactionConditionsSet = true;
+				_transactionConditionsSet = value != null;
 			}
 		}
 
@@ -1912,7 +1912,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_destinationCountry = value;
-				_destinationCountrySet = true;
+				_destinationCountrySet = value != null;
 			}
 		}
 
@@ -2012,7 +2012,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_anticipatedMonetaryTotal = value;
-				_anticipatedMonetaryTotalSet = true;
+				_anticipatedMonetaryTotalSet = value != null;
 			}
 		}
 

@@ -206,7 +206,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			} 
 		}
 
@@ -244,7 +244,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			} 
 		}
 
@@ -274,7 +274,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			} 
 		}
 
@@ -304,7 +304,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			} 
 		}
 
@@ -334,7 +334,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			} 
 		}
 
@@ -364,7 +364,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_salesOrderID = value;
-				_salesOrderIDSet = true;
+				_salesOrderIDSet = value != null;
 			} 
 		}
 
@@ -425,7 +425,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			} 
 		}
 
@@ -561,7 +561,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_documentCurrencyCode = value;
-				_documentCurrencyCodeSet = true;
+				_documentCurrencyCodeSet = value != null;
 			} 
 		}
 
@@ -591,7 +591,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_pricingCurrencyCode = value;
-				_pricingCurrencyCodeSet = true;
+				_pricingCurrencyCodeSet = value != null;
 			} 
 		}
 
@@ -621,7 +621,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_taxCurrencyCode = value;
-				_taxCurrencyCodeSet = true;
+				_taxCurrencyCodeSet = value != null;
 			} 
 		}
 
@@ -651,7 +651,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_totalPackagesQuantity = value;
-				_totalPackagesQuantitySet = true;
+				_totalPackagesQuantitySet = value != null;
 			} 
 		}
 
@@ -979,7 +979,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_customerReference = value;
-				_customerReferenceSet = true;
+				_customerReferenceSet = value != null;
 			} 
 		}
 
@@ -1009,7 +1009,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			} 
 		}
 
@@ -1039,7 +1039,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			} 
 		}
 
@@ -1216,7 +1216,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_originatorDocumentRef = value;
-				_originatorDocumentRefSet = true;
+				_originatorDocumentRefSet = value != null;
 			} 
 		}
 
@@ -1345,7 +1345,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			} 
 		}
 
@@ -1375,7 +1375,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			} 
 		}
 
@@ -1405,7 +1405,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_originatorCustomerParty = value;
-				_originatorCustomerPartySet = true;
+				_originatorCustomerPartySet = value != null;
 			} 
 		}
 
@@ -1435,7 +1435,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_freightForwarderParty = value;
-				_freightForwarderPartySet = true;
+				_freightForwarderPartySet = value != null;
 			} 
 		}
 
@@ -1465,7 +1465,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_accountingSupplierParty = value;
-				_accountingSupplierPartySet = true;
+				_accountingSupplierPartySet = value != null;
 			} 
 		}
 
@@ -1495,7 +1495,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_accountingCustomerParty = value;
-				_accountingCustomerPartySet = true;
+				_accountingCustomerPartySet = value != null;
 			} 
 		}
 
@@ -1561,7 +1561,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_deliveryTerms = value;
-				_deliveryTermsSet = true;
+				_deliveryTermsSet = value != null;
 			} 
 		}
 
@@ -1591,7 +1591,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_paymentMeans = value;
-				_paymentMeansSet = true;
+				_paymentMeansSet = value != null;
 			} 
 		}
 
@@ -1655,7 +1655,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_transactionConditions = value;
-				_transactionConditionsSet = true;
+				_transactionConditionsSet = value != null;
 			} 
 		}
 
@@ -1685,7 +1685,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_destinationCountry = value;
-				_destinationCountrySet = true;
+				_destinationCountrySet = value != null;
 			} 
 		}
 
@@ -1749,7 +1749,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_legalMonetaryTotal = value;
-				_legalMonetaryTotalSet = true;
+				_legalMonetaryTotalSet = value != null;
 			} 
 		}
 

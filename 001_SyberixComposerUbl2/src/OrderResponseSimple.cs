@@ -154,7 +154,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 		
@@ -202,7 +202,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 		
@@ -248,7 +248,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 		
@@ -292,7 +292,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 		
@@ -336,7 +336,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		
@@ -422,7 +422,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 		
@@ -665,7 +665,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_rejectionNote = value;
-				_rejectionNoteSet = true;
+				_rejectionNoteSet = value != null;
 			}
 		}
 		
@@ -709,7 +709,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_customerReference = value;
-				_customerReferenceSet = true;
+				_customerReferenceSet = value != null;
 			}
 		}
 		
@@ -753,7 +753,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 		
@@ -797,7 +797,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 		
@@ -841,7 +841,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_orderReference = value;
-				_orderReferenceSet = true;
+				_orderReferenceSet = value != null;
 			}
 		}
 		
@@ -1019,7 +1019,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 		
@@ -1063,7 +1063,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			}
 		}
 		
@@ -1107,7 +1107,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_originatorCustomerParty = value;
-				_originatorCustomerPartySet = true;
+				_originatorCustomerPartySet = value != null;
 			}
 		}
 		
@@ -1151,7 +1151,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingSupplierParty = value;
-				_accountingSupplierPartySet = true;
+				_accountingSupplierPartySet = value != null;
 			}
 		}
 		
@@ -1195,7 +1195,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCustomerParty = value;
-				_accountingCustomerPartySet = true;
+				_accountingCustomerPartySet = value != null;
 			}
 		}
 		

@@ -129,7 +129,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 		
@@ -160,7 +160,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 		
@@ -187,7 +187,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 		
@@ -214,7 +214,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 		
@@ -241,7 +241,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		
@@ -268,7 +268,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 		
@@ -339,7 +339,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_name = value;
-				_nameSet = true;
+				_nameSet = value != null;
 			}
 		}
 		
@@ -366,7 +366,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_description = value;
-				_descriptionSet = true;
+				_descriptionSet = value != null;
 			}
 		}
 		
@@ -442,7 +442,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_versionID = value;
-				_versionIDSet = true;
+				_versionIDSet = value != null;
 			}
 		}
 		
@@ -469,7 +469,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_otherInstruction = value;
-				_otherInstructionSet = true;
+				_otherInstructionSet = value != null;
 			}
 		}
 		
@@ -496,7 +496,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_consignorParty = value;
-				_consignorPartySet = true;
+				_consignorPartySet = value != null;
 			}
 		}
 		
@@ -523,7 +523,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_carrierParty = value;
-				_carrierPartySet = true;
+				_carrierPartySet = value != null;
 			}
 		}
 		
@@ -550,7 +550,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_freightForwarderParty = value;
-				_freightForwarderPartySet = true;
+				_freightForwarderPartySet = value != null;
 			}
 		}
 		
@@ -577,7 +577,7 @@ namespace Syberix.Composer.Ubl2
 			set 
 			{ 
 				_shipment = value;
-				_shipmentSet = true;
+				_shipmentSet = value != null;
 			}
 		}
 		

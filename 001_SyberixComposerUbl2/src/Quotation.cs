@@ -63,7 +63,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
         public bool UBLExtensionsSet
@@ -100,7 +100,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
         public bool UBLVersionIDSet
@@ -131,7 +131,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
         public bool CustomizationIDSet
@@ -162,7 +162,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
         public bool ProfileIDSet
@@ -193,7 +193,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -249,7 +249,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         public bool UUIDSet
@@ -376,7 +376,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _pricingCurrencyCode = value;
-                _pricingCurrencyCodeSet = true;
+                _pricingCurrencyCodeSet = value != null;
             }
         }
         public bool PricingCurrencyCodeSet
@@ -434,7 +434,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _validityPeriod = value;
-                _validityPeriodSet = true;
+                _validityPeriodSet = value != null;
             }
         }
         public bool ValidityPeriodSet
@@ -465,7 +465,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _requestForQuotationDocumentRef = value;
-                _requestForQuotationDocumentRefSet = true;
+                _requestForQuotationDocumentRefSet = value != null;
             }
         }
         public bool RequestForQuotationDocumentRefSet
@@ -599,7 +599,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
         public bool SellerSupplierPartySet
@@ -630,7 +630,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _originatorCustomerParty = value;
-                _originatorCustomerPartySet = true;
+                _originatorCustomerPartySet = value != null;
             }
         }
         public bool OriginatorCustomerPartySet
@@ -698,7 +698,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _deliveryTerms = value;
-                _deliveryTermsSet = true;
+                _deliveryTermsSet = value != null;
             }
         }
         public bool DeliveryTermsSet
@@ -729,7 +729,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _paymentMeans = value;
-                _paymentMeansSet = true;
+                _paymentMeansSet = value != null;
             }
         }
         public bool PaymentMeansSet
@@ -760,7 +760,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _transactionConditions = value;
-                _transactionConditionsSet = true;
+                _transactionConditionsSet = value != null;
             }
         }
         public bool TransactionConditionsSet
@@ -825,7 +825,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _destinationCountry = value;
-                _destinationCountrySet = true;
+                _destinationCountrySet = value != null;
             }
         }
         public bool DestinationCountrySet
@@ -893,7 +893,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _quotedMonetaryTotal = value;
-                _quotedMonetaryTotalSet = true;
+                _quotedMonetaryTotalSet = value != null;
             }
         }
         public bool QuotedMonetaryTotalSet

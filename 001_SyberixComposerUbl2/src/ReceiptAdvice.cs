@@ -157,7 +157,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -189,7 +189,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -217,7 +217,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -245,7 +245,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -273,7 +273,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -325,7 +325,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -397,7 +397,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _documentStatusCode = value;
-                _documentStatusCodeSet = true;
+                _documentStatusCodeSet = value != null;
             }
         }
 
@@ -635,7 +635,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _deliveryCustomerParty = value;
-                _deliveryCustomerPartySet = true;
+                _deliveryCustomerPartySet = value != null;
             }
         }
 
@@ -663,7 +663,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _despatchSupplierParty = value;
-                _despatchSupplierPartySet = true;
+                _despatchSupplierPartySet = value != null;
             }
         }
 
@@ -691,7 +691,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
 
@@ -719,7 +719,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -747,7 +747,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _shipment = value;
-                _shipmentSet = true;
+                _shipmentSet = value != null;
             }
         }
 

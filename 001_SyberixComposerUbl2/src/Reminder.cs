@@ -143,7 +143,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_uBLExtensions = value;
-			_uBLExtensionsSet = true;
+			_uBLExtensionsSet = value != null;
 		}
 	}
 
@@ -183,7 +183,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_uBLVersionID = value;
-			_uBLVersionIDSet = true;
+			_uBLVersionIDSet = value != null;
 		}
 	}
 
@@ -221,7 +221,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_customizationID = value;
-			_customizationIDSet = true;
+			_customizationIDSet = value != null;
 		}
 	}
 
@@ -259,7 +259,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_profileID = value;
-			_profileIDSet = true;
+			_profileIDSet = value != null;
 		}
 	}
 
@@ -297,7 +297,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_id = value;
-			_idSet = true;
+			_idSet = value != null;
 		}
 	}
 
@@ -369,7 +369,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_uuid = value;
-			_uuidSet = true;
+			_uuidSet = value != null;
 		}
 	}
 
@@ -471,7 +471,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_reminderTypeCode = value;
-			_reminderTypeCodeSet = true;
+			_reminderTypeCodeSet = value != null;
 		}
 	}
 
@@ -628,7 +628,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_documentCurrencyCode = value;
-			_documentCurrencyCodeSet = true;
+			_documentCurrencyCodeSet = value != null;
 		}
 	}
 
@@ -666,7 +666,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_taxCurrencyCode = value;
-			_taxCurrencyCodeSet = true;
+			_taxCurrencyCodeSet = value != null;
 		}
 	}
 
@@ -704,7 +704,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_pricingCurrencyCode = value;
-			_pricingCurrencyCodeSet = true;
+			_pricingCurrencyCodeSet = value != null;
 		}
 	}
 
@@ -742,7 +742,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_paymentCurrencyCode = value;
-			_paymentCurrencyCodeSet = true;
+			_paymentCurrencyCodeSet = value != null;
 		}
 	}
 
@@ -780,7 +780,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_paymentAlternativeCurrencyCode = value;
-			_paymentAlternativeCurrencyCodeSet = true;
+			_paymentAlternativeCurrencyCodeSet = value != null;
 		}
 	}
 
@@ -818,7 +818,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_accountingCostCode = value;
-			_accountingCostCodeSet = true;
+			_accountingCostCodeSet = value != null;
 		}
 	}
 
@@ -856,7 +856,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_accountingCost = value;
-			_accountingCostSet = true;
+			_accountingCostSet = value != null;
 		}
 	}
 
@@ -1070,7 +1070,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_accountingSupplierParty = value;
-			_accountingSupplierPartySet = true;
+			_accountingSupplierPartySet = value != null;
 		}
 	}
 
@@ -1108,7 +1108,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_accountingCustomerParty = value;
-			_accountingCustomerPartySet = true;
+			_accountingCustomerPartySet = value != null;
 		}
 	}
 
@@ -1146,7 +1146,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_payeeParty = value;
-			_payeePartySet = true;
+			_payeePartySet = value != null;
 		}
 	}
 
@@ -1184,7 +1184,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_taxRepresentativeParty = value;
-			_taxRepresentativePartySet = true;
+			_taxRepresentativePartySet = value != null;
 		}
 	}
 
@@ -1412,7 +1412,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_taxExchangeRate = value;
-			_taxExchangeRateSet = true;
+			_taxExchangeRateSet = value != null;
 		}
 	}
 
@@ -1450,7 +1450,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_pricingExchangeRate = value;
-			_pricingExchangeRateSet = true;
+			_pricingExchangeRateSet = value != null;
 		}
 	}
 
@@ -1488,7 +1488,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_paymentExchangeRate = value;
-			_paymentExchangeRateSet = true;
+			_paymentExchangeRateSet = value != null;
 		}
 	}
 
@@ -1526,7 +1526,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_paymentAlternativeExchangeRate = value;
-			_paymentAlternativeExchangeRateSet = true;
+			_paymentAlternativeExchangeRateSet = value != null;
 		}
 	}
 
@@ -1612,7 +1612,7 @@ namespace Syberix.Composer.Ubl2
 		set
 		{
 			_legalMonetaryTotal = value;
-			_legalMonetaryTotalSet = true;
+			_legalMonetaryTotalSet = value != null;
 		}
 	}
 

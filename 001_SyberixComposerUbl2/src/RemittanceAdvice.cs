@@ -162,7 +162,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 	
@@ -197,7 +197,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 	
@@ -228,7 +228,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 	
@@ -259,7 +259,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 	
@@ -290,7 +290,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 	
@@ -351,7 +351,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 	
@@ -486,7 +486,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_documentCurrencyCode = value;
-				_documentCurrencyCodeSet = true;
+				_documentCurrencyCodeSet = value != null;
 			}
 		}
 	
@@ -517,7 +517,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_totalDebitAmount = value;
-				_totalDebitAmountSet = true;
+				_totalDebitAmountSet = value != null;
 			}
 		}
 	
@@ -548,7 +548,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_totalCreditAmount = value;
-				_totalCreditAmountSet = true;
+				_totalCreditAmountSet = value != null;
 			}
 		}
 	
@@ -579,7 +579,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_totalPaymentAmount = value;
-				_totalPaymentAmountSet = true;
+				_totalPaymentAmountSet = value != null;
 			}
 		}
 	
@@ -610,7 +610,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_paymentOrderReference = value;
-				_paymentOrderReferenceSet = true;
+				_paymentOrderReferenceSet = value != null;
 			}
 		}
 	
@@ -641,7 +641,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_payerReference = value;
-				_payerReferenceSet = true;
+				_payerReferenceSet = value != null;
 			}
 		}
 	
@@ -672,7 +672,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_invoicingPartyReference = value;
-				_invoicingPartyReferenceSet = true;
+				_invoicingPartyReferenceSet = value != null;
 			}
 		}
 	
@@ -772,7 +772,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_billingReference = value;
-				_billingReferenceSet = true;
+				_billingReferenceSet = value != null;
 			}
 		}
 	
@@ -873,7 +873,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCustomerParty = value;
-				_accountingCustomerPartySet = true;
+				_accountingCustomerPartySet = value != null;
 			}
 		}
 	
@@ -904,7 +904,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingSupplierParty = value;
-				_accountingSupplierPartySet = true;
+				_accountingSupplierPartySet = value != null;
 			}
 		}
 	
@@ -935,7 +935,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_payeeParty = value;
-				_payeePartySet = true;
+				_payeePartySet = value != null;
 			}
 		}
 	
@@ -966,7 +966,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_paymentMeans = value;
-				_paymentMeansSet = true;
+				_paymentMeansSet = value != null;
 			}
 		}
 	

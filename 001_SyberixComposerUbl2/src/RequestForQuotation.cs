@@ -110,7 +110,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
         /*! \brief The RequestForQuotation.UBLExtensionsSet property.
@@ -166,7 +166,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
         /*! \brief The <b>RequestForQuotation.UBLVersionIDSet</b> property.
@@ -223,7 +223,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
         /*! \brief The <b>RequestForQuotation.CustomizationIDSet</b> property.
@@ -278,7 +278,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
         /*! \brief The <b>RequestForQuotation.ProfileIDSet</b> property.
@@ -335,7 +335,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         /*! \brief The <b>RequestForQuotation.IDSet</b> property.
@@ -445,7 +445,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         /*! \brief The <b>RequestForQuotation.UUIDSet</b> property.
@@ -679,7 +679,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._pricingCurrencyCode = value;
-                _pricingCurrencyCodeSet = true;
+                _pricingCurrencyCodeSet = value != null;
             }
         }
         /*! \brief The RequestForQuotation.PricingCurrencyCodeSet property.
@@ -789,7 +789,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._catalogueDocumentRef = value;
-                _catalogueDocumentRefSet = true;
+                _catalogueDocumentRefSet = value != null;
             }
         }
         /*! \brief The RequestForQuotation.CatalogueDocumentRefSet property.
@@ -973,7 +973,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._originatorCustomerParty = value;
-                _originatorCustomerPartySet = true;
+                _originatorCustomerPartySet = value != null;
             }
         }
         /*! \brief The RequestForQuotation.OriginatorCustomerPartySet property.
@@ -1023,7 +1023,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
         /*! \brief The RequestForQuotation.SellerSupplierPartySet property.
@@ -1204,7 +1204,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 this._destinationCountry = value;
-                _destinationCountrySet = true;
+                _destinationCountrySet = value != null;
             }
         }
         /*! \brief The RequestForQuotation.DestinationCountrySet property.

@@ -145,7 +145,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -180,7 +180,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -208,7 +208,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -235,7 +235,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -263,7 +263,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -311,7 +311,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -448,7 +448,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _documentCurrencyCode = value;
-                _documentCurrencyCodeSet = true;
+                _documentCurrencyCodeSet = value != null;
             }
         }
 
@@ -475,7 +475,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _taxCurrencyCode = value;
-                _taxCurrencyCodeSet = true;
+                _taxCurrencyCodeSet = value != null;
             }
         }
 
@@ -502,7 +502,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _pricingCurrencyCode = value;
-                _pricingCurrencyCodeSet = true;
+                _pricingCurrencyCodeSet = value != null;
             }
         }
 
@@ -529,7 +529,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
 
@@ -556,7 +556,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
 
@@ -696,7 +696,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _orderReference = value;
-                _orderReferenceSet = true;
+                _orderReferenceSet = value != null;
             }
         }
 
@@ -985,7 +985,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingCustomerParty = value;
-                _accountingCustomerPartySet = true;
+                _accountingCustomerPartySet = value != null;
             }
         }
 
@@ -1012,7 +1012,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingSupplierParty = value;
-                _accountingSupplierPartySet = true;
+                _accountingSupplierPartySet = value != null;
             }
         }
 
@@ -1039,7 +1039,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _payeeParty = value;
-                _payeePartySet = true;
+                _payeePartySet = value != null;
             }
         }
 
@@ -1067,7 +1067,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _taxRepresentativeParty = value;
-                _taxRepresentativePartySet = true;
+                _taxRepresentativePartySet = value != null;
             }
         }
 
@@ -1137,7 +1137,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _taxExchangeRate = value;
-                _taxExchangeRateSet = true;
+                _taxExchangeRateSet = value != null;
             }
         }
 
@@ -1164,7 +1164,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _pricingExchangeRate = value;
-                _pricingExchangeRateSet = true;
+                _pricingExchangeRateSet = value != null;
             }
         }
 
@@ -1234,7 +1234,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _legalMonetaryTotal = value;
-                _legalMonetaryTotalSet = true;
+                _legalMonetaryTotalSet = value != null;
             }
         }
 

@@ -210,7 +210,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
         }
 
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -280,7 +280,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -313,7 +313,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -408,7 +408,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -522,7 +522,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_invoiceTypeCode = value;
-				_invoiceTypeCodeSet = true;
+				_invoiceTypeCodeSet = value != null;
 			}
 		}
 
@@ -604,7 +604,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_documentCurrencyCode = value;
-				_documentCurrencyCodeSet = true;
+				_documentCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -637,7 +637,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_taxCurrencyCode = value;
-				_taxCurrencyCodeSet = true;
+				_taxCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -670,7 +670,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_pricingCurrencyCode = value;
-				_pricingCurrencyCodeSet = true;
+				_pricingCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -703,7 +703,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_paymentCurrencyCode = value;
-				_paymentCurrencyCodeSet = true;
+				_paymentCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -736,7 +736,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_paymentAlternativeCurrencyCode = value;
-				_paymentAlternativeCurrencyCodeSet = true;
+				_paymentAlternativeCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -769,7 +769,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 
@@ -802,7 +802,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 
@@ -901,7 +901,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_orderReference = value;
-				_orderReferenceSet = true;
+				_orderReferenceSet = value != null;
 			}
 		}
 
@@ -1214,7 +1214,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingCustomerParty = value;
-				_accountingCustomerPartySet = true;
+				_accountingCustomerPartySet = value != null;
 			}
 		}
 
@@ -1247,7 +1247,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_accountingSupplierParty = value;
-				_accountingSupplierPartySet = true;
+				_accountingSupplierPartySet = value != null;
 			}
 		}
 
@@ -1280,7 +1280,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			}
 		}
 
@@ -1313,7 +1313,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -1346,7 +1346,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_payeeParty = value;
-				_payeePartySet = true;
+				_payeePartySet = value != null;
 			}
 		}
 
@@ -1379,7 +1379,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_taxRepresentativeParty = value;
-				_taxRepresentativePartySet = true;
+				_taxRepresentativePartySet = value != null;
 			}
 		}
 
@@ -1483,7 +1483,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_paymentMeans = value;
-				_paymentMeansSet = true;
+				_paymentMeansSet = value != null;
 			}
 		}
 
@@ -1623,7 +1623,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_taxExchangeRate = value;
-				_taxExchangeRateSet = true;
+				_taxExchangeRateSet = value != null;
 			}
 		}
 
@@ -1656,7 +1656,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_pricingExchangeRate = value;
-				_pricingExchangeRateSet = true;
+				_pricingExchangeRateSet = value != null;
 			}
 		}
 
@@ -1689,7 +1689,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_paymentExchangeRate = value;
-				_paymentExchangeRateSet = true;
+				_paymentExchangeRateSet = value != null;
 			}
 		}
 
@@ -1722,7 +1722,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_paymentAlternativeExchangeRate = value;
-				_paymentAlternativeExchangeRateSet = true;
+				_paymentAlternativeExchangeRateSet = value != null;
 			}
 		}
 
@@ -1791,7 +1791,7 @@ namespace Syberix.Composer.Ubl2
 			set
 			{
 				_legalMonetaryTotal = value;
-				_legalMonetaryTotalSet = true;
+				_legalMonetaryTotalSet = value != null;
 			}
 		}
 

@@ -120,7 +120,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
         
@@ -157,7 +157,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
         
@@ -190,7 +190,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
         
@@ -223,7 +223,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
         
@@ -256,7 +256,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         
@@ -318,7 +318,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         
@@ -449,7 +449,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _documentCurrencyCode = value;
-                _documentCurrencyCodeSet = true;
+                _documentCurrencyCodeSet = value != null;
             }
         }
         
@@ -482,7 +482,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _totalDebitAmount = value;
-                _totalDebitAmountSet = true;
+                _totalDebitAmountSet = value != null;
             }
         }
         
@@ -515,7 +515,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _totalCreditAmount = value;
-                _totalCreditAmountSet = true;
+                _totalCreditAmountSet = value != null;
             }
         }
         
@@ -548,7 +548,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _totalBalanceAmount = value;
-                _totalBalanceAmountSet = true;
+                _totalBalanceAmountSet = value != null;
             }
         }
         
@@ -611,7 +611,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _statementPeriod = value;
-                _statementPeriodSet = true;
+                _statementPeriodSet = value != null;
             }
         }
         
@@ -709,7 +709,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingSupplierParty = value;
-                _accountingSupplierPartySet = true;
+                _accountingSupplierPartySet = value != null;
             }
         }
         
@@ -742,7 +742,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _accountingCustomerParty = value;
-                _accountingCustomerPartySet = true;
+                _accountingCustomerPartySet = value != null;
             }
         }
         
@@ -774,7 +774,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
         
@@ -807,7 +807,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
         
@@ -840,7 +840,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _originatorCustomerParty = value;
-                _originatorCustomerPartySet = true;
+                _originatorCustomerPartySet = value != null;
             }
         }
         
@@ -873,7 +873,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _payeeParty = value;
-                _payeePartySet = true;
+                _payeePartySet = value != null;
             }
         }
         
@@ -906,7 +906,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _paymentMeans = value;
-                _paymentMeansSet = true;
+                _paymentMeansSet = value != null;
             }
         }
         

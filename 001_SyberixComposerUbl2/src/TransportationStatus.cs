@@ -68,7 +68,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -107,7 +107,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -144,7 +144,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -181,7 +181,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -218,7 +218,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -255,7 +255,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _carrierAssignedID = value;
-                _carrierAssignedIDSet = true;
+                _carrierAssignedIDSet = value != null;
             }
         }
 
@@ -292,7 +292,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -389,7 +389,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 
@@ -549,7 +549,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _shippingOrderID = value;
-                _shippingOrderIDSet = true;
+                _shippingOrderIDSet = value != null;
             }
         }
 
@@ -586,7 +586,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _otherInstruction = value;
-                _otherInstructionSet = true;
+                _otherInstructionSet = value != null;
             }
         }
 
@@ -623,7 +623,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _consignment = value;
-                _consignmentSet = true;
+                _consignmentSet = value != null;
             }
         }
 

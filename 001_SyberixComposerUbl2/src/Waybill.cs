@@ -114,7 +114,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -154,7 +154,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -192,7 +192,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -226,7 +226,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -261,7 +261,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -295,7 +295,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _carrierAssignedID = value;
-                _carrierAssignedIDSet = true;
+                _carrierAssignedIDSet = value != null;
             }
         }
 
@@ -329,7 +329,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -430,7 +430,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 
@@ -561,7 +561,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _shippingOrderID = value;
-                _shippingOrderIDSet = true;
+                _shippingOrderIDSet = value != null;
             }
         }
 
@@ -626,7 +626,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _declaredCarriageValueAmount = value;
-                _declaredCarriageValueAmountSet = true;
+                _declaredCarriageValueAmountSet = value != null;
             }
         }
 
@@ -702,7 +702,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _consignorParty = value;
-                _consignorPartySet = true;
+                _consignorPartySet = value != null;
             }
         }
 
@@ -733,7 +733,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _carrierParty = value;
-                _carrierPartySet = true;
+                _carrierPartySet = value != null;
             }
         }
 
@@ -764,7 +764,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _freightForwarderParty = value;
-                _freightForwarderPartySet = true;
+                _freightForwarderPartySet = value != null;
             }
         }
 
@@ -798,7 +798,7 @@ namespace Syberix.Composer.Ubl2
             set
             {
                 _shipment = value;
-                _shipmentSet = true;
+                _shipmentSet = value != null;
             }
         }
 

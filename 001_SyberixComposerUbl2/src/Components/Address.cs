@@ -125,12 +125,10 @@ namespace Syberix.Composer.Ubl2.Components
                 _idSet=true;
                 return _id;
             }
-            // Assigning null still sets the flag. SetInnerClass and Clone would then cast and call
-            // through a null field, so callers should use ResetID to drop the component rather
-            // than assign null.
+            // Assigning null clears the flag.
             set {
                 _id = value;
-                _idSet=true;
+                _idSet = value != null;
             }
         }
         /// <summary>
@@ -161,10 +159,10 @@ namespace Syberix.Composer.Ubl2.Components
                 _addressTypeCodeSet=true;
                 return _addressTypeCode;
             }
-            // As with ID, a null assignment still marks the component present.
+            // As with ID, a null assignment leaves the component out.
             set {
                 _addressTypeCode = value;
-                _addressTypeCodeSet=true;
+                _addressTypeCodeSet = value != null;
             }
         }
         /// <summary>
@@ -194,7 +192,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _addressFormatCode = value;
-                _addressFormatCodeSet=true;
+                _addressFormatCodeSet = value != null;
             }
         }
         /// <summary>
@@ -225,7 +223,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _postbox = value;
-                _postboxSet=true;
+                _postboxSet = value != null;
             }
         }
         /// <summary>
@@ -254,7 +252,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _floor = value;
-                _floorSet=true;
+                _floorSet = value != null;
             }
         }
         /// <summary>
@@ -283,7 +281,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _room = value;
-                _roomSet=true;
+                _roomSet = value != null;
             }
         }
         /// <summary>
@@ -315,7 +313,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _streetName = value;
-                _streetNameSet=true;
+                _streetNameSet = value != null;
             }
         }
         /// <summary>
@@ -344,7 +342,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _additionalStreetName = value;
-                _additionalStreetNameSet=true;
+                _additionalStreetNameSet = value != null;
             }
         }
         /// <summary>
@@ -373,7 +371,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _blockName = value;
-                _blockNameSet=true;
+                _blockNameSet = value != null;
             }
         }
         /// <summary>
@@ -402,7 +400,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _buildingName = value;
-                _buildingNameSet=true;
+                _buildingNameSet = value != null;
             }
         }
         /// <summary>
@@ -431,7 +429,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _buildingNumber = value;
-                _buildingNumberSet=true;
+                _buildingNumberSet = value != null;
             }
         }
         /// <summary>
@@ -460,7 +458,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _inhouseMail = value;
-                _inhouseMailSet=true;
+                _inhouseMailSet = value != null;
             }
         }
         /// <summary>
@@ -489,7 +487,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _department = value;
-                _departmentSet=true;
+                _departmentSet = value != null;
             }
         }
         /// <summary>
@@ -518,7 +516,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _markAttention = value;
-                _markAttentionSet=true;
+                _markAttentionSet = value != null;
             }
         }
         /// <summary>
@@ -547,7 +545,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _markCare = value;
-                _markCareSet=true;
+                _markCareSet = value != null;
             }
         }
         /// <summary>
@@ -576,7 +574,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _plotIdentification = value;
-                _plotIdentificationSet=true;
+                _plotIdentificationSet = value != null;
             }
         }
         /// <summary>
@@ -605,7 +603,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _citySubdivisionName = value;
-                _citySubdivisionNameSet=true;
+                _citySubdivisionNameSet = value != null;
             }
         }
         /// <summary>
@@ -634,7 +632,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _cityName = value;
-                _cityNameSet=true;
+                _cityNameSet = value != null;
             }
         }
         /// <summary>
@@ -663,7 +661,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _postalZone = value;
-                _postalZoneSet=true;
+                _postalZoneSet = value != null;
             }
         }
         /// <summary>
@@ -692,7 +690,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _countrySubentity = value;
-                _countrySubentitySet=true;
+                _countrySubentitySet = value != null;
             }
         }
         /// <summary>
@@ -721,7 +719,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _countrySubentityCode = value;
-                _countrySubentityCodeSet=true;
+                _countrySubentityCodeSet = value != null;
             }
         }
         /// <summary>
@@ -750,7 +748,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _region = value;
-                _regionSet=true;
+                _regionSet = value != null;
             }
         }
         /// <summary>
@@ -779,7 +777,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _district = value;
-                _districtSet=true;
+                _districtSet = value != null;
             }
         }
         /// <summary>
@@ -810,7 +808,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _timezoneOffset = value;
-                _timezoneOffsetSet=true;
+                _timezoneOffsetSet = value != null;
             }
         }
         /// <summary>
@@ -888,7 +886,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _country = value;
-                _countrySet=true;
+                _countrySet = value != null;
             }
         }
         /// <summary>
@@ -919,7 +917,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _locationCoordinate = value;
-                _locationCoordinateSet=true;
+                _locationCoordinateSet = value != null;
             }
         }
         /// <summary>
@@ -947,8 +945,6 @@ namespace Syberix.Composer.Ubl2.Components
         /// </summary>
         internal void SetInnerClass (Syberix.Ubl2.Common.AggregateComponents.AddressType innerObject)
         {
-            // If the flag is set by assigning null, this line throws NullReferenceException, and
-            // so does every flagged component below.
             if (_idSet) {
                 ((Identifier)_id).SetInnerClass(innerObject.ID);
             }

@@ -38,7 +38,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set {
                 _line = value;
-                _lineSet=true;
+                _lineSet = value != null;
             }
         }
         /// <summary>

@@ -62,7 +62,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -125,7 +125,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_allowanceChargeReasonCode = value;
-				_allowanceChargeReasonCodeSet = true;
+				_allowanceChargeReasonCodeSet = value != null;
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_allowanceChargeReason = value;
-				_allowanceChargeReasonSet = true;
+				_allowanceChargeReasonSet = value != null;
 			}
 		}
 
@@ -288,7 +288,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_amount = value;
-				_amountSet = true;
+				_amountSet = value != null;
 			}
 		}
 
@@ -319,7 +319,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_baseAmount = value;
-				_baseAmountSet = true;
+				_baseAmountSet = value != null;
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 
@@ -381,7 +381,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 
@@ -460,7 +460,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_taxTotal = value;
-				_taxTotalSet = true;
+				_taxTotalSet = value != null;
 			}
 		}
 

@@ -67,7 +67,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // Assigning null still marks the field set; a later SetInnerClass or Clone would
                 // then cast and dereference a null instance.
                 _embeddedDocumentBinaryObject = value;
-                _embeddedDocumentBinaryObjectSet = true;
+                _embeddedDocumentBinaryObjectSet = value != null;
             }
         }
 
@@ -100,7 +100,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _externalReference = value;
-                _externalReferenceSet = true;
+                _externalReferenceSet = value != null;
             }
         }
 

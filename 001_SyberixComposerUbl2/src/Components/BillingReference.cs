@@ -116,7 +116,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _invoiceDocumentRef = value;
-                _invoiceDocumentRefSet = true;
+                _invoiceDocumentRefSet = value != null;
             }
         }
 
@@ -149,7 +149,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _selfBilledInvoiceDocumentRef = value;
-                _selfBilledInvoiceDocumentRefSet = true;
+                _selfBilledInvoiceDocumentRefSet = value != null;
             }
         }
 
@@ -178,7 +178,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _creditNoteDocumentRef = value;
-                _creditNoteDocumentRefSet = true;
+                _creditNoteDocumentRefSet = value != null;
             }
         }
 
@@ -207,7 +207,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _selfBilledCrNoteDocRef = value;
-                _selfBilledCrNoteDocRefSet = true;
+                _selfBilledCrNoteDocRefSet = value != null;
             }
         }
 
@@ -236,7 +236,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _debitNoteDocumentRef = value;
-                _debitNoteDocumentRefSet = true;
+                _debitNoteDocumentRefSet = value != null;
             }
         }
 
@@ -265,7 +265,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _reminderDocumentRef = value;
-                _reminderDocumentRefSet = true;
+                _reminderDocumentRefSet = value != null;
             }
         }
 
@@ -294,7 +294,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _additionalDocumentRef = value;
-                _additionalDocumentRefSet = true;
+                _additionalDocumentRefSet = value != null;
             }
         }
 

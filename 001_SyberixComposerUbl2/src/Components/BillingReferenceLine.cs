@@ -71,7 +71,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -104,7 +104,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _amount = value;
-                _amountSet = true;
+                _amountSet = value != null;
             }
         }
 

@@ -52,7 +52,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -84,7 +84,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
         public bool NameSet
@@ -112,7 +112,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _financialInstitution = value;
-                _financialInstitutionSet = true;
+                _financialInstitutionSet = value != null;
             }
         }
         public bool FinancialInstitutionSet
@@ -140,7 +140,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _address = value;
-                _addressSet = true;
+                _addressSet = value != null;
             }
         }
         public bool AddressSet

@@ -74,7 +74,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _primaryAccountNumberID = value;
-                _primaryAccountNumberIDSet = true;
+                _primaryAccountNumberIDSet = value != null;
             }
         }
         public bool PrimaryAccountNumberIDSet
@@ -106,7 +106,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _networkID = value;
-                _networkIDSet = true;
+                _networkIDSet = value != null;
             }
         }
         public bool NetworkIDSet
@@ -134,7 +134,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _cardTypeCode = value;
-                _cardTypeCodeSet = true;
+                _cardTypeCodeSet = value != null;
             }
         }
         public bool CardTypeCodeSet
@@ -216,7 +216,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _issuerID = value;
-                _issuerIDSet = true;
+                _issuerIDSet = value != null;
             }
         }
         public bool IssuerIDSet
@@ -244,7 +244,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _issueNumberID = value;
-                _issueNumberIDSet = true;
+                _issueNumberIDSet = value != null;
             }
         }
         public bool IssueNumberIDSet
@@ -272,7 +272,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _cv2id = value;
-                _cv2idSet = true;
+                _cv2idSet = value != null;
             }
         }
         public bool CV2IDSet
@@ -300,7 +300,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _cardChipCode = value;
-                _cardChipCodeSet = true;
+                _cardChipCodeSet = value != null;
             }
         }
         public bool CardChipCodeSet
@@ -328,7 +328,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _chipApplicationID = value;
-                _chipApplicationIDSet = true;
+                _chipApplicationIDSet = value != null;
             }
         }
         public bool ChipApplicationIDSet
@@ -356,7 +356,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _holderName = value;
-                _holderNameSet = true;
+                _holderNameSet = value != null;
             }
         }
         public bool HolderNameSet

@@ -48,7 +48,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -83,7 +83,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _contractorCustomerParty = value;
-                _contractorCustomerPartySet = true;
+                _contractorCustomerPartySet = value != null;
             }
         }
 
@@ -114,7 +114,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -145,7 +145,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _item = value;
-                _itemSet = true;
+                _itemSet = value != null;
             }
         }
 

@@ -98,7 +98,7 @@ namespace Syberix.Composer.Ubl2.Components
 				// Any value, null included, marks the item as set. Assigning null does not unset
 				// it; a later read creates a fresh Identifier in its place.
 				this._id = value;
-				this._idSet = true;
+				this._idSet = value != null;
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				this._actionCode = value;
-				this._actionCodeSet = true;
+				this._actionCodeSet = value != null;
 			}
 		}
 
@@ -189,7 +189,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				this._lifeCycleStatusCode = value;
-				this._lifeCycleStatusCodeSet = true;
+				this._lifeCycleStatusCodeSet = value != null;
 			}
 		}
 
@@ -234,7 +234,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				this._contractSubdivision = value;
-				this._contractSubdivisionSet = true;
+				this._contractSubdivisionSet = value != null;
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				this._orderableUnit = value;
-				this._orderableUnitSet = true;
+				this._orderableUnitSet = value != null;
 			}
 		}
 
@@ -440,7 +440,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				this._contentUnitQuantity = value;
-				this._contentUnitQuantitySet = true;
+				this._contentUnitQuantitySet = value != null;
 			}
 		}
 
@@ -529,7 +529,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				this._minimumOrderQuantity = value;
-				this._minimumOrderQuantitySet = true;
+				this._minimumOrderQuantitySet = value != null;
 			}
 		}
 
@@ -577,7 +577,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				this._maximumOrderQuantity = value;
-				this._maximumOrderQuantitySet = true;
+				this._maximumOrderQuantitySet = value != null;
 			}
 		}
 
@@ -699,7 +699,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				this._packLevelCode = value;
-				this._packLevelCodeSet = true;
+				this._packLevelCodeSet = value != null;
 			}
 		}
 
@@ -751,7 +751,7 @@ namespace Syberix.Composer.Ubl2.Components
 				// object show up in this line. SetInnerClass expects the concrete CustomerParty
 				// component here.
 				this._contractorCustomerParty = value;
-				this._contractorCustomerPartySet = true;
+				this._contractorCustomerPartySet = value != null;
 			}
 		}
 
@@ -802,7 +802,7 @@ namespace Syberix.Composer.Ubl2.Components
 				// Held by reference, not copied. SetInnerClass and Clone cast it to the concrete
 				// SupplierParty component.
 				this._sellerSupplierParty = value;
-				this._sellerSupplierPartySet = true;
+				this._sellerSupplierPartySet = value != null;
 			}
 		}
 
@@ -852,7 +852,7 @@ namespace Syberix.Composer.Ubl2.Components
 				// Held by reference. SetInnerClass and Clone cast it to the concrete Party
 				// component.
 				this._warrantyParty = value;
-				this._warrantyPartySet = true;
+				this._warrantyPartySet = value != null;
 			}
 		}
 
@@ -900,7 +900,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				this._warrantyValidityPeriod = value;
-				this._warrantyValidityPeriodSet = true;
+				this._warrantyValidityPeriodSet = value != null;
 			}
 		}
 
@@ -948,7 +948,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				this._lineValidityPeriod = value;
-				this._lineValidityPeriodSet = true;
+				this._lineValidityPeriodSet = value != null;
 			}
 		}
 
@@ -1561,7 +1561,7 @@ namespace Syberix.Composer.Ubl2.Components
 				// Held by reference. SetInnerClass and Clone cast it to the concrete Item
 				// component.
 				this._item = value;
-				this._itemSet = true;
+				this._itemSet = value != null;
 			}
 		}
 

@@ -46,7 +46,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -76,7 +76,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _contractorCustomerParty = value;
-                _contractorCustomerPartySet = true;
+                _contractorCustomerPartySet = value != null;
             }
         }
         public bool ContractorCustomerPartySet
@@ -102,7 +102,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
         public bool SellerSupplierPartySet

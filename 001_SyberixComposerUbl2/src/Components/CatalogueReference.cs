@@ -58,7 +58,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -86,7 +86,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         public bool UUIDSet
@@ -252,7 +252,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _versionID = value;
-                _versionIDSet = true;
+                _versionIDSet = value != null;
             }
         }
         public bool VersionIDSet
@@ -278,7 +278,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _previousVersionID = value;
-                _previousVersionIDSet = true;
+                _previousVersionIDSet = value != null;
             }
         }
         public bool PreviousVersionIDSet

@@ -42,7 +42,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }        
      
@@ -77,7 +77,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _contractSubdivision = value;
-                _contractSubdivisionSet = true;
+                _contractSubdivisionSet = value != null;
             }
         }
       
@@ -150,7 +150,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _lineValidityPeriod = value;
-                _lineValidityPeriodSet = true;
+                _lineValidityPeriodSet = value != null;
             }
         }
       
@@ -218,7 +218,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _item = value;
-                _itemSet = true;
+                _itemSet = value != null;
             }
         }
       

@@ -81,7 +81,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_referenceID = value;
-				_referenceIDSet = true;
+				_referenceIDSet = value != null;
 			}
 		}
 		/// <summary>
@@ -120,7 +120,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_certificateType = value;
-				_certificateTypeSet = true;
+				_certificateTypeSet = value != null;
 			}
 		}
 		/// <summary>
@@ -157,7 +157,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_applicationStatusCode = value;
-				_applicationStatusCodeSet = true;
+				_applicationStatusCodeSet = value != null;
 			}
 		}
 		/// <summary>
@@ -194,7 +194,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_originalJobID = value;
-				_originalJobIDSet = true;
+				_originalJobIDSet = value != null;
 			}
 		}
 		/// <summary>
@@ -231,7 +231,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_previousJobID = value;
-				_previousJobIDSet = true;
+				_previousJobIDSet = value != null;
 			}
 		}
 		/// <summary>
@@ -268,7 +268,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_remarks = value;
-				_remarksSet = true;
+				_remarksSet = value != null;
 			}
 		}
 		/// <summary>
@@ -305,7 +305,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_shipment = value;
-				_shipmentSet = true;
+				_shipmentSet = value != null;
 			}
 		}
 		/// <summary>
@@ -413,7 +413,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_preparationParty = value;
-				_preparationPartySet = true;
+				_preparationPartySet = value != null;
 			}
 		}
 		/// <summary>
@@ -450,7 +450,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_issuerParty = value;
-				_issuerPartySet = true;
+				_issuerPartySet = value != null;
 			}
 		}
 		/// <summary>
@@ -487,7 +487,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_issuingCountry = value;
-				_issuingCountrySet = true;
+				_issuingCountrySet = value != null;
 			}
 		}
 		/// <summary>

@@ -31,7 +31,7 @@ namespace Syberix.Composer.Ubl2.Components
 				_nameSet = true;
 				return _name;
 			}
-			set { _name = value; _nameSet = true; }
+			set { _name = value; _nameSet = value != null; }
 		}
 		public bool NameSet
 		{
@@ -52,7 +52,7 @@ namespace Syberix.Composer.Ubl2.Components
 				_codeValueSet = true;
 				return _codeValue;
 			}
-			set { _codeValue = value; _codeValueSet = true; }
+			set { _codeValue = value; _codeValueSet = value != null; }
 		}
 		public bool CodeValueSet
 		{

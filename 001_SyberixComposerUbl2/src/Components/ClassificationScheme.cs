@@ -90,7 +90,7 @@ namespace Syberix.Composer.Ubl2.Components {
                 // Assigning null still sets the flag. SetInnerClass and Clone then cast the null
                 // field and call into it, so they fail on null.
                 this._id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
         
@@ -114,7 +114,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._uuid = value;
-                this._uuidSet = true;
+                this._uuidSet = value != null;
             }
         }
         
@@ -182,7 +182,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._note = value;
-                this._noteSet = true;
+                this._noteSet = value != null;
             }
         }
         
@@ -206,7 +206,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._name = value;
-                this._nameSet = true;
+                this._nameSet = value != null;
             }
         }
         
@@ -271,7 +271,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._agencyID = value;
-                this._agencyIDSet = true;
+                this._agencyIDSet = value != null;
             }
         }
         
@@ -295,7 +295,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._agencyName = value;
-                this._agencyNameSet = true;
+                this._agencyNameSet = value != null;
             }
         }
         
@@ -319,7 +319,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._versionID = value;
-                this._versionIDSet = true;
+                this._versionIDSet = value != null;
             }
         }
         
@@ -343,7 +343,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._uri = value;
-                this._uriSet = true;
+                this._uriSet = value != null;
             }
         }
         
@@ -367,7 +367,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._schemeURI = value;
-                this._schemeURISet = true;
+                this._schemeURISet = value != null;
             }
         }
         
@@ -391,7 +391,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._languageID = value;
-                this._languageIDSet = true;
+                this._languageIDSet = value != null;
             }
         }
         

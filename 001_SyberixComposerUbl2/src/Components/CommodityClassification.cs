@@ -51,7 +51,7 @@ namespace Syberix.Composer.Ubl2.Components {
                 // The setter stores the reference as given, with no copy, so later changes by the
                 // caller show up here. A null value is accepted but still sets the flag.
                 this._natureCode = value;
-                this._natureCodeSet = true;
+                this._natureCodeSet = value != null;
             }
         }
         
@@ -78,7 +78,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._cargoTypeCode = value;
-                this._cargoTypeCodeSet = true;
+                this._cargoTypeCodeSet = value != null;
             }
         }
         
@@ -102,7 +102,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._commodityCode = value;
-                this._commodityCodeSet = true;
+                this._commodityCodeSet = value != null;
             }
         }
         
@@ -126,7 +126,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._itemClassificationCode = value;
-                this._itemClassificationCodeSet = true;
+                this._itemClassificationCodeSet = value != null;
             }
         }
         

@@ -49,7 +49,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._channelCode = value;
-                this._channelCodeSet = true;
+                this._channelCodeSet = value != null;
             }
         }
         
@@ -73,7 +73,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 this._channel = value;
-                this._channelSet = true;
+                this._channelSet = value != null;
             }
         }
         

@@ -161,7 +161,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._id = value;
-        _idSet = true;
+        _idSet = value != null;
       }
     }
     public Boolean IDSet
@@ -245,7 +245,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._totalInvoiceAmount = value;
-        _totalInvoiceAmountSet = true;
+        _totalInvoiceAmountSet = value != null;
       }
     }
     public Boolean TotalInvoiceAmountSet
@@ -277,7 +277,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._declaredCustomsValueAmount = value;
-        _declaredCustomsValueAmountSet = true;
+        _declaredCustomsValueAmountSet = value != null;
       }
     }
     public Boolean DeclaredCustomsValueAmountSet
@@ -351,7 +351,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._tariffCode = value;
-        _tariffCodeSet = true;
+        _tariffCodeSet = value != null;
       }
     }
     public Boolean TariffCodeSet
@@ -383,7 +383,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._insurancePremiumAmount = value;
-        _insurancePremiumAmountSet = true;
+        _insurancePremiumAmountSet = value != null;
       }
     }
     public Boolean InsurancePremiumAmountSet
@@ -862,7 +862,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._consigneeParty = value;
-        _consigneePartySet = true;
+        _consigneePartySet = value != null;
       }
     }
     public Boolean ConsigneePartySet
@@ -897,7 +897,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._exporterParty = value;
-        _exporterPartySet = true;
+        _exporterPartySet = value != null;
       }
     }
     public Boolean ExporterPartySet
@@ -929,7 +929,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._consignorParty = value;
-        _consignorPartySet = true;
+        _consignorPartySet = value != null;
       }
     }
     public Boolean ConsignorPartySet
@@ -961,7 +961,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._importerParty = value;
-        _importerPartySet = true;
+        _importerPartySet = value != null;
       }
     }
     public Boolean ImporterPartySet
@@ -994,7 +994,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._carrierParty = value;
-        _carrierPartySet = true;
+        _carrierPartySet = value != null;
       }
     }
     public Boolean CarrierPartySet
@@ -1025,7 +1025,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._freightForwarderParty = value;
-        _freightForwarderPartySet = true;
+        _freightForwarderPartySet = value != null;
       }
     }
     public Boolean FreightForwarderPartySet
@@ -1057,7 +1057,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._notifyParty = value;
-        _notifyPartySet = true;
+        _notifyPartySet = value != null;
       }
     }
     public Boolean NotifyPartySet
@@ -1090,7 +1090,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._originalDespatchParty = value;
-        _originalDespatchPartySet = true;
+        _originalDespatchPartySet = value != null;
       }
     }
     public Boolean OriginalDespatchPartySet
@@ -1121,7 +1121,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._finalDeliveryParty = value;
-        _finalDeliveryPartySet = true;
+        _finalDeliveryPartySet = value != null;
       }
     }
     public Boolean FinalDeliveryPartySet
@@ -1153,7 +1153,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._originalDepartureCountry = value;
-        _originalDepartureCountrySet = true;
+        _originalDepartureCountrySet = value != null;
       }
     }
     public Boolean OriginalDepartureCountrySet
@@ -1185,7 +1185,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._finalDestinationCountry = value;
-        _finalDestinationCountrySet = true;
+        _finalDestinationCountrySet = value != null;
       }
     }
     public Boolean FinalDestinationCountrySet
@@ -1255,7 +1255,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._transportContract = value;
-        _transportContractSet = true;
+        _transportContractSet = value != null;
       }
     }
     public Boolean TransportContractSet
@@ -1287,7 +1287,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._orgnlDespTransptSvc = value;
-        _orgnlDespTransptSvcSet = true;
+        _orgnlDespTransptSvcSet = value != null;
       }
     }
     public Boolean OrgnlDespTransptSvcSet
@@ -1320,7 +1320,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._finalDelvTransptSvc = value;
-        _finalDelvTransptSvcSet = true;
+        _finalDelvTransptSvcSet = value != null;
       }
     }
     public Boolean FinalDelvTransptSvcSet
@@ -1352,7 +1352,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._deliveryTerms = value;
-        _deliveryTermsSet = true;
+        _deliveryTermsSet = value != null;
       }
     }
     public Boolean DeliveryTermsSet
@@ -1384,7 +1384,7 @@ namespace Syberix.Composer.Ubl2.Components
       set
       {
         this._paymentTerms = value;
-        _paymentTermsSet = true;
+        _paymentTermsSet = value != null;
       }
     }
     public Boolean PaymentTermsSet

@@ -39,11 +39,10 @@ namespace Syberix.Composer.Ubl2.Components
             } 
             set 
             { 
-                // Assigning null still sets the flag, and a later SetInnerClass or Clone would
-                // then cast and call through a null field.
+                // Assigning null clears the flag.
                 _id = value;
                 
-                _idSet = true;
+                _idSet = value != null;
             } 
         }
         public bool IDSet { get { return _idSet; } }
@@ -78,7 +77,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _name = value;
                 
-                _nameSet = true;
+                _nameSet = value != null;
             } 
         }
         public bool NameSet { get { return _nameSet; } }
@@ -109,7 +108,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _telephone = value;
                 
-                _telephoneSet = true;
+                _telephoneSet = value != null;
             } 
         }
         public bool TelephoneSet { get { return _telephoneSet; } }
@@ -140,7 +139,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _telefax = value;
                 
-                _telefaxSet = true;
+                _telefaxSet = value != null;
             } 
         }
         public bool TelefaxSet { get { return _telefaxSet; } }
@@ -171,7 +170,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _electronicMail = value;
                 
-                _electronicMailSet = true;
+                _electronicMailSet = value != null;
             } 
         }
         public bool ElectronicMailSet { get { return _electronicMailSet; } }
@@ -202,7 +201,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _note = value;
                 
-                _noteSet = true;
+                _noteSet = value != null;
             } 
         }
         public bool NoteSet { get { return _noteSet; } }

@@ -35,7 +35,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _id = value;
                 
-                _idSet = true;
+                _idSet = value != null;
             } 
         }
         public bool IDSet { get { return _idSet; } }
@@ -127,7 +127,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _contractTypeCode = value;
                 
-                _contractTypeCodeSet = true;
+                _contractTypeCodeSet = value != null;
             } 
         }
         public bool ContractTypeCodeSet { get { return _contractTypeCodeSet; } }
@@ -158,7 +158,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _contractType = value;
                 
-                _contractTypeSet = true;
+                _contractTypeSet = value != null;
             } 
         }
         public bool ContractTypeSet { get { return _contractTypeSet; } }
@@ -189,7 +189,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _validityPeriod = value;
                 
-                _validityPeriodSet = true;
+                _validityPeriodSet = value != null;
             } 
         }
         public bool ValidityPeriodSet { get { return _validityPeriodSet; } }

@@ -38,7 +38,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _id = value;
                 
-                _idSet = true;
+                _idSet = value != null;
             } 
         }
         public bool IDSet { get { return _idSet; } }
@@ -69,7 +69,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _name = value;
                 
-                _nameSet = true;
+                _nameSet = value != null;
             } 
         }
         public bool NameSet { get { return _nameSet; } }
@@ -100,7 +100,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _corporateRegistrationTypeCode = value;
                 
-                _corporateRegistrationTypeCodeSet = true;
+                _corporateRegistrationTypeCodeSet = value != null;
             } 
         }
         public bool CorporateRegistrationTypeCodeSet { get { return _corporateRegistrationTypeCodeSet; } }

@@ -36,7 +36,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _identificationCode = value;
                 
-                _identificationCodeSet = true;
+                _identificationCodeSet = value != null;
             } 
         }
         public bool IdentificationCodeSet { get { return _identificationCodeSet; } }
@@ -70,7 +70,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 _name = value;
                 
-                _nameSet = true;
+                _nameSet = value != null;
             } 
         }
         public bool NameSet { get { return _nameSet; } }

@@ -62,7 +62,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -89,7 +89,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -114,7 +114,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _note = value;
-                _noteSet = true;
+                _noteSet = value != null;
             }
         }
 
@@ -139,7 +139,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _creditedQuantity = value;
-                _creditedQuantitySet = true;
+                _creditedQuantitySet = value != null;
             }
         }
 
@@ -164,7 +164,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _lineExtensionAmount = value;
-                _lineExtensionAmountSet = true;
+                _lineExtensionAmountSet = value != null;
             }
         }
 
@@ -212,7 +212,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
 
@@ -237,7 +237,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
 
@@ -437,7 +437,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _pricingReference = value;
-                _pricingReferenceSet = true;
+                _pricingReferenceSet = value != null;
             }
         }
 
@@ -526,7 +526,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _item = value;
-                _itemSet = true;
+                _itemSet = value != null;
             }
         }
 
@@ -551,7 +551,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _price = value;
-                _priceSet = true;
+                _priceSet = value != null;
             }
         }
 

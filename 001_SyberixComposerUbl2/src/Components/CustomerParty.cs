@@ -58,7 +58,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // A null value is accepted and marks the member set; SetInnerClass would then call
                 // a method on null.
                 _customerAssignedAccountID = value;
-                _customerAssignedAccountIDSet = true;
+                _customerAssignedAccountIDSet = value != null;
             }
         }
         public bool CustomerAssignedAccountIDSet
@@ -86,7 +86,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 _supplierAssignedAccountID = value;
-                _supplierAssignedAccountIDSet = true;
+                _supplierAssignedAccountIDSet = value != null;
             }
         }
         public bool SupplierAssignedAccountIDSet
@@ -151,7 +151,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 _party = value;
-                _partySet = true;
+                _partySet = value != null;
             }
         }
         public bool PartySet
@@ -177,7 +177,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 _deliveryContact = value;
-                _deliveryContactSet = true;
+                _deliveryContactSet = value != null;
             }
         }
         public bool DeliveryContactSet
@@ -203,7 +203,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 _accountingContact = value;
-                _accountingContactSet = true;
+                _accountingContactSet = value != null;
             }
         }
         public bool AccountingContactSet
@@ -229,7 +229,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 _buyerContact = value;
-                _buyerContactSet = true;
+                _buyerContactSet = value != null;
             }
         }
         public bool BuyerContactSet

@@ -65,7 +65,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -97,7 +97,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -125,7 +125,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _note = value;
-                _noteSet = true;
+                _noteSet = value != null;
             }
         }
 
@@ -153,7 +153,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _debitedQuantity = value;
-                _debitedQuantitySet = true;
+                _debitedQuantitySet = value != null;
             }
         }
 
@@ -181,7 +181,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _lineExtensionAmount = value;
-                _lineExtensionAmountSet = true;
+                _lineExtensionAmountSet = value != null;
             }
         }
 
@@ -237,7 +237,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
 
@@ -265,7 +265,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
 
@@ -502,7 +502,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _pricingReference = value;
-                _pricingReferenceSet = true;
+                _pricingReferenceSet = value != null;
             }
         }
 
@@ -606,7 +606,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _item = value;
-                _itemSet = true;
+                _itemSet = value != null;
             }
         }
 
@@ -634,7 +634,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _price = value;
-                _priceSet = true;
+                _priceSet = value != null;
             }
         }
 

@@ -77,7 +77,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -107,7 +107,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
 
@@ -133,7 +133,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _minimumQuantity = value;
-                _minimumQuantitySet = true;
+                _minimumQuantitySet = value != null;
             }
         }
 
@@ -159,7 +159,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _maximumQuantity = value;
-                _maximumQuantitySet = true;
+                _maximumQuantitySet = value != null;
             }
         }
 
@@ -273,7 +273,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _trackingID = value;
-                _trackingIDSet = true;
+                _trackingIDSet = value != null;
             }
         }
 
@@ -299,7 +299,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _deliveryAddress = value;
-                _deliveryAddressSet = true;
+                _deliveryAddressSet = value != null;
             }
         }
 
@@ -325,7 +325,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _deliveryLocation = value;
-                _deliveryLocationSet = true;
+                _deliveryLocationSet = value != null;
             }
         }
 
@@ -351,7 +351,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _requestedDeliveryPeriod = value;
-                _requestedDeliveryPeriodSet = true;
+                _requestedDeliveryPeriodSet = value != null;
             }
         }
 
@@ -377,7 +377,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _promisedDeliveryPeriod = value;
-                _promisedDeliveryPeriodSet = true;
+                _promisedDeliveryPeriodSet = value != null;
             }
         }
 
@@ -403,7 +403,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _estimatedDeliveryPeriod = value;
-                _estimatedDeliveryPeriodSet = true;
+                _estimatedDeliveryPeriodSet = value != null;
             }
         }
 
@@ -429,7 +429,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _deliveryParty = value;
-                _deliveryPartySet = true;
+                _deliveryPartySet = value != null;
             }
         }
 
@@ -455,7 +455,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _despatch = value;
-                _despatchSet = true;
+                _despatchSet = value != null;
             }
         }
 

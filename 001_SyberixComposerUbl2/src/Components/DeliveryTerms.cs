@@ -55,7 +55,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -85,7 +85,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _specialTerms = value;
-                _specialTermsSet = true;
+                _specialTermsSet = value != null;
             }
         }
 
@@ -111,7 +111,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _lossRiskResponsibilityCode = value;
-                _lossRiskResponsibilityCodeSet = true;
+                _lossRiskResponsibilityCodeSet = value != null;
             }
         }
 
@@ -137,7 +137,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _lossRisk = value;
-                _lossRiskSet = true;
+                _lossRiskSet = value != null;
             }
         }
 
@@ -163,7 +163,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _deliveryLocation = value;
-                _deliveryLocationSet = true;
+                _deliveryLocationSet = value != null;
             }
         }
 
@@ -189,7 +189,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _allowanceCharge = value;
-                _allowanceChargeSet = true;
+                _allowanceChargeSet = value != null;
             }
         }
 

@@ -49,7 +49,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _batchQuantity = value;
-                _batchQuantitySet = true;
+                _batchQuantitySet = value != null;
             }
         }
 
@@ -75,7 +75,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _consumerUnitQuantity = value;
-                _consumerUnitQuantitySet = true;
+                _consumerUnitQuantitySet = value != null;
             }
         }
 

@@ -68,7 +68,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -233,7 +233,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _despatchAddress = value;
-                _despatchAddressSet = true;
+                _despatchAddressSet = value != null;
             }
         }
 
@@ -263,7 +263,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             { 
                 _despatchParty = value;
-                _despatchPartySet = true;
+                _despatchPartySet = value != null;
             }
         }
 
@@ -293,7 +293,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _contact = value;
-                _contactSet = true;
+                _contactSet = value != null;
             }
         }
 

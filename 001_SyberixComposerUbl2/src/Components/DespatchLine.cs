@@ -78,7 +78,7 @@ namespace Syberix.Composer.Ubl2.Components
 				// Assigning marks the value as set whatever is assigned, so the flag does not
 				// track whether the value is null.
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
  		}
 
@@ -123,7 +123,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set {
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
  		}
 
@@ -168,7 +168,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set {
 				_note = value;
-				_noteSet = true;
+				_noteSet = value != null;
 			}
  		}
 
@@ -213,7 +213,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set {
 				_lineStatusCode = value;
-				_lineStatusCodeSet = true;
+				_lineStatusCodeSet = value != null;
 			}
  		}
 
@@ -257,7 +257,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set {
 				_deliveredQuantity = value;
-				_deliveredQuantitySet = true;
+				_deliveredQuantitySet = value != null;
 			}
  		}
 
@@ -300,7 +300,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set {
 				_backorderQuantity = value;
-				_backorderQuantitySet = true;
+				_backorderQuantitySet = value != null;
 			}
  		}
 
@@ -343,7 +343,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set {
 				_backorderReason = value;
-				_backorderReasonSet = true;
+				_backorderReasonSet = value != null;
 			}
  		}
 
@@ -386,7 +386,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set {
 				_outstandingQuantity = value;
-				_outstandingQuantitySet = true;
+				_outstandingQuantitySet = value != null;
 			}
  		}
 
@@ -429,7 +429,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set {
 				_outstandingReason = value;
-				_outstandingReasonSet = true;
+				_outstandingReasonSet = value != null;
 			}
  		}
 
@@ -472,7 +472,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set {
 				_oversupplyQuantity = value;
-				_oversupplyQuantitySet = true;
+				_oversupplyQuantitySet = value != null;
 			}
  		}
 
@@ -671,7 +671,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set {
 				_item = value;
-				_itemSet = true;
+				_itemSet = value != null;
 			}
  		}
 

@@ -57,7 +57,7 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set {
 				_attributeID = value;
-				_attributeIDSet = true;
+				_attributeIDSet = value != null;
 			}
  		}
 

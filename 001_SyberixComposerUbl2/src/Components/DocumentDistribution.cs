@@ -38,7 +38,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				printQualifier = value;
-				printQualifierSet = true;
+				printQualifierSet = value != null;
 			}
 		}
 		
@@ -89,7 +89,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				part = value;
-				partSet = true;
+				partSet = value != null;
 			}
 		}
 		

@@ -48,7 +48,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				id = value;
-				idSet = true;
+				idSet = value != null;
 			}
 		}
 		
@@ -95,7 +95,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				uid = value;
-				uidSet = true;
+				uidSet = value != null;
 			}
 		}
 		
@@ -143,7 +143,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				doct = value;
-				doctSet = true;
+				doctSet = value != null;
 			}
 		}
 		
@@ -168,7 +168,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				doctp = value;
-				doctpSet = true;
+				doctpSet = value != null;
 			}
 		}
 		
@@ -236,7 +236,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				att = value;
-				attSet = true;
+				attSet = value != null;
 			}
 		}
 		public bool AttachmentSet

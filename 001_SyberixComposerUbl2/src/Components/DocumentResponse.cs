@@ -42,7 +42,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				response = value;
-				responseSet = true;
+				responseSet = value != null;
 			}
 		}
 		
@@ -70,7 +70,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				doc = value;
-				docSet = true;
+				docSet = value != null;
 			}
 		}
 		
@@ -95,7 +95,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				iPa = value;
-				iPaSet = true;
+				iPaSet = value != null;
 			}
 		}
 		
@@ -120,7 +120,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				rPa = value;
-				rPaSet = true;
+				rPaSet = value != null;
 			}
 		}
 		

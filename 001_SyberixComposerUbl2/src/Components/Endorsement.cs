@@ -41,7 +41,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _documentIDSet = true;
                 return _documentID;
             }
-            set { _documentID = value; _documentIDSet = true; }
+            set { _documentID = value; _documentIDSet = value != null; }
         }
 
         public bool DocumentIDSet
@@ -65,7 +65,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _approvalStatusSet = true;
                 return _approvalStatus;
             }
-            set { _approvalStatus = value; _approvalStatusSet = true; }
+            set { _approvalStatus = value; _approvalStatusSet = value != null; }
         }
 
         public bool ApprovalStatusSet
@@ -133,7 +133,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _endorserPartySet = true;
                 return _endorserParty;
             }
-            set { _endorserParty = value; _endorserPartySet = true; }
+            set { _endorserParty = value; _endorserPartySet = value != null; }
         }
 
         public bool EndorserPartySet

@@ -40,7 +40,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _roleCodeSet = true;
                 return _roleCode;
             }
-            set { _roleCode = value; _roleCodeSet = true; }
+            set { _roleCode = value; _roleCodeSet = value != null; }
         }
 
         public bool RoleCodeSet
@@ -89,7 +89,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _partySet = true;
                 return _party;
             }
-            set { _party = value; _partySet = true; }
+            set { _party = value; _partySet = value != null; }
         }
 
         public bool PartySet
@@ -113,7 +113,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _signatoryContactSet = true;
                 return _signatoryContact;
             }
-            set { _signatoryContact = value; _signatoryContactSet = true; }
+            set { _signatoryContact = value; _signatoryContactSet = value != null; }
         }
 
         public bool SignatoryContactSet

@@ -42,7 +42,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _sourceCurrencyCode = value;
-                _sourceCurrencyCodeSet = true;
+                _sourceCurrencyCodeSet = value != null;
             }
         }
 
@@ -116,7 +116,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _targetCurrencyCode = value;
-                _targetCurrencyCodeSet = true;
+                _targetCurrencyCodeSet = value != null;
             }
         }
 
@@ -182,7 +182,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _exchangeMarketID = value;
-                _exchangeMarketIDSet = true;
+                _exchangeMarketIDSet = value != null;
             }
         }
 
@@ -248,7 +248,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _mathematicOperatorCode = value;
-                _mathematicOperatorCodeSet = true;
+                _mathematicOperatorCodeSet = value != null;
             }
         }
 
@@ -317,7 +317,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _foreignExchangeContract = value;
-                _foreignExchangeContractSet = true;
+                _foreignExchangeContractSet = value != null;
             }
         }
 

@@ -40,7 +40,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _uri = value;
-                _uriSet = true;
+                _uriSet = value != null;
             }
         }
 
@@ -79,7 +79,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _documentHash = value;
-                _documentHashSet = true;
+                _documentHashSet = value != null;
             }
         }
 

@@ -41,7 +41,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -76,7 +76,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 
@@ -111,7 +111,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _accountTypeCode = value;
-                _accountTypeCodeSet = true;
+                _accountTypeCodeSet = value != null;
             }
         }
 
@@ -146,7 +146,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _currencyCode = value;
-                _currencyCodeSet = true;
+                _currencyCodeSet = value != null;
             }
         }
 
@@ -230,7 +230,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _financialInstitutionBranch = value;
-                _financialInstitutionBranchSet = true;
+                _financialInstitutionBranchSet = value != null;
             }
         }
 
@@ -265,7 +265,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _country = value;
-                _countrySet = true;
+                _countrySet = value != null;
             }
         }
 

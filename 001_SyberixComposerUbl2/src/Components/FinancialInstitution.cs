@@ -38,7 +38,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -73,7 +73,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 
@@ -110,7 +110,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _address = value;
-                _addressSet = true;
+                _addressSet = value != null;
             }
         }
 

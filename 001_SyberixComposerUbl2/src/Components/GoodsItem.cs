@@ -114,7 +114,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // and dereference the null and throw, so callers should use ResetID to clear the
                 // field instead.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         [ComVisible(true)]
@@ -144,7 +144,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _sequenceNumberID = value;
-                _sequenceNumberIDSet = true;
+                _sequenceNumberIDSet = value != null;
             }
         }
         [ComVisible(true)]
@@ -241,7 +241,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _declaredCustomsValueAmount = value;
-                _declaredCustomsValueAmountSet = true;
+                _declaredCustomsValueAmountSet = value != null;
             }
         }
         [ComVisible(true)]
@@ -269,7 +269,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _declaredForCarriageValueAmount = value;
-                _declaredForCarriageValueAmountSet = true;
+                _declaredForCarriageValueAmountSet = value != null;
             }
         }
         [ComVisible(true)]
@@ -297,7 +297,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _declaredStatisticsValueAmount = value;
-                _declaredStatisticsValueAmountSet = true;
+                _declaredStatisticsValueAmountSet = value != null;
             }
         }
         [ComVisible(true)]
@@ -325,7 +325,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _freeOnBoardValueAmount = value;
-                _freeOnBoardValueAmountSet = true;
+                _freeOnBoardValueAmountSet = value != null;
             }
         }
         [ComVisible(true)]
@@ -353,7 +353,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _insuranceValueAmount = value;
-                _insuranceValueAmountSet = true;
+                _insuranceValueAmountSet = value != null;
             }
         }
         [ComVisible(true)]
@@ -381,7 +381,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _valueAmount = value;
-                _valueAmountSet = true;
+                _valueAmountSet = value != null;
             }
         }
         [ComVisible(true)]
@@ -706,7 +706,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
         [ComVisible(true)]
@@ -734,7 +734,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _preferenceCriterionCode = value;
-                _preferenceCriterionCodeSet = true;
+                _preferenceCriterionCodeSet = value != null;
             }
         }
         [ComVisible(true)]
@@ -762,7 +762,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _requiredCustomsID = value;
-                _requiredCustomsIDSet = true;
+                _requiredCustomsIDSet = value != null;
             }
         }
         [ComVisible(true)]
@@ -790,7 +790,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _customsStatusCode = value;
-                _customsStatusCodeSet = true;
+                _customsStatusCodeSet = value != null;
             }
         }
         [ComVisible(true)]
@@ -818,7 +818,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _customsTariffQuantity = value;
-                _customsTariffQuantitySet = true;
+                _customsTariffQuantitySet = value != null;
             }
         }
         [ComVisible(true)]
@@ -1059,7 +1059,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _originAddress = value;
-                _originAddressSet = true;
+                _originAddressSet = value != null;
             }
         }
         [ComVisible(true)]

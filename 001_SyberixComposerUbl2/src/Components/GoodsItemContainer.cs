@@ -36,7 +36,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 // The flag is set for any assigned value, null included.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -70,7 +70,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
         public bool QuantitySet

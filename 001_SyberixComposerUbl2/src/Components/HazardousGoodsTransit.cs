@@ -38,7 +38,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _transportEmergencyCardCode = value;
-                _transportEmergencyCardCodeSet = true;
+                _transportEmergencyCardCodeSet = value != null;
             }
         }
         public bool TransportEmergencyCardCodeSet
@@ -73,7 +73,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _packingCriteriaCode = value;
-                _packingCriteriaCodeSet = true;
+                _packingCriteriaCodeSet = value != null;
             }
         }
         public bool PackingCriteriaCodeSet
@@ -104,7 +104,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _hazardousRegulationCode = value;
-                _hazardousRegulationCodeSet = true;
+                _hazardousRegulationCodeSet = value != null;
             }
         }
         public bool HazardousRegulationCodeSet
@@ -135,7 +135,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _inhalationToxicityZoneCode = value;
-                _inhalationToxicityZoneCodeSet = true;
+                _inhalationToxicityZoneCodeSet = value != null;
             }
         }
         public bool InhalationToxicityZoneCodeSet
@@ -163,7 +163,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _transportAuthorizationCode = value;
-                _transportAuthorizationCodeSet = true;
+                _transportAuthorizationCodeSet = value != null;
             }
         }
         public bool TransportAuthorizationCodeSet
@@ -195,7 +195,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _maximumTemperature = value;
-                _maximumTemperatureSet = true;
+                _maximumTemperatureSet = value != null;
             }
         }
         public bool MaximumTemperatureSet
@@ -230,7 +230,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _minimumTemperature = value;
-                _minimumTemperatureSet = true;
+                _minimumTemperatureSet = value != null;
             }
         }
         public bool MinimumTemperatureSet

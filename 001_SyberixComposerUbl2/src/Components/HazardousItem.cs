@@ -124,7 +124,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // Assigning null still sets the flag, and SetInnerClass and Clone then cast and
                 // call into that null.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -160,7 +160,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _placardNotation = value;
-                _placardNotationSet = true;
+                _placardNotationSet = value != null;
             }
         }
 
@@ -192,7 +192,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _placardEndorsement = value;
-                _placardEndorsementSet = true;
+                _placardEndorsementSet = value != null;
             }
         }
 
@@ -224,7 +224,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _additionalInformation = value;
-                _additionalInformationSet = true;
+                _additionalInformationSet = value != null;
             }
         }
 
@@ -256,7 +256,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _uNDGCode = value;
-                _uNDGCodeSet = true;
+                _uNDGCodeSet = value != null;
             }
         }
 
@@ -288,7 +288,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _emergencyProceduresCode = value;
-                _emergencyProceduresCodeSet = true;
+                _emergencyProceduresCodeSet = value != null;
             }
         }
 
@@ -320,7 +320,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _medicalFirstAidGuideCode = value;
-                _medicalFirstAidGuideCodeSet = true;
+                _medicalFirstAidGuideCodeSet = value != null;
             }
         }
 
@@ -352,7 +352,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _technicalName = value;
-                _technicalNameSet = true;
+                _technicalNameSet = value != null;
             }
         }
 
@@ -384,7 +384,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _categoryName = value;
-                _categoryNameSet = true;
+                _categoryNameSet = value != null;
             }
         }
 
@@ -416,7 +416,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _hazardousCategoryCode = value;
-                _hazardousCategoryCodeSet = true;
+                _hazardousCategoryCodeSet = value != null;
             }
         }
 
@@ -448,7 +448,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _upperOrangeHazardPlacardID = value;
-                _upperOrangeHazardPlacardIDSet = true;
+                _upperOrangeHazardPlacardIDSet = value != null;
             }
         }
 
@@ -480,7 +480,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _lowerOrangeHazardPlacardID = value;
-                _lowerOrangeHazardPlacardIDSet = true;
+                _lowerOrangeHazardPlacardIDSet = value != null;
             }
         }
 
@@ -512,7 +512,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _markingID = value;
-                _markingIDSet = true;
+                _markingIDSet = value != null;
             }
         }
 
@@ -544,7 +544,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _hazardClassID = value;
-                _hazardClassIDSet = true;
+                _hazardClassIDSet = value != null;
             }
         }
 
@@ -707,7 +707,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
 
@@ -739,7 +739,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _contactParty = value;
-                _contactPartySet = true;
+                _contactPartySet = value != null;
             }
         }
 
@@ -861,7 +861,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _emergencyTemperature = value;
-                _emergencyTemperatureSet = true;
+                _emergencyTemperatureSet = value != null;
             }
         }
 
@@ -893,7 +893,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _flashpointTemperature = value;
-                _flashpointTemperatureSet = true;
+                _flashpointTemperatureSet = value != null;
             }
         }
 

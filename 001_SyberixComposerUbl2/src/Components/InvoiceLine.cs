@@ -78,7 +78,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_note = value;
-				_noteSet = true;
+				_noteSet = value != null;
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_invoicedQuantity = value;
-				_invoicedQuantitySet = true;
+				_invoicedQuantitySet = value != null;
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_lineExtensionAmount = value;
-				_lineExtensionAmountSet = true;
+				_lineExtensionAmountSet = value != null;
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 
@@ -495,7 +495,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_pricingReference = value;
-				_pricingReferenceSet = true;
+				_pricingReferenceSet = value != null;
 			}
 		}
 
@@ -523,7 +523,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_originatorParty = value;
-				_originatorPartySet = true;
+				_originatorPartySet = value != null;
 			}
 		}
 
@@ -683,7 +683,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_item = value;
-				_itemSet = true;
+				_itemSet = value != null;
 			}
 		}
 
@@ -711,7 +711,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_price = value;
-				_priceSet = true;
+				_priceSet = value != null;
 			}
 		}
 
@@ -739,7 +739,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_deliveryTerms = value;
-				_deliveryTermsSet = true;
+				_deliveryTermsSet = value != null;
 			}
 		}
 

@@ -139,7 +139,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // Assigning null still marks the value as set. SetInnerClass then calls into a
                 // null Quantity, so a set value must be non-null before conversion.
                 _packQuantity = value;
-                _packQuantitySet = true;
+                _packQuantitySet = value != null;
             }
         }
 
@@ -231,7 +231,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 
@@ -287,7 +287,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _additionalInformation = value;
-                _additionalInformationSet = true;
+                _additionalInformationSet = value != null;
             }
         }
 
@@ -424,7 +424,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _buyersItemIdentification = value;
-                _buyersItemIdentificationSet = true;
+                _buyersItemIdentificationSet = value != null;
             }
         }
 
@@ -452,7 +452,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _sellersItemIdentification = value;
-                _sellersItemIdentificationSet = true;
+                _sellersItemIdentificationSet = value != null;
             }
         }
 
@@ -516,7 +516,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _standardItemIdentification = value;
-                _standardItemIdentificationSet = true;
+                _standardItemIdentificationSet = value != null;
             }
         }
 
@@ -544,7 +544,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _catalogueItemIdentification = value;
-                _catalogueItemIdentificationSet = true;
+                _catalogueItemIdentificationSet = value != null;
             }
         }
 
@@ -611,7 +611,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _catalogueDocumentRef = value;
-                _catalogueDocumentRefSet = true;
+                _catalogueDocumentRefSet = value != null;
             }
         }
 
@@ -678,7 +678,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _originCountry = value;
-                _originCountrySet = true;
+                _originCountrySet = value != null;
             }
         }
 
@@ -921,7 +921,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _infoContntProvidrParty = value;
-                _infoContntProvidrPartySet = true;
+                _infoContntProvidrPartySet = value != null;
             }
         }
 

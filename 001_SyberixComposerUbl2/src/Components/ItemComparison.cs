@@ -54,7 +54,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {
                 this._priceAmount = value;
-        		_priceAmountSet = true;
+        		_priceAmountSet = value != null;
             }
         }
 		
@@ -96,7 +96,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {
                 this._quantity = value;
-        		_quantitySet = true;
+        		_quantitySet = value != null;
             }
         }
 		

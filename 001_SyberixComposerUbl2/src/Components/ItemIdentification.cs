@@ -53,7 +53,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {
                 this._id = value;
-        		_idSet = true;
+        		_idSet = value != null;
             }
         }
 		
@@ -93,7 +93,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {
                 this._extendedID = value;
-        		_extendedIDSet = true;
+        		_extendedIDSet = value != null;
             }
         }
 		
@@ -232,7 +232,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {
                 this._issuerParty = value;
-        		_issuerPartySet = true;
+        		_issuerPartySet = value != null;
             }
         }
 		

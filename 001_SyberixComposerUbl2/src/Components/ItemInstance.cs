@@ -62,7 +62,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {
                 this._productTraceID = value;
-        		_productTraceIDSet = true;
+        		_productTraceIDSet = value != null;
             }
         }
 		
@@ -176,7 +176,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {
                 this._registrationID = value;
-        		_registrationIDSet = true;
+        		_registrationIDSet = value != null;
             }
         }
 		
@@ -212,7 +212,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {
                 this._serialID = value;
-        		_serialIDSet = true;
+        		_serialIDSet = value != null;
             }
         }
 		
@@ -299,7 +299,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {
                 this._lotIdentification = value;
-        		_lotIdentificationSet = true;
+        		_lotIdentificationSet = value != null;
             }
         }
 		

@@ -144,7 +144,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _minimumQuantitySet = true;
                 return (_minimumQuantity);
             }
-            set { _minimumQuantity = value; _minimumQuantitySet = true; }
+            set { _minimumQuantity = value; _minimumQuantitySet = value != null; }
         }
 
 		/// <summary>
@@ -182,7 +182,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _maximumQuantitySet = true;
                 return (_maximumQuantity);
             }
-            set { _maximumQuantity = value; _maximumQuantitySet = true; }
+            set { _maximumQuantity = value; _maximumQuantitySet = value != null; }
         }
 
 		/// <summary>
@@ -369,7 +369,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _priceSet = true;
                 return (_price);
             }
-            set { _price = value; _priceSet = true; }
+            set { _price = value; _priceSet = value != null; }
         }
 
 		/// <summary>

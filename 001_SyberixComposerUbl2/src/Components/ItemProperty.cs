@@ -55,7 +55,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _nameSet = true;
                 return (_name);
             }
-            set { _name = value; _nameSet = true; }
+            set { _name = value; _nameSet = value != null; }
         }
 
 		/// <summary>
@@ -118,7 +118,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _usabilityPeriodSet = true;
                 return (_usabilityPeriod);
             }
-            set { _usabilityPeriod = value; _usabilityPeriodSet = true; }
+            set { _usabilityPeriod = value; _usabilityPeriodSet = value != null; }
         }
 
 		/// <summary>

@@ -43,7 +43,7 @@ namespace Syberix.Composer.Ubl2.Components
 				_idSet = true;
 				return (_id);
 			}
-			set { _id = value; _idSet = true; }
+			set { _id = value; _idSet = value != null; }
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace Syberix.Composer.Ubl2.Components
 				_nameSet = true;
 				return (_name);
 			}
-			set { _name = value; _nameSet = true; }
+			set { _name = value; _nameSet = value != null; }
 		}
 
 		/// <summary>

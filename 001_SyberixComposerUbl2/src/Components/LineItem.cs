@@ -44,7 +44,7 @@ namespace Syberix.Composer.Ubl2.Components
 				// Assigning null still marks the field as set; the next read then replaces the
 				// null with a new empty Identifier.
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_salesOrderID = value;
-				_salesOrderIDSet = true;
+				_salesOrderIDSet = value != null;
 			}
 		}
 
@@ -132,7 +132,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_note = value;
-				_noteSet = true;
+				_noteSet = value != null;
 			}
 		}
 
@@ -218,7 +218,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_lineStatusCode = value;
-				_lineStatusCodeSet = true;
+				_lineStatusCodeSet = value != null;
 			}
 		}
 
@@ -261,7 +261,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_quantity = value;
-				_quantitySet = true;
+				_quantitySet = value != null;
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_lineExtensionAmount = value;
-				_lineExtensionAmountSet = true;
+				_lineExtensionAmountSet = value != null;
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_totalTaxAmount = value;
-				_totalTaxAmountSet = true;
+				_totalTaxAmountSet = value != null;
 			}
 		}
 
@@ -390,7 +390,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_minimumQuantity = value;
-				_minimumQuantitySet = true;
+				_minimumQuantitySet = value != null;
 			}
 		}
 
@@ -433,7 +433,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_maximumQuantity = value;
-				_maximumQuantitySet = true;
+				_maximumQuantitySet = value != null;
 			}
 		}
 
@@ -476,7 +476,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_minimumBackorderQuantity = value;
-				_minimumBackorderQuantitySet = true;
+				_minimumBackorderQuantitySet = value != null;
 			}
 		}
 
@@ -519,7 +519,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_maximumBackorderQuantity = value;
-				_maximumBackorderQuantitySet = true;
+				_maximumBackorderQuantitySet = value != null;
 			}
 		}
 
@@ -562,7 +562,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_inspectionMethodCode = value;
-				_inspectionMethodCodeSet = true;
+				_inspectionMethodCodeSet = value != null;
 			}
 		}
 
@@ -689,7 +689,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 
@@ -732,7 +732,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 
@@ -845,7 +845,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_deliveryTerms = value;
-				_deliveryTermsSet = true;
+				_deliveryTermsSet = value != null;
 			}
 		}
 
@@ -888,7 +888,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_originatorParty = value;
-				_originatorPartySet = true;
+				_originatorPartySet = value != null;
 			}
 		}
 
@@ -992,7 +992,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_pricingReference = value;
-				_pricingReferenceSet = true;
+				_pricingReferenceSet = value != null;
 			}
 		}
 
@@ -1096,7 +1096,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_price = value;
-				_priceSet = true;
+				_priceSet = value != null;
 			}
 		}
 
@@ -1139,7 +1139,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_item = value;
-				_itemSet = true;
+				_itemSet = value != null;
 			}
 		}
 

@@ -44,7 +44,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _lineIDSet = true;
                 return _lineID;
             }
-            set { _lineID = value; _lineIDSet = true; }
+            set { _lineID = value; _lineIDSet = value != null; }
         }
 
         public bool LineIDSet
@@ -72,7 +72,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _uuidSet = true;
                 return _uuid;
             }
-            set { _uuid = value; _uuidSet = true; }
+            set { _uuid = value; _uuidSet = value != null; }
         }
 
         public bool UUIDSet
@@ -96,7 +96,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _lineStatusCodeSet = true;
                 return _lineStatusCode;
             }
-            set { _lineStatusCode = value; _lineStatusCodeSet = true; }
+            set { _lineStatusCode = value; _lineStatusCodeSet = value != null; }
         }
 
         public bool LineStatusCodeSet
@@ -120,7 +120,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _documentRefSet = true;
                 return _documentRef;
             }
-            set { _documentRef = value; _documentRefSet = true; }
+            set { _documentRef = value; _documentRefSet = value != null; }
         }
 
         public bool DocumentRefSet

@@ -33,7 +33,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _lineReferenceSet = true;
                 return _lineReference;
             }
-            set { _lineReference = value; _lineReferenceSet = true; }
+            set { _lineReference = value; _lineReferenceSet = value != null; }
         }
 
         public bool LineReferenceSet

@@ -49,7 +49,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _idSet = true;
                 return _id;
 			}
-            set { _id = value; _idSet = true; }
+            set { _id = value; _idSet = value != null; }
         }
 
         public bool IDSet
@@ -73,7 +73,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _descriptionSet = true;
                 return _description;
 			}
-            set { _description = value; _descriptionSet = true; }
+            set { _description = value; _descriptionSet = value != null; }
         }
 
         public bool DescriptionSet
@@ -97,7 +97,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _conditionsSet = true;
                 return _conditions;
 			}
-            set { _conditions = value; _conditionsSet = true; }
+            set { _conditions = value; _conditionsSet = value != null; }
         }
 
         public bool ConditionsSet
@@ -121,7 +121,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _countrySubentitySet = true;
                 return _countrySubentity;
 			}
-            set { _countrySubentity = value; _countrySubentitySet = true; }
+            set { _countrySubentity = value; _countrySubentitySet = value != null; }
         }
 
         public bool CountrySubentitySet
@@ -145,7 +145,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _countrySubentityCodeSet = true;
                 return _countrySubentityCode;
 			}
-            set { _countrySubentityCode = value; _countrySubentityCodeSet = true; }
+            set { _countrySubentityCode = value; _countrySubentityCodeSet = value != null; }
         }
 
         public bool CountrySubentityCodeSet
@@ -213,7 +213,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _addressSet = true;
                 return _address;
 			}
-            set { _address = value; _addressSet = true; }
+            set { _address = value; _addressSet = value != null; }
         }
 
         public bool AddressSet

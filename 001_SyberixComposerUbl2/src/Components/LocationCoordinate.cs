@@ -79,7 +79,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._coordinateSystemCode = value;
-                _coordinateSystemCodeSet = true;
+                _coordinateSystemCodeSet = value != null;
             }
         }
         
@@ -251,7 +251,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._latitudeDirectionCode = value;
-                _latitudeDirectionCodeSet = true;
+                _latitudeDirectionCodeSet = value != null;
             }
         }
          /// <summary>Specifies latitudeDirectionCode is set
@@ -414,7 +414,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._longitudeDirectionCode = value;
-                _longitudeDirectionCodeSet = true;
+                _longitudeDirectionCodeSet = value != null;
             }
         }
          /// <summary>Specifies longitudeDirectionCode is set

@@ -53,7 +53,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._lotNumberID = value;
-                _lotNumberIDSet = true;
+                _lotNumberIDSet = value != null;
             }
         }
 

@@ -69,7 +69,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _lineExtensionAmount = value;
-                _lineExtensionAmountSet = true;
+                _lineExtensionAmountSet = value != null;
             }
         }
 
@@ -94,7 +94,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _taxExclusiveAmount = value;
-                _taxExclusiveAmountSet = true;
+                _taxExclusiveAmountSet = value != null;
             }
         }
 
@@ -117,7 +117,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _taxInclusiveAmount = value;
-                _taxInclusiveAmountSet = true;
+                _taxInclusiveAmountSet = value != null;
             }
         }
 
@@ -140,7 +140,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _allowanceTotalAmount = value;
-                _allowanceTotalAmountSet = true;
+                _allowanceTotalAmountSet = value != null;
             }
         }
 
@@ -163,7 +163,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _chargeTotalAmount = value;
-                _chargeTotalAmountSet = true;
+                _chargeTotalAmountSet = value != null;
             }
         }
 
@@ -186,7 +186,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _prepaidAmount = value;
-                _prepaidAmountSet = true;
+                _prepaidAmountSet = value != null;
             }
         }
 
@@ -209,7 +209,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _payableRoundingAmount = value;
-                _payableRoundingAmountSet = true;
+                _payableRoundingAmountSet = value != null;
             }
         }
 
@@ -232,7 +232,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _payableAmount = value;
-                _payableAmountSet = true;
+                _payableAmountSet = value != null;
             }
         }
 

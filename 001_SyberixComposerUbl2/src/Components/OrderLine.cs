@@ -59,7 +59,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _substitutionStatusCode = value;
-                _substitutionStatusCodeSet = true;
+                _substitutionStatusCodeSet = value != null;
             }
         }
 
@@ -90,7 +90,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _note = value;
-                _noteSet = true;
+                _noteSet = value != null;
             }
         }
 
@@ -118,7 +118,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _lineItem = value;
-                _lineItemSet = true;
+                _lineItemSet = value != null;
             }
         }
 
@@ -254,7 +254,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _catalogueLineReference = value;
-                _catalogueLineReferenceSet = true;
+                _catalogueLineReferenceSet = value != null;
             }
         }
 
@@ -282,7 +282,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _quotationLineReference = value;
-                _quotationLineReferenceSet = true;
+                _quotationLineReferenceSet = value != null;
             }
         }
 

@@ -52,7 +52,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _lineID = value;
-                _lineIDSet = true;
+                _lineIDSet = value != null;
             }
         }
 
@@ -84,7 +84,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _salesOrderLineID = value;
-                _salesOrderLineIDSet = true;
+                _salesOrderLineIDSet = value != null;
             }
         }
 
@@ -112,7 +112,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -140,7 +140,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _lineStatusCode = value;
-                _lineStatusCodeSet = true;
+                _lineStatusCodeSet = value != null;
             }
         }
 
@@ -168,7 +168,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _orderReference = value;
-                _orderReferenceSet = true;
+                _orderReferenceSet = value != null;
             }
         }
 

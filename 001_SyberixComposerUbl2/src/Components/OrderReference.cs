@@ -71,7 +71,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // Assigning null still marks ID as set. SetInnerClass and Clone then cast the
                 // value to Identifier and call it, so the value must be a non-null Identifier.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -111,7 +111,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _salesOrderID = value;
-                _salesOrderIDSet = true;
+                _salesOrderIDSet = value != null;
             }
         }
 
@@ -179,7 +179,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -280,7 +280,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _customerReference = value;
-                _customerReferenceSet = true;
+                _customerReferenceSet = value != null;
             }
         }
 
@@ -320,7 +320,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _documentRef = value;
-                _documentRefSet = true;
+                _documentRefSet = value != null;
             }
         }
 

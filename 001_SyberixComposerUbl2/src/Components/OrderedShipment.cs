@@ -41,7 +41,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // A null value still turns the flag on, and SetInnerClass would then cast and
                 // dereference null.
                 _shipment = value;
-                _shipmentSet = true;
+                _shipmentSet = value != null;
             }
         }
 

@@ -104,7 +104,7 @@ namespace Syberix.Composer.Ubl2.Components
 				// Assigning null still raises the flag; the value is stored as given, without a
 				// copy.
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -158,7 +158,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_quantity = value;
-				_quantitySet = true;
+				_quantitySet = value != null;
 			}
 		}
 
@@ -259,7 +259,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_packageLevelCode = value;
-				_packageLevelCodeSet = true;
+				_packageLevelCodeSet = value != null;
 			}
 		}
 
@@ -312,7 +312,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_packagingTypeCode = value;
-				_packagingTypeCodeSet = true;
+				_packagingTypeCodeSet = value != null;
 			}
 		}
 

@@ -137,7 +137,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IIdentifier WebsiteURI {
             set {
                 _websiteURI = value;
-                _websiteURISet = true;
+                _websiteURISet = value != null;
             }
             get {
                 // Reading this property always marks the field as set, even when it only creates
@@ -178,7 +178,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IIdentifier LogoReferenceID {
             set {
                 _logoReferenceID = value;
-                _logoReferenceIDSet = true;
+                _logoReferenceIDSet = value != null;
             }
             get {
                 if (_logoReferenceID == null)
@@ -212,7 +212,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IIdentifier EndpointID {
             set {
                 _endpointID = value;
-                _endpointIDSet = true;
+                _endpointIDSet = value != null;
             }
             get {
                 if (_endpointID == null)
@@ -330,7 +330,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IIdentifier LanguageID {
             set {
                 _languageID = value;
-                _languageIDSet = true;
+                _languageIDSet = value != null;
             }
             get {
                 if (_languageID == null)
@@ -364,7 +364,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IName LanguageName {
             set {
                 _languageName = value;
-                _languageNameSet = true;
+                _languageNameSet = value != null;
             }
             get {
                 if (_languageName == null)
@@ -398,7 +398,7 @@ namespace Syberix.Composer.Ubl2.Components
         public ICode LanguageLocaleCode {
             set {
                 _languageLocaleCode = value;
-                _languageLocaleCodeSet = true;
+                _languageLocaleCodeSet = value != null;
             }
             get {
                 if (_languageLocaleCode == null)
@@ -432,7 +432,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IAddress PostalAddress {
             set {
                 _postalAddress = value;
-                _postalAddressSet = true;
+                _postalAddressSet = value != null;
             }
             get {
                 if (_postalAddress == null)
@@ -466,7 +466,7 @@ namespace Syberix.Composer.Ubl2.Components
         public ILocation PhysicalLocation {
             set {
                 _physicalLocation = value;
-                _physicalLocationSet = true;
+                _physicalLocationSet = value != null;
             }
             get {
                 if (_physicalLocation == null)
@@ -570,7 +570,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IContact Contact {
             set {
                 _contact = value;
-                _contactSet = true;
+                _contactSet = value != null;
             }
             get {
                 // Reading the contact creates and marks it, so check ContactSet first when you
@@ -606,7 +606,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IName PersonFirstName {
             set {
                 _personFirstName = value;
-                _personFirstNameSet = true;
+                _personFirstNameSet = value != null;
             }
             get {
                 if (_personFirstName == null)
@@ -640,7 +640,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IName PersonFamilyName {
             set {
                 _personFamilyName = value;
-                _personFamilyNameSet = true;
+                _personFamilyNameSet = value != null;
             }
             get {
                 if (_personFamilyName == null)
@@ -674,7 +674,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IText PersonTitle {
             set {
                 _personTitle = value;
-                _personTitleSet = true;
+                _personTitleSet = value != null;
             }
             get {
                 if (_personTitle == null)
@@ -708,7 +708,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IName PersonMiddleName {
             set {
                 _personMiddleName = value;
-                _personMiddleNameSet = true;
+                _personMiddleNameSet = value != null;
             }
             get {
                 if (_personMiddleName == null)
@@ -742,7 +742,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IText PersonNameSuffix {
             set {
                 _personNameSuffix = value;
-                _personNameSuffixSet = true;
+                _personNameSuffixSet = value != null;
             }
             get {
                 if (_personNameSuffix == null)
@@ -776,7 +776,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IText PersonJobTitle {
             set {
                 _personJobTitle = value;
-                _personJobTitleSet = true;
+                _personJobTitleSet = value != null;
             }
             get {
                 if (_personJobTitle == null)
@@ -810,7 +810,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IText PersonOrganizationDepartment {
             set {
                 _personOrganizationDepartment = value;
-                _personOrganizationDepartmentSet = true;
+                _personOrganizationDepartmentSet = value != null;
             }
             get {
                 if (_personOrganizationDepartment == null)
@@ -844,7 +844,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IParty AgentParty {
             set {
                 _agentParty = value;
-                _agentPartySet = true;
+                _agentPartySet = value != null;
             }
             get {
                 // A new Party is created only when the agent is first read, so constructing a

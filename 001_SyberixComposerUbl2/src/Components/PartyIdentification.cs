@@ -51,7 +51,7 @@ namespace Syberix.Composer.Ubl2.Components
             { 
                 // Any value assigned, null included, is stored and marked as set.
                 this._id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
 

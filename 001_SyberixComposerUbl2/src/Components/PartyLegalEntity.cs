@@ -57,7 +57,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // The assigned object is kept by reference and not copied. Later changes the
                 // caller makes to it show up in this entity.
                 this._registrationName = value;
-                this._registrationNameSet = true;
+                this._registrationNameSet = value != null;
             }
         }
 
@@ -105,7 +105,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 this._companyID = value;
-                this._companyIDSet = true;
+                this._companyIDSet = value != null;
             }
         }
 
@@ -152,7 +152,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 this._registrationAddress = value;
-                this._registrationAddressSet = true;
+                this._registrationAddressSet = value != null;
             }
         }
 
@@ -198,7 +198,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 this._corporateRegistrationScheme = value;
-                this._corporateRegistrationSchemeSet = true;
+                this._corporateRegistrationSchemeSet = value != null;
             }
         }
 

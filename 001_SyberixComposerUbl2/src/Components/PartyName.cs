@@ -49,7 +49,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // The object is stored by reference without copying, and the flag is set even for
                 // null.
                 this._name = value;
-                this._nameSet = true;
+                this._nameSet = value != null;
             }
         }
 

@@ -63,7 +63,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // The value is stored by reference, so the caller and this scheme share the same
                 // object.
                 this._registrationName = value;
-                this._registrationNameSet = true;
+                this._registrationNameSet = value != null;
             }
         }
 
@@ -109,7 +109,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 this._companyID = value;
-                this._companyIDSet = true;
+                this._companyIDSet = value != null;
             }
         }
 
@@ -155,7 +155,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 this._taxLevelCode = value;
-                this._taxLevelCodeSet = true;
+                this._taxLevelCodeSet = value != null;
             }
         }
 
@@ -201,7 +201,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 this._exemptionReasonCode = value;
-                this._exemptionReasonCodeSet = true;
+                this._exemptionReasonCodeSet = value != null;
             }
         }
 
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 this._exemptionReason = value;
-                this._exemptionReasonSet = true;
+                this._exemptionReasonSet = value != null;
             }
         }
 
@@ -293,7 +293,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 this._registrationAddress = value;
-                this._registrationAddressSet = true;
+                this._registrationAddressSet = value != null;
             }
         }
 
@@ -339,7 +339,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 this._taxScheme = value;
-                this._taxSchemeSet = true;
+                this._taxSchemeSet = value != null;
             }
         }
 

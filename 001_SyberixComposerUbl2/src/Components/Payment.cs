@@ -58,7 +58,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 this._id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
 
@@ -103,7 +103,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 this._paidAmount = value;
-                this._paidAmountSet = true;
+                this._paidAmountSet = value != null;
             }
         }
 
@@ -269,7 +269,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             { 
                 this._instructionID = value;
-                this._instructionIDSet = true;
+                this._instructionIDSet = value != null;
             }
         }
 

@@ -70,7 +70,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		public bool IDSet
@@ -100,7 +100,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_paymentMeansCode = value;
-				_paymentMeansCodeSet = true;
+				_paymentMeansCodeSet = value != null;
 			}
 		}
 		public bool PaymentMeansCodeSet
@@ -148,7 +148,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_paymentChannelCode = value;
-				_paymentChannelCodeSet = true;
+				_paymentChannelCodeSet = value != null;
 			}
 		}
 		public bool PaymentChannelCodeSet
@@ -174,7 +174,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_instructionID = value;
-				_instructionIDSet = true;
+				_instructionIDSet = value != null;
 			}
 		}
 		public bool InstructionIDSet
@@ -274,7 +274,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_cardAccount = value;
-				_cardAccountSet = true;
+				_cardAccountSet = value != null;
 			}
 		}
 		public bool CardAccountSet
@@ -300,7 +300,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_payerFinancialAccount = value;
-				_payerFinancialAccountSet = true;
+				_payerFinancialAccountSet = value != null;
 			}
 		}
 		public bool PayerFinancialAccountSet
@@ -326,7 +326,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_payeeFinancialAccount = value;
-				_payeeFinancialAccountSet = true;
+				_payeeFinancialAccountSet = value != null;
 			}
 		}
 		public bool PayeeFinancialAccountSet
@@ -356,7 +356,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_creditAccountAccountID = value;
-				_creditAccountAccountIDSet = true;
+				_creditAccountAccountIDSet = value != null;
 			}
 		}
 		public bool CreditAccountAccountIDSet

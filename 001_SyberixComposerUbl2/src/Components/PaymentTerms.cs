@@ -70,7 +70,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // A null assignment is stored as given and still marks the element as set.
                 // SetInnerClass and Clone then cast and dereference it.
                 _id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
         /// <summary>
@@ -118,7 +118,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // The caller's object is stored by reference, not copied. Later changes made
                 // through the caller's handle show up here.
                 _paymentMeansID = value;
-                this._paymentMeansIDSet = true;
+                this._paymentMeansIDSet = value != null;
             }
         }
         /// <summary>
@@ -161,7 +161,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 // The reference is stored without a copy. Null is accepted here and marked as set.
                 _prepaidPaymentReferenceID = value;
-                this._prepaidPaymentReferenceIDSet = true;
+                this._prepaidPaymentReferenceIDSet = value != null;
             }
         }
         /// <summary>
@@ -268,7 +268,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 // The reference is stored as given, and null is still flagged as set.
                 _referenceEventCode = value;
-                this._referenceEventCodeSet = true;
+                this._referenceEventCodeSet = value != null;
             }
         }
         /// <summary>
@@ -392,7 +392,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 // The reference is stored without a copy, and null is flagged as set.
                 _amount = value;
-                this._amountSet = true;
+                this._amountSet = value != null;
             }
         }
         /// <summary>
@@ -436,7 +436,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // The reference is stored, so later edits through the caller's Period change these
                 // terms too.
                 _settlementPeriod = value;
-                this._settlementPeriodSet = true;
+                this._settlementPeriodSet = value != null;
             }
         }
         /// <summary>
@@ -478,7 +478,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 // The Period is stored by reference. Null is accepted and flagged.
                 _penaltyPeriod = value;
-                this._penaltyPeriodSet = true;
+                this._penaltyPeriodSet = value != null;
             }
         }
         /// <summary>

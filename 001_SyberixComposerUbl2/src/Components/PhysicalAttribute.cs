@@ -65,7 +65,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 // Stored by reference without a copy. Null is accepted and flagged as set.
                 _attributeID = value;
-                this._attributeIDSet = true;
+                this._attributeIDSet = value != null;
             }
         }
         /// <summary>
@@ -107,7 +107,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 // Stored by reference. Null is still flagged.
                 _positionCode = value;
-                this._positionCodeSet = true;
+                this._positionCodeSet = value != null;
             }
         }
         /// <summary>
@@ -149,7 +149,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 // Stored by reference. Null is still flagged.
                 _descriptionCode = value;
-                this._descriptionCodeSet = true;
+                this._descriptionCodeSet = value != null;
             }
         }
         /// <summary>

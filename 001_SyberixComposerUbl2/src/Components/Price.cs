@@ -52,7 +52,7 @@ namespace Syberix.Composer.Ubl2.Components {
 			}
 			set {
 				_priceAmount = value;
-				_priceAmountSet = true;
+				_priceAmountSet = value != null;
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace Syberix.Composer.Ubl2.Components {
 			}
 			set {
 				_baseQuantity = value;
-				_baseQuantitySet = true;
+				_baseQuantitySet = value != null;
 			}
 		}
 
@@ -146,7 +146,7 @@ namespace Syberix.Composer.Ubl2.Components {
 			}
 			set {
 				_priceTypeCode = value;
-				_priceTypeCodeSet = true;
+				_priceTypeCodeSet = value != null;
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace Syberix.Composer.Ubl2.Components {
 			}
 			set {
 				_priceType = value;
-				_priceTypeSet = true;
+				_priceTypeSet = value != null;
 			}
 		}
 
@@ -249,7 +249,7 @@ namespace Syberix.Composer.Ubl2.Components {
 			}
 			set {
 				_priceList = value;
-				_priceListSet = true;
+				_priceListSet = value != null;
 			}
 		}
 

@@ -37,7 +37,7 @@ namespace Syberix.Composer.Ubl2.Components {
 			}
 			set {
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -61,7 +61,7 @@ namespace Syberix.Composer.Ubl2.Components {
 			}
 			set {
 				_statusCode = value;
-				_statusCodeSet = true;
+				_statusCodeSet = value != null;
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace Syberix.Composer.Ubl2.Components {
 			}
 			set {
 				_previousPriceList = value;
-				_previousPriceListSet = true;
+				_previousPriceListSet = value != null;
 			}
 		}
 

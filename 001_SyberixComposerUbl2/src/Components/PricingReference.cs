@@ -32,7 +32,7 @@ namespace Syberix.Composer.Ubl2.Components {
 			}
 			set {
 				_originalItemLocationQuantity = value;
-				_originalItemLocationQuantitySet = true;
+				_originalItemLocationQuantitySet = value != null;
 			}
 		}
 

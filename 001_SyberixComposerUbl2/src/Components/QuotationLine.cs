@@ -57,7 +57,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // Assigning null still marks the ID as set; SetInnerClass and Clone then cast and
                 // call through the null field.
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -88,7 +88,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             { 
                 _note = value;
-                _noteSet = true;
+                _noteSet = value != null;
             }
         }
 
@@ -117,7 +117,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             { 
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
         }
 
@@ -146,7 +146,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             { 
                 _lineExtensionAmount = value;
-                _lineExtensionAmountSet = true;
+                _lineExtensionAmountSet = value != null;
             }
         }
 
@@ -176,7 +176,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {
                 _totalTaxAmount = value; 
-                _totalTaxAmountSet = true;
+                _totalTaxAmountSet = value != null;
             }
         }
 
@@ -258,7 +258,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {
                 _lineItem = value;
-                _lineItemSet = true;
+                _lineItemSet = value != null;
             }
         }
 

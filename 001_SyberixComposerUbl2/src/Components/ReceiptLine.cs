@@ -112,7 +112,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
             // Reading this property is enough to mark ID as set. Code that only inspects the value
             // still causes it to be emitted, as an empty Identifier if nothing was assigned.
@@ -167,7 +167,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
             // As with ID, a read marks UUID as set, so inspecting the property adds it to the
             // output.
@@ -218,7 +218,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _note = value;
-                _noteSet = true;
+                _noteSet = value != null;
             }
             // A read marks Note as set, even when the result is only the lazily created empty
             // Text.
@@ -269,7 +269,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _receivedQuantity = value;
-                _receivedQuantitySet = true;
+                _receivedQuantitySet = value != null;
             }
             // A read marks ReceivedQuantity as set, and a fresh Quantity is created if none is
             // held.
@@ -320,7 +320,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _shortQuantity = value;
-                _shortQuantitySet = true;
+                _shortQuantitySet = value != null;
             }
             // Reading ShortQuantity marks it as set, so it is emitted from then on.
             get
@@ -370,7 +370,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _shortageActionCode = value;
-                _shortageActionCodeSet = true;
+                _shortageActionCodeSet = value != null;
             }
             // Reading marks ShortageActionCode as set and creates an empty Code if none is held.
             get
@@ -420,7 +420,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _rejectedQuantity = value;
-                _rejectedQuantitySet = true;
+                _rejectedQuantitySet = value != null;
             }
             // Reading marks RejectedQuantity as set, and it is emitted unless it is reset
             // afterwards.
@@ -471,7 +471,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _rejectReasonCode = value;
-                _rejectReasonCodeSet = true;
+                _rejectReasonCodeSet = value != null;
             }
             // Reading marks RejectReasonCode as set.
             get
@@ -521,7 +521,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _rejectReason = value;
-                _rejectReasonSet = true;
+                _rejectReasonSet = value != null;
             }
             // Reading marks RejectReason as set.
             get
@@ -571,7 +571,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _rejectActionCode = value;
-                _rejectActionCodeSet = true;
+                _rejectActionCodeSet = value != null;
             }
             // Reading marks RejectActionCode as set.
             get
@@ -621,7 +621,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _oversupplyQuantity = value;
-                _oversupplyQuantitySet = true;
+                _oversupplyQuantitySet = value != null;
             }
             // Reading marks OversupplyQuantity as set.
             get
@@ -720,7 +720,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _timingComplaintCode = value;
-                _timingComplaintCodeSet = true;
+                _timingComplaintCodeSet = value != null;
             }
             // Reading marks TimingComplaintCode as set.
             get
@@ -770,7 +770,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _timingComplaint = value;
-                _timingComplaintSet = true;
+                _timingComplaintSet = value != null;
             }
             // Reading marks TimingComplaint as set.
             get
@@ -820,7 +820,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _orderLineReference = value;
-                _orderLineReferenceSet = true;
+                _orderLineReferenceSet = value != null;
             }
             // Reading marks OrderLineReference as set and creates an empty reference if none is
             // held.

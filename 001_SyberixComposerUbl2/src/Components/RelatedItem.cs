@@ -62,7 +62,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
             // Reading ID marks it as set, and an empty Identifier is created if none is held.
             get
@@ -111,7 +111,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _quantity = value;
-                _quantitySet = true;
+                _quantitySet = value != null;
             }
             // Reading Quantity marks it as set, so it is emitted.
             get

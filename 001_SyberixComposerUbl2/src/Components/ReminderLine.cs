@@ -71,7 +71,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -106,7 +106,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _note = value;
-                _noteSet = true;
+                _noteSet = value != null;
             }
         }
 
@@ -137,7 +137,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -196,7 +196,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _debitLineAmount = value;
-                _debitLineAmountSet = true;
+                _debitLineAmountSet = value != null;
             }
         }
 
@@ -227,7 +227,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _creditLineAmount = value;
-                _creditLineAmountSet = true;
+                _creditLineAmountSet = value != null;
             }
         }
 
@@ -258,7 +258,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
 
@@ -289,7 +289,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
 
@@ -413,7 +413,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _exchangeRate = value;
-                _exchangeRateSet = true;
+                _exchangeRateSet = value != null;
             }
         }
 

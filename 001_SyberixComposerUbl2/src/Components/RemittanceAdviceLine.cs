@@ -91,7 +91,7 @@ namespace Syberix.Composer.Ubl2.Components
                 // The caller's instance is stored as given, without a copy, so later changes to
                 // that object show up in this line.
                 this._id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
 
@@ -139,7 +139,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._note = value;
-                this._noteSet = true;
+                this._noteSet = value != null;
             }
         }
 
@@ -182,7 +182,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._uuid = value;
-                this._uuidSet = true;
+                this._uuidSet = value != null;
             }
         }
 
@@ -226,7 +226,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._debitLineAmount = value;
-                this._debitLineAmountSet = true;
+                this._debitLineAmountSet = value != null;
             }
         }
 
@@ -270,7 +270,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._creditLineAmount = value;
-                this._creditLineAmountSet = true;
+                this._creditLineAmountSet = value != null;
             }
         }
 
@@ -314,7 +314,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._balanceAmount = value;
-                this._balanceAmountSet = true;
+                this._balanceAmountSet = value != null;
             }
         }
 
@@ -357,7 +357,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._accountingSupplierParty = value;
-                this._accountingSupplierPartySet = true;
+                this._accountingSupplierPartySet = value != null;
             }
         }
 
@@ -401,7 +401,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._accountingCustomerParty = value;
-                this._accountingCustomerPartySet = true;
+                this._accountingCustomerPartySet = value != null;
             }
         }
 
@@ -445,7 +445,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._buyerCustomerParty = value;
-                this._buyerCustomerPartySet = true;
+                this._buyerCustomerPartySet = value != null;
             }
         }
 
@@ -489,7 +489,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._sellerSupplierParty = value;
-                this._sellerSupplierPartySet = true;
+                this._sellerSupplierPartySet = value != null;
             }
         }
 
@@ -533,7 +533,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._originatorCustomerParty = value;
-                this._originatorCustomerPartySet = true;
+                this._originatorCustomerPartySet = value != null;
             }
         }
 
@@ -576,7 +576,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._payeeParty = value;
-                this._payeePartySet = true;
+                this._payeePartySet = value != null;
             }
         }
 
@@ -831,7 +831,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 this._exchangeRate = value;
-                this._exchangeRateSet = true;
+                this._exchangeRateSet = value != null;
             }
         }
 

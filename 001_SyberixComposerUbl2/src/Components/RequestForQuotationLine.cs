@@ -34,7 +34,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet { get { return _idSet; } }
@@ -63,7 +63,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         public bool UUIDSet { get { return _uuidSet; } }
@@ -88,7 +88,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _note = value;
-                _noteSet = true;
+                _noteSet = value != null;
             }
         }
         public bool NoteSet { get { return _noteSet; } }
@@ -153,7 +153,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _lineItem = value;
-                _lineItemSet = true;
+                _lineItemSet = value != null;
             }
         }
         public bool LineItemSet { get { return _lineItemSet; } }

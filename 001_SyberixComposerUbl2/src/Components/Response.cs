@@ -33,7 +33,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _referenceID = value;
-                _referenceIDSet = true;
+                _referenceIDSet = value != null;
             }
         }
         public bool ReferenceIDSet { get { return _referenceIDSet; } }
@@ -58,7 +58,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _responseCode = value;
-                _responseCodeSet = true;
+                _responseCodeSet = value != null;
             }
         }
         public bool ResponseCodeSet { get { return _responseCodeSet; } }

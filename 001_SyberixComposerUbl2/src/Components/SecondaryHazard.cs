@@ -31,7 +31,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet { get { return _idSet; } }
@@ -62,7 +62,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _placardNotation = value;
-                _placardNotationSet = true;
+                _placardNotationSet = value != null;
             }
         }
         public bool PlacardNotationSet { get { return _placardNotationSet; } }
@@ -87,7 +87,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _placardEndorsement = value;
-                _placardEndorsementSet = true;
+                _placardEndorsementSet = value != null;
             }
         }
         public bool PlacardEndorsementSet { get { return _placardEndorsementSet; } }
@@ -112,7 +112,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _emergencyProceduresCode = value;
-                _emergencyProceduresCodeSet = true;
+                _emergencyProceduresCodeSet = value != null;
             }
         }
         public bool EmergencyProceduresCodeSet { get { return _emergencyProceduresCodeSet; } }
@@ -137,7 +137,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _extension = value;
-                _extensionSet = true;
+                _extensionSet = value != null;
             }
         }
         public bool ExtensionSet { get { return _extensionSet; } }

@@ -37,7 +37,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -70,7 +70,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _shippingPriorityLevelCode = value;
-                _shippingPriorityLevelCodeSet = true;
+                _shippingPriorityLevelCodeSet = value != null;
             }
         }
         public bool ShippingPriorityLevelCodeSet
@@ -99,7 +99,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _handlingCode = value;
-                _handlingCodeSet = true;
+                _handlingCodeSet = value != null;
             }
         }
         public bool HandlingCodeSet
@@ -128,7 +128,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _handlingInstructions = value;
-                _handlingInstructionsSet = true;
+                _handlingInstructionsSet = value != null;
             }
         }
         public bool HandlingInstructionsSet
@@ -157,7 +157,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _information = value;
-                _informationSet = true;
+                _informationSet = value != null;
             }
         }
         public bool InformationSet
@@ -452,7 +452,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _totalGoodsItemQuantity = value;
-                _totalGoodsItemQuantitySet = true;
+                _totalGoodsItemQuantitySet = value != null;
             }
         }
         public bool TotalGoodsItemQuantitySet
@@ -485,7 +485,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _totTranspHandlUnitQty = value;
-                _totTranspHandlUnitQtySet = true;
+                _totTranspHandlUnitQtySet = value != null;
             }
         }
         public bool TotTranspHandlUnitQtySet
@@ -514,7 +514,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _insuranceValueAmount = value;
-                _insuranceValueAmountSet = true;
+                _insuranceValueAmountSet = value != null;
             }
         }
         public bool InsuranceValueAmountSet
@@ -543,7 +543,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _declaredCustomsValueAmount = value;
-                _declaredCustomsValueAmountSet = true;
+                _declaredCustomsValueAmountSet = value != null;
             }
         }
         public bool DeclaredCustomsValueAmountSet
@@ -572,7 +572,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _declaredForCarriageValueAmount = value;
-                _declaredForCarriageValueAmountSet = true;
+                _declaredForCarriageValueAmountSet = value != null;
             }
         }
         public bool DeclaredForCarriageValueAmountSet
@@ -601,7 +601,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _declaredStatisticsValueAmount = value;
-                _declaredStatisticsValueAmountSet = true;
+                _declaredStatisticsValueAmountSet = value != null;
             }
         }
         public bool DeclaredStatisticsValueAmountSet
@@ -630,7 +630,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _freeOnBoardValueAmount = value;
-                _freeOnBoardValueAmountSet = true;
+                _freeOnBoardValueAmountSet = value != null;
             }
         }
         public bool FreeOnBoardValueAmountSet
@@ -779,7 +779,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _consignment = value;
-                _consignmentSet = true;
+                _consignmentSet = value != null;
             }
         }
         public bool ConsignmentSet
@@ -884,7 +884,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _delivery = value;
-                _deliverySet = true;
+                _deliverySet = value != null;
             }
         }
         public bool DeliverySet
@@ -948,7 +948,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _originAddress = value;
-                _originAddressSet = true;
+                _originAddressSet = value != null;
             }
         }
         public bool OriginAddressSet
@@ -977,7 +977,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _firstArrivalPortLocation = value;
-                _firstArrivalPortLocationSet = true;
+                _firstArrivalPortLocationSet = value != null;
             }
         }
         public bool FirstArrivalPortLocationSet
@@ -1006,7 +1006,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _lastExitPortLocation = value;
-                _lastExitPortLocationSet = true;
+                _lastExitPortLocationSet = value != null;
             }
         }
         public bool LastExitPortLocationSet
@@ -1035,7 +1035,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _exportCountry = value;
-                _exportCountrySet = true;
+                _exportCountrySet = value != null;
             }
         }
         public bool ExportCountrySet

@@ -63,7 +63,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_transportModeCode = value;
-				_transportModeCodeSet = true;
+				_transportModeCodeSet = value != null;
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_transportMeansTypeCode = value;
-				_transportMeansTypeCodeSet = true;
+				_transportMeansTypeCodeSet = value != null;
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_transitDirectionCode = value;
-				_transitDirectionCodeSet = true;
+				_transitDirectionCodeSet = value != null;
 			}
 		}
 
@@ -261,7 +261,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_transitPeriod = value;
-				_transitPeriodSet = true;
+				_transitPeriodSet = value != null;
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_transportMeans = value;
-				_transportMeansSet = true;
+				_transportMeansSet = value != null;
 			}
 		}
 
@@ -382,7 +382,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_loadingPortLocation = value;
-				_loadingPortLocationSet = true;
+				_loadingPortLocationSet = value != null;
 			}
 		}
 
@@ -413,7 +413,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_unloadingPortLocation = value;
-				_unloadingPortLocationSet = true;
+				_unloadingPortLocationSet = value != null;
 			}
 		}
 
@@ -444,7 +444,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_transshipPortLocation = value;
-				_transshipPortLocationSet = true;
+				_transshipPortLocationSet = value != null;
 			}
 		}
 

@@ -54,7 +54,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_note = value;
-				_noteSet = true;
+				_noteSet = value != null;
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_validatorID = value;
-				_validatorIDSet = true;
+				_validatorIDSet = value != null;
 			}
 		}
 
@@ -216,7 +216,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_canonicalizationMethod = value;
-				_canonicalizationMethodSet = true;
+				_canonicalizationMethodSet = value != null;
 			}
 		}
 
@@ -248,7 +248,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_signatureMethod = value;
-				_signatureMethodSet = true;
+				_signatureMethodSet = value != null;
 			}
 		}
 
@@ -280,7 +280,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_signatoryParty = value;
-				_signatoryPartySet = true;
+				_signatoryPartySet = value != null;
 			}
 		}
 
@@ -312,7 +312,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_digitalSignatureAttachment = value;
-				_digitalSignatureAttachmentSet = true;
+				_digitalSignatureAttachmentSet = value != null;
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_originalDocumentRef = value;
-				_originalDocumentRefSet = true;
+				_originalDocumentRefSet = value != null;
 			}
 		}
 

@@ -80,7 +80,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -115,7 +115,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _note = value;
-                _noteSet = true;
+                _noteSet = value != null;
             }
         }
 
@@ -146,7 +146,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -213,7 +213,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _debitLineAmount = value;
-                _debitLineAmountSet = true;
+                _debitLineAmountSet = value != null;
             }
         }
 
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _creditLineAmount = value;
-                _creditLineAmountSet = true;
+                _creditLineAmountSet = value != null;
             }
         }
 
@@ -278,7 +278,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _balanceAmount = value;
-                _balanceAmountSet = true;
+                _balanceAmountSet = value != null;
             }
         }
 
@@ -312,7 +312,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _paymentMeans = value;
-                _paymentMeansSet = true;
+                _paymentMeansSet = value != null;
             }
         }
 
@@ -404,7 +404,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
 
@@ -435,7 +435,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -466,7 +466,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _originatorCustomerParty = value;
-                _originatorCustomerPartySet = true;
+                _originatorCustomerPartySet = value != null;
             }
         }
 
@@ -497,7 +497,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _accountingCustomerParty = value;
-                _accountingCustomerPartySet = true;
+                _accountingCustomerPartySet = value != null;
             }
         }
 
@@ -528,7 +528,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _accountingSupplierParty = value;
-                _accountingSupplierPartySet = true;
+                _accountingSupplierPartySet = value != null;
             }
         }
 
@@ -562,7 +562,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _payeeParty = value;
-                _payeePartySet = true;
+                _payeePartySet = value != null;
             }
         }
 
@@ -722,7 +722,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _exchangeRate = value;
-                _exchangeRateSet = true;
+                _exchangeRateSet = value != null;
             }
         }
 

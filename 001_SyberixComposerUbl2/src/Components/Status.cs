@@ -64,7 +64,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_conditionCode = value;
-				_conditionCodeSet = true;
+				_conditionCodeSet = value != null;
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_description = value;
-				_descriptionSet = true;
+				_descriptionSet = value != null;
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_statusReasonCode = value;
-				_statusReasonCodeSet = true;
+				_statusReasonCodeSet = value != null;
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_statusReason = value;
-				_statusReasonSet = true;
+				_statusReasonSet = value != null;
 			}
 		}
 
@@ -262,7 +262,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_sequenceID = value;
-				_sequenceIDSet = true;
+				_sequenceIDSet = value != null;
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_text = value;
-				_textSet = true;
+				_textSet = value != null;
 			}
 		}
 

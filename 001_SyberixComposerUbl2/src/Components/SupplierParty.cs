@@ -56,7 +56,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_customerAssignedAccountID = value;
-				_customerAssignedAccountIDSet = true;
+				_customerAssignedAccountIDSet = value != null;
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_dataSendingCapability = value;
-				_dataSendingCapabilitySet = true;
+				_dataSendingCapabilitySet = value != null;
 			}
 		}
 
@@ -172,7 +172,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_party = value;
-				_partySet = true;
+				_partySet = value != null;
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_despatchContact = value;
-				_despatchContactSet = true;
+				_despatchContactSet = value != null;
 			}
 		}
 
@@ -239,7 +239,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_accountingContact = value;
-				_accountingContactSet = true;
+				_accountingContactSet = value != null;
 			}
 		}
 
@@ -271,7 +271,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_sellerContact = value;
-				_sellerContactSet = true;
+				_sellerContactSet = value != null;
 			}
 		}
 

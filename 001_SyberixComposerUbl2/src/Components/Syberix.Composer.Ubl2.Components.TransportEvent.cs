@@ -44,7 +44,7 @@ namespace Syberix.Composer.Ubl2.Components
             // through the getter without assigning it. Even a plain read makes SetInnerClass write
             // an empty identifier.
             get { if (_identificationID == null) { _identificationID = new Identifier(); } _identificationIDSet = true; return _identificationID; }
-            set { _identificationID = value; _identificationIDSet = true; }
+            set { _identificationID = value; _identificationIDSet = value != null; }
         }
         /// <summary>
         /// Checks if IdentificationID has been set
@@ -117,7 +117,7 @@ namespace Syberix.Composer.Ubl2.Components
         public ICode TransportEventTypeCode
         {
             get { if (_transportEventTypeCode == null) { _transportEventTypeCode = new Code(); } _transportEventTypeCodeSet = true; return _transportEventTypeCode; }
-            set { _transportEventTypeCode = value; _transportEventTypeCodeSet = true; }
+            set { _transportEventTypeCode = value; _transportEventTypeCodeSet = value != null; }
         }
         /// <summary>
         /// Checks if TransportEventTypeCode has been set
@@ -140,7 +140,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IText Description
         {
             get { if (_description == null) { _description = new Text(); } _descriptionSet = true; return _description; }
-            set { _description = value; _descriptionSet = true; }
+            set { _description = value; _descriptionSet = value != null; }
         }
         /// <summary>
         /// Checks if Description has been set
@@ -186,7 +186,7 @@ namespace Syberix.Composer.Ubl2.Components
         public IShipment ReportedShipment
         {
             get { if (_reportedShipment == null) { _reportedShipment = new Shipment(); } _reportedShipmentSet = true; return _reportedShipment; }
-            set { _reportedShipment = value; _reportedShipmentSet = true; }
+            set { _reportedShipment = value; _reportedShipmentSet = value != null; }
         }
         /// <summary>
         /// Checks if ReportedShipment has been set

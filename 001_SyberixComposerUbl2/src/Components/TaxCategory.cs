@@ -47,7 +47,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// ID
 		/// </summary>
-		public IIdentifier ID { get { if (_id == null) { _id = new Identifier(); } _idSet = true; return _id; } set { _id = value; _idSet = true; } }
+		public IIdentifier ID { get { if (_id == null) { _id = new Identifier(); } _idSet = true; return _id; } set { _id = value; _idSet = value != null; } }
 
 		/// <summary>
 		/// ID is set
@@ -62,7 +62,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Name
 		/// </summary>
-		public IName Name { get { if (_name == null) { _name = new Name(); } _nameSet = true; return _name; } set { _name = value; _nameSet = true; } }
+		public IName Name { get { if (_name == null) { _name = new Name(); } _nameSet = true; return _name; } set { _name = value; _nameSet = value != null; } }
 
 		/// <summary>
 		/// Determines whether Name is set or not
@@ -122,7 +122,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Per unit amount
 		/// </summary>
-		public IAmount PerUnitAmount { get { if (_perUnitAmount == null) { _perUnitAmount = new Amount(); } _perUnitAmountSet = true; return _perUnitAmount; } set { _perUnitAmount = value; _perUnitAmountSet = true; } }
+		public IAmount PerUnitAmount { get { if (_perUnitAmount == null) { _perUnitAmount = new Amount(); } _perUnitAmountSet = true; return _perUnitAmount; } set { _perUnitAmount = value; _perUnitAmountSet = value != null; } }
 
 		/// <summary>
 		/// Determines whether PerUnitAmount is set or not
@@ -137,7 +137,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Tax exemption reason code
 		/// </summary>
-		public ICode TaxExemptionReasonCode { get { if (_taxExemptionReasonCode == null) { _taxExemptionReasonCode = new Code(); } _taxExemptionReasonCodeSet = true; return _taxExemptionReasonCode; } set { _taxExemptionReasonCode = value; _taxExemptionReasonCodeSet = true; } }
+		public ICode TaxExemptionReasonCode { get { if (_taxExemptionReasonCode == null) { _taxExemptionReasonCode = new Code(); } _taxExemptionReasonCodeSet = true; return _taxExemptionReasonCode; } set { _taxExemptionReasonCode = value; _taxExemptionReasonCodeSet = value != null; } }
 
 		/// <summary>
 		/// Determines whether TaxExemptionReasonCode is set or not
@@ -152,7 +152,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Tax exemption reason
 		/// </summary>
-		public IText TaxExemptionReason { get { if (_taxExemptionReason == null) { _taxExemptionReason = new Text(); } _taxExemptionReasonSet = true; return _taxExemptionReason; } set { _taxExemptionReason = value; _taxExemptionReasonSet = true; } }
+		public IText TaxExemptionReason { get { if (_taxExemptionReason == null) { _taxExemptionReason = new Text(); } _taxExemptionReasonSet = true; return _taxExemptionReason; } set { _taxExemptionReason = value; _taxExemptionReasonSet = value != null; } }
 
 		/// <summary>
 		/// Determines whether TaxExemptionReason is set or not
@@ -167,7 +167,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Tier range
 		/// </summary>
-		public IText TierRange { get { if (_tierRange == null) { _tierRange = new Text(); } _tierRangeSet = true; return _tierRange; } set { _tierRange = value; _tierRangeSet = true; } }
+		public IText TierRange { get { if (_tierRange == null) { _tierRange = new Text(); } _tierRangeSet = true; return _tierRange; } set { _tierRange = value; _tierRangeSet = value != null; } }
 
 		/// <summary>
 		/// Determines whether TierRange is set or not
@@ -197,7 +197,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Tax scheme
 		/// </summary>
-		public ITaxScheme TaxScheme { get { if (_taxScheme == null) { _taxScheme = new TaxScheme(); } _taxSchemeSet = true; return _taxScheme; } set { _taxScheme = value; _taxSchemeSet = true; } }
+		public ITaxScheme TaxScheme { get { if (_taxScheme == null) { _taxScheme = new TaxScheme(); } _taxSchemeSet = true; return _taxScheme; } set { _taxScheme = value; _taxSchemeSet = value != null; } }
 
 		/// <summary>
 		/// Determines whether TaxScheme is set or not

@@ -30,7 +30,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// ID
 		/// </summary>
-		public IIdentifier ID { get { if (_id == null) { _id = new Identifier(); } _idSet = true; return _id; } set { _id = value; _idSet = true; } }
+		public IIdentifier ID { get { if (_id == null) { _id = new Identifier(); } _idSet = true; return _id; } set { _id = value; _idSet = value != null; } }
 
 		/// <summary>
 		/// ID is set
@@ -45,7 +45,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Name
 		/// </summary>
-		public IName Name { get { if (_name == null) { _name = new Name(); } _nameSet = true; return _name; } set { _name = value; _nameSet = true; } }
+		public IName Name { get { if (_name == null) { _name = new Name(); } _nameSet = true; return _name; } set { _name = value; _nameSet = value != null; } }
 
 		/// <summary>
 		/// Determines whether Name is set or not
@@ -60,7 +60,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Tax type code
 		/// </summary>
-		public ICode TaxTypeCode { get { if (_taxTypeCode == null) { _taxTypeCode = new Code(); } _taxTypeCodeSet = true; return _taxTypeCode; } set { _taxTypeCode = value; _taxTypeCodeSet = true; } }
+		public ICode TaxTypeCode { get { if (_taxTypeCode == null) { _taxTypeCode = new Code(); } _taxTypeCodeSet = true; return _taxTypeCode; } set { _taxTypeCode = value; _taxTypeCodeSet = value != null; } }
 
 		/// <summary>
 		/// Determines whether TaxTypeCode is set or not
@@ -75,7 +75,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Currency code
 		/// </summary>
-		public ICurrencyCode CurrencyCode { get { if (_currencyCode == null) { _currencyCode = new CurrencyCode(); } _currencyCodeSet = true; return _currencyCode; } set { _currencyCode = value; _currencyCodeSet = true; } }
+		public ICurrencyCode CurrencyCode { get { if (_currencyCode == null) { _currencyCode = new CurrencyCode(); } _currencyCodeSet = true; return _currencyCode; } set { _currencyCode = value; _currencyCodeSet = value != null; } }
 
 		/// <summary>
 		/// Determines whether CurrencyCode is set or not

@@ -78,7 +78,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// 
 		/// Taxable amount.
 		/// </summary>
-		public IAmount TaxableAmount{get{ if(_taxableAmount == null) _taxableAmount = new Amount(); _taxableAmountSet = true; return _taxableAmount;}set{ _taxableAmount = value; _taxableAmountSet = true;}}
+		public IAmount TaxableAmount{get{ if(_taxableAmount == null) _taxableAmount = new Amount(); _taxableAmountSet = true; return _taxableAmount;}set{ _taxableAmount = value; _taxableAmountSet = value != null;}}
 
 		public bool TaxableAmountSet{get{ return _taxableAmountSet;}}
 
@@ -96,7 +96,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// 
 		/// Tax amount.
 		/// </summary>
-		public IAmount TaxAmount{get{ if(_taxAmount == null) _taxAmount = new Amount(); _taxAmountSet = true; return _taxAmount;}set{ _taxAmount = value; _taxAmountSet = true;}}
+		public IAmount TaxAmount{get{ if(_taxAmount == null) _taxAmount = new Amount(); _taxAmountSet = true; return _taxAmount;}set{ _taxAmount = value; _taxAmountSet = value != null;}}
 
 		public bool TaxAmountSet{get{ return _taxAmountSet;}}
 
@@ -120,7 +120,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Motsvarar innehållet i elementet cac:TransactionCurrencyTaxAmount. Tax amount in transaction currency. Beskrivning ännu ej specificerad.
 		/// </summary>
-		public IAmount TransactionCurrencyTaxAmount{get{ if(_transactionCurrencyTaxAmount == null) _transactionCurrencyTaxAmount = new Amount(); _transactionCurrencyTaxAmountSet = true; return _transactionCurrencyTaxAmount;}set{ _transactionCurrencyTaxAmount = value; _transactionCurrencyTaxAmountSet = true;}}
+		public IAmount TransactionCurrencyTaxAmount{get{ if(_transactionCurrencyTaxAmount == null) _transactionCurrencyTaxAmount = new Amount(); _transactionCurrencyTaxAmountSet = true; return _transactionCurrencyTaxAmount;}set{ _transactionCurrencyTaxAmount = value; _transactionCurrencyTaxAmountSet = value != null;}}
 
 		public bool TransactionCurrencyTaxAmountSet{get{ return _transactionCurrencyTaxAmountSet;}}
 
@@ -168,7 +168,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Motsvarar innehållet i elementet cac:PerUnitAmount. Beskrivning ännu ej specificerad.
 		/// </summary>
-		public IAmount PerUnitAmount{get{ if(_perUnitAmount == null) _perUnitAmount = new Amount(); _perUnitAmountSet = true; return _perUnitAmount;}set{ _perUnitAmount = value; _perUnitAmountSet = true;}}
+		public IAmount PerUnitAmount{get{ if(_perUnitAmount == null) _perUnitAmount = new Amount(); _perUnitAmountSet = true; return _perUnitAmount;}set{ _perUnitAmount = value; _perUnitAmountSet = value != null;}}
 
 		public bool PerUnitAmountSet{get{ return _perUnitAmountSet;}}
 
@@ -180,7 +180,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Motsvarar innehållet i elementet cbc:TierRange. Tax tier range.Beskrivning ännu ej specificerad.
 		/// </summary>
-		public IText TierRange{get{ if(_tierRange == null) _tierRange = new Text(); _tierRangeSet = true; return _tierRange;}set{ _tierRange = value; _tierRangeSet = true;}}
+		public IText TierRange{get{ if(_tierRange == null) _tierRange = new Text(); _tierRangeSet = true; return _tierRange;}set{ _tierRange = value; _tierRangeSet = value != null;}}
 
 		public bool TierRangeSet{get{ return _tierRangeSet;}}
 
@@ -204,7 +204,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Motsvarar innehållet i elementet cac:TaxCategory. Tax category.Beskrivning ännu ej specificerad.
 		/// </summary>
-		public ITaxCategory TaxCategory{get{ if(_taxCategory == null) _taxCategory = new TaxCategory(); _taxCategorySet = true; return _taxCategory;}set{ _taxCategory = value; _taxCategorySet = true;}}
+		public ITaxCategory TaxCategory{get{ if(_taxCategory == null) _taxCategory = new TaxCategory(); _taxCategorySet = true; return _taxCategory;}set{ _taxCategory = value; _taxCategorySet = value != null;}}
 
 		public bool TaxCategorySet{get{ return _taxCategorySet;}}
 

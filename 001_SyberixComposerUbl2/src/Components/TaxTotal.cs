@@ -51,7 +51,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// 
 		/// Total tax amount.
 		/// </summary>
-		public IAmount TaxAmount{get{ if(_taxAmount == null) _taxAmount = new Amount(); _taxAmountSet = true; return _taxAmount;}set{ _taxAmount = value; _taxAmountSet = true;}}
+		public IAmount TaxAmount{get{ if(_taxAmount == null) _taxAmount = new Amount(); _taxAmountSet = true; return _taxAmount;}set{ _taxAmount = value; _taxAmountSet = value != null;}}
 
 		public bool TaxAmountSet{get{ return _taxAmountSet;}}
 
@@ -63,7 +63,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// <summary>
 		/// Motsvarar innehållet i elementet cbc:RoundingAmount. Rounding amount. Beskrivning ännu ej specificerad.
 		/// </summary>
-		public IAmount RoundingAmount{get{ if(_roundingAmount == null) _roundingAmount = new Amount(); _roundingAmountSet = true; return _roundingAmount;}set{ _roundingAmount = value; _roundingAmountSet = true;}}
+		public IAmount RoundingAmount{get{ if(_roundingAmount == null) _roundingAmount = new Amount(); _roundingAmountSet = true; return _roundingAmount;}set{ _roundingAmount = value; _roundingAmountSet = value != null;}}
 
 		public bool RoundingAmountSet{get{ return _roundingAmountSet;}}
 

@@ -47,7 +47,7 @@ namespace Syberix.Composer.Ubl2.Components
 		/// 
 		/// Attribute identifier.
 		/// </summary>
-		public IIdentifier AttributeID{get{ if(_attributeID == null) _attributeID = new Identifier(); _attributeIDSet = true; return _attributeID;}set{ _attributeID = value; _attributeIDSet = true;}}
+		public IIdentifier AttributeID{get{ if(_attributeID == null) _attributeID = new Identifier(); _attributeIDSet = true; return _attributeID;}set{ _attributeID = value; _attributeIDSet = value != null;}}
 
 		public bool AttributeIDSet{get{ return _attributeIDSet;}}
 

@@ -116,7 +116,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_reference = value;
-				_referenceSet = true;
+				_referenceSet = value != null;
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_applicableAddress = value;
-				_applicableAddressSet = true;
+				_applicableAddressSet = value != null;
 			}
 		}
 

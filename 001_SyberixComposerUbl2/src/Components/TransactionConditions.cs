@@ -55,7 +55,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_actionCode = value;
-				_actionCodeSet = true;
+				_actionCodeSet = value != null;
 			}
 		}
 

@@ -75,7 +75,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_transportEquipmentTypeCode = value;
-				_transportEquipmentTypeCodeSet = true;
+				_transportEquipmentTypeCodeSet = value != null;
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_providerTypeCode = value;
-				_providerTypeCodeSet = true;
+				_providerTypeCodeSet = value != null;
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_ownerTypeCode = value;
-				_ownerTypeCodeSet = true;
+				_ownerTypeCodeSet = value != null;
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_sizeTypeCode = value;
-				_sizeTypeCodeSet = true;
+				_sizeTypeCodeSet = value != null;
 			}
 		}
 
@@ -290,7 +290,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_dispositionCode = value;
-				_dispositionCodeSet = true;
+				_dispositionCodeSet = value != null;
 			}
 		}
 
@@ -333,7 +333,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_fullnessIndicationCode = value;
-				_fullnessIndicationCodeSet = true;
+				_fullnessIndicationCodeSet = value != null;
 			}
 		}
 
@@ -414,7 +414,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_information = value;
-				_informationSet = true;
+				_informationSet = value != null;
 			}
 		}
 
@@ -656,7 +656,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_minimumTemperature = value;
-				_minimumTemperatureSet = true;
+				_minimumTemperatureSet = value != null;
 			}
 		}
 
@@ -699,7 +699,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_maximumTemperature = value;
-				_maximumTemperatureSet = true;
+				_maximumTemperatureSet = value != null;
 			}
 		}
 
@@ -742,7 +742,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_providerParty = value;
-				_providerPartySet = true;
+				_providerPartySet = value != null;
 			}
 		}
 
@@ -785,7 +785,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_loadingProofParty = value;
-				_loadingProofPartySet = true;
+				_loadingProofPartySet = value != null;
 			}
 		}
 
@@ -828,7 +828,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_loadingLocation = value;
-				_loadingLocationSet = true;
+				_loadingLocationSet = value != null;
 			}
 		}
 
@@ -1172,7 +1172,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -1215,7 +1215,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_sealIssuerTypeCode = value;
-				_sealIssuerTypeCodeSet = true;
+				_sealIssuerTypeCodeSet = value != null;
 			}
 		}
 
@@ -1258,7 +1258,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_condition = value;
-				_conditionSet = true;
+				_conditionSet = value != null;
 			}
 		}
 
@@ -1301,7 +1301,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_sealStatusCode = value;
-				_sealStatusCodeSet = true;
+				_sealStatusCodeSet = value != null;
 			}
 		}
 
@@ -1344,7 +1344,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_sealingPartyType = value;
-				_sealingPartyTypeSet = true;
+				_sealingPartyTypeSet = value != null;
 			}
 		}
 

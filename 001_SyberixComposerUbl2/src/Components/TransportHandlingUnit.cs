@@ -124,7 +124,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {  
                 _id = value; 
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -177,7 +177,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {  
                 _transportHandlingUnitTypeCode = value; 
-                _transportHandlingUnitTypeCodeSet = true;
+                _transportHandlingUnitTypeCodeSet = value != null;
             }
         }
 
@@ -226,7 +226,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {  
                 _handlingCode = value; 
-                _handlingCodeSet = true;
+                _handlingCodeSet = value != null;
             }
         }
 
@@ -275,7 +275,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {  
                 _handlingInstructions = value; 
-                _handlingInstructionsSet = true;
+                _handlingInstructionsSet = value != null;
             }
         }
 
@@ -374,7 +374,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {  
                 _totalGoodsItemQuantity = value; 
-                _totalGoodsItemQuantitySet = true;
+                _totalGoodsItemQuantitySet = value != null;
             }
         }
 
@@ -423,7 +423,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {  
                 _totalPackageQuantity = value; 
-                _totalPackageQuantitySet = true;
+                _totalPackageQuantitySet = value != null;
             }
         }
 
@@ -955,7 +955,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {  
                 _minimumTemperature = value; 
-                _minimumTemperatureSet = true;
+                _minimumTemperatureSet = value != null;
             }
         }
 
@@ -1004,7 +1004,7 @@ namespace Syberix.Composer.Ubl2.Components
             set 
             {  
                 _maximumTemperature = value; 
-                _maximumTemperatureSet = true;
+                _maximumTemperatureSet = value != null;
             }
         }
 

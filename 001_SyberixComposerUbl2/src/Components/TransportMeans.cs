@@ -53,7 +53,7 @@ namespace Syberix.Composer.Ubl2.Components
             // reading JourneyID causes it to be serialized; use JourneyIDSet to test presence
             // without side effects.
             get { if (_journeyID == null) _journeyID = new Identifier(); _journeyIDSet = true; return _journeyID; }
-            set { _journeyID = value; _journeyIDSet = true; }
+            set { _journeyID = value; _journeyIDSet = value != null; }
         }
         public bool JourneyIDSet { get { return _journeyIDSet; } }
         /// <summary>
@@ -69,7 +69,7 @@ namespace Syberix.Composer.Ubl2.Components
         {
             // Same lazy-create rule as JourneyID: any read marks the value set.
             get { if (_registrnNationalityID == null) _registrnNationalityID = new Identifier(); _registrnNationalityIDSet = true; return _registrnNationalityID; }
-            set { _registrnNationalityID = value; _registrnNationalityIDSet = true; }
+            set { _registrnNationalityID = value; _registrnNationalityIDSet = value != null; }
         }
         public bool RegistrnNationalityIDSet { get { return _registrnNationalityIDSet; } }
         public void ResetRegistrnNationalityID() {  _registrnNationalityIDSet = false;  }
@@ -105,7 +105,7 @@ namespace Syberix.Composer.Ubl2.Components
         {
             // Reading DirectionCode marks it set even when nothing is assigned to it.
             get { if (_directionCode == null) _directionCode = new Code(); _directionCodeSet = true; return _directionCode; }
-            set { _directionCode = value; _directionCodeSet = true; }
+            set { _directionCode = value; _directionCodeSet = value != null; }
         }
         public bool DirectionCodeSet { get { return _directionCodeSet; } }
         public void ResetDirectionCode() { _directionCodeSet = false; }
@@ -118,7 +118,7 @@ namespace Syberix.Composer.Ubl2.Components
             // Reading StowageLocationID marks it set and later creates the stowage identifier on
             // output.
             get { if (_stowageLocationID == null) _stowageLocationID = new Identifier(); _stowageLocationIDSet = true; return _stowageLocationID; }
-            set { _stowageLocationID = value; _stowageLocationIDSet = true; }
+            set { _stowageLocationID = value; _stowageLocationIDSet = value != null; }
         }
         public bool StowageLocationIDSet { get { return _stowageLocationIDSet; } }
         public void ResetStowageLocationID() {  _stowageLocationIDSet = false;  }
@@ -169,7 +169,7 @@ namespace Syberix.Composer.Ubl2.Components
             // Any read of AirTransportAircraftID marks it set, so the air transport identifier is
             // emitted.
             get { if (_airTransportAircraftID == null) _airTransportAircraftID = new Identifier(); _airTransportAircraftIDSet = true; return _airTransportAircraftID; }
-            set { _airTransportAircraftID = value; _airTransportAircraftIDSet = true; }
+            set { _airTransportAircraftID = value; _airTransportAircraftIDSet = value != null; }
         }
         public bool AirTransportAircraftIDSet { get { return _airTransportAircraftIDSet; } }
         public void ResetAirTransportAircraftID() {  _airTransportAircraftIDSet = false;  }
@@ -182,7 +182,7 @@ namespace Syberix.Composer.Ubl2.Components
             // Any read of RoadTransportLicensePlateID marks it set, so the plate identifier is
             // emitted.
             get { if (_roadTransportLicensePlateID == null) _roadTransportLicensePlateID = new Identifier(); _roadTransportLicensePlateIDSet = true; return _roadTransportLicensePlateID; }
-            set { _roadTransportLicensePlateID = value; _roadTransportLicensePlateIDSet = true; }
+            set { _roadTransportLicensePlateID = value; _roadTransportLicensePlateIDSet = value != null; }
         }
         public bool RoadTransportLicensePlateIDSet { get { return _roadTransportLicensePlateIDSet; } }
         public void ResetRoadTransportLicensePlateID() {  _roadTransportLicensePlateIDSet = false;  }
@@ -194,7 +194,7 @@ namespace Syberix.Composer.Ubl2.Components
         {
             // Any read of RailTransportTrainID marks it set.
             get { if (_railTransportTrainID == null) _railTransportTrainID = new Identifier(); _railTransportTrainIDSet = true; return _railTransportTrainID; }
-            set { _railTransportTrainID = value; _railTransportTrainIDSet = true; }
+            set { _railTransportTrainID = value; _railTransportTrainIDSet = value != null; }
         }
         public bool RailTransportTrainIDSet { get { return _railTransportTrainIDSet; } }
         public void ResetRailTransportTrainID() {  _railTransportTrainIDSet = false;  }
@@ -206,7 +206,7 @@ namespace Syberix.Composer.Ubl2.Components
         {
             // Any read of RailTransportRailCarID marks it set.
             get { if (_railTransportRailCarID == null) _railTransportRailCarID = new Identifier(); _railTransportRailCarIDSet = true; return _railTransportRailCarID; }
-            set { _railTransportRailCarID = value; _railTransportRailCarIDSet = true; }
+            set { _railTransportRailCarID = value; _railTransportRailCarIDSet = value != null; }
         }
         public bool RailTransportRailCarIDSet { get { return _railTransportRailCarIDSet; } }
         public void ResetRailTransportRailCarID() {  _railTransportRailCarIDSet = false;  }
@@ -218,7 +218,7 @@ namespace Syberix.Composer.Ubl2.Components
         {
             // Any read of MaritimeTransportVesselID marks it set.
             get { if (_maritimeTransportVesselID == null) _maritimeTransportVesselID = new Identifier(); _maritimeTransportVesselIDSet = true; return _maritimeTransportVesselID; }
-            set { _maritimeTransportVesselID = value; _maritimeTransportVesselIDSet = true; }
+            set { _maritimeTransportVesselID = value; _maritimeTransportVesselIDSet = value != null; }
         }
         public bool MaritimeTransportVesselIDSet { get { return _maritimeTransportVesselIDSet; } }
         public void ResetMaritimeTransportVesselID() {  _maritimeTransportVesselIDSet = false;  }
@@ -230,7 +230,7 @@ namespace Syberix.Composer.Ubl2.Components
         {
             // Any read of MaritimeTransportVesselName marks it set.
             get { if (_maritimeTransportVesselName == null) _maritimeTransportVesselName = new Name(); _maritimeTransportVesselNameSet = true; return _maritimeTransportVesselName; }
-            set { _maritimeTransportVesselName = value; _maritimeTransportVesselNameSet = true; }
+            set { _maritimeTransportVesselName = value; _maritimeTransportVesselNameSet = value != null; }
         }
         public bool MaritimeTransportVesselNameSet { get { return _maritimeTransportVesselNameSet; } }
         public void ResetMaritimeTransportVesselName() {  _maritimeTransportVesselNameSet = false;  }
@@ -243,7 +243,7 @@ namespace Syberix.Composer.Ubl2.Components
             // Reading OwnerParty creates an empty Party and marks it set, so an empty owner is
             // then written out.
             get { if (_ownerParty == null) _ownerParty = new Party(); _ownerPartySet = true; return _ownerParty; }
-            set { _ownerParty = value; _ownerPartySet = true; }
+            set { _ownerParty = value; _ownerPartySet = value != null; }
         }
         public bool OwnerPartySet { get { return _ownerPartySet; } }
         public void ResetOwnerParty() {  _ownerPartySet = false;  }

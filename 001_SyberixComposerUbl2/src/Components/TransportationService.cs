@@ -53,7 +53,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_transportServiceCode = value;
-				_transportServiceCodeSet = true;
+				_transportServiceCodeSet = value != null;
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_tariffClassCode = value;
-				_tariffClassCodeSet = true;
+				_tariffClassCodeSet = value != null;
 			}
 		}
 
@@ -137,7 +137,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_priority = value;
-				_prioritySet = true;
+				_prioritySet = value != null;
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace Syberix.Composer.Ubl2.Components
 			set
 			{
 				_freightRateClassCode = value;
-				_freightRateClassCodeSet = true;
+				_freightRateClassCodeSet = value != null;
 			}
 		}
 

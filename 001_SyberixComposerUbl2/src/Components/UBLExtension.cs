@@ -60,7 +60,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -87,7 +87,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 
@@ -110,7 +110,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _extensionAgencyID = value;
-                _extensionAgencyIDSet = true;
+                _extensionAgencyIDSet = value != null;
             }
         }
 
@@ -133,7 +133,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _extensionAgencyName = value;
-                _extensionAgencyNameSet = true;
+                _extensionAgencyNameSet = value != null;
             }
         }
 
@@ -156,7 +156,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _extensionVersionID = value;
-                _extensionVersionIDSet = true;
+                _extensionVersionIDSet = value != null;
             }
         }
 
@@ -179,7 +179,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _extensionAgencyURI = value;
-                _extensionAgencyURISet = true;
+                _extensionAgencyURISet = value != null;
             }
         }
 
@@ -202,7 +202,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _extensionURI = value;
-                _extensionURISet = true;
+                _extensionURISet = value != null;
             }
         }
 
@@ -225,7 +225,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _extensionReasonCode = value;
-                _extensionReasonCodeSet = true;
+                _extensionReasonCodeSet = value != null;
             }
         }
 
@@ -248,7 +248,7 @@ namespace Syberix.Composer.Ubl2.Components
             set
             {
                 _extensionReason = value;
-                _extensionReasonSet = true;
+                _extensionReasonSet = value != null;
             }
         }
 
