@@ -108,8 +108,7 @@ namespace Syberix.Composer.Ubl2
             }
             
             // The setter stores the reference it is given without copying it, so later changes the
-            // caller makes to that object show up in the document. Assigning null still turns the
-            // flag on.
+            // caller makes to that object show up in the document. Assigning null clears the flag.
             set
             {
                 this._uBLExtensions = value;
@@ -976,8 +975,7 @@ namespace Syberix.Composer.Ubl2
         internal void SetInnerClass(Syberix.Ubl2.AttachedDocument.AttachedDocument innerObject)
         {
             // Each cast assumes the stored value is the concrete component class. A foreign
-            // implementation, or null assigned through a setter while the flag is on, will throw
-            // here.
+            // implementation will throw here.
             if (this._uBLExtensionsSet)
             {
                 ((UBLExtensions)this._uBLExtensions).SetInnerClass(innerObject.UBLExtensions);

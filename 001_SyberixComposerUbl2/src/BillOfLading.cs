@@ -144,7 +144,7 @@ namespace Syberix.Composer.Ubl2
             }
             set
             {
-                // A null assignment still sets the flag. The next get replaces the null with a new
+                // A null assignment clears the flag. The next get replaces the null with a new
                 // empty object.
                 _uBLExtensions = value;
                 _uBLExtensionsSet = value != null;

@@ -214,8 +214,7 @@ namespace Syberix.Composer.Ubl2 {
             this._uBLExtensionsSet = true;
             return this._uBLExtensions;
          }
-         // Assigning null still marks the element as set. SetInnerClass would then cast and call
-         // into a null value.
+         // Assigning null clears the flag.
          set {
             this._uBLExtensions = value;
             this._uBLExtensionsSet = value != null;

@@ -60,8 +60,7 @@ namespace Syberix.Composer.Ubl2
 				_uBLExtensionsSet = true;
 				return _uBLExtensions;
 			}
-			// Assigning null still marks the field as set, and SetInnerClass will then cast and
-			// dereference null.
+			// Assigning null clears the flag.
 			set
 			{
 				_uBLExtensions = value; 

@@ -75,7 +75,7 @@ namespace Syberix.Composer.Ubl2
             }
             set
             {
-                // Assigning null still sets the flag. A later getter call then replaces the null
+                // Assigning null clears the flag. A later getter call then replaces the null
                 // with a new empty component.
                 _uBLExtensions = value;
                 _uBLExtensionsSet = value != null;

@@ -209,7 +209,7 @@ namespace Syberix.Composer.Ubl2
 			}
 			set
 			{
-				// A null value is stored as given and the flag still becomes true. The next read
+				// A null value is stored as given and the flag becomes false. The next read
 				// replaces the null with a new empty object.
 				_uBLExtensions = value;
 				_uBLExtensionsSet = value != null;

@@ -86,8 +86,7 @@ namespace Syberix.Composer.Ubl2
                 _uBLExtensionsSet = true;
                 return _uBLExtensions;
             }
-            // Assigning null still sets the flag; SetInnerClass then casts the null field and
-            // calls a method on it, which throws.
+            // Assigning null clears the flag.
             set
             {
                 _uBLExtensions = value;

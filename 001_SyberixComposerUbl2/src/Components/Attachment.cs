@@ -64,8 +64,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // Assigning null still marks the field set; a later SetInnerClass or Clone would
-                // then cast and dereference a null instance.
+                // Assigning null clears the flag.
                 _embeddedDocumentBinaryObject = value;
                 _embeddedDocumentBinaryObjectSet = value != null;
             }

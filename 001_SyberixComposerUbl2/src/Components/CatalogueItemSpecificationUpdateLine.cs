@@ -43,8 +43,7 @@ namespace Syberix.Composer.Ubl2.Components
                 return _id;
             }
 
-            // Assigning null still marks the part as set, and the null then reaches the
-            // cast-and-call in SetInnerClass or Clone.
+            // Assigning null clears the flag.
             set
             {
                 _id = value;

@@ -95,8 +95,8 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set
 			{
-				// Any value, null included, marks the item as set. Assigning null does not unset
-				// it; a later read creates a fresh Identifier in its place.
+				// Any value other than null marks the item as set. Assigning null unsets it; a
+				// later read creates a fresh Identifier in its place.
 				this._id = value;
 				this._idSet = value != null;
 			}

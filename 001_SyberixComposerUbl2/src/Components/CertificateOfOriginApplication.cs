@@ -76,8 +76,7 @@ namespace Syberix.Composer.Ubl2.Components
 				_referenceIDSet = true;
 				return _referenceID;
 			}
-			// Assigning null still marks the member as set; SetInnerClass and Clone then cast and
-			// call through the null field.
+			// Assigning null clears the flag.
 			set
 			{
 				_referenceID = value;

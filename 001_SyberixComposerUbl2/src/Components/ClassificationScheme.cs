@@ -87,8 +87,7 @@ namespace Syberix.Composer.Ubl2.Components {
                 return this._id;
             }
             set {
-                // Assigning null still sets the flag. SetInnerClass and Clone then cast the null
-                // field and call into it, so they fail on null.
+                // Assigning null clears the flag.
                 this._id = value;
                 this._idSet = value != null;
             }

@@ -49,7 +49,7 @@ namespace Syberix.Composer.Ubl2.Components {
             }
             set {
                 // The setter stores the reference as given, with no copy, so later changes by the
-                // caller show up here. A null value is accepted but still sets the flag.
+                // caller show up here. A null value is accepted but clears the flag.
                 this._natureCode = value;
                 this._natureCodeSet = value != null;
             }

@@ -157,7 +157,7 @@ namespace Syberix.Composer.Ubl2.Components
         _idSet = true;
         return _id;
       }
-      // Assigning marks the field as set even when the value is null.
+      // Assigning marks the field as set, unless the value is null.
       set
       {
         this._id = value;

@@ -576,9 +576,8 @@ namespace Syberix.Composer.Ubl2.Components
         /// </summary>
         internal void SetInnerClass(UBLDocumentNamespace.CreditNoteLineType innerObject)
         {
-            // _id is used without a null check. It is non-null whenever the flag is raised by the
-            // getter, but assigning null through the setter raises the flag too, and then this
-            // cast-and-call throws NullReferenceException.
+            // _id is used without a null check. It is non-null whenever the flag is raised, since
+            // the getter creates it and assigning null through the setter clears the flag.
             if (_idSet) ((Identifier)_id).SetInnerClass(innerObject.ID);
             if (_uuidSet) ((Identifier)_uuid).SetInnerClass(innerObject.UUID);
             if (_noteSet) ((Text)_note).SetInnerClass(innerObject.Note);

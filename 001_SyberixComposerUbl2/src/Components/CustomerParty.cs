@@ -55,8 +55,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             { 
-                // A null value is accepted and marks the member set; SetInnerClass would then call
-                // a method on null.
+                // A null value is accepted and clears the flag.
                 _customerAssignedAccountID = value;
                 _customerAssignedAccountIDSet = value != null;
             }

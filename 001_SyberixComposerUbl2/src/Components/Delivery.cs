@@ -72,8 +72,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _idSet = true;
                 return _id;
             }
-            // Assigning null still raises the flag, so SetInnerClass and Clone would then cast and
-            // dereference a null field.
+            // Assigning null clears the flag.
             set
             {
                 _id = value;

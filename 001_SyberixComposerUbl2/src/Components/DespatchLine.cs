@@ -75,8 +75,7 @@ namespace Syberix.Composer.Ubl2.Components
 				return _id;
 			}
 			set {
-				// Assigning marks the value as set whatever is assigned, so the flag does not
-				// track whether the value is null.
+				// Assigning a value other than null marks it as set; assigning null clears the flag.
 				_id = value;
 				_idSet = value != null;
 			}

@@ -341,8 +341,6 @@ namespace Syberix.Composer.Ubl2.Components
         /// </summary>
         internal void SetInnerClass(ExchangeRateType innerObject)
         {
-            // A flagged field whose object is null is possible if null was assigned through the
-            // setter. The cast then yields null and the call throws.
             if (_sourceCurrencyCodeSet)
             {
                 ((CurrencyCode)(this._sourceCurrencyCode)).SetInnerClass(innerObject.SourceCurrencyCode);

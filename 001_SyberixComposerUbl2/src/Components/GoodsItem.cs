@@ -110,9 +110,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // Assigning null still marks the field as set. SetInnerClass and Clone then cast
-                // and dereference the null and throw, so callers should use ResetID to clear the
-                // field instead.
+                // Assigning null clears the flag.
                 _id = value;
                 _idSet = value != null;
             }

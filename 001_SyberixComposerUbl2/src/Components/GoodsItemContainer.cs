@@ -34,7 +34,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // The flag is set for any assigned value, null included.
+                // The flag is set for any assigned value other than null.
                 _id = value;
                 _idSet = value != null;
             }

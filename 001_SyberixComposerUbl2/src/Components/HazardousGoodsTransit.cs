@@ -34,7 +34,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _transportEmergencyCardCodeSet = true;
                 return _transportEmergencyCardCode;
             }
-            // Assigning marks the field as set, even when the value is null.
+            // Assigning marks the field as set, unless the value is null.
             set
             {
                 _transportEmergencyCardCode = value;

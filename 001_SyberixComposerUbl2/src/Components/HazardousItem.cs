@@ -121,8 +121,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // Assigning null still sets the flag, and SetInnerClass and Clone then cast and
-                // call into that null.
+                // Assigning null clears the flag.
                 _id = value;
                 _idSet = value != null;
             }

@@ -73,8 +73,7 @@ namespace Syberix.Composer.Ubl2.Components
 				_idSet = true;
 				return _id;
 			}
-			// A null value still marks the part as set. SetInnerClass and Clone then cast and call
-			// through the null field, which throws.
+			// Assigning null clears the flag.
 			set
 			{
 				_id = value;

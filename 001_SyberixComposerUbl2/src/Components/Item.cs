@@ -136,8 +136,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // Assigning null still marks the value as set. SetInnerClass then calls into a
-                // null Quantity, so a set value must be non-null before conversion.
+                // Assigning null clears the flag.
                 _packQuantity = value;
                 _packQuantitySet = value != null;
             }
@@ -1026,8 +1025,7 @@ namespace Syberix.Composer.Ubl2.Components
                 descriptionObj2.SetInnerClass(descriptionObj1);
                 innerObject.DescriptionCollection.Add(descriptionObj1);
             }
-            // Writes into the target's existing PackQuantity element rather than replacing it. A
-            // set but null value throws here.
+            // Writes into the target's existing PackQuantity element rather than replacing it.
             if (_packQuantitySet)
             {
                 var packQuantityObj = (Quantity) _packQuantity;

@@ -50,7 +50,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _priceAmountSet = true;
                 return this._priceAmount; 
             }
-            // Assigning null still raises the flag.
+            // Assigning null clears the flag.
             set 
             {
                 this._priceAmount = value;

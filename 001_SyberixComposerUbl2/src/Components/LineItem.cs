@@ -41,8 +41,8 @@ namespace Syberix.Composer.Ubl2.Components
 			}
 			set
 			{
-				// Assigning null still marks the field as set; the next read then replaces the
-				// null with a new empty Identifier.
+				// Assigning null clears the flag; the next read then replaces the null with a new
+				// empty Identifier.
 				_id = value;
 				_idSet = value != null;
 			}

@@ -64,8 +64,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _lineExtensionAmountSet = true;
                 return _lineExtensionAmount;
             }
-            // Assigning null still sets the flag, and SetInnerClass then casts the null, so the
-            // call on it fails; call ResetLineExtensionAmount to drop a value instead.
+            // Assigning null clears the flag.
             set
             {
                 _lineExtensionAmount = value;

@@ -54,8 +54,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _substitutionStatusCodeSet = true;
                 return _substitutionStatusCode;
             }
-            // Assigning null still marks the member set, and SetInnerClass would then cast and
-            // dereference null.
+            // Assigning null clears the flag.
             set
             {
                 _substitutionStatusCode = value;

@@ -47,8 +47,7 @@ namespace Syberix.Composer.Ubl2.Components
                 _lineIDSet = true;
                 return _lineID;
             }
-            // A null value still sets the flag, and SetInnerClass would then fail when it casts
-            // and dereferences the member.
+            // Assigning null clears the flag.
             set
             {
                 _lineID = value;

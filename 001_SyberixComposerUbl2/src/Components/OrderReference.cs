@@ -68,8 +68,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // Assigning null still marks ID as set. SetInnerClass and Clone then cast the
-                // value to Identifier and call it, so the value must be a non-null Identifier.
+                // Assigning null clears the flag.
                 _id = value;
                 _idSet = value != null;
             }

@@ -38,8 +38,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // A null value still turns the flag on, and SetInnerClass would then cast and
-                // dereference null.
+                // Assigning null clears the flag.
                 _shipment = value;
                 _shipmentSet = value != null;
             }

@@ -101,8 +101,7 @@ namespace Syberix.Composer.Ubl2.Components
 
 			set
 			{
-				// Assigning null still raises the flag; the value is stored as given, without a
-				// copy.
+				// Assigning null clears the flag; the value is stored as given, without a copy.
 				_id = value;
 				_idSet = value != null;
 			}

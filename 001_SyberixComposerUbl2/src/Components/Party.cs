@@ -131,8 +131,8 @@ namespace Syberix.Composer.Ubl2.Components
         bool _websiteURISet;
 
         /// <summary>
-        /// Assigning null still marks the field set, and the next read replaces the null with a new
-        /// empty Identifier.
+        /// Assigning null clears the flag, and the next read replaces the null with a new empty
+        /// Identifier.
         /// </summary>
         public IIdentifier WebsiteURI {
             set {

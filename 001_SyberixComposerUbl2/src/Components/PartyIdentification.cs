@@ -49,7 +49,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             { 
-                // Any value assigned, null included, is stored and marked as set.
+                // Any value assigned is stored, and any value other than null is marked as set.
                 this._id = value;
                 this._idSet = value != null;
             }

@@ -46,8 +46,8 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             { 
-                // The object is stored by reference without copying, and the flag is set even for
-                // null.
+                // The object is stored by reference without copying, and the flag is set unless the
+                // value is null.
                 this._name = value;
                 this._nameSet = value != null;
             }

@@ -67,8 +67,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // A null assignment is stored as given and still marks the element as set.
-                // SetInnerClass and Clone then cast and dereference it.
+                // A null assignment is stored as given and clears the flag.
                 _id = value;
                 this._idSet = value != null;
             }
@@ -159,7 +158,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // The reference is stored without a copy. Null is accepted here and marked as set.
+                // The reference is stored without a copy. Null is accepted here and clears the flag.
                 _prepaidPaymentReferenceID = value;
                 this._prepaidPaymentReferenceIDSet = value != null;
             }
@@ -266,7 +265,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // The reference is stored as given, and null is still flagged as set.
+                // The reference is stored as given, and null clears the flag.
                 _referenceEventCode = value;
                 this._referenceEventCodeSet = value != null;
             }
@@ -390,7 +389,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // The reference is stored without a copy, and null is flagged as set.
+                // The reference is stored without a copy, and null clears the flag.
                 _amount = value;
                 this._amountSet = value != null;
             }
@@ -476,7 +475,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // The Period is stored by reference. Null is accepted and flagged.
+                // The Period is stored by reference. Null is accepted and clears the flag.
                 _penaltyPeriod = value;
                 this._penaltyPeriodSet = value != null;
             }

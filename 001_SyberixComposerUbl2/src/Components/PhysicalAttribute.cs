@@ -63,7 +63,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // Stored by reference without a copy. Null is accepted and flagged as set.
+                // Stored by reference without a copy. Null is accepted and clears the flag.
                 _attributeID = value;
                 this._attributeIDSet = value != null;
             }
@@ -105,7 +105,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // Stored by reference. Null is still flagged.
+                // Stored by reference. Null clears the flag.
                 _positionCode = value;
                 this._positionCodeSet = value != null;
             }
@@ -147,7 +147,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set
             {
-                // Stored by reference. Null is still flagged.
+                // Stored by reference. Null clears the flag.
                 _descriptionCode = value;
                 this._descriptionCodeSet = value != null;
             }

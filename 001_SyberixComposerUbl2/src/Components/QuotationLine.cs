@@ -54,8 +54,7 @@ namespace Syberix.Composer.Ubl2.Components
             }
             set 
             { 
-                // Assigning null still marks the ID as set; SetInnerClass and Clone then cast and
-                // call through the null field.
+                // Assigning null clears the flag.
                 _id = value;
                 _idSet = value != null;
             }

@@ -107,8 +107,8 @@ namespace Syberix.Composer.Ubl2.Components
         // ------------------------------------------------------------------------------
         public IIdentifier ID
         {
-            // Assigning null still sets the flag. SetInnerClass then casts the null and calls a
-            // method on it, and a later get replaces the null with a new Identifier.
+            // Assigning null clears the flag, and a later get replaces the null with a new
+            // Identifier.
             set
             {
                 _id = value;

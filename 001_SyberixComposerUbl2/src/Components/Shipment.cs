@@ -32,8 +32,7 @@ namespace Syberix.Composer.Ubl2.Components
                 return _id;
 
             }
-            // Assigning null still marks the member as set. SetInnerClass would then cast and call
-            // through a null reference.
+            // Assigning null clears the flag.
             set
             {
                 _id = value;

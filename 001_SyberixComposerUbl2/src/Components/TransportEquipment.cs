@@ -70,8 +70,7 @@ namespace Syberix.Composer.Ubl2.Components
 				_idSet = true;
 				return _id;
 			}
-			// Assigning null still sets the flag; SetInnerClass and Clone would then cast and
-			// dereference a null field.
+			// Assigning null clears the flag.
 			set
 			{
 				_id = value;

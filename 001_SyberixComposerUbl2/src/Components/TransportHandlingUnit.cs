@@ -119,8 +119,7 @@ namespace Syberix.Composer.Ubl2.Components
                 return _id;
             }
 
-            // Assigning null still marks the field set. SetInnerClass and Clone then cast and use
-            // the null value, so a set flag must go with a non-null value when those run.
+            // Assigning null clears the flag.
             set 
             {  
                 _id = value; 
@@ -172,8 +171,7 @@ namespace Syberix.Composer.Ubl2.Components
                 return _transportHandlingUnitTypeCode;
             }
 
-            // Null is accepted here but still counts as set. See ID for what that means at
-            // conversion.
+            // Null is accepted here and clears the flag, as for ID.
             set 
             {  
                 _transportHandlingUnitTypeCode = value; 
@@ -1036,8 +1034,7 @@ namespace Syberix.Composer.Ubl2.Components
         /// </summary>
         internal void SetInnerClass(Syberix.Ubl2.Common.AggregateComponents.TransportHandlingUnitType innerObject)
         {
-            // Each flagged field is cast to its concrete type here. A null value assigned through
-            // a setter fails at this point.
+            // Each flagged field is cast to its concrete type here.
             if (_idSet)
             {
                 ((Identifier)_id).SetInnerClass(innerObject.ID);

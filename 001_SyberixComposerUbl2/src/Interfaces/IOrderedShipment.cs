@@ -24,9 +24,9 @@ namespace Syberix.Composer.Ubl2.Interfaces
             // document written while ShipmentSet is false lacks a mandatory element even though
             // the interface lets it be reset.
             get;
-            // Assigning a value marks the element as set; ResetShipment is the only way shown to
-            // clear that flag again, because COM clients cannot pass a typed null through a dual
-            // interface in every language.
+            // Assigning a value other than null marks the element as set, and assigning null clears
+            // it; ResetShipment is the dependable way to clear the flag, because COM clients cannot
+            // pass a typed null through a dual interface in every language.
             set;
         }
 
