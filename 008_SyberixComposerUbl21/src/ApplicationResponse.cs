@@ -939,8 +939,8 @@ namespace Syberix.Composer.Ubl21
 
         /// <summary>
         /// Null or empty skips the check and stores the value as it is, which restores the default
-        /// encoding. Any other value must match an EncodingInfo.Name exactly, and the comparison is
-        /// case-sensitive. A name that does not match throws COMException before any state is
+        /// encoding. Any other value must match an EncodingInfo.Name, and the comparison ignores
+        /// case. A name that does not match throws COMException before any state is
         /// changed.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -952,7 +952,7 @@ namespace Syberix.Composer.Ubl21
                 // later inside Encoding.GetEncoding during output.
                 foreach (var myEncoding in Encoding.GetEncodings())
                 {
-                    if (myEncoding.Name == encoding)
+                    if (string.Equals(myEncoding.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         isFound = true;
                         break;

@@ -1446,8 +1446,8 @@ namespace Syberix.Composer.Ubl21
         #region method SetOutputEncoding
 
         /// <summary>
-        /// The name must match an EncodingInfo.Name exactly, with case-sensitive string equality.
-        /// For example "utf-8" is found, but "UTF-8" is rejected. Null or empty skips the check and
+        /// The name must match an EncodingInfo.Name, with case ignored.
+        /// For example "utf-8" and "UTF-8" are both found. Null or empty skips the check and
         /// restores the default encoding.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -1458,7 +1458,7 @@ namespace Syberix.Composer.Ubl21
                 var found = false;
                 foreach (var enc in System.Text.Encoding.GetEncodings())
                 {
-                    if (enc.Name == encoding)
+                    if (string.Equals(enc.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

@@ -1332,16 +1332,16 @@ namespace Syberix.Composer.Ubl21 {
 
 		/// <summary>
 		/// A null or empty value clears the setting and restores the writer's default encoding. Any
-		/// other name must match an EncodingInfo.Name exactly, so the check is case-sensitive.
+		/// other name must match an EncodingInfo.Name, and the check ignores case.
 		/// </summary>
 		public void SetOutputEncoding(string encoding) {
 			if (!String.IsNullOrEmpty(encoding)) {
 				// Validate the encoding
 				bool found = false;
-				// For example, "utf-8" matches a listed name and is accepted, while "UTF-8" fails
-				// this comparison and throws.
+				// For example, "utf-8" and "UTF-8" both match a listed name and are accepted, while
+				// an unlisted name throws.
 				foreach (EncodingInfo info in Encoding.GetEncodings()) {
-					if (info.Name == encoding) {
+					if (String.Equals(info.Name, encoding, StringComparison.OrdinalIgnoreCase)) {
 						found = true;
 						break;
 					}

@@ -1667,10 +1667,9 @@ namespace Syberix.Composer.Ubl21
                 bool found = false;
                 foreach (EncodingInfo item in Encoding.GetEncodings())
                 {
-                    // This is an exact, case-sensitive match on the encoding's registered name,
-                    // which is lower-case, such as "utf-8" or "utf-16". "UTF-8" is therefore
-                    // rejected.
-                    if (item.Name == encoding)
+                    // This is a case-insensitive match on the encoding's registered name,
+                    // such as "utf-8" or "utf-16", so "UTF-8" is accepted too.
+                    if (string.Equals(item.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

@@ -1856,8 +1856,8 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// Checks the name against the platform's encoding list. The match is case-sensitive on
-        /// EncodingInfo.Name, for example "utf-8" matches but "UTF-8" does not. An unknown name
+        /// Checks the name against the platform's encoding list. The match ignores case on
+        /// EncodingInfo.Name, for example "utf-8" and "UTF-8" both match. An unknown name
         /// throws before anything changes. A null or empty name clears the setting.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -1868,7 +1868,7 @@ namespace Syberix.Composer.Ubl21
                 System.Text.EncodingInfo[] encodingInfos = System.Text.Encoding.GetEncodings();
                 foreach (System.Text.EncodingInfo encodingInfo in encodingInfos)
                 {
-                    if (encodingInfo.Name == encoding)
+                    if (String.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

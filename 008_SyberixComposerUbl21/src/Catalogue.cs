@@ -1471,8 +1471,8 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// Accepts only a name that matches the Name of an installed encoding exactly, using a
-        /// case-sensitive comparison. Null or empty is accepted and clears the setting, so the
+        /// Accepts only a name that matches the Name of an installed encoding, using a
+        /// case-insensitive comparison. Null or empty is accepted and clears the setting, so the
         /// writer's default is used again.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -1483,7 +1483,7 @@ namespace Syberix.Composer.Ubl21
                 var found = false;
                 foreach (var ei in encodingInfos)
                 {
-                    if (ei.Name != encoding)
+                    if (!string.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
                         continue;
                     found = true;
                     break;

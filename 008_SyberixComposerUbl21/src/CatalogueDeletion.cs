@@ -1447,19 +1447,19 @@ namespace Syberix.Composer.Ubl21
 
       /// <summary>
       /// An empty or null value clears the encoding, and the writers then fall back to their
-      /// defaults. Any other value must exactly match (case-sensitive) the Name of an encoding the
+      /// defaults. Any other value must match (ignoring case) the Name of an encoding the
       /// platform lists. Otherwise a COMException is thrown and the previous encoding is kept.
       /// </summary>
       public void SetOutputEncoding(string encoding)
       {
          if (!String.IsNullOrEmpty(encoding))
          {
-            // Encoding names are compared exactly. For example, "utf-8" matches the listed name,
-            // while "UTF-8" is rejected even though Encoding.GetEncoding would accept it.
+            // Encoding names are compared ignoring case. For example, "utf-8" and "UTF-8" both
+            // match the listed name.
             Boolean found = false;
             foreach (EncodingInfo ei in Encoding.GetEncodings())
             {
-               if (ei.Name == encoding)
+               if (String.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
                {
                   found = true;
                   break;

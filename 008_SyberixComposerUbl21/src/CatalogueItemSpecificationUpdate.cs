@@ -1727,10 +1727,10 @@ this._styleSheetReference=styleSheetReference;
 public void SetOutputEncoding(string encoding) {
 if (!string.IsNullOrEmpty(encoding)) {
 var hasEncoding = false;
-// Names are compared exactly and with case sensitivity against EncodingInfo.Name. For example,
-// "utf-8" is accepted but "UTF-8" is not, and neither are aliases or code page numbers.
+// Names are compared ignoring case against EncodingInfo.Name. For example,
+// "utf-8" and "UTF-8" are accepted, but aliases or code page numbers are not.
 foreach(var enc in Encoding.GetEncodings()) {
-if (enc.Name == encoding) {
+if (string.Equals(enc.Name, encoding, StringComparison.OrdinalIgnoreCase)) {
 hasEncoding = true;
 break;
 }

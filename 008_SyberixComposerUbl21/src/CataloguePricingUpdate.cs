@@ -532,8 +532,8 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// The name must match an installed encoding name exactly, and the comparison is
-        /// case-sensitive. Null or empty skips the check and clears the setting, so the writer
+        /// The name must match an installed encoding name, and the comparison ignores
+        /// case. Null or empty skips the check and clears the setting, so the writer
         /// default is used again.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -544,7 +544,7 @@ namespace Syberix.Composer.Ubl21
 
                 foreach (var encodingInfo in Encoding.GetEncodings())
                 {
-                    if (encodingInfo.Name != encoding) continue;
+                    if (!string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase)) continue;
                     found = true;
                     break;
                 }

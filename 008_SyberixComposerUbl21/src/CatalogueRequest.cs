@@ -1614,7 +1614,7 @@ namespace Syberix.Composer.Ubl21
 
 		/// <summary>
 		/// Null or empty resets to the default encoding. Any other value must match an installed
-		/// encoding name exactly.
+		/// encoding name, ignoring case.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
 		{
@@ -1623,12 +1623,11 @@ namespace Syberix.Composer.Ubl21
 				// Check if encoding exists on current computer
 				bool exists = false;
 
-				// The comparison is ordinal and case-sensitive against EncodingInfo.Name. For
-				// example, "utf-8" is accepted, but "UTF-8" is rejected even though
-				// Encoding.GetEncoding would accept it.
+				// The comparison is ordinal and ignores case against EncodingInfo.Name. For
+				// example, "utf-8" and "UTF-8" are both accepted.
 				foreach (EncodingInfo info in Encoding.GetEncodings())
 				{
-					if (info.Name == encoding)
+					if (string.Equals(info.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						exists = true;
 						break;

@@ -716,14 +716,14 @@ namespace Syberix.Composer.Ubl21 {
 
 		/// <summary>
 		/// Null or empty clears the choice and restores the default encoding. Any other value must
-		/// exactly match an EncodingInfo.Name, compared case-sensitively. For example, "utf-8" is
-		/// accepted and "UTF-8" throws.
+		/// match an EncodingInfo.Name, compared ignoring case. For example, "utf-8" and "UTF-8" are
+		/// both accepted.
 		/// </summary>
 		public void SetOutputEncoding(string encoding) {
 			if (!string.IsNullOrEmpty(encoding)) {
 				var found = false;
 				foreach(System.Text.EncodingInfo ei in System.Text.Encoding.GetEncodings()) {
-					if (ei.Name == encoding) {
+					if (string.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase)) {
 						found = true;
 						break;
 					}

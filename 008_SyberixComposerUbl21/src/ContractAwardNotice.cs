@@ -1596,7 +1596,7 @@ namespace Syberix.Composer.Ubl21
 		
 		/// <summary>
 		/// Null or empty switches back to the writer's default encoding. Any other name must
-		/// exactly match, case-sensitively, the Name of an installed encoding, such as "utf-8" or
+		/// match, ignoring case, the Name of an installed encoding, such as "utf-8" or
 		/// "iso-8859-1". Otherwise a COMException is thrown and the previous setting is kept.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
@@ -1608,7 +1608,7 @@ namespace Syberix.Composer.Ubl21
 				{
 					// Only EncodingInfo.Name is compared, so aliases or code page numbers that
 					// Encoding.GetEncoding would accept are rejected here.
-					if (ei.Name == encoding)
+					if (System.String.Equals(ei.Name, encoding, System.StringComparison.OrdinalIgnoreCase))
 					{
 						found = true;
 						break;

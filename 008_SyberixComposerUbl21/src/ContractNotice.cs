@@ -1642,8 +1642,8 @@ namespace Syberix.Composer.Ubl21
 
 		/// <summary>
 		/// Null or empty resets output to the default encoding. Any other name must match an
-		/// EncodingInfo.Name exactly and case-sensitively. For example, "utf-8" is accepted and
-		/// "UTF-8" is rejected.
+		/// EncodingInfo.Name, ignoring case. For example, "utf-8" and "UTF-8" are both
+		/// accepted.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
 		{
@@ -1652,9 +1652,9 @@ namespace Syberix.Composer.Ubl21
 				bool encodingFound = false;
 				foreach (EncodingInfo currentEncoding in Encoding.GetEncodings())
 				{
-					// This compares against the lowercase names reported by Encoding.GetEncodings,
-					// not against the aliases GetEncoding would accept.
-					if (currentEncoding.Name == encoding)
+					// This compares, ignoring case, against the names reported by
+					// Encoding.GetEncodings, not against the aliases GetEncoding would accept.
+					if (string.Equals(currentEncoding.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						encodingFound = true;
 						break;

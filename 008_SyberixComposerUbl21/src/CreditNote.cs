@@ -3661,9 +3661,9 @@ namespace Syberix.Composer.Ubl21
                 bool encodingFound = false;
                 foreach (var encodingInfo in System.Text.Encoding.GetEncodings())
                 {
-                    // The comparison is exact and case-sensitive against EncodingInfo.Name, which
-                    // uses lowercase names such as "utf-8", so "UTF-8" is rejected here.
-                    if (encodingInfo.Name == encoding)
+                    // The comparison ignores case against EncodingInfo.Name, which
+                    // uses names such as "utf-8", so "UTF-8" is accepted too.
+                    if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         encodingFound = true;
                         break;

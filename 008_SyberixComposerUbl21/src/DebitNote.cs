@@ -2371,8 +2371,8 @@ namespace Syberix.Composer.Ubl21
     #region IPV
 
     /// <summary>
-    /// The name has to match an entry from Encoding.GetEncodings exactly. The comparison is ordinal
-    /// and case-sensitive, so a spelling that differs in case is rejected. An unknown name throws
+    /// The name has to match an entry from Encoding.GetEncodings. The comparison is ordinal
+    /// and ignores case, so a spelling that differs in case is accepted. An unknown name throws
     /// and leaves the previous setting in place. A null or empty name clears the setting, and the
     /// writer's default is used again.
     /// </summary>
@@ -2384,7 +2384,7 @@ namespace Syberix.Composer.Ubl21
         bool encodingFound = false;
         foreach (var enc in Encoding.GetEncodings())
         {
-          if (enc.Name == encoding)
+          if (string.Equals(enc.Name, encoding, StringComparison.OrdinalIgnoreCase))
           {
             encodingFound = true;
             break;

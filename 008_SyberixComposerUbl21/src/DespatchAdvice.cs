@@ -1560,10 +1560,10 @@ namespace Syberix.Composer.Ubl21
             if (!string.IsNullOrEmpty(encoding))
             {
                 bool found = false;
-                // The match against EncodingInfo.Name is exact and case-sensitive, so "utf-8" is
-                // accepted and "UTF-8" is not.
+                // The match against EncodingInfo.Name ignores case, so "utf-8" and "UTF-8" are
+                // both accepted.
                 foreach (System.Text.EncodingInfo ei in System.Text.Encoding.GetEncodings())
-                    if (ei.Name == encoding)
+                    if (string.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

@@ -1122,9 +1122,9 @@ namespace Syberix.Composer.Ubl21
                 bool found = false;
                 foreach(var encInfo in Encoding.GetEncodings())
                 {
-                    // Exact, case-sensitive match against the registered encoding names, for
-                    // example "utf-8" matches but "UTF-8" does not.
-                    if (encInfo.Name == encoding)
+                    // Case-insensitive match against the registered encoding names, for
+                    // example "utf-8" and "UTF-8" both match.
+                    if (string.Equals(encInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

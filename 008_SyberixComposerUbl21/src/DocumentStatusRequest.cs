@@ -914,14 +914,14 @@ namespace Syberix.Composer.Ubl21
     }
 
     /// <summary>
-    /// The name must exactly match an EncodingInfo.Name, for example "utf-8", and the comparison is
-    /// case-sensitive. Null or empty is accepted and restores the default.
+    /// The name must match an EncodingInfo.Name, for example "utf-8", and the comparison ignores
+    /// case. Null or empty is accepted and restores the default.
     /// </summary>
     public void SetOutputEncoding(string encoding) {
       if (!string.IsNullOrEmpty(encoding)) {
         bool foundEncoding = false;
         foreach (EncodingInfo info in Encoding.GetEncodings()) {
-          if (info.Name == encoding) {
+          if (string.Equals(info.Name, encoding, StringComparison.OrdinalIgnoreCase)) {
             foundEncoding = true;
             break;
           }

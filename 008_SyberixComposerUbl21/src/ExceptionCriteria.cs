@@ -1555,10 +1555,10 @@ namespace Syberix.Composer.Ubl21
                 bool found = false;
                 foreach (EncodingInfo enc in Encoding.GetEncodings())
                 {
-                    // The comparison is exact and case-sensitive against EncodingInfo.Name. The
-                    // name must match an installed encoding's name character for character, or the
+                    // The comparison ignores case against EncodingInfo.Name. The
+                    // name must match an installed encoding's name apart from case, or the
                     // call throws.
-                    if (enc.Name == encoding)
+                    if (string.Equals(enc.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

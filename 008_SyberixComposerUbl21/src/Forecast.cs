@@ -1471,11 +1471,11 @@ namespace Syberix.Composer.Ubl21
                 bool found = false;
                 foreach (var e in enc)
                 {
-                    // The match is an exact, case-sensitive comparison against the registered
-                    // encoding names. For example, "utf-8" matches but "UTF-8" does not. The name
+                    // The match is a case-insensitive comparison against the registered
+                    // encoding names. For example, "utf-8" and "UTF-8" both match. The name
                     // is checked here, so the later GetEncoding calls get a name that passed this
                     // check.
-                    if (e.Name == encoding)
+                    if (String.Equals(e.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

@@ -1078,9 +1078,9 @@ namespace Syberix.Composer.Ubl21
 
         /// <summary>
         /// A null or empty name clears the setting, so the writer falls back to its default
-        /// encoding. Any other name must match an EncodingInfo.Name exactly, with case-sensitive
+        /// encoding. Any other name must match an EncodingInfo.Name, with case-insensitive
         /// comparison, or a COMException is thrown and the current setting is kept. For example,
-        /// "utf-8" is accepted, but "UTF-8" is not found by this loop.
+        /// "utf-8" and "UTF-8" are both accepted.
         /// </summary>
         public void SetOutputEncoding(string encoding)
         {
@@ -1089,7 +1089,7 @@ namespace Syberix.Composer.Ubl21
                 bool found = false;
                 foreach (EncodingInfo enc in Encoding.GetEncodings())
                 {
-                    if (enc.Name == encoding)
+                    if (String.Equals(enc.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

@@ -1523,7 +1523,7 @@ namespace Syberix.Composer.Ubl21
       }
 
       /// <summary>
-      /// The name must match an EncodingInfo.Name exactly, with case sensitivity, for example
+      /// The name must match an EncodingInfo.Name, ignoring case, for example
       /// "utf-8" or "iso-8859-1". Null or empty is always accepted and restores the writer default.
       /// </summary>
       public void SetOutputEncoding(string encoding)
@@ -1534,9 +1534,9 @@ namespace Syberix.Composer.Ubl21
           EncodingInfo[] encodingInfos = Encoding.GetEncodings();
           foreach (EncodingInfo ei in encodingInfos)
           {
-            // Comparison is ordinal. "UTF-8" does not match "utf-8" here, though GetEncoding would
-            // accept it.
-            if (ei.Name == encoding)
+            // Comparison is ordinal and ignores case, so "UTF-8" matches "utf-8" here, as
+            // GetEncoding would accept it.
+            if (String.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
             {
               found = true;
               break;

@@ -2754,7 +2754,7 @@ namespace Syberix.Composer.Ubl21
 		#region SetOutputEncoding
 		/// <summary>
 		/// Null or empty is stored without a check and restores the default encoding. Any other
-		/// name must equal an EncodingInfo.Name exactly, with the same case, such as "utf-8".
+		/// name must equal an EncodingInfo.Name, ignoring case, such as "utf-8".
 		/// Otherwise a COMException is thrown and the previous encoding is kept.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
@@ -2764,7 +2764,7 @@ namespace Syberix.Composer.Ubl21
 				bool isValidEncoding = false;
 				foreach (EncodingInfo encInfo in Encoding.GetEncodings())
 				{
-					if (encInfo.Name == encoding)
+					if (string.Equals(encInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						isValidEncoding = true;
 						break;

@@ -1538,10 +1538,10 @@ namespace Syberix.Composer.Ubl21
                 var encodingFound = false;
                 foreach(var encodingInfo in Encoding.GetEncodings())
                 {
-                    // The comparison is exact and case-sensitive against EncodingInfo.Name. For
-                    // example, "utf-8" is found but "UTF-8" is not, and an alias accepted by
+                    // The comparison ignores case against EncodingInfo.Name. For
+                    // example, "utf-8" and "UTF-8" are both found, but an alias accepted by
                     // Encoding.GetEncoding can still be rejected here.
-                    if(encodingInfo.Name == encoding)
+                    if(string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         encodingFound = true;
                         break;

@@ -1264,8 +1264,8 @@ namespace Syberix.Composer.Ubl21
 		}
 
 		/// <summary>
-		/// The name must exactly match an EncodingInfo.Name such as "utf-8", comparing
-		/// case-sensitively. Aliases like "UTF-8" are rejected. A null or empty value clears the
+		/// The name must match an EncodingInfo.Name such as "utf-8", comparing
+		/// case-insensitively, so "UTF-8" is accepted too. A null or empty value clears the
 		/// setting, which restores the writer's default encoding.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
@@ -1275,7 +1275,7 @@ namespace Syberix.Composer.Ubl21
 				bool encodingFound = false;
 				foreach (EncodingInfo item in Encoding.GetEncodings())
 				{
-					if (item.Name == encoding)
+					if (String.Equals(item.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						encodingFound = true;
 						break;

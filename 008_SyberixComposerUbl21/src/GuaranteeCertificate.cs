@@ -1735,11 +1735,11 @@ namespace Syberix.Composer.Ubl21
             if (!string.IsNullOrEmpty(encoding))
             {
                 var found = false;
-                // The name must match an EncodingInfo.Name exactly, with case-sensitive ordinal
-                // comparison. "utf-8" matches, but "UTF-8" does not.
+                // The name must match an EncodingInfo.Name, with case-insensitive ordinal
+                // comparison. "utf-8" and "UTF-8" both match.
                 foreach (EncodingInfo item in Encoding.GetEncodings())
                 {
-                    if (item.Name == encoding)
+                    if (string.Equals(item.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

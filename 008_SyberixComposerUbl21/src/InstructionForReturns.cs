@@ -1148,8 +1148,8 @@ namespace Syberix.Composer.Ubl21
 		}
 
 		/// <summary>
-		/// The name must equal one of the EncodingInfo.Name values exactly, and the comparison is
-		/// case-sensitive. For example, "utf-8" is accepted, while "UTF-8" fails this search and
+		/// The name must equal one of the EncodingInfo.Name values, and the comparison ignores
+		/// case. For example, "utf-8" and "UTF-8" are both accepted, while an unknown name
 		/// throws. Null or empty skips the check and restores default encoding behaviour.
 		/// </summary>
 		public void SetOutputEncoding (string encoding)
@@ -1161,7 +1161,7 @@ namespace Syberix.Composer.Ubl21
 				EncodingInfo[] tmpEncodinList = Encoding.GetEncodings ();
 				foreach (EncodingInfo tmpCode in tmpEncodinList)
 				{
-					if (tmpCode.Name == encoding)
+					if (string.Equals(tmpCode.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						tmpFound = true;
 						break;

@@ -1177,7 +1177,7 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// The name must exactly match, case included, an EncodingInfo.Name such as "utf-8". An
+        /// The name must match, ignoring case, an EncodingInfo.Name such as "utf-8". An
         /// unknown name throws COMException and keeps the previous setting. Null or empty resets to
         /// the default.
         /// </summary>
@@ -1188,7 +1188,7 @@ namespace Syberix.Composer.Ubl21
                 bool exists = false;
                 foreach (EncodingInfo ei in Encoding.GetEncodings())
                 {
-                    if (ei.Name == encoding)
+                    if (string.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         exists = true;
                         break;

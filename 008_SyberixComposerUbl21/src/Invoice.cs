@@ -4150,9 +4150,9 @@ readonly CryptoLicense _license;
                 bool found = false;
                 foreach (var e in encodings)
                 {
-                    // The comparison is exact and case-sensitive against EncodingInfo.Name. For
-                    // example, "utf-8" matches but "UTF-8" does not.
-                    if (e.Name == encoding) 
+                    // The comparison ignores case against EncodingInfo.Name. For
+                    // example, "utf-8" and "UTF-8" both match.
+                    if (string.Equals(e.Name, encoding, StringComparison.OrdinalIgnoreCase)) 
                     { 
                         found = true;
                         break;

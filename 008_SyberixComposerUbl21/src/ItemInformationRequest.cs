@@ -1190,8 +1190,8 @@ namespace Syberix.Composer.Ubl21{
 		}
 		/// <summary>
 		/// Null or empty resets to the default encoding without any check. Any other value must
-		/// equal an EncodingInfo.Name exactly, and the comparison is case-sensitive, so "utf-8" is
-		/// accepted while "UTF-8" is rejected with a COMException.
+		/// equal an EncodingInfo.Name, and the comparison ignores case, so "utf-8" and "UTF-8" are
+		/// accepted while an unknown name is rejected with a COMException.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
 		{
@@ -1200,7 +1200,7 @@ namespace Syberix.Composer.Ubl21{
 				var found = false;
 				foreach (var item in Encoding.GetEncodings())
 				{
-					if (item.Name == encoding)
+					if (String.Equals(item.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						found = true;
 						break;

@@ -2435,7 +2435,7 @@ namespace Syberix.Composer.Ubl21
             this._styleSheetReference = styleSheetReference;
         }
         /// <summary>
-        /// The name must exactly match, case included, an EncodingInfo.Name from
+        /// The name must match, ignoring case, an EncodingInfo.Name from
         /// Encoding.GetEncodings(), for example "utf-8". If no name matches, the method throws
         /// before anything is stored, so the earlier encoding stays in effect.
         /// </summary>
@@ -2448,7 +2448,7 @@ namespace Syberix.Composer.Ubl21
                 bool found = false;
                 foreach (EncodingInfo encodingInfo in Encoding.GetEncodings())
                 {
-                    if (encodingInfo.Name == encoding)
+                    if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

@@ -1165,9 +1165,9 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// Null or empty resets to the writer default. Any other value must exactly match,
-        /// including case, a Name from Encoding.GetEncodings. For example, "utf-8" is accepted,
-        /// while "UTF-8" or "utf8" throws a COMException and leaves the previous encoding
+        /// Null or empty resets to the writer default. Any other value must match,
+        /// ignoring case, a Name from Encoding.GetEncodings. For example, "utf-8" or "UTF-8"
+        /// is accepted, while "utf8" throws a COMException and leaves the previous encoding
         /// unchanged.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -1180,7 +1180,7 @@ namespace Syberix.Composer.Ubl21
                 var encList = System.Text.Encoding.GetEncodings();
                 foreach (var item in encList)
                 {
-                    if (item.Name == encoding)
+                    if (string.Equals(item.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         encodingFound = true;
                         break;

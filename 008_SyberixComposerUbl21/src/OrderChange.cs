@@ -2348,8 +2348,8 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// A name is accepted only if it exactly matches an EncodingInfo.Name, for example "utf-8".
-        /// The comparison is case-sensitive, so "UTF-8" is rejected. Null or empty is always
+        /// A name is accepted only if it matches an EncodingInfo.Name, for example "utf-8".
+        /// The comparison ignores case, so "UTF-8" is accepted too. Null or empty is always
         /// accepted and switches back to the default encoding.
         /// </summary>
         public void SetOutputEncoding(String encoding)
@@ -2359,7 +2359,7 @@ namespace Syberix.Composer.Ubl21
                 bool found = false;
                 foreach (EncodingInfo encInfo in Encoding.GetEncodings())
                 {
-                    if (encInfo.Name == encoding)
+                    if (String.Equals(encInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

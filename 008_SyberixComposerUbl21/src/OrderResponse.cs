@@ -2888,14 +2888,14 @@ namespace Syberix.Composer.Ubl21 {
 		string _outputEncoding = "";
 		/// <summary>
 		/// An empty or null argument resets the encoding to the XmlWriter default, which is UTF-8.
-		/// Otherwise the name must exactly match a registered EncodingInfo.Name, compared
-		/// case-sensitively, for example "utf-8" or "iso-8859-1".
+		/// Otherwise the name must match a registered EncodingInfo.Name, compared
+		/// ignoring case, for example "utf-8" or "iso-8859-1".
 		/// </summary>
 		public void SetOutputEncoding(string encoding) {
 			if (!String.IsNullOrEmpty(encoding)) {
 				bool encodingFound = false;
 				foreach (var encodingInfo in Encoding.GetEncodings()) {
-					if(encodingInfo.Name == encoding) {
+					if(String.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase)) {
                         encodingFound = true;
 						break;
 					}

@@ -1180,8 +1180,7 @@ namespace Syberix.Composer.Ubl21
 
         /// <summary>
         /// Null or empty resets to the default encoding. Any other name must match
-        /// EncodingInfo.Name exactly, and the comparison is case-sensitive: "utf-8" matches, while
-        /// "UTF-8" fails because listed names are lower case.
+        /// EncodingInfo.Name, and the comparison ignores case: "utf-8" and "UTF-8" both match.
         /// </summary>
         public void SetOutputEncoding(string encoding)
         {
@@ -1190,7 +1189,7 @@ namespace Syberix.Composer.Ubl21
                 bool encodingFound = false;
                 foreach (EncodingInfo info in Encoding.GetEncodings())
                 {
-                    if (info.Name == encoding)
+                    if (string.Equals(info.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         encodingFound = true;
                         break;

@@ -1369,10 +1369,9 @@ namespace Syberix.Composer.Ubl21
                 var isValid = false;
                 foreach (var es in Encoding.GetEncodings())
                 {
-                    // The match is an exact, case-sensitive comparison with EncodingInfo.Name, the
-                    // web name in lower case. For example, "utf-8" and "iso-8859-1" match, while
-                    // "UTF-8" throws.
-                    if (es.Name == encoding)
+                    // The match is a case-insensitive comparison with EncodingInfo.Name, the
+                    // web name. For example, "utf-8", "UTF-8" and "iso-8859-1" match.
+                    if (string.Equals(es.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         isValid = true;
                         break;

@@ -1306,8 +1306,8 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// The match is exact and case-sensitive against EncodingInfo.Name, which is the web name.
-        /// For example, "utf-8" is accepted and "UTF-8" throws a COMException. A null or empty
+        /// The match ignores case against EncodingInfo.Name, which is the web name.
+        /// For example, "utf-8" and "UTF-8" are both accepted. A null or empty
         /// value skips the check and restores the default encoding.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -1317,7 +1317,7 @@ namespace Syberix.Composer.Ubl21
                 bool found = false;
                 foreach (EncodingInfo eInfo in Encoding.GetEncodings())
                 {
-                    if (eInfo.Name == encoding)
+                    if (string.Equals(eInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

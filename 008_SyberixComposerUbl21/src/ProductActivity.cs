@@ -1130,10 +1130,10 @@ namespace Syberix.Composer.Ubl21
                 var found = false;
                 foreach (var encodingInfo in Encoding.GetEncodings())
                 {
-                    // The match is an exact, case-sensitive comparison with EncodingInfo.Name; a
-                    // differently cased or aliased name is rejected even if GetEncoding would
+                    // The match is a case-insensitive comparison with EncodingInfo.Name; an
+                    // aliased name is rejected even if GetEncoding would
                     // accept it.
-                    if (encodingInfo.Name == encoding)
+                    if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

@@ -2112,9 +2112,9 @@ namespace Syberix.Composer.Ubl21
                 bool encodingOk = false;
                 foreach (System.Text.EncodingInfo ei in System.Text.Encoding.GetEncodings())
                 {
-                    // The comparison is exact and case-sensitive against EncodingInfo.Name. For
-                    // example, "utf-8" matches but "UTF-8" does not.
-                    if (ei.Name == encoding)
+                    // The comparison ignores case against EncodingInfo.Name. For
+                    // example, "utf-8" and "UTF-8" both match.
+                    if (string.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         encodingOk = true;
                         break;

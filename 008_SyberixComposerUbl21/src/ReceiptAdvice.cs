@@ -471,7 +471,7 @@ namespace Syberix.Composer.Ubl21
         var hasEncoding = false;
         foreach (var encodingInfo in Encoding.GetEncodings())
         {
-          if (encodingInfo.Name == encoding)
+          if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
           {
             hasEncoding = true;
             break;

@@ -2100,7 +2100,7 @@ namespace Syberix.Composer.Ubl21
 
 		/// <summary>
 		/// An empty or null name clears the setting, and the writer's default encoding is used
-		/// again. Any other name must exactly match, with case, an EncodingInfo.Name from
+		/// again. Any other name must match, ignoring case, an EncodingInfo.Name from
 		/// Encoding.GetEncodings(). A name that does not match throws a COMException, and the
 		/// previous setting is left unchanged.
 		/// </summary>
@@ -2112,7 +2112,7 @@ namespace Syberix.Composer.Ubl21
 				var encodings = Encoding.GetEncodings();
 				foreach (var enc in encodings)
 				{
-					if (enc.Name == encoding)
+					if (string.Equals(enc.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						isValid = true;
 						break;

@@ -2033,8 +2033,8 @@ namespace Syberix.Composer.Ubl21
 
         /// <summary>
         /// A null or empty value is accepted without any check and restores the default encoding.
-        /// Any other value must equal one of the names from Encoding.GetEncodings exactly, with the
-        /// same letter case. For example, "utf-8" is accepted but "UTF-8" is not. An unknown name
+        /// Any other value must equal one of the names from Encoding.GetEncodings, ignoring
+        /// letter case. For example, "utf-8" and "UTF-8" are both accepted. An unknown name
         /// throws a COMException and leaves the previous setting unchanged.
         /// </summary>
         public void SetOutputEncoding(String encoding)
@@ -2044,7 +2044,7 @@ namespace Syberix.Composer.Ubl21
                 bool found = false;
                 foreach (EncodingInfo info in System.Text.Encoding.GetEncodings())
                 {
-                    if (info.Name == encoding)
+                    if (String.Equals(info.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

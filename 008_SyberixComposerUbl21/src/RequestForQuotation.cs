@@ -1519,8 +1519,8 @@ namespace Syberix.Composer.Ubl21
 		}
 
 		/// <summary>
-		/// Accepts only a name that exactly matches an EncodingInfo.Name, compared
-		/// case-sensitively. Null or empty clears the setting, so writes use the writer's default
+		/// Accepts only a name that matches an EncodingInfo.Name, compared
+		/// ignoring case. Null or empty clears the setting, so writes use the writer's default
 		/// encoding.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
@@ -1530,7 +1530,7 @@ namespace Syberix.Composer.Ubl21
 				bool foundEncoding = false;
 				foreach (EncodingInfo encodingInfo in Encoding.GetEncodings())
 				{
-					if (encodingInfo.Name == encoding)
+					if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						foundEncoding = true;
 						break;

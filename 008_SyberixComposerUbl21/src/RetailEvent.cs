@@ -1794,9 +1794,9 @@ namespace Syberix.Composer.Ubl21 {
             if (!string.IsNullOrEmpty(encoding)) {
                 bool isEncodingValid = false;
                 foreach (System.Text.EncodingInfo ei in System.Text.Encoding.GetEncodings()) {
-                    // The comparison is exact and case-sensitive against the names returned by
+                    // The comparison ignores case against the names returned by
                     // Encoding.GetEncodings.
-                    if (ei.Name == encoding) {
+                    if (string.Equals(ei.Name, encoding, System.StringComparison.OrdinalIgnoreCase)) {
                         isEncodingValid = true;
                         break;
                     }

@@ -2277,15 +2277,15 @@ namespace Syberix.Composer.Ubl21 {
 		}
 
 		/// <summary>
-		/// The name must match an EncodingInfo.Name exactly. That comparison is ordinal and
-		/// case-sensitive, so "utf-8" is accepted while "UTF-8" throws. Null or empty skips the
+		/// The name must match an EncodingInfo.Name. That comparison is ordinal and
+		/// ignores case, so "utf-8" and "UTF-8" are both accepted. Null or empty skips the
 		/// check and restores the default writer encoding.
 		/// </summary>
 		public void SetOutputEncoding(string encoding) {
 			if (!String.IsNullOrEmpty(encoding)) {
 				var isValidEncoding = false;
 				foreach(EncodingInfo ei in Encoding.GetEncodings()) {
-					if (ei.Name == encoding) {
+					if (String.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase)) {
 						isValidEncoding = true;
 						break;
 					}

@@ -1941,15 +1941,15 @@ namespace Syberix.Composer.Ubl21 {
         }
 
         /// <summary>
-        /// The name must match EncodingInfo.Name exactly; the comparison is ordinal and
-        /// case-sensitive. Null or empty restores the default UTF-8. An unknown name throws and
+        /// The name must match EncodingInfo.Name; the comparison is ordinal and
+        /// ignores case. Null or empty restores the default UTF-8. An unknown name throws and
         /// keeps the previous setting.
         /// </summary>
         public void SetOutputEncoding(string encoding) {
             if (!String.IsNullOrEmpty(encoding)) { // if empty don't check encoding
                 bool encodingFound = false;
                 foreach (EncodingInfo info in Encoding.GetEncodings()) {
-                    if (info.Name == encoding) {
+                    if (String.Equals(info.Name, encoding, StringComparison.OrdinalIgnoreCase)) {
                         encodingFound = true;
                         break;
                     }

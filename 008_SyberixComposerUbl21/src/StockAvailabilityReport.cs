@@ -986,8 +986,8 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// The name must match an EncodingInfo.Name exactly, with case-sensitive string equality.
-        /// For example "utf-8" is accepted while "UTF-8" or "utf8" is rejected. Null or empty skips
+        /// The name must match an EncodingInfo.Name, with case-insensitive string equality.
+        /// For example "utf-8" and "UTF-8" are accepted while "utf8" is rejected. Null or empty skips
         /// the check and restores the writer default.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -997,7 +997,7 @@ namespace Syberix.Composer.Ubl21
                 bool found = false;
                 foreach (EncodingInfo e in Encoding.GetEncodings())
                 {
-                    if (e.Name == encoding)
+                    if (string.Equals(e.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

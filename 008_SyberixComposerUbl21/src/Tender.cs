@@ -1266,11 +1266,11 @@ namespace Syberix.Composer.Ubl21
 			{
 				// Find matching encoding, throw exception if not found
 				bool encodingFound = false;
-				// The comparison is exact and case-sensitive against EncodingInfo.Name. For
-				// example "utf-8" is accepted and "UTF-8" is rejected.
+				// The comparison ignores case against EncodingInfo.Name. For
+				// example "utf-8" and "UTF-8" are both accepted.
 				foreach(var e in System.Text.Encoding.GetEncodings())
 				{
-					if (e.Name == encoding)
+					if (string.Equals(e.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						encodingFound = true;
 						break;

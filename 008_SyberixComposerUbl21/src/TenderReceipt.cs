@@ -1177,9 +1177,9 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// Null or empty is accepted and means the writer default. Any other name must exactly
-        /// match an EncodingInfo.Name, and the comparison is case-sensitive. For example, "utf-8"
-        /// matches, while "UTF-8" only passes if that exact spelling is listed.
+        /// Null or empty is accepted and means the writer default. Any other name must
+        /// match an EncodingInfo.Name, and the comparison ignores case. For example, "utf-8"
+        /// and "UTF-8" both match.
         /// </summary>
         public void SetOutputEncoding(string encoding)
         {
@@ -1188,7 +1188,7 @@ namespace Syberix.Composer.Ubl21
                 bool found = false;
                 foreach (var encodingInfo in Encoding.GetEncodings())
                 {
-                    if (encodingInfo.Name == encoding)
+                    if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

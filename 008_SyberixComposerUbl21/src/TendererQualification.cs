@@ -1292,13 +1292,13 @@ namespace Syberix.Composer.Ubl21
             //Validate the encoding string by looking it up among the known encodings - throws exception if invalid
             if (!String.IsNullOrEmpty(encoding))
             {
-                // The name must equal an EncodingInfo.Name exactly, with the same case. For
-                // example "utf-8" is found, but "UTF-8" is rejected. Null or empty skips the check
+                // The name must equal an EncodingInfo.Name, ignoring case. For
+                // example "utf-8" and "UTF-8" are both found. Null or empty skips the check
                 // and resets output to the writer default.
                 bool foundEncoding = false;
                 foreach (EncodingInfo nextEncoding in Encoding.GetEncodings())
                 {
-                    if (nextEncoding.Name == encoding)
+                    if (String.Equals(nextEncoding.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         foundEncoding = true;
                         break;

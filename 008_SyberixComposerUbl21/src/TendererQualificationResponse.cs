@@ -1572,7 +1572,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 	}
 
 	/// <summary>
-	/// Accepts only a name that exactly matches, case included, one of the names returned by
+	/// Accepts only a name that matches, ignoring case, one of the names returned by
 	/// Encoding.GetEncodings, such as "utf-8". Null or empty clears the setting, and the writer
 	/// default is used again.
 	/// </summary>
@@ -1585,7 +1585,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 			// first match.
 			foreach (EncodingInfo info in System.Text.Encoding.GetEncodings())
 			{
-				if (info.Name == encoding) 
+				if (string.Equals(info.Name, encoding, StringComparison.OrdinalIgnoreCase)) 
 				{
 					encodingIsValid = true;
 					break;

@@ -1229,8 +1229,8 @@ namespace Syberix.Composer.Ubl21
     }
 
     /// <summary>
-    /// The name must equal one of the Encoding.GetEncodings names exactly; the comparison is
-    /// ordinal and case sensitive. An unknown name raises a COMException and leaves the current
+    /// The name must equal one of the Encoding.GetEncodings names; the comparison is
+    /// ordinal and ignores case. An unknown name raises a COMException and leaves the current
     /// setting unchanged. Null or empty skips the check and restores the default encoding.
     /// </summary>
     public void SetOutputEncoding(string encoding)
@@ -1240,7 +1240,7 @@ namespace Syberix.Composer.Ubl21
         bool found = false;
         foreach (EncodingInfo encodingInfo in Encoding.GetEncodings())
         {
-          if (encodingInfo.Name == encoding)
+          if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
           {
             found = true;
             break;

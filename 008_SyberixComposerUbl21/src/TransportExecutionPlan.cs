@@ -2030,8 +2030,8 @@ public void AssignStyleSheet(string styleSheetReference)
 }
 
 /// <summary>
-/// Accepts only a name that exactly matches an Encoding.GetEncodings entry name, compared
-/// case-sensitively (for example "utf-8"). A null or empty value skips the check and restores the
+/// Accepts only a name that matches an Encoding.GetEncodings entry name, compared
+/// ignoring case (for example "utf-8"). A null or empty value skips the check and restores the
 /// writer's default encoding.
 /// </summary>
 public void SetOutputEncoding(string encoding)
@@ -2042,7 +2042,7 @@ public void SetOutputEncoding(string encoding)
 		var allEncodings = System.Text.Encoding.GetEncodings();
 		foreach (var encodeInfo in allEncodings)
 		{
-			if (encodeInfo.Name == encoding)
+			if (string.Equals(encodeInfo.Name, encoding, System.StringComparison.OrdinalIgnoreCase))
 			{
 				encodingFound = true;
 				break;

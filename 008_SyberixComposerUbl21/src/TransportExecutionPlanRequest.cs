@@ -2306,10 +2306,10 @@ namespace Syberix.Composer.Ubl21
 				bool found = false;
 				foreach (EncodingInfo ei in Encoding.GetEncodings())
 				{
-					// The comparison is ordinal and case-sensitive against EncodingInfo.Name, for
-					// example "utf-8". A name in different case, such as "UTF-8", is rejected
+					// The comparison is ordinal and ignores case against EncodingInfo.Name, for
+					// example "utf-8". A name in different case, such as "UTF-8", is accepted
 					// here.
-					if (ei.Name == encoding)
+					if (String.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						found = true;
 						break;

@@ -1184,9 +1184,9 @@ namespace Syberix.Composer.Ubl21
         bool found = false;
         foreach (var encInfo in Encoding.GetEncodings())
         {
-          // The match is an exact, case-sensitive comparison with the names from
-          // Encoding.GetEncodings. For example, "utf-8" is found, while "UTF-8" is not and throws.
-          if (encInfo.Name == encoding)
+          // The match is a case-insensitive comparison with the names from
+          // Encoding.GetEncodings. For example, "utf-8" and "UTF-8" are both found.
+          if (String.Equals(encInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
           {
             found = true;
             break;

@@ -752,8 +752,8 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// A non-empty name must equal an EncodingInfo.Name exactly, as the comparison is ordinal
-        /// and case-sensitive. Otherwise COMException is thrown and the previous setting is kept.
+        /// A non-empty name must equal an EncodingInfo.Name, and the comparison is ordinal
+        /// and ignores case. Otherwise COMException is thrown and the previous setting is kept.
         /// Null or empty is always accepted and restores the writer's default encoding.
         /// </summary>
         public void SetOutputEncoding(string encoding)
@@ -765,7 +765,7 @@ namespace Syberix.Composer.Ubl21
 				// name can pass on one system and fail on another.
 				foreach (var encodingInfo in System.Text.Encoding.GetEncodings())
 				{
-					if (encodingInfo.Name == encoding)
+					if (String.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						encodingFound = true;
 						break;

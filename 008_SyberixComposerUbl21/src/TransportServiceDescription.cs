@@ -998,7 +998,7 @@ namespace Syberix.Composer.Ubl21 {
 
 		/// <summary>
 		/// A null or empty value clears the setting back to the writer's default. Any other value
-		/// must exactly match, including case, a name from Encoding.GetEncodings, such as "utf-8".
+		/// must match, ignoring case, a name from Encoding.GetEncodings, such as "utf-8".
 		/// Otherwise a COMException is thrown and the previous setting is kept.
 		/// </summary>
 		public void SetOutputEncoding(string encoding) {
@@ -1006,7 +1006,7 @@ namespace Syberix.Composer.Ubl21 {
 				bool encodingExists = false;
 				foreach (System.Text.EncodingInfo encodingItem in System.Text.Encoding.GetEncodings())
 				{
-					if (encodingItem.Name == encoding)
+					if (string.Equals(encodingItem.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						encodingExists = true;
 						break;

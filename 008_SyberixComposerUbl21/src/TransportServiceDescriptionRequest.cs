@@ -1279,9 +1279,9 @@ namespace Syberix.Composer.Ubl21
                 var found = false;
                 foreach (var encodingInfo in Encoding.GetEncodings())
                 {
-                    // The match is an exact, case-sensitive comparison with EncodingInfo.Name, the
-                    // web name. For example, "utf-8" is found while "UTF-8" is not.
-                    if (encodingInfo.Name == encoding)
+                    // The match is a case-insensitive comparison with EncodingInfo.Name, the
+                    // web name. For example, "utf-8" and "UTF-8" are both found.
+                    if (string.Equals(encodingInfo.Name, encoding, StringComparison.OrdinalIgnoreCase))
                     {
                         found = true;
                         break;

@@ -1302,8 +1302,8 @@ namespace Syberix.Composer.Ubl21
 		}
 
 		/// <summary>
-		/// Accepts only a name that exactly matches an EncodingInfo.Name, which is a case-sensitive
-		/// comparison, so "UTF-8" fails where "utf-8" matches. An empty or null value is stored
+		/// Accepts only a name that matches an EncodingInfo.Name, which is a case-insensitive
+		/// comparison, so "UTF-8" and "utf-8" both match. An empty or null value is stored
 		/// without any check, and the output methods then fall back to the default encoding.
 		/// </summary>
 		public void SetOutputEncoding(string encoding)
@@ -1313,7 +1313,7 @@ namespace Syberix.Composer.Ubl21
 				bool foundValidEncoding = false;
 				foreach (var item in System.Text.Encoding.GetEncodings())
 				{
-					if (item.Name == encoding)
+					if (string.Equals(item.Name, encoding, StringComparison.OrdinalIgnoreCase))
 						foundValidEncoding = true;
 				}
 				if (!foundValidEncoding)

@@ -1156,14 +1156,14 @@ namespace Syberix.Composer.Ubl21 {
         }
 
         /// <summary>
-        /// The name must exactly match an EncodingInfo.Name, case-sensitive; for example "utf-8"
-        /// passes but "UTF-8" throws. A null or empty name is accepted and restores the default.
+        /// The name must match an EncodingInfo.Name, ignoring case; for example "utf-8"
+        /// and "UTF-8" both pass. A null or empty name is accepted and restores the default.
         /// </summary>
         public void SetOutputEncoding(string encoding) {
             if (!string.IsNullOrEmpty(encoding)) {
                 var found = false;
                 foreach (var info in Encoding.GetEncodings()) {
-                    if (info.Name == encoding) {
+                    if (string.Equals(info.Name, encoding, StringComparison.OrdinalIgnoreCase)) {
                         found = true;
                         break;
                     }

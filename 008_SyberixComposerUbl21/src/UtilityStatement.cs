@@ -1783,9 +1783,9 @@ namespace Syberix.Composer.Ubl21
 				bool encodingFound = false;
 				foreach (EncodingInfo ei in Encoding.GetEncodings())
 				{
-					// The comparison is exact and case-sensitive against EncodingInfo.Name. For
-					// example, "utf-8" matches, but "UTF-8" would not match the name as listed.
-					if (ei.Name == encoding)
+					// The comparison ignores case against EncodingInfo.Name. For
+					// example, "utf-8" and "UTF-8" both match.
+					if (string.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						encodingFound = true;
 						break;

@@ -1218,9 +1218,9 @@ namespace Syberix.Composer.Ubl21
 				// GetEncoding would understand is still rejected.
 				foreach (System.Text.EncodingInfo ei in System.Text.Encoding.GetEncodings())
 				{
-				 	// The comparison is ordinal and case-sensitive against EncodingInfo.Name,
-				 	// which is lowercase; "utf-8" passes and "UTF-8" throws.
-				 	if(ei.Name==encoding)
+				 	// The comparison is ordinal and ignores case against EncodingInfo.Name,
+				 	// so "utf-8" and "UTF-8" both pass.
+				 	if(string.Equals(ei.Name, encoding, StringComparison.OrdinalIgnoreCase))
 					{
 						foundEncoding = true;
 						break;
