@@ -914,13 +914,13 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// StreamReader detects the encoding from a byte order mark and otherwise assumes UTF-8.
+        /// OpenText takes the encoding from a byte order mark or else the XML declaration.
         /// Results are merged into this instance in the same way as SetDocument.
         /// </summary>
         public void Read (string fileName)
         {
             var xmlSerializer = new XmlSerializer(typeof(InnerApplicationResponse));
-            using (TextReader textReader = new StreamReader(fileName))
+            using (TextReader textReader = XmlFile.OpenText(fileName))
             {
                 var innerObject = (InnerApplicationResponse) xmlSerializer.Deserialize(textReader);
                 SetOuterClass(innerObject);

@@ -1310,12 +1310,12 @@ namespace Syberix.Composer.Ubl21 {
 		}
 
 		/// <summary>
-		/// Read merges into the current object the same way SetDocument does. StreamReader detects
-		/// a byte order mark and otherwise reads the file as UTF-8.
+		/// Read merges into the current object the same way SetDocument does. OpenText takes
+		/// the encoding from a byte order mark or the XML declaration.
 		/// </summary>
 		public void Read(string fileName) {
 			XmlSerializer xmlSerializer = new XmlSerializer(typeof(Syberix.Ubl21.AwardedNotification.AwardedNotification));
-			using (TextReader textReader = new StreamReader(fileName)) {
+			using (TextReader textReader = XmlFile.OpenText(fileName)) {
 				Syberix.Ubl21.AwardedNotification.AwardedNotification document = (Syberix.Ubl21.AwardedNotification.AwardedNotification) xmlSerializer.Deserialize(textReader);
 				SetOuterClass(document);
 				textReader.Close();

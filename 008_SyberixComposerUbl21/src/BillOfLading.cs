@@ -1631,9 +1631,9 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.BillOfLading.BillOfLading));
-            // StreamReader detects a byte order mark and otherwise assumes UTF-8. Content is
-            // merged into the current state, as in SetDocument.
-            using (TextReader reader = new StreamReader(fileName))
+            // OpenText takes the encoding from a byte order mark or the XML declaration.
+            // Content is merged into the current state, as in SetDocument.
+            using (TextReader reader = XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.BillOfLading.BillOfLading outerObject = (Syberix.Ubl21.BillOfLading.BillOfLading)ser.Deserialize(reader);
                 this.SetOuterClass(outerObject);

@@ -1832,9 +1832,9 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.CallForTenders.CallForTenders));
-            // StreamReader detects the encoding from a byte order mark and falls back to UTF-8.
-            // The encoding named in the XML declaration does not override it.
-            using (TextReader reader = new StreamReader(fileName))
+            // OpenText detects the encoding from a byte order mark or from the encoding
+            // named in the XML declaration.
+            using (TextReader reader = XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.CallForTenders.CallForTenders document = (Syberix.Ubl21.CallForTenders.CallForTenders)serializer.Deserialize(reader);
                 SetOuterClass(document);

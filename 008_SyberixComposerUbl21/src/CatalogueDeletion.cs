@@ -1427,8 +1427,8 @@ namespace Syberix.Composer.Ubl21
       {
          XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.CatalogueDeletion.CatalogueDeletion));
 
-         // StreamReader detects a byte order mark and otherwise reads the file as UTF-8.
-         using (TextReader txtReader = new StreamReader(fileName))
+         // OpenText takes the encoding from a byte order mark or the XML declaration.
+         using (TextReader txtReader = XmlFile.OpenText(fileName))
          {
             Syberix.Ubl21.CatalogueDeletion.CatalogueDeletion innerObject = (Syberix.Ubl21.CatalogueDeletion.CatalogueDeletion)serializer.Deserialize(txtReader);
             SetOuterClass(innerObject);

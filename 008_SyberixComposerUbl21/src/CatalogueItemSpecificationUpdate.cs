@@ -1702,9 +1702,9 @@ xmlWriter.Close();
 /// <param name="fileName">Name of the file containing the serialized XML document.</param>
 public void Read(string fileName){
 var serializer = new XmlSerializer(typeof(Syberix.Ubl21.CatalogueItemSpecificationUpdate.CatalogueItemSpecificationUpdate));
-// StreamReader detects a byte order mark and otherwise reads UTF-8. The content is merged the same
-// way as in SetDocument.
-using(var reader = new StreamReader(fileName)){
+// OpenText takes the encoding from a byte order mark or the XML declaration. The content is
+// merged the same way as in SetDocument.
+using(var reader = XmlFile.OpenText(fileName)){
 var innerObject = (Syberix.Ubl21.CatalogueItemSpecificationUpdate.CatalogueItemSpecificationUpdate)serializer.Deserialize(reader);
 this.SetOuterClass(innerObject);
 reader.Close();

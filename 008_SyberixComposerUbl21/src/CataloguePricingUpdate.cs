@@ -508,13 +508,13 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// StreamReader honours a byte order mark and otherwise reads the file as UTF-8. Items are
-        /// appended to the current lists, in the same way as SetDocument.
+        /// OpenText takes the encoding from a byte order mark or the XML declaration. Items
+        /// are appended to the current lists, in the same way as SetDocument.
         /// </summary>
         public void Read(string fileName)
         {
             var serializer = new XmlSerializer(typeof(Syberix.Ubl21.CataloguePricingUpdate.CataloguePricingUpdate));
-            using(TextReader rdr = new StreamReader(fileName))
+            using(TextReader rdr = XmlFile.OpenText(fileName))
             {
                 var innerObject = (Syberix.Ubl21.CataloguePricingUpdate.CataloguePricingUpdate)serializer.Deserialize(rdr);
                 SetOuterClass(innerObject);

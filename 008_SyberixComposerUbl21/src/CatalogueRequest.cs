@@ -1590,13 +1590,13 @@ namespace Syberix.Composer.Ubl21
 		}
 
 		/// <summary>
-		/// StreamReader detects UTF-8 and UTF-16 byte order marks and otherwise reads the file as
-		/// UTF-8. As with SetDocument, the loaded lists are appended to the ones already held.
+		/// OpenText takes the encoding from a byte order mark or the XML declaration. As
+		/// with SetDocument, the loaded lists are appended to the ones already held.
 		/// </summary>
 		public void Read(string fileName)
 		{
 			XmlSerializer innerSerializer = new XmlSerializer(typeof(Syberix.Ubl21.CatalogueRequest.CatalogueRequest));
-			using (TextReader textReader = new StreamReader(fileName))
+			using (TextReader textReader = XmlFile.OpenText(fileName))
 			{
 				Syberix.Ubl21.CatalogueRequest.CatalogueRequest innerObject = (Syberix.Ubl21.CatalogueRequest.CatalogueRequest)innerSerializer.Deserialize(textReader);
 				this.SetOuterClass(innerObject);

@@ -694,12 +694,12 @@ namespace Syberix.Composer.Ubl21 {
 		}
 
 		/// <summary>
-		/// The StreamReader detects a byte order mark. The content is then merged into this
-		/// instance by SetOuterClass.
+		/// OpenText detects the encoding from a byte order mark or the XML declaration. The
+		/// content is then merged into this instance by SetOuterClass.
 		/// </summary>
 		public void Read(string fileName) {
 			var xs = new XmlSerializer(typeof(CertificateOfOriginDocument));
-			using (System.IO.TextReader textReader = new StreamReader(fileName)) {
+			using (System.IO.TextReader textReader = XmlFile.OpenText(fileName)) {
 				var document = (CertificateOfOriginDocument) xs.Deserialize(textReader);
 				this.SetOuterClass(document);
 				textReader.Close();

@@ -1572,13 +1572,13 @@ namespace Syberix.Composer.Ubl21
 			xmlWriter.Close();
 		}
 		/// <summary>
-		/// StreamReader reads UTF-8 by default and switches when it finds a byte order mark. The
+		/// OpenText takes the encoding from a byte order mark or the XML declaration. The
 		/// parsed document is merged into this instance like SetDocument does.
 		/// </summary>
 		public void Read(string fileName)
 		{
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.ContractAwardNotice.ContractAwardNotice));
-			using (System.IO.TextReader reader = new System.IO.StreamReader(fileName))
+			using (System.IO.TextReader reader = XmlFile.OpenText(fileName))
 			{
 				Syberix.Ubl21.ContractAwardNotice.ContractAwardNotice doc = (Syberix.Ubl21.ContractAwardNotice.ContractAwardNotice)serializer.Deserialize(reader);
 				SetOuterClass(doc);

@@ -1621,9 +1621,9 @@ namespace Syberix.Composer.Ubl21
 		public void Read(string fileName)
 		{
 			XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.ContractNotice.ContractNotice));
-			// StreamReader detects the encoding from a byte-order mark and otherwise reads the
-			// file as UTF-8.
-			using (TextReader reader = new StreamReader(fileName))
+			// OpenText detects the encoding from a byte-order mark or the XML
+			// declaration.
+			using (TextReader reader = XmlFile.OpenText(fileName))
 			{
 				var innerObject = (Syberix.Ubl21.ContractNotice.ContractNotice)serializer.Deserialize(reader);
 				SetOuterClass(innerObject);

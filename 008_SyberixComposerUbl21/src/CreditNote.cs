@@ -3585,8 +3585,8 @@ namespace Syberix.Composer.Ubl21
 
             try
             {
-                // StreamReader detects the BOM and defaults to UTF-8 for decoding.
-                using (TextReader reader = new StreamReader(fileName))
+                // OpenText takes the encoding from the BOM or the XML declaration.
+                using (TextReader reader = XmlFile.OpenText(fileName))
                 {
 
                     // Reads Document and Sets Data

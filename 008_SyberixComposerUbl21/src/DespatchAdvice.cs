@@ -1527,9 +1527,9 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.DespatchAdvice.DespatchAdvice));
-            // StreamReader detects the encoding from a byte order mark and otherwise reads UTF-8.
+            // OpenText detects the encoding from a byte order mark or the XML declaration.
             // The using block closes the file even if parsing throws.
-            using (TextReader reader = new StreamReader(fileName))
+            using (TextReader reader = XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.DespatchAdvice.DespatchAdvice innerObject = (Syberix.Ubl21.DespatchAdvice.DespatchAdvice)serializer.Deserialize(reader);
                 this.SetOuterClass(innerObject);

@@ -1098,8 +1098,8 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             XmlSerializer deserializer = new XmlSerializer(typeof(InnerDocumentStatus));
-            // StreamReader detects a byte order mark and otherwise reads UTF-8.
-            using (TextReader textReader = new StreamReader(fileName))
+            // OpenText takes the encoding from a byte order mark or the XML declaration.
+            using (TextReader textReader = XmlFile.OpenText(fileName))
             {
                 var innerObject = (InnerDocumentStatus)deserializer.Deserialize(textReader);
                 // Merges into the current state; list elements are appended to any already

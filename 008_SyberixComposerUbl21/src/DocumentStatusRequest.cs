@@ -895,8 +895,8 @@ namespace Syberix.Composer.Ubl21
     public  void Read(string fileName)
     {
 			XmlSerializer serializer = new XmlSerializer(typeof(InnerDocumentStatusRequest));
-			// StreamReader detects a byte-order mark and otherwise assumes UTF-8.
-			using (TextReader reader = new StreamReader(fileName))
+			// OpenText takes the encoding from a byte-order mark or else the XML declaration.
+			using (TextReader reader = XmlFile.OpenText(fileName))
 			{
 				var doc = (InnerDocumentStatusRequest)serializer.Deserialize(reader);
 				SetOuterClass(doc);

@@ -1522,9 +1522,9 @@ namespace Syberix.Composer.Ubl21
         {
 
             XmlSerializer mySerializer = new XmlSerializer(typeof(Syberix.Ubl21.ExceptionCriteria.ExceptionCriteria));
-            // StreamReader detects a byte order mark and otherwise reads as UTF-8. The file is
-            // closed when the using block ends, even if deserializing throws.
-            using (TextReader textReader = new StreamReader(fileName))
+            // OpenText takes the encoding from a byte order mark or the XML declaration. The
+            // file is closed when the using block ends, even if deserializing throws.
+            using (TextReader textReader = XmlFile.OpenText(fileName))
             {
                Syberix.Ubl21.ExceptionCriteria.ExceptionCriteria aExceptionCriteria = (Syberix.Ubl21.ExceptionCriteria.ExceptionCriteria) mySerializer.Deserialize(textReader);
                // As with SetDocument, the file's content is merged into this object and not loaded

@@ -1129,9 +1129,9 @@ namespace Syberix.Composer.Ubl21
 			// Deserialize file
 			var serializer = new XmlSerializer(typeof(Syberix.Ubl21.ExceptionNotification.ExceptionNotification));
 
-			// StreamReader picks the encoding from a byte order mark when one is present,
-			// otherwise it uses UTF-8.
-			using (TextReader reader = new StreamReader(fileName))
+			// OpenText picks the encoding from a byte order mark when one is present,
+			// otherwise from the XML declaration.
+			using (TextReader reader = XmlFile.OpenText(fileName))
 			{
 				var innerObject = (Syberix.Ubl21.ExceptionNotification.ExceptionNotification)serializer.Deserialize(reader);
 

@@ -1053,13 +1053,13 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// StreamReader detects a byte order mark and otherwise reads UTF-8. Loading merges into
-        /// this object in the same way as SetDocument.
+        /// OpenText takes the encoding from a byte order mark or the XML declaration. Loading
+        /// merges into this object in the same way as SetDocument.
         /// </summary>
         public void Read(string fileName)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.ForecastRevision.ForecastRevision));
-            using (TextReader reader = new StreamReader(fileName))
+            using (TextReader reader = XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.ForecastRevision.ForecastRevision doc = (Syberix.Ubl21.ForecastRevision.ForecastRevision)serializer.Deserialize(reader);
                 this.SetOuterClass(doc);

@@ -1503,9 +1503,9 @@ namespace Syberix.Composer.Ubl21
       public void Read(string fileName)
       {
         XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.ForwardingInstructions.ForwardingInstructions));
-        // StreamReader detects a byte-order mark, or else uses UTF-8, and the XML declaration's
-        // encoding is not used to pick the encoding.
-        using (TextReader textReader = new StreamReader(fileName))
+        // OpenText detects a byte-order mark, or else uses the encoding of the XML
+        // declaration.
+        using (TextReader textReader = XmlFile.OpenText(fileName))
         {
           Syberix.Ubl21.ForwardingInstructions.ForwardingInstructions outerDoc = (Syberix.Ubl21.ForwardingInstructions.ForwardingInstructions)serializer.Deserialize(textReader);
           this.SetOuterClass(outerDoc);

@@ -2723,14 +2723,14 @@ namespace Syberix.Composer.Ubl21
         #region Read
 
         /// <summary>
-        /// StreamReader uses UTF-8 unless a BOM says otherwise. The result is merged into the
-        /// current object, as in SetDocument.
+        /// OpenText takes the encoding from a BOM or the XML declaration. The result is
+        /// merged into the current object, as in SetDocument.
         /// </summary>
         public void Read(string fileName)
         {
             XmlSerializer xs
                 = new XmlSerializer(typeof(Ubl21_Invoice.FreightInvoice));
-            using (TextReader tr = new StreamReader(fileName))
+            using (TextReader tr = XmlFile.OpenText(fileName))
             {
                 Ubl21_Invoice.FreightInvoice newObj = (Ubl21_Invoice.FreightInvoice)xs.Deserialize(tr);
                 SetOuterClass(newObj);

@@ -1500,10 +1500,9 @@ namespace Syberix.Composer.Ubl21
         {
             var fullSerializer = new XmlSerializer(typeof (Syberix.Ubl21.FulfilmentCancellation.FulfilmentCancellation));
 
-            // StreamReader decodes as UTF-8 unless it finds a byte order mark. A file in another
-            // encoding with no byte order mark is therefore read as UTF-8 whatever its declaration
-            // says.
-            using (TextReader reader = new StreamReader(fileName))
+            // OpenText takes the encoding from a byte order mark or, without one, from the
+            // XML declaration.
+            using (TextReader reader = XmlFile.OpenText(fileName))
             {
                 var innerObject = (Syberix.Ubl21.FulfilmentCancellation.FulfilmentCancellation) fullSerializer.Deserialize(reader);
 

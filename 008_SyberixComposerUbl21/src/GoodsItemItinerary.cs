@@ -1243,9 +1243,9 @@ namespace Syberix.Composer.Ubl21
 		public void Read(string fileName)
 		{
 			XmlSerializer serializer = new XmlSerializer(typeof (GoodsItemItineraryDocument));
-			// StreamReader detects encoding from the byte order mark and falls back to UTF-8. It
-			// does not read the encoding named in the XML declaration.
-			using (TextReader textReader = new StreamReader(fileName))
+			// OpenText detects encoding from the byte order mark or from the encoding
+			// named in the XML declaration.
+			using (TextReader textReader = XmlFile.OpenText(fileName))
 			{
 				GoodsItemItineraryDocument deserializedDoc =
 					(GoodsItemItineraryDocument) serializer.Deserialize(textReader);

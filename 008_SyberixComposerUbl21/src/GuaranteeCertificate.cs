@@ -1702,9 +1702,10 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             var serializer = new XmlSerializer(typeof(Syberix.Ubl21.GuaranteeCertificate.GuaranteeCertificate));
-            // StreamReader picks the text encoding from a byte order mark if present, otherwise
-            // UTF-8. The using block disposes the reader even when Deserialize throws.
-            using (TextReader reader = new StreamReader(fileName))
+            // OpenText picks the text encoding from a byte order mark if present, otherwise
+            // from the XML declaration. The using block disposes the reader even when Deserialize
+            // throws.
+            using (TextReader reader = XmlFile.OpenText(fileName))
             {
                 var innerObject = (Syberix.Ubl21.GuaranteeCertificate.GuaranteeCertificate)serializer.Deserialize(reader);
                 // Like SetDocument, this merges into the current object: lists are appended to,

@@ -1121,14 +1121,14 @@ namespace Syberix.Composer.Ubl21
 		}
 
 		/// <summary>
-		/// StreamReader detects UTF-8/UTF-16/UTF-32 only from a byte-order mark and otherwise reads
-		/// the file as UTF-8. The XML declaration's encoding is not consulted on this path.
+		/// OpenText detects UTF-8/UTF-16/UTF-32 from a byte-order mark and otherwise takes the
+		/// encoding from the XML declaration.
 		/// </summary>
 		public void Read (string fileName)
 		{
 			XmlSerializer serializer = new XmlSerializer (typeof (InstructionForReturnsDocument));
 
-			using (TextReader textReader = new StreamReader (fileName))
+			using (TextReader textReader = XmlFile.OpenText (fileName))
 			{
 				InstructionForReturnsDocument innerObj = (InstructionForReturnsDocument)serializer.Deserialize (textReader);
 

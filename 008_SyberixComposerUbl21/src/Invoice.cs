@@ -4064,9 +4064,9 @@ readonly CryptoLicense _license;
 
             try
             {
-                // StreamReader detects the encoding from a byte order mark, and otherwise reads
-                // UTF-8.
-                using (System.IO.TextReader textReader = new System.IO.StreamReader(fileName))
+                // OpenText detects the encoding from a byte order mark, or else from the
+                // XML declaration.
+                using (System.IO.TextReader textReader = XmlFile.OpenText(fileName))
                 {
                     var document = (Syberix.Ubl21.Invoice.Invoice)serializer.Deserialize(textReader);
                     this.SetOuterClass(document);

@@ -2410,13 +2410,13 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// StreamReader falls back to UTF-8 unless a byte order mark says otherwise. As in
+        /// OpenText takes the encoding from a byte order mark or the XML declaration. As in
         /// SetDocument, the loaded content is merged into this object.
         /// </summary>
         public void Read(string fileName)
         {
             XmlSerializer xser = new XmlSerializer(typeof(Syberix.Ubl21.Order.Order));            
-            using (TextReader sr = new StreamReader(fileName))
+            using (TextReader sr = XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.Order.Order innerObject = (Syberix.Ubl21.Order.Order)xser.Deserialize(sr);
                 this.SetOuterClass(innerObject);

@@ -2321,14 +2321,14 @@ namespace Syberix.Composer.Ubl21
 
         }
         /// <summary>
-        /// StreamReader picks the text encoding from a byte order mark and otherwise assumes UTF-8.
+        /// OpenText picks the encoding from a byte order mark or the XML declaration.
         /// Loaded elements are merged into this instance, not replacing its current contents.
         /// </summary>
         public void Read(String fileName)
         {
             XmlSerializer ser = new XmlSerializer(typeof(Syberix.Ubl21.OrderChange.OrderChange));
 
-            using (TextReader txtreader = new StreamReader(fileName))
+            using (TextReader txtreader = XmlFile.OpenText(fileName))
             {
 
                 // Call the Deserialize method to restore the object's state.

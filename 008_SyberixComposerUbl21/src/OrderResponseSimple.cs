@@ -1153,13 +1153,13 @@ namespace Syberix.Composer.Ubl21
 
 
         /// <summary>
-        /// StreamReader detects a byte order mark and otherwise assumes UTF-8. Content then merges
-        /// into the current state, as in SetDocument.
+        /// OpenText takes the encoding from a byte order mark or the XML declaration. Content
+        /// then merges into the current state, as in SetDocument.
         /// </summary>
         public void Read(string fileName)
         {
             var serializer = new XmlSerializer(typeof(Syberix.Ubl21.OrderResponseSimple.OrderResponseSimple));
-            using (TextReader streamReader = new StreamReader(fileName))
+            using (TextReader streamReader = XmlFile.OpenText(fileName))
             {
                 var innerClass = (Syberix.Ubl21.OrderResponseSimple.OrderResponseSimple)serializer.Deserialize(streamReader);
                 SetOuterClass(innerClass);

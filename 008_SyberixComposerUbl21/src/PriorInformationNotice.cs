@@ -1281,14 +1281,13 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// StreamReader picks the encoding from a byte order mark and falls back to UTF-8. A file
-        /// in another encoding that has no byte order mark is read as UTF-8, whatever its XML
-        /// declaration says.
+        /// OpenText picks the encoding from a byte order mark and otherwise from the XML
+        /// declaration, so a file in another encoding needs no byte order mark.
         /// </summary>
         public void Read(string fileName)
         {
             System.Xml.Serialization.XmlSerializer _xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.PriorInformationNotice.PriorInformationNotice));
-            using (TextReader _textReader = new StreamReader(fileName))
+            using (TextReader _textReader = XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.PriorInformationNotice.PriorInformationNotice _innerDoc = (Syberix.Ubl21.PriorInformationNotice.PriorInformationNotice)_xmlSerializer.Deserialize(_textReader);
                 SetOuterClass(_innerDoc);

@@ -439,11 +439,11 @@ namespace Syberix.Composer.Ubl21
       // Declare an object variable of the type to be deserialized.
       Syberix.Ubl21.ReceiptAdvice.ReceiptAdvice ret;
 
-      /* Use the file name to create a new StreamReader object,
+      /* Use the file name to create a new StreamReader object with XmlFile.OpenText,
 				* read an XML file into it and call the Deserialize() method
 				* to restore the object's state with data from the XML file. 
 				*/
-      using (TextReader reader = new StreamReader(fileName))
+      using (TextReader reader = XmlFile.OpenText(fileName))
       {
         ret = (Syberix.Ubl21.ReceiptAdvice.ReceiptAdvice)ser.Deserialize(reader);
         SetOuterClass(ret);

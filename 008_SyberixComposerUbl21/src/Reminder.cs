@@ -2077,9 +2077,9 @@ namespace Syberix.Composer.Ubl21
 		public void Read(string fileName)
 		{
 			var serializer = new XmlSerializer(typeof(Syberix.Ubl21.Reminder.Reminder));
-			// StreamReader detects the file encoding from its byte order mark and defaults to
-			// UTF-8 when there is none.
-			using (TextReader reader = new StreamReader(fileName))
+			// OpenText detects the file encoding from its byte order mark, or from the
+			// XML declaration when there is none.
+			using (TextReader reader = XmlFile.OpenText(fileName))
 			{
 				var aReminder = (Syberix.Ubl21.Reminder.Reminder)serializer.Deserialize(reader);
 				SetOuterClass(aReminder);

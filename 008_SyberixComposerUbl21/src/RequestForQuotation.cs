@@ -1498,9 +1498,9 @@ namespace Syberix.Composer.Ubl21
 		{
 			XmlSerializer xmlSerializer = new XmlSerializer(typeof(Syberix.Ubl21.RequestForQuotation.RequestForQuotation));
 
-			// StreamReader detects the encoding from a byte-order mark and otherwise assumes
-			// UTF-8.
-			using (TextReader textReader = new StreamReader(fileName))
+			// OpenText detects the encoding from a byte-order mark or the XML
+			// declaration.
+			using (TextReader textReader = XmlFile.OpenText(fileName))
 			{
 				Syberix.Ubl21.RequestForQuotation.RequestForQuotation invoice = (Syberix.Ubl21.RequestForQuotation.RequestForQuotation)xmlSerializer.Deserialize(textReader);
 				this.SetOuterClass(invoice);

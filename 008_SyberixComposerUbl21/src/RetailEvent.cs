@@ -1768,9 +1768,9 @@ namespace Syberix.Composer.Ubl21 {
         /// </param>
         public void Read(string fileName) {
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.RetailEvent.RetailEvent));
-            // StreamReader detects a byte order mark and otherwise reads the file as UTF-8. The
+            // OpenText takes the encoding from a byte order mark or the XML declaration. The
             // result is merged into this object in the same way as SetDocument.
-            using (System.IO.TextReader reader = new System.IO.StreamReader(fileName)) {
+            using (System.IO.TextReader reader = XmlFile.OpenText(fileName)) {
                 Syberix.Ubl21.RetailEvent.RetailEvent outputInnerObject = ((Syberix.Ubl21.RetailEvent.RetailEvent)(serializer.Deserialize(reader)));
                 SetOuterClass(outputInnerObject);
                 reader.Close();

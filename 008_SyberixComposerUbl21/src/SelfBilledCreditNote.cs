@@ -2254,14 +2254,14 @@ namespace Syberix.Composer.Ubl21 {
 		}
 
 		/// <summary>
-		/// StreamReader picks the encoding from a byte order mark and falls back to UTF-8, so files
-		/// saved in another encoding without a mark may be misread. The using block closes the file
-		/// even if deserialization throws. In that case this object is left unchanged, because
-		/// SetOuterClass is not reached.
+		/// OpenText picks the encoding from a byte order mark or the XML declaration, so
+		/// files saved in another encoding without a mark are read right. The using block closes
+		/// the file even if deserialization throws. In that case this object is left unchanged,
+		/// because SetOuterClass is not reached.
 		/// </summary>
 		public void Read(string fileName) {
 			XmlSerializer serializer = new XmlSerializer(typeof(SelfBilledCreditNoteDocument));
-			using (TextReader r = new StreamReader(fileName)) {
+			using (TextReader r = XmlFile.OpenText(fileName)) {
 				var innerObject = (SelfBilledCreditNoteDocument)serializer.Deserialize(r);
 				SetOuterClass(innerObject);
 				r.Close();

@@ -1642,9 +1642,9 @@ namespace Syberix.Composer.Ubl21
 		public void Read(string fileName)
 		{
 			var serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.Statement.Statement));
-			// The StreamReader detects the encoding from a byte order mark and otherwise assumes
-			// UTF-8. The encoding named in the XML declaration is not used to pick it.
-			using (System.IO.TextReader reader = new System.IO.StreamReader(fileName))
+			// OpenText detects the encoding from a byte order mark and otherwise takes
+			// the encoding named in the XML declaration.
+			using (System.IO.TextReader reader = XmlFile.OpenText(fileName))
 			{ 
 				var instance = (Syberix.Ubl21.Statement.Statement) serializer.Deserialize(reader);
 				SetOuterClass(instance);

@@ -959,15 +959,15 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// The file is read through a StreamReader, which detects a byte order mark and otherwise
-        /// decodes as UTF-8.
+        /// The file is read through OpenText, which detects a byte order mark and otherwise takes
+        /// the encoding from the XML declaration.
         /// </summary>
         public void Read(string fileName)
         {
             XmlSerializer serializer =
                 new XmlSerializer(typeof(SyberixUbl21));
 
-            using (TextReader reader = new StreamReader(fileName))
+            using (TextReader reader = XmlFile.OpenText(fileName))
             {
                 SyberixUbl21 document = 
                     (SyberixUbl21)serializer.Deserialize(reader);

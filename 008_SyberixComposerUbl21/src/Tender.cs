@@ -1239,9 +1239,9 @@ namespace Syberix.Composer.Ubl21
 		public void Read(string fileName)
 		{
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.Tender.Tender));
-			// StreamReader uses a byte order mark when present and otherwise reads the file as
-			// UTF-8.
-			using (System.IO.TextReader reader = new System.IO.StreamReader(fileName))
+			// OpenText uses a byte order mark when present and otherwise the encoding of
+			// the XML declaration.
+			using (System.IO.TextReader reader = XmlFile.OpenText(fileName))
 			{
 				Syberix.Ubl21.Tender.Tender innerObject = (Syberix.Ubl21.Tender.Tender)serializer.Deserialize(reader);
 				this.SetOuterClass(innerObject);

@@ -1206,13 +1206,13 @@ namespace Syberix.Composer.Ubl21
     }
 
     /// <summary>
-    /// Loads from a file through a StreamReader, which decodes the text before parsing. As with
+    /// Loads from a file through OpenText, which decodes the text before parsing. As with
     /// SetDocument, the data is added to this object's current contents.
     /// </summary>
     public void Read(string fileName)
     {
       XmlSerializer ubl21Serializer = new XmlSerializer(typeof(Syberix.Ubl21.TradeItemLocationProfile.TradeItemLocationProfile));
-      using (TextReader ms = new StreamReader(fileName))
+      using (TextReader ms = XmlFile.OpenText(fileName))
       {
         Syberix.Ubl21.TradeItemLocationProfile.TradeItemLocationProfile loadedDocument = (Syberix.Ubl21.TradeItemLocationProfile.TradeItemLocationProfile)ubl21Serializer.Deserialize(ms);
         SetOuterClass(loadedDocument);

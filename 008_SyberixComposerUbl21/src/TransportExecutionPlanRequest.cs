@@ -2275,9 +2275,9 @@ namespace Syberix.Composer.Ubl21
 		public void Read(string fileName)
 		{
 			XmlSerializer ser = new XmlSerializer(typeof(Syberix.Ubl21.TransportExecutionPlanRequest.TransportExecutionPlanRequest));
-			// StreamReader picks the text encoding from a byte order mark and otherwise reads the
-			// file as UTF-8. As with SetDocument, the content is merged into this instance.
-			using(TextReader txr = new StreamReader(fileName))
+			// OpenText picks the text encoding from a byte order mark or the XML
+			// declaration. As with SetDocument, the content is merged into this instance.
+			using(TextReader txr = XmlFile.OpenText(fileName))
 			{
 				Syberix.Ubl21.TransportExecutionPlanRequest.TransportExecutionPlanRequest innerObject = (Syberix.Ubl21.TransportExecutionPlanRequest.TransportExecutionPlanRequest) ser.Deserialize(txr);
 				SetOuterClass(innerObject);

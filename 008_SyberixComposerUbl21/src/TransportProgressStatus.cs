@@ -1156,9 +1156,9 @@ namespace Syberix.Composer.Ubl21
     public void Read(string fileName)
     {
       XmlSerializer reader = new XmlSerializer(typeof (Syberix.Ubl21.TransportProgressStatus.TransportProgressStatus));
-      // StreamReader detects the encoding from a byte order mark and otherwise assumes UTF-8. The
+      // OpenText detects the encoding from a byte order mark or the XML declaration. The
       // using block closes the file even when deserialization throws.
-      using (TextReader file = new StreamReader(fileName))
+      using (TextReader file = XmlFile.OpenText(fileName))
       {
         Syberix.Ubl21.TransportProgressStatus.TransportProgressStatus originalObject = (Syberix.Ubl21.TransportProgressStatus.TransportProgressStatus) reader.Deserialize(file);
         SetOuterClass(originalObject);

@@ -728,13 +728,13 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// The StreamReader picks the encoding from a byte-order mark, otherwise UTF-8. Content is
-        /// merged into this object as described for SetOuterClass.
+        /// OpenText picks the encoding from a byte-order mark or the XML declaration. Content
+        /// is merged into this object as described for SetOuterClass.
         /// </summary>
         public void Read(string fileName)
         {
 			var serializer = new XmlSerializer(typeof (Syberix.Ubl21.TransportProgressStatusRequest.TransportProgressStatusRequest));
-            using (TextReader reader = new StreamReader(fileName))
+            using (TextReader reader = XmlFile.OpenText(fileName))
 			{
 				var innerDocument = (Syberix.Ubl21.TransportProgressStatusRequest.TransportProgressStatusRequest)serializer.Deserialize(reader);
                 this.SetOuterClass(innerDocument);

@@ -979,9 +979,9 @@ namespace Syberix.Composer.Ubl21 {
 
 		public void Read(string fileName) {
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.TransportServiceDescription.TransportServiceDescription)); 
-			// The reader is opened on the file path. StreamReader detects a byte order mark to
-			// choose the encoding.
-			using (System.IO.TextReader reader = new System.IO.StreamReader(fileName)) {
+			// The reader is opened on the file path. OpenText detects a byte order mark or
+			// the XML declaration to choose the encoding.
+			using (System.IO.TextReader reader = XmlFile.OpenText(fileName)) {
 				Syberix.Ubl21.TransportServiceDescription.TransportServiceDescription innerObject = (Syberix.Ubl21.TransportServiceDescription.TransportServiceDescription)serializer.Deserialize(reader); 
 				SetOuterClass(innerObject); 
 				reader.Close();

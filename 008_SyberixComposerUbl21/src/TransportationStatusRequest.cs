@@ -1790,8 +1790,8 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.TransportationStatusRequest.TransportationStatusRequest));
-            // StreamReader detects a byte order mark and otherwise reads the file as UTF-8.
-            using (TextReader reader = new StreamReader(fileName))
+            // OpenText takes the encoding from a byte order mark or the XML declaration.
+            using (TextReader reader = XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.TransportationStatusRequest.TransportationStatusRequest document = (Syberix.Ubl21.TransportationStatusRequest.TransportationStatusRequest)serializer.Deserialize(reader);
                 this.SetOuterClass(document);

@@ -1135,12 +1135,12 @@ namespace Syberix.Composer.Ubl21 {
         }
 
         /// <summary>
-        /// StreamReader detects the encoding from a byte order mark and otherwise assumes UTF-8; it
-        /// does not consult the XML declaration.
+        /// OpenText detects the encoding from a byte order mark and otherwise from the XML
+        /// declaration.
         /// </summary>
         public void Read(string fileName) {
             var deserializer = new XmlSerializer(typeof(Ubl21.UnawardedNotification.UnawardedNotification));
-            using (System.IO.TextReader textReader = new System.IO.StreamReader(fileName)) {
+            using (System.IO.TextReader textReader = XmlFile.OpenText(fileName)) {
                 var innerObject = (Ubl21.UnawardedNotification.UnawardedNotification) deserializer.Deserialize(textReader);
                 SetOuterClass(innerObject);
                 textReader.Close();

@@ -1750,9 +1750,9 @@ namespace Syberix.Composer.Ubl21
 		public void Read(string fileName)
 		{
 			var serializer = new XmlSerializer(typeof(Ubl21.UtilityStatement.UtilityStatement));
-			// StreamReader detects the encoding from a byte order mark and otherwise reads as
-			// UTF-8. The XML declaration's encoding is not used to choose the reader.
-			using (TextReader textReader = new StreamReader(fileName))
+			// OpenText detects the encoding from a byte order mark and otherwise from
+			// the XML declaration.
+			using (TextReader textReader = XmlFile.OpenText(fileName))
 			{
 				Ubl21.UtilityStatement.UtilityStatement tempClass = (Ubl21.UtilityStatement.UtilityStatement)serializer.Deserialize(textReader);
 				// As with SetDocument, this merges into the current state and does not replace it.
