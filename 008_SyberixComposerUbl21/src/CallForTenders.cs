@@ -825,8 +825,8 @@ namespace Syberix.Composer.Ubl21
         #region BuyerProfileURI
 
         /// <summary>
-        /// Held here flat, not inside a ContractingParty object. SetInnerClass never copies it or
-        /// the other ContractingParty fields into the schema object, although Clone does copy them.
+        /// Held here flat, not inside a ContractingParty object. SetInnerClass writes it and the
+        /// other ContractingParty fields into one ContractingParty element when any of them is set.
         /// </summary>
         private IIdentifier _contractingPartyBuyerProfileURI;
         private bool _contractingPartyBuyerProfileURISet;
@@ -1348,6 +1348,34 @@ namespace Syberix.Composer.Ubl21
                 innerObject.SignatureCollection.Add(signature);
             }
 
+            if (_contractingPartyBuyerProfileURISet || GetContractingPartyContractingPartyTypeCount() > 0 || GetContractingPartyContractingActivityCount() > 0 || _contractingPartyPartySet)
+            {
+                if (_contractingPartyBuyerProfileURISet)
+                {
+                    ((Identifier)_contractingPartyBuyerProfileURI).SetInnerClass(innerObject.ContractingParty.BuyerProfileURI);
+                }
+
+                innerObject.ContractingParty.ContractingPartyTypeCollection.Clear();
+                for (int i = 0; i < GetContractingPartyContractingPartyTypeCount(); i++)
+                {
+                    ContractingPartyType2 contractingPartyType = new ContractingPartyType2();
+                    ((ContractingPartyType)_contractingPartyContractingPartyTypeList[i]).SetInnerClass(contractingPartyType);
+                    innerObject.ContractingParty.ContractingPartyTypeCollection.Add(contractingPartyType);
+                }
+
+                innerObject.ContractingParty.ContractingActivityCollection.Clear();
+                for (int i = 0; i < GetContractingPartyContractingActivityCount(); i++)
+                {
+                    Syberix.Ubl21.Common.AggregateComponents.ContractingActivity contractingActivity = new Syberix.Ubl21.Common.AggregateComponents.ContractingActivity();
+                    ((ContractingActivity)_contractingPartyContractingActivityList[i]).SetInnerClass(contractingActivity);
+                    innerObject.ContractingParty.ContractingActivityCollection.Add(contractingActivity);
+                }
+
+                if (_contractingPartyPartySet)
+                {
+                    ((Party)_contractingPartyParty).SetInnerClass(innerObject.ContractingParty.Party);
+                }
+            }
 
             innerObject.OriginatorCustomerPartyCollection.Clear();
             for (int i = 0; i < GetOriginatorCustomerPartyCount(); i++)
@@ -1499,6 +1527,31 @@ namespace Syberix.Composer.Ubl21
             {
                 Signature newSignature = new Signature();
                 AddSignature(((Signature)newSignature).SetOuterClass(signature));
+            }
+
+            if (innerObject.__ContractingParty != null)
+            {
+                if (innerObject.__ContractingParty.__BuyerProfileURI != null)
+                {
+                    ContractingPartyBuyerProfileURI = ((Identifier)ContractingPartyBuyerProfileURI).SetOuterClass(innerObject.__ContractingParty.__BuyerProfileURI);
+                }
+
+                foreach (ContractingPartyType2 contractingPartyType in innerObject.__ContractingParty.__ContractingPartyTypeCollection)
+                {
+                    ContractingPartyType newContractingPartyType = new ContractingPartyType();
+                    AddContractingPartyContractingPartyType(((ContractingPartyType)newContractingPartyType).SetOuterClass(contractingPartyType));
+                }
+
+                foreach (Syberix.Ubl21.Common.AggregateComponents.ContractingActivity contractingActivity in innerObject.__ContractingParty.__ContractingActivityCollection)
+                {
+                    ContractingActivity newContractingActivity = new ContractingActivity();
+                    AddContractingPartyContractingActivity(((ContractingActivity)newContractingActivity).SetOuterClass(contractingActivity));
+                }
+
+                if (innerObject.__ContractingParty.__Party != null)
+                {
+                    ContractingPartyParty = ((Party)ContractingPartyParty).SetOuterClass(innerObject.__ContractingParty.__Party);
+                }
             }
 
             foreach (Syberix.Ubl21.Common.AggregateComponents.OriginatorCustomerParty originatorCustomerParty in innerObject.__OriginatorCustomerPartyCollection)

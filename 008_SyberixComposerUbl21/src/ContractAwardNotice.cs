@@ -1112,6 +1112,31 @@ namespace Syberix.Composer.Ubl21
 				((Syberix.Composer.Ubl21.Components.Signature)_signatureList[i]).SetInnerClass(output);
 				((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).SignatureCollection.Add(output);
 			}
+			if (_contractingPartyBuyerProfileURISet || GetContractingPartyContractingPartyTypeCount() > 0 || GetContractingPartyContractingActivityCount() > 0 || _contractingPartyPartySet)
+			{
+				if (_contractingPartyBuyerProfileURISet)
+				{
+					((Syberix.Composer.Ubl21.Components.Identifier)_contractingPartyBuyerProfileURI).SetInnerClass(((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).ContractingParty.BuyerProfileURI);
+				}
+				((System.Collections.ArrayList)((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).ContractingParty.ContractingPartyTypeCollection).Clear();
+				for (int i = 0; i < GetContractingPartyContractingPartyTypeCount(); i++)
+				{
+					Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2 output = new Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2();
+					((Syberix.Composer.Ubl21.Components.ContractingPartyType)_contractingPartyContractingPartyTypeList[i]).SetInnerClass(output);
+					((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).ContractingParty.ContractingPartyTypeCollection.Add(output);
+				}
+				((System.Collections.ArrayList)((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).ContractingParty.ContractingActivityCollection).Clear();
+				for (int i = 0; i < GetContractingPartyContractingActivityCount(); i++)
+				{
+					Syberix.Ubl21.Common.AggregateComponents.ContractingActivity output = new Syberix.Ubl21.Common.AggregateComponents.ContractingActivity();
+					((Syberix.Composer.Ubl21.Components.ContractingActivity)_contractingPartyContractingActivityList[i]).SetInnerClass(output);
+					((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).ContractingParty.ContractingActivityCollection.Add(output);
+				}
+				if (_contractingPartyPartySet)
+				{
+					((Syberix.Composer.Ubl21.Components.Party)_contractingPartyParty).SetInnerClass(((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).ContractingParty.Party);
+				}
+			}
 			if (_originatorCustomerPartySet)
 			{
 				((Syberix.Composer.Ubl21.Components.CustomerParty)_originatorCustomerParty).SetInnerClass(((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).OriginatorCustomerParty);
@@ -1238,6 +1263,27 @@ namespace Syberix.Composer.Ubl21
 			{
 				Syberix.Composer.Ubl21.Components.Signature elem = new Syberix.Composer.Ubl21.Components.Signature();
 				AddSignature(elem.SetOuterClass(signature));
+			}
+			if (((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).__ContractingParty != null)
+			{
+				if (((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).__ContractingParty.__BuyerProfileURI != null)
+				{
+					ContractingPartyBuyerProfileURI = ((Syberix.Composer.Ubl21.Components.Identifier)ContractingPartyBuyerProfileURI).SetOuterClass(((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).__ContractingParty.__BuyerProfileURI);
+				}
+				foreach (Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2 contractingPartyType in (System.Collections.ArrayList)((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).__ContractingParty.__ContractingPartyTypeCollection)
+				{
+					Syberix.Composer.Ubl21.Components.ContractingPartyType elem = new Syberix.Composer.Ubl21.Components.ContractingPartyType();
+					AddContractingPartyContractingPartyType(elem.SetOuterClass(contractingPartyType));
+				}
+				foreach (Syberix.Ubl21.Common.AggregateComponents.ContractingActivity contractingActivity in (System.Collections.ArrayList)((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).__ContractingParty.__ContractingActivityCollection)
+				{
+					Syberix.Composer.Ubl21.Components.ContractingActivity elem = new Syberix.Composer.Ubl21.Components.ContractingActivity();
+					AddContractingPartyContractingActivity(elem.SetOuterClass(contractingActivity));
+				}
+				if (((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).__ContractingParty.__Party != null)
+				{
+					ContractingPartyParty = ((Syberix.Composer.Ubl21.Components.Party)ContractingPartyParty).SetOuterClass(((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).__ContractingParty.__Party);
+				}
 			}
 			if (((Syberix.Ubl21.ContractAwardNotice.ContractAwardNoticeType)innerObject).__OriginatorCustomerParty != null)
 			{

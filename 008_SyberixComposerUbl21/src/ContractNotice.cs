@@ -1170,6 +1170,31 @@ namespace Syberix.Composer.Ubl21
 				((Signature)_signatureList[signatureIndex]).SetInnerClass(item);
 				innerObject.SignatureCollection.Add(item);
 			}
+			if (_contractingPartyBuyerProfileURISet || GetContractingPartyContractingPartyTypeCount() > 0 || GetContractingPartyContractingActivityCount() > 0 || _contractingPartyPartySet)
+			{
+				if (_contractingPartyBuyerProfileURISet)
+				{
+				((IdentifierImpl)_contractingPartyBuyerProfileURI).SetInnerClass(innerObject.ContractingParty.BuyerProfileURI);
+				}
+				innerObject.ContractingParty.ContractingPartyTypeCollection.Clear();
+				for (int contractingPartyTypeIndex = 0; contractingPartyTypeIndex < GetContractingPartyContractingPartyTypeCount(); contractingPartyTypeIndex++)
+				{
+					Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2 item = new Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2();
+					((ContractingPartyType)_contractingPartyContractingPartyTypeList[contractingPartyTypeIndex]).SetInnerClass(item);
+					innerObject.ContractingParty.ContractingPartyTypeCollection.Add(item);
+				}
+				innerObject.ContractingParty.ContractingActivityCollection.Clear();
+				for (int contractingActivityIndex = 0; contractingActivityIndex < GetContractingPartyContractingActivityCount(); contractingActivityIndex++)
+				{
+					Syberix.Ubl21.Common.AggregateComponents.ContractingActivity item = new Syberix.Ubl21.Common.AggregateComponents.ContractingActivity();
+					((ContractingActivity)_contractingPartyContractingActivityList[contractingActivityIndex]).SetInnerClass(item);
+					innerObject.ContractingParty.ContractingActivityCollection.Add(item);
+				}
+				if (_contractingPartyPartySet)
+				{
+				((PartyImpl)_contractingPartyParty).SetInnerClass(innerObject.ContractingParty.Party);
+				}
+			}
 
 			// map CAC complex child to its inner types
 			innerObject.OriginatorCustomerPartyCollection.Clear();
@@ -1295,6 +1320,27 @@ namespace Syberix.Composer.Ubl21
 			{
 				Syberix.Composer.Ubl21.Components.Signature item = new Syberix.Composer.Ubl21.Components.Signature();
 				AddSignature(item.SetOuterClass(innerInnerObject));
+			}
+			if (innerObject.__ContractingParty != null)
+			{
+				if (innerObject.__ContractingParty.__BuyerProfileURI != null)
+				{
+					ContractingPartyBuyerProfileURI = ((IdentifierImpl)ContractingPartyBuyerProfileURI).SetOuterClass(innerObject.__ContractingParty.__BuyerProfileURI);
+				}
+				foreach (Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2 innerInnerObject in innerObject.__ContractingParty.__ContractingPartyTypeCollection)
+				{
+					Syberix.Composer.Ubl21.Components.ContractingPartyType item = new Syberix.Composer.Ubl21.Components.ContractingPartyType();
+					AddContractingPartyContractingPartyType(item.SetOuterClass(innerInnerObject));
+				}
+				foreach (Syberix.Ubl21.Common.AggregateComponents.ContractingActivity innerInnerObject in innerObject.__ContractingParty.__ContractingActivityCollection)
+				{
+					Syberix.Composer.Ubl21.Components.ContractingActivity item = new Syberix.Composer.Ubl21.Components.ContractingActivity();
+					AddContractingPartyContractingActivity(item.SetOuterClass(innerInnerObject));
+				}
+				if (innerObject.__ContractingParty.__Party != null)
+				{
+					ContractingPartyParty = ((PartyImpl)ContractingPartyParty).SetOuterClass(innerObject.__ContractingParty.__Party);
+				}
 			}
 
 			// map CAC complex child

@@ -930,6 +930,31 @@ namespace Syberix.Composer.Ubl21
                 innerObject.SignatureCollection.Add(vInnerChild);
             }
 
+            if (_contractingPartyBuyerProfileURISet || GetContractingPartyContractingPartyTypeCount() > 0 || GetContractingPartyContractingActivityCount() > 0 || _contractingPartyPartySet)
+            {
+                if (_contractingPartyBuyerProfileURISet)
+                    ((Identifier)_contractingPartyBuyerProfileURI).SetInnerClass(innerObject.ContractingParty.BuyerProfileURI);
+
+                innerObject.ContractingParty.ContractingPartyTypeCollection.Clear();
+                for (int vIndex = 0; vIndex < GetContractingPartyContractingPartyTypeCount(); vIndex++)
+                {
+                    Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2 vInnerChild = new Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2();
+                    ((ContractingPartyType)_contractingPartyContractingPartyTypeList[vIndex]).SetInnerClass(vInnerChild);
+                    innerObject.ContractingParty.ContractingPartyTypeCollection.Add(vInnerChild);
+                }
+
+                innerObject.ContractingParty.ContractingActivityCollection.Clear();
+                for (int vIndex = 0; vIndex < GetContractingPartyContractingActivityCount(); vIndex++)
+                {
+                    Syberix.Ubl21.Common.AggregateComponents.ContractingActivity vInnerChild = new Syberix.Ubl21.Common.AggregateComponents.ContractingActivity();
+                    ((ContractingActivity)_contractingPartyContractingActivityList[vIndex]).SetInnerClass(vInnerChild);
+                    innerObject.ContractingParty.ContractingActivityCollection.Add(vInnerChild);
+                }
+
+                if (_contractingPartyPartySet)
+                    ((Party)_contractingPartyParty).SetInnerClass(innerObject.ContractingParty.Party);
+            }
+
             innerObject.OriginatorCustomerPartyCollection.Clear();
             for (int vIndex = 0; vIndex < GetOriginatorCustomerPartyCount(); vIndex++)
             {
@@ -1025,6 +1050,27 @@ namespace Syberix.Composer.Ubl21
             {
                 Composer.Ubl21.Components.Signature vChild = new Composer.Ubl21.Components.Signature();
                 AddSignature((ISignature)vChild.SetOuterClass(vInnerChild));
+            }
+
+            if (innerObject.__ContractingParty != null)
+            {
+                if (innerObject.__ContractingParty.__BuyerProfileURI != null)
+                    ContractingPartyBuyerProfileURI = (IIdentifier)((Identifier)ContractingPartyBuyerProfileURI).SetOuterClass(innerObject.__ContractingParty.__BuyerProfileURI);
+
+                foreach (Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2 vInnerChild in innerObject.__ContractingParty.__ContractingPartyTypeCollection)
+                {
+                    ContractingPartyType vChild = new ContractingPartyType();
+                    AddContractingPartyContractingPartyType((IContractingPartyType)vChild.SetOuterClass(vInnerChild));
+                }
+
+                foreach (Syberix.Ubl21.Common.AggregateComponents.ContractingActivity vInnerChild in innerObject.__ContractingParty.__ContractingActivityCollection)
+                {
+                    ContractingActivity vChild = new ContractingActivity();
+                    AddContractingPartyContractingActivity((IContractingActivity)vChild.SetOuterClass(vInnerChild));
+                }
+
+                if (innerObject.__ContractingParty.__Party != null)
+                    ContractingPartyParty = (IParty)((Party)ContractingPartyParty).SetOuterClass(innerObject.__ContractingParty.__Party);
             }
 
             foreach (Syberix.Ubl21.Common.AggregateComponents.OriginatorCustomerParty vInnerChild in innerObject.__OriginatorCustomerPartyCollection)

@@ -707,7 +707,8 @@ namespace Syberix.Composer.Ubl21
 			this._contractingPartyBuyerProfileURISet = false;
 		}
 		/// <summary>
-		/// These items and ContractingPartyBuyerProfileURI are kept and copied by Clone.
+		/// These items and ContractingPartyBuyerProfileURI are written to and read from the
+		/// ContractingParty element, and copied by Clone.
 		/// </summary>
 		public void AddContractingPartyContractingPartyType(Interfaces.IContractingPartyType contractingPartyType)
 		{
@@ -934,6 +935,25 @@ namespace Syberix.Composer.Ubl21
 				((Components.Party)_subcontractorPartyList[i]).SetInnerClass(innerObjectItem);
 				innerObject.SubcontractorPartyCollection.Add(innerObjectItem);
 			}
+			if(this._contractingPartyBuyerProfileURISet || this.GetContractingPartyContractingPartyTypeCount() > 0 || this.GetContractingPartyContractingActivityCount() > 0 || this._contractingPartyPartySet)
+			{
+				if(this._contractingPartyBuyerProfileURISet) ((Components.Identifier)this._contractingPartyBuyerProfileURI).SetInnerClass(innerObject.ContractingParty.BuyerProfileURI);
+				innerObject.ContractingParty.ContractingPartyTypeCollection.Clear();
+				for(int i=0; i<this.GetContractingPartyContractingPartyTypeCount(); i++)
+				{
+					Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2 innerObjectItem = new Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2();
+					((Components.ContractingPartyType)_contractingPartyContractingPartyTypeList[i]).SetInnerClass(innerObjectItem);
+					innerObject.ContractingParty.ContractingPartyTypeCollection.Add(innerObjectItem);
+				}
+				innerObject.ContractingParty.ContractingActivityCollection.Clear();
+				for(int i=0; i<this.GetContractingPartyContractingActivityCount(); i++)
+				{
+					Syberix.Ubl21.Common.AggregateComponents.ContractingActivity innerObjectItem = new Syberix.Ubl21.Common.AggregateComponents.ContractingActivity();
+					((Components.ContractingActivity)_contractingPartyContractingActivityList[i]).SetInnerClass(innerObjectItem);
+					innerObject.ContractingParty.ContractingActivityCollection.Add(innerObjectItem);
+				}
+				if(this._contractingPartyPartySet) ((Components.Party)this._contractingPartyParty).SetInnerClass(innerObject.ContractingParty.Party);
+			}
 			if(this._originatorCustomerPartySet) ((Components.CustomerParty)this._originatorCustomerParty).SetInnerClass(innerObject.OriginatorCustomerParty);
 			innerObject.TenderedProjectCollection.Clear();
 			for(int i=0; i<this.GetTenderedProjectCount(); i++)
@@ -998,6 +1018,21 @@ namespace Syberix.Composer.Ubl21
 			{
 				Components.Party item = new Components.Party();
 				this.AddSubcontractorParty(item.SetOuterClass(innerObjectItem));
+			}
+			if(innerObject.__ContractingParty != null)
+			{
+				if(innerObject.__ContractingParty.__BuyerProfileURI != null) this.ContractingPartyBuyerProfileURI = ((Components.Identifier)this.ContractingPartyBuyerProfileURI).SetOuterClass(innerObject.__ContractingParty.__BuyerProfileURI);
+				foreach(Syberix.Ubl21.Common.AggregateComponents.ContractingPartyType2 innerObjectItem in innerObject.__ContractingParty.__ContractingPartyTypeCollection)
+				{
+					Components.ContractingPartyType item = new Components.ContractingPartyType();
+					this.AddContractingPartyContractingPartyType(item.SetOuterClass(innerObjectItem));
+				}
+				foreach(Syberix.Ubl21.Common.AggregateComponents.ContractingActivity innerObjectItem in innerObject.__ContractingParty.__ContractingActivityCollection)
+				{
+					Components.ContractingActivity item = new Components.ContractingActivity();
+					this.AddContractingPartyContractingActivity(item.SetOuterClass(innerObjectItem));
+				}
+				if(innerObject.__ContractingParty.__Party != null) this.ContractingPartyParty = ((Components.Party)this.ContractingPartyParty).SetOuterClass(innerObject.__ContractingParty.__Party);
 			}
 			if(innerObject.__OriginatorCustomerParty != null) this.OriginatorCustomerParty = ((Components.CustomerParty)this.OriginatorCustomerParty).SetOuterClass(innerObject.__OriginatorCustomerParty);
 			foreach(Syberix.Ubl21.Common.AggregateComponents.TenderedProject innerObjectItem in innerObject.__TenderedProjectCollection)
