@@ -548,9 +548,8 @@ namespace Syberix.Composer.Ubl21 {
         public List<ITenderResult> TenderResultList => _tenderResultList;
 
         /// <summary>
-        /// Appeal-terms descriptions, period and parties are kept and cloned but never copied into
-        /// or read from the inner object, so they do not reach the written document and are not
-        /// filled in by SetDocument or Read.
+        /// Appeal-terms descriptions, period and parties are written as one AppealTerms element when
+        /// any of them is set, and filled in by SetDocument or Read when the input has it.
         /// </summary>
         public void AddAppealTermsDescription(IText description) {
             _appealTermsDescriptionList.Add((IText)((Text)description).Clone());
@@ -777,6 +776,28 @@ namespace Syberix.Composer.Ubl21 {
                 ((TenderResult)_tenderResultList[i]).SetInnerClass(innerItem);
                 innerObject.TenderResultCollection.Add(innerItem);
             }
+
+            // AppealTerms
+            if (GetAppealTermsDescriptionCount() > 0 || _appealTermsPresentationPeriodSet || _appealTermsAppealInformationPartySet || _appealTermsAppealReceiverPartySet || _appealTermsMediationPartySet) {
+                innerObject.AppealTerms.DescriptionCollection.Clear();
+                for (var i = 0; i < GetAppealTermsDescriptionCount(); i++) {
+                    var innerItem = new Ubl21.Common.BasicComponents.Description();
+                    ((Text)_appealTermsDescriptionList[i]).SetInnerClass(innerItem);
+                    innerObject.AppealTerms.DescriptionCollection.Add(innerItem);
+                }
+                if (_appealTermsPresentationPeriodSet) {
+                    ((Period)_appealTermsPresentationPeriod).SetInnerClass(innerObject.AppealTerms.PresentationPeriod);
+                }
+                if (_appealTermsAppealInformationPartySet) {
+                    ((Party)_appealTermsAppealInformationParty).SetInnerClass(innerObject.AppealTerms.AppealInformationParty);
+                }
+                if (_appealTermsAppealReceiverPartySet) {
+                    ((Party)_appealTermsAppealReceiverParty).SetInnerClass(innerObject.AppealTerms.AppealReceiverParty);
+                }
+                if (_appealTermsMediationPartySet) {
+                    ((Party)_appealTermsMediationParty).SetInnerClass(innerObject.AppealTerms.MediationParty);
+                }
+            }
         }
 
         /// <summary>
@@ -889,6 +910,26 @@ namespace Syberix.Composer.Ubl21 {
             foreach (Ubl21.Common.AggregateComponents.TenderResult item in (innerObject.__TenderResultCollection)) {
                 var outerItem = new TenderResult();
                 AddTenderResult(((TenderResult)outerItem).SetOuterClass((item)));
+            }
+
+            // AppealTerms
+            if (innerObject.__AppealTerms != null) {
+                foreach (Ubl21.Common.BasicComponents.Description item in (innerObject.__AppealTerms.__DescriptionCollection)) {
+                    var outerItem = new Text();
+                    AddAppealTermsDescription(((Text)outerItem).SetOuterClass((item)));
+                }
+                if (innerObject.__AppealTerms.__PresentationPeriod != null) {
+                    AppealTermsPresentationPeriod = ((Period)AppealTermsPresentationPeriod).SetOuterClass((innerObject.__AppealTerms.__PresentationPeriod));
+                }
+                if (innerObject.__AppealTerms.__AppealInformationParty != null) {
+                    AppealTermsAppealInformationParty = ((Party)AppealTermsAppealInformationParty).SetOuterClass((innerObject.__AppealTerms.__AppealInformationParty));
+                }
+                if (innerObject.__AppealTerms.__AppealReceiverParty != null) {
+                    AppealTermsAppealReceiverParty = ((Party)AppealTermsAppealReceiverParty).SetOuterClass((innerObject.__AppealTerms.__AppealReceiverParty));
+                }
+                if (innerObject.__AppealTerms.__MediationParty != null) {
+                    AppealTermsMediationParty = ((Party)AppealTermsMediationParty).SetOuterClass((innerObject.__AppealTerms.__MediationParty));
+                }
             }
         }
 
