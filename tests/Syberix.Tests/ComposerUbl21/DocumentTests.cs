@@ -182,7 +182,7 @@ namespace Syberix.Tests.ComposerUbl21
                 Assert.Contains("<?xml-stylesheet type='text/xsl' href='invoice.xsl'?>", text);
                 Assert.Contains("Grüße", text);
 
-                // Names are matched exactly against the framework's list; an unknown one keeps the previous encoding.
+                // Names are matched against the framework's list, ignoring case; an unknown one keeps the previous encoding.
                 var refused = Assert.Throws<COMException>(() => invoice.SetOutputEncoding("no-such-encoding"));
                 Assert.Equal("Can not set output encoding to 'no-such-encoding', encoding not found", refused.Message);
                 Assert.Contains("encoding=\"iso-8859-1\"", Encoding.ASCII.GetString((byte[])invoice.GetDocumentAsBinary()));
@@ -272,6 +272,45 @@ namespace Syberix.Tests.ComposerUbl21
                     Assert.Equal(Shape(first), Shape(Write(second)));
                 }
                 Assert.Equal(31, types.Count - unlicensable.Count);
+            }
+        }
+
+        [Fact]
+        public void EveryDocumentType_ReadsBackAFileWrittenInAnotherEncoding()
+        {
+            using (new Licensed())
+            {
+                var types = typeof(Invoice).Assembly.GetTypes()
+                    .Where(t => t.IsPublic && t.Namespace == "Syberix.Composer.Ubl21" && t.GetMethod("Read") != null && t.GetMethod("Write") != null)
+                    .OrderBy(t => t.Name).ToList();
+                var read = new List<string>();
+                var file = Path.GetTempFileName();
+                try
+                {
+                    foreach (var type in types)
+                    {
+                        object document;
+                        try
+                        {
+                            document = Activator.CreateInstance(type);
+                        }
+                        catch (TargetInvocationException e) when (e.InnerException is UserException)
+                        {
+                            continue;
+                        }
+                        ((IIdentifier)type.GetProperty("ID").GetValue(document)).Value = "Grüße";
+                        // The framework lists the name as "iso-8859-1"; the match ignores case.
+                        type.GetMethod("SetOutputEncoding").Invoke(document, new object[] { "ISO-8859-1" });
+                        type.GetMethod("Write").Invoke(document, new object[] { file });
+                        Assert.Contains((byte)0xFC, File.ReadAllBytes(file));
+                        var back = Activator.CreateInstance(type);
+                        type.GetMethod("Read").Invoke(back, new object[] { file });
+                        Assert.Equal("Grüße", ((IIdentifier)type.GetProperty("ID").GetValue(back)).Value);
+                        read.Add(type.Name);
+                    }
+                }
+                finally { File.Delete(file); }
+                Assert.Equal(31, read.Count);
             }
         }
 
