@@ -1019,7 +1019,7 @@ namespace Syberix.Composer.Ubl2
             {
                 XmlSerializer xs = new XmlSerializer(typeof(Syberix.Ubl2.ApplicationResponse.ApplicationResponse));
                 // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
-                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     Syberix.Ubl2.ApplicationResponse.ApplicationResponse innerObject = (Syberix.Ubl2.ApplicationResponse.ApplicationResponse)xs.Deserialize(textReader);
                     SetOuterClass(innerObject);

@@ -1419,7 +1419,7 @@ namespace Syberix.Composer.Ubl2
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl2.AttachedDocument.AttachedDocument));
                 // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
-                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     Syberix.Ubl2.AttachedDocument.AttachedDocument documentObject = (Syberix.Ubl2.AttachedDocument.AttachedDocument) serializer.Deserialize(textReader);
                     SetOuterClass(documentObject);

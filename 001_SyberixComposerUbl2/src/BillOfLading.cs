@@ -2000,7 +2000,7 @@ namespace Syberix.Composer.Ubl2
             {
                 System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl2.BillOfLading.BillOfLading));
                 // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
-                using (System.IO.Stream reader = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+                using (System.IO.TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     Syberix.Ubl2.BillOfLading.BillOfLading invoice = (Syberix.Ubl2.BillOfLading.BillOfLading)serializer.Deserialize(reader);
                     // Merges into this object like SetDocument: lists grow, and absent elements

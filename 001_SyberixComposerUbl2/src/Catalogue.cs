@@ -1362,7 +1362,7 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(global::Syberix.Ubl2.Catalogue.Catalogue));
-                using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     global::Syberix.Ubl2.Catalogue.Catalogue obj = (global::Syberix.Ubl2.Catalogue.Catalogue)serializer.Deserialize(reader);
                     SetOuterClass(obj);

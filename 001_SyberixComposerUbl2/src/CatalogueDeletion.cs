@@ -978,7 +978,7 @@ namespace Syberix.Composer.Ubl2 {
 				XmlSerializer xmls = new XmlSerializer(typeof(Syberix.Ubl2.CatalogueDeletion.CatalogueDeletion));
 
 				// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
-				using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read)) {
+				using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName)) {
 					Syberix.Ubl2.CatalogueDeletion.CatalogueDeletion innerObject =
 						(Syberix.Ubl2.CatalogueDeletion.CatalogueDeletion)xmls.Deserialize(reader);
 					this.SetOuterClass(innerObject);

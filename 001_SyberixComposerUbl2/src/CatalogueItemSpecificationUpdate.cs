@@ -1624,7 +1624,7 @@ namespace Syberix.Composer.Ubl2
         XmlSerializer xmlSerializer = new XmlSerializer(typeof(CatalogueItemSpecificationUpdateDocument));
         // The file's encoding comes from its byte order mark or XML declaration, else UTF-8.
         // The using block disposes the stream even when deserialization throws.
-        using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+        using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
         {
           CatalogueItemSpecificationUpdateDocument catItemSpecUpdate = (CatalogueItemSpecificationUpdateDocument)xmlSerializer.Deserialize(textReader);
           SetOuterClass(catItemSpecUpdate);

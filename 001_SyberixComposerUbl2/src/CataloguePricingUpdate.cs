@@ -1474,7 +1474,7 @@ namespace Syberix.Composer.Ubl2
 			{
 				XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl2.CataloguePricingUpdate.CataloguePricingUpdate));
 				// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
-				using (Stream r = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				using (TextReader r = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 				{
 					Syberix.Ubl2.CataloguePricingUpdate.CataloguePricingUpdate innerObject = (Syberix.Ubl2.CataloguePricingUpdate.CataloguePricingUpdate) serializer.Deserialize(r);
 					this.SetOuterClass(innerObject);

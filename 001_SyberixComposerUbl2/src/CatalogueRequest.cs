@@ -1485,7 +1485,7 @@ namespace Syberix.Composer.Ubl2
         {
             try 
             {
-                using(Stream tr=new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using(TextReader tr=Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     XmlSerializer _xmls = new XmlSerializer(typeof(Syberix.Ubl2.CatalogueRequest.CatalogueRequest));
 

@@ -1137,7 +1137,7 @@ namespace Syberix.Composer.Ubl2
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(InnerCertificateOfOrigin));
                 // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
-                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     InnerCertificateOfOrigin innerObject = (InnerCertificateOfOrigin)serializer.Deserialize(textReader);
                     this.SetOuterClass(innerObject);

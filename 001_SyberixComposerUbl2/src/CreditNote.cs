@@ -2445,7 +2445,7 @@ namespace Syberix.Composer.Ubl2 {
             XmlSerializer ser = new XmlSerializer(typeof(Syberix.Ubl2.CreditNote.CreditNote));
             // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
             // The using block closes the file even when deserialization throws.
-            using(Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read)) {
+            using(TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName)) {
                Syberix.Ubl2.CreditNote.CreditNote creditNote = (Syberix.Ubl2.CreditNote.CreditNote)ser.Deserialize(reader);
                this.SetOuterClass(creditNote);
                reader.Close();

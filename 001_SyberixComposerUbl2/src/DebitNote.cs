@@ -2492,7 +2492,7 @@ namespace Syberix.Composer.Ubl2
 			{
 				XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl2.DebitNote.DebitNote));
 				
-				using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 				{
 					innerObject = (Syberix.Ubl2.DebitNote.DebitNote) serializer.Deserialize(reader);
 					this.SetOuterClass(innerObject);

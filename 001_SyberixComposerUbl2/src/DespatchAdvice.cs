@@ -1314,7 +1314,7 @@ namespace Syberix.Composer.Ubl2
 			try
             {
                 XmlSerializer theSerializer = new XmlSerializer(typeof(Syberix.Ubl2.DespatchAdvice.DespatchAdvice));
-                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     Syberix.Ubl2.DespatchAdvice.DespatchAdvice innerObject = (Syberix.Ubl2.DespatchAdvice.DespatchAdvice)theSerializer.Deserialize(textReader);
                     this.SetOuterClass(innerObject);

@@ -1377,7 +1377,7 @@ namespace Syberix.Composer.Ubl2
 			{
 				XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl2.ForwardingInstructions.ForwardingInstructions));
 				// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
-				using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 				{
 					Syberix.Ubl2.ForwardingInstructions.ForwardingInstructions innerObject = (Syberix.Ubl2.ForwardingInstructions.ForwardingInstructions)serializer.Deserialize(reader);
 					SetOuterClass(innerObject);

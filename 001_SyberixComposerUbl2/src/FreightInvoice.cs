@@ -2565,7 +2565,7 @@ namespace Syberix.Composer.Ubl2
                 XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl2.FreightInvoice.FreightInvoice));
                 // The using block closes the file even when deserialization throws, so the
                 // explicit Close inside it has no further effect.
-                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     Syberix.Ubl2.FreightInvoice.FreightInvoice o = (Syberix.Ubl2.FreightInvoice.FreightInvoice)serializer.Deserialize(textReader);
                     SetOuterClass(o);

@@ -3622,7 +3622,7 @@ namespace Syberix.Composer.Ubl2
 			{
 				System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl2.Invoice.Invoice));
 
-				using (System.IO.Stream reader = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+				using (System.IO.TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 				{
 					Syberix.Ubl2.Invoice.Invoice invoiceTmp = (Syberix.Ubl2.Invoice.Invoice)serializer.Deserialize(reader);
 

@@ -2390,7 +2390,7 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 var serializer = new XmlSerializer(typeof(Syberix.Ubl2.Order.Order));
-                using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     var invoice = (Syberix.Ubl2.Order.Order)serializer.Deserialize(reader);
                     SetOuterClass(invoice);

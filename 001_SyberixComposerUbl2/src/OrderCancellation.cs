@@ -1018,7 +1018,7 @@ namespace Syberix.Composer.Ubl2
 			try
 			{
 				System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl2.OrderCancellation.OrderCancellation));
-				using (System.IO.Stream reader = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+				using (System.IO.TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 				{
 					Syberix.Ubl2.OrderCancellation.OrderCancellation innerObject = (Syberix.Ubl2.OrderCancellation.OrderCancellation)serializer.Deserialize(reader);
 					SetOuterClass(innerObject);

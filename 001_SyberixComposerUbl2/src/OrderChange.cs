@@ -2900,7 +2900,7 @@ namespace Syberix.Composer.Ubl2
 				XmlSerializer doc = new XmlSerializer(typeof(global::Syberix.Ubl2.OrderChange.OrderChange));
 
 				// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
-				using (Stream txtReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				using (TextReader txtReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 				{
 					global::Syberix.Ubl2.OrderChange.OrderChange readTemp = (global::Syberix.Ubl2.OrderChange.OrderChange)doc.Deserialize(txtReader);
 					SetOuterClass(readTemp);

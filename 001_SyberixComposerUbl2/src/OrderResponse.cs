@@ -2636,7 +2636,7 @@ namespace Syberix.Composer.Ubl2
 				XmlSerializer xmlSerializer = new XmlSerializer(typeof(UblDoc));
 
 				// Create input reader
-				using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 				{
 					// Deserialize document
 					UblDoc ublDocument = (UblDoc)xmlSerializer.Deserialize(reader);

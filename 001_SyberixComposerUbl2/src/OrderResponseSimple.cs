@@ -1564,7 +1564,7 @@ namespace Syberix.Composer.Ubl2
 		    try
 			{
 				var reader = new XmlSerializer(typeof(Syberix.Ubl2.OrderResponseSimple.OrderResponseSimple));
-				using (Stream file = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				using (TextReader file = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 				{
 					Syberix.Ubl2.OrderResponseSimple.OrderResponseSimple innerObject = (Syberix.Ubl2.OrderResponseSimple.OrderResponseSimple)reader.Deserialize(file);
 					// Merged into the current state like SetDocument: lists grow and absent fields

@@ -1111,7 +1111,7 @@ namespace Syberix.Composer.Ubl2
 			{
 				XmlSerializer serializer = new XmlSerializer(typeof(InnerBase.PackingList));
 				// The encoding comes from a byte order mark or the XML declaration, else UTF-8.
-				using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 				{
                     InnerBase.PackingList innerDocument = (InnerBase.PackingList)serializer.Deserialize(reader);
 

@@ -1694,7 +1694,7 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(UblInt.Quotation));
-                using (System.IO.Stream reader = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+                using (System.IO.TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     UblInt.Quotation ublInstance = (UblInt.Quotation)ser.Deserialize(reader);
                     SetOuterClass(ublInstance);

@@ -1190,7 +1190,7 @@ namespace Syberix.Composer.Ubl2
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(Syberix.Ubl2.ReceiptAdvice.ReceiptAdvice));
                 // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
-                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     Syberix.Ubl2.ReceiptAdvice.ReceiptAdvice loadedObject = (Syberix.Ubl2.ReceiptAdvice.ReceiptAdvice)xmlSerializer.Deserialize(textReader);
                     this.SetOuterClass(loadedObject);

@@ -2535,7 +2535,7 @@ namespace Syberix.Composer.Ubl2
 
 			// The using block closes the reader on every path. The explicit Close inside it only
 			// adds an earlier close on success.
-			using (System.IO.Stream r = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+			using (System.IO.TextReader r = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				Syberix.Ubl2.Reminder.Reminder innerObject = (Syberix.Ubl2.Reminder.Reminder)xmlSerializer.Deserialize(r);
 				this.SetOuterClass(innerObject);

@@ -1798,7 +1798,7 @@ namespace Syberix.Composer.Ubl2
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl2.RemittanceAdvice.RemittanceAdvice));
 
-                using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     Syberix.Ubl2.RemittanceAdvice.RemittanceAdvice doc = (Syberix.Ubl2.RemittanceAdvice.RemittanceAdvice)serializer.Deserialize(reader);
                     SetOuterClass(doc);

@@ -1901,8 +1901,8 @@ namespace Syberix.Composer.Ubl2
                 XmlSerializer ser = new XmlSerializer(typeof(Syberix.Ubl2.RequestForQuotation.RequestForQuotation));
                 // The using block releases the file even when deserialization throws. The
                 // encoding comes from a byte order mark or the XML declaration, else UTF-8.
-                using (Stream reader = new
-                   FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader reader =
+                   Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     Syberix.Ubl2.RequestForQuotation.RequestForQuotation requestForQuotation = (Syberix.Ubl2.RequestForQuotation.RequestForQuotation)ser.Deserialize(reader);
                     // As in SetDocument, the content read from the file is merged into the

@@ -1964,7 +1964,7 @@ namespace Syberix.Composer.Ubl2
             try
             {
                 XmlSerializer xmlSer = new XmlSerializer(typeof(SelfBilledCreditNoteDocument));
-                using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     SelfBilledCreditNoteDocument selfBilledCreditNoteType = (SelfBilledCreditNoteDocument)xmlSer.Deserialize(reader);
                     SetOuterClass(selfBilledCreditNoteType);

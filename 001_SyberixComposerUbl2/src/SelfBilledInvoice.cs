@@ -2919,7 +2919,7 @@ namespace Syberix.Composer.Ubl2
             {
                 XmlSerializer ser = new XmlSerializer(typeof(Syberix.Ubl2.SelfBilledInvoice.SelfBilledInvoice));
 
-                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     Syberix.Ubl2.SelfBilledInvoice.SelfBilledInvoice doc = (Syberix.Ubl2.SelfBilledInvoice.SelfBilledInvoice)ser.Deserialize(textReader);
 

@@ -1628,7 +1628,7 @@ namespace Syberix.Composer.Ubl2
                 try
                 {
 				XmlSerializer serializer = new XmlSerializer(typeof (Syberix.Ubl2.Statement.Statement));
-				using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+				using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 				{
 					Syberix.Ubl2.Statement.Statement innerObject = (Syberix.Ubl2.Statement.Statement) serializer.Deserialize(reader);
 					SetOuterClass(innerObject);

@@ -1292,7 +1292,7 @@ namespace Syberix.Composer.Ubl2
             {
                 var xmlSerializer = new XmlSerializer(typeof(Syberix.Ubl2.TransportationStatus.TransportationStatus));
                 // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
-                using (Stream reader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     var outerObject = (Syberix.Ubl2.TransportationStatus.TransportationStatus)xmlSerializer.Deserialize(reader);
                     // As with SetDocument, list contents read from the file are appended to

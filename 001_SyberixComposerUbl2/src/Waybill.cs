@@ -1549,7 +1549,7 @@ namespace Syberix.Composer.Ubl2
                 // Deseserialize from disk.
                 XmlSerializer s = new XmlSerializer(typeof(Syberix.Ubl2.Waybill.Waybill));
                 // The encoding comes from a byte order mark or the XML declaration, else UTF-8.
-                using (Stream textReader = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     Syberix.Ubl2.Waybill.Waybill innerObject = (Syberix.Ubl2.Waybill.Waybill)s.Deserialize(textReader);
 

@@ -920,7 +920,7 @@ namespace Syberix.Composer.Ubl21
         public void Read (string fileName)
         {
             var xmlSerializer = new XmlSerializer(typeof(InnerApplicationResponse));
-            using (TextReader textReader = XmlFile.OpenText(fileName))
+            using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 var innerObject = (InnerApplicationResponse) xmlSerializer.Deserialize(textReader);
                 SetOuterClass(innerObject);

@@ -1420,7 +1420,7 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             var serializer = new XmlSerializer(typeof(Syberix.Ubl21.AttachedDocument.AttachedDocument));
-            using (System.IO.TextReader reader = XmlFile.OpenText(fileName))
+            using (System.IO.TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 var innerObject = (Syberix.Ubl21.AttachedDocument.AttachedDocument)serializer.Deserialize(reader);
                 SetOuterClass(innerObject);

@@ -1315,7 +1315,7 @@ namespace Syberix.Composer.Ubl21 {
 		/// </summary>
 		public void Read(string fileName) {
 			XmlSerializer xmlSerializer = new XmlSerializer(typeof(Syberix.Ubl21.AwardedNotification.AwardedNotification));
-			using (TextReader textReader = XmlFile.OpenText(fileName)) {
+			using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName)) {
 				Syberix.Ubl21.AwardedNotification.AwardedNotification document = (Syberix.Ubl21.AwardedNotification.AwardedNotification) xmlSerializer.Deserialize(textReader);
 				SetOuterClass(document);
 				textReader.Close();

@@ -1633,7 +1633,7 @@ namespace Syberix.Composer.Ubl21
             System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.BillOfLading.BillOfLading));
             // OpenText takes the encoding from a byte order mark or the XML declaration.
             // Content is merged into the current state, as in SetDocument.
-            using (TextReader reader = XmlFile.OpenText(fileName))
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.BillOfLading.BillOfLading outerObject = (Syberix.Ubl21.BillOfLading.BillOfLading)ser.Deserialize(reader);
                 this.SetOuterClass(outerObject);

@@ -1887,7 +1887,7 @@ namespace Syberix.Composer.Ubl21
             XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.CallForTenders.CallForTenders));
             // OpenText detects the encoding from a byte order mark or from the encoding
             // named in the XML declaration.
-            using (TextReader reader = XmlFile.OpenText(fileName))
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.CallForTenders.CallForTenders document = (Syberix.Ubl21.CallForTenders.CallForTenders)serializer.Deserialize(reader);
                 SetOuterClass(document);

@@ -1453,7 +1453,7 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             var serializer = new XmlSerializer(typeof(UBLCatalogue));
-            using (TextReader reader = XmlFile.OpenText(fileName))
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 var innerObject = (UBLCatalogue) serializer.Deserialize(reader);
                 SetOuterClass(innerObject);

@@ -1428,7 +1428,7 @@ namespace Syberix.Composer.Ubl21
          XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.CatalogueDeletion.CatalogueDeletion));
 
          // OpenText takes the encoding from a byte order mark or the XML declaration.
-         using (TextReader txtReader = XmlFile.OpenText(fileName))
+         using (TextReader txtReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
          {
             Syberix.Ubl21.CatalogueDeletion.CatalogueDeletion innerObject = (Syberix.Ubl21.CatalogueDeletion.CatalogueDeletion)serializer.Deserialize(txtReader);
             SetOuterClass(innerObject);

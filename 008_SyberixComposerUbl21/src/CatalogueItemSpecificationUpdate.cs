@@ -1704,7 +1704,7 @@ public void Read(string fileName){
 var serializer = new XmlSerializer(typeof(Syberix.Ubl21.CatalogueItemSpecificationUpdate.CatalogueItemSpecificationUpdate));
 // OpenText takes the encoding from a byte order mark or the XML declaration. The content is
 // merged the same way as in SetDocument.
-using(var reader = XmlFile.OpenText(fileName)){
+using(var reader = Syberix.Utility.IO.XmlFile.OpenText(fileName)){
 var innerObject = (Syberix.Ubl21.CatalogueItemSpecificationUpdate.CatalogueItemSpecificationUpdate)serializer.Deserialize(reader);
 this.SetOuterClass(innerObject);
 reader.Close();

@@ -514,7 +514,7 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             var serializer = new XmlSerializer(typeof(Syberix.Ubl21.CataloguePricingUpdate.CataloguePricingUpdate));
-            using(TextReader rdr = XmlFile.OpenText(fileName))
+            using(TextReader rdr = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 var innerObject = (Syberix.Ubl21.CataloguePricingUpdate.CataloguePricingUpdate)serializer.Deserialize(rdr);
                 SetOuterClass(innerObject);

@@ -1596,7 +1596,7 @@ namespace Syberix.Composer.Ubl21
 		public void Read(string fileName)
 		{
 			XmlSerializer innerSerializer = new XmlSerializer(typeof(Syberix.Ubl21.CatalogueRequest.CatalogueRequest));
-			using (TextReader textReader = XmlFile.OpenText(fileName))
+			using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				Syberix.Ubl21.CatalogueRequest.CatalogueRequest innerObject = (Syberix.Ubl21.CatalogueRequest.CatalogueRequest)innerSerializer.Deserialize(textReader);
 				this.SetOuterClass(innerObject);

@@ -699,7 +699,7 @@ namespace Syberix.Composer.Ubl21 {
 		/// </summary>
 		public void Read(string fileName) {
 			var xs = new XmlSerializer(typeof(CertificateOfOriginDocument));
-			using (System.IO.TextReader textReader = XmlFile.OpenText(fileName)) {
+			using (System.IO.TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName)) {
 				var document = (CertificateOfOriginDocument) xs.Deserialize(textReader);
 				this.SetOuterClass(document);
 				textReader.Close();

@@ -1624,7 +1624,7 @@ namespace Syberix.Composer.Ubl21
 		public void Read(string fileName)
 		{
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.ContractAwardNotice.ContractAwardNotice));
-			using (System.IO.TextReader reader = XmlFile.OpenText(fileName))
+			using (System.IO.TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				Syberix.Ubl21.ContractAwardNotice.ContractAwardNotice doc = (Syberix.Ubl21.ContractAwardNotice.ContractAwardNotice)serializer.Deserialize(reader);
 				SetOuterClass(doc);

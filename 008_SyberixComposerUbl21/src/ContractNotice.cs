@@ -1669,7 +1669,7 @@ namespace Syberix.Composer.Ubl21
 			XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.ContractNotice.ContractNotice));
 			// OpenText detects the encoding from a byte-order mark or the XML
 			// declaration.
-			using (TextReader reader = XmlFile.OpenText(fileName))
+			using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				var innerObject = (Syberix.Ubl21.ContractNotice.ContractNotice)serializer.Deserialize(reader);
 				SetOuterClass(innerObject);

@@ -3586,7 +3586,7 @@ namespace Syberix.Composer.Ubl21
             try
             {
                 // OpenText takes the encoding from the BOM or the XML declaration.
-                using (TextReader reader = XmlFile.OpenText(fileName))
+                using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
 
                     // Reads Document and Sets Data

@@ -2347,7 +2347,7 @@ namespace Syberix.Composer.Ubl21
     public void Read(String fileName)
     {
       XmlSerializer serializer = new XmlSerializer(typeof(DebitNote1.DebitNote));
-      using (TextReader reader = XmlFile.OpenText(fileName))
+      using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
       {
         DebitNote1.DebitNote innerObject = (DebitNote1.DebitNote)serializer.Deserialize(reader);
 

@@ -1529,7 +1529,7 @@ namespace Syberix.Composer.Ubl21
             XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.DespatchAdvice.DespatchAdvice));
             // OpenText detects the encoding from a byte order mark or the XML declaration.
             // The using block closes the file even if parsing throws.
-            using (TextReader reader = XmlFile.OpenText(fileName))
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.DespatchAdvice.DespatchAdvice innerObject = (Syberix.Ubl21.DespatchAdvice.DespatchAdvice)serializer.Deserialize(reader);
                 this.SetOuterClass(innerObject);

@@ -1099,7 +1099,7 @@ namespace Syberix.Composer.Ubl21
         {
             XmlSerializer deserializer = new XmlSerializer(typeof(InnerDocumentStatus));
             // OpenText takes the encoding from a byte order mark or the XML declaration.
-            using (TextReader textReader = XmlFile.OpenText(fileName))
+            using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 var innerObject = (InnerDocumentStatus)deserializer.Deserialize(textReader);
                 // Merges into the current state; list elements are appended to any already

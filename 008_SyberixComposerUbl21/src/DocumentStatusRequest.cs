@@ -896,7 +896,7 @@ namespace Syberix.Composer.Ubl21
     {
 			XmlSerializer serializer = new XmlSerializer(typeof(InnerDocumentStatusRequest));
 			// OpenText takes the encoding from a byte-order mark or else the XML declaration.
-			using (TextReader reader = XmlFile.OpenText(fileName))
+			using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				var doc = (InnerDocumentStatusRequest)serializer.Deserialize(reader);
 				SetOuterClass(doc);

@@ -1524,7 +1524,7 @@ namespace Syberix.Composer.Ubl21
             XmlSerializer mySerializer = new XmlSerializer(typeof(Syberix.Ubl21.ExceptionCriteria.ExceptionCriteria));
             // OpenText takes the encoding from a byte order mark or the XML declaration. The
             // file is closed when the using block ends, even if deserializing throws.
-            using (TextReader textReader = XmlFile.OpenText(fileName))
+            using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                Syberix.Ubl21.ExceptionCriteria.ExceptionCriteria aExceptionCriteria = (Syberix.Ubl21.ExceptionCriteria.ExceptionCriteria) mySerializer.Deserialize(textReader);
                // As with SetDocument, the file's content is merged into this object and not loaded

@@ -1131,7 +1131,7 @@ namespace Syberix.Composer.Ubl21
 
 			// OpenText picks the encoding from a byte order mark when one is present,
 			// otherwise from the XML declaration.
-			using (TextReader reader = XmlFile.OpenText(fileName))
+			using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				var innerObject = (Syberix.Ubl21.ExceptionNotification.ExceptionNotification)serializer.Deserialize(reader);
 

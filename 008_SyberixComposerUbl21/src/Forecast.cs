@@ -1438,7 +1438,7 @@ namespace Syberix.Composer.Ubl21
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.Forecase.Forecast));
             // OpenText detects byte order marks and takes the encoding from the XML
             // declaration. The using block releases the file even when deserialization throws.
-            using (System.IO.TextReader textReader = XmlFile.OpenText(fileName))
+            using (System.IO.TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.Forecase.Forecast innerObject = (Syberix.Ubl21.Forecase.Forecast)serializer.Deserialize(textReader);
                 // This merges into the current instance in the same way as SetDocument.

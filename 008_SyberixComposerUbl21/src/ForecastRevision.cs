@@ -1059,7 +1059,7 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.ForecastRevision.ForecastRevision));
-            using (TextReader reader = XmlFile.OpenText(fileName))
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.ForecastRevision.ForecastRevision doc = (Syberix.Ubl21.ForecastRevision.ForecastRevision)serializer.Deserialize(reader);
                 this.SetOuterClass(doc);

@@ -1505,7 +1505,7 @@ namespace Syberix.Composer.Ubl21
         XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.ForwardingInstructions.ForwardingInstructions));
         // OpenText detects a byte-order mark, or else uses the encoding of the XML
         // declaration.
-        using (TextReader textReader = XmlFile.OpenText(fileName))
+        using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
         {
           Syberix.Ubl21.ForwardingInstructions.ForwardingInstructions outerDoc = (Syberix.Ubl21.ForwardingInstructions.ForwardingInstructions)serializer.Deserialize(textReader);
           this.SetOuterClass(outerDoc);

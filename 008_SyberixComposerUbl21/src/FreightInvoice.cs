@@ -2730,7 +2730,7 @@ namespace Syberix.Composer.Ubl21
         {
             XmlSerializer xs
                 = new XmlSerializer(typeof(Ubl21_Invoice.FreightInvoice));
-            using (TextReader tr = XmlFile.OpenText(fileName))
+            using (TextReader tr = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Ubl21_Invoice.FreightInvoice newObj = (Ubl21_Invoice.FreightInvoice)xs.Deserialize(tr);
                 SetOuterClass(newObj);

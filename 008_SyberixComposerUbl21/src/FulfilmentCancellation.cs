@@ -1502,7 +1502,7 @@ namespace Syberix.Composer.Ubl21
 
             // OpenText takes the encoding from a byte order mark or, without one, from the
             // XML declaration.
-            using (TextReader reader = XmlFile.OpenText(fileName))
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 var innerObject = (Syberix.Ubl21.FulfilmentCancellation.FulfilmentCancellation) fullSerializer.Deserialize(reader);
 

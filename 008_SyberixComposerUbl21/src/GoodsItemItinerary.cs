@@ -1245,7 +1245,7 @@ namespace Syberix.Composer.Ubl21
 			XmlSerializer serializer = new XmlSerializer(typeof (GoodsItemItineraryDocument));
 			// OpenText detects encoding from the byte order mark or from the encoding
 			// named in the XML declaration.
-			using (TextReader textReader = XmlFile.OpenText(fileName))
+			using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				GoodsItemItineraryDocument deserializedDoc =
 					(GoodsItemItineraryDocument) serializer.Deserialize(textReader);

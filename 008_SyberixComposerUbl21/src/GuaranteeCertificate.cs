@@ -1705,7 +1705,7 @@ namespace Syberix.Composer.Ubl21
             // OpenText picks the text encoding from a byte order mark if present, otherwise
             // from the XML declaration. The using block disposes the reader even when Deserialize
             // throws.
-            using (TextReader reader = XmlFile.OpenText(fileName))
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 var innerObject = (Syberix.Ubl21.GuaranteeCertificate.GuaranteeCertificate)serializer.Deserialize(reader);
                 // Like SetDocument, this merges into the current object: lists are appended to,

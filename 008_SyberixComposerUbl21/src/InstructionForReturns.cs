@@ -1128,7 +1128,7 @@ namespace Syberix.Composer.Ubl21
 		{
 			XmlSerializer serializer = new XmlSerializer (typeof (InstructionForReturnsDocument));
 
-			using (TextReader textReader = XmlFile.OpenText (fileName))
+			using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText (fileName))
 			{
 				InstructionForReturnsDocument innerObj = (InstructionForReturnsDocument)serializer.Deserialize (textReader);
 

@@ -1157,7 +1157,7 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             XmlSerializer xZ = new XmlSerializer(typeof(Document.InventoryReport));
-            using (TextReader reader = XmlFile.OpenText(fileName))
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Document.InventoryReport outerObject = (Document.InventoryReport)xZ.Deserialize(reader);
                 

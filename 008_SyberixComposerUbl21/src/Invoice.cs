@@ -4066,7 +4066,7 @@ readonly CryptoLicense _license;
             {
                 // OpenText detects the encoding from a byte order mark, or else from the
                 // XML declaration.
-                using (System.IO.TextReader textReader = XmlFile.OpenText(fileName))
+                using (System.IO.TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
                 {
                     var document = (Syberix.Ubl21.Invoice.Invoice)serializer.Deserialize(textReader);
                     this.SetOuterClass(document);

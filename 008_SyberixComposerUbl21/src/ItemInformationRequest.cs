@@ -1173,7 +1173,7 @@ namespace Syberix.Composer.Ubl21{
 		public void Read(string fileName)
 		{
             XmlSerializer ser = new XmlSerializer(typeof(InnerTypes.ItemInformationRequest));
-			using (TextReader textReader = XmlFile.OpenText(fileName))
+			using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				InnerTypes.ItemInformationRequest innerObject = (InnerTypes.ItemInformationRequest) ser.Deserialize(textReader);
 				SetOuterClass(innerObject);

@@ -2416,7 +2416,7 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             XmlSerializer xser = new XmlSerializer(typeof(Syberix.Ubl21.Order.Order));            
-            using (TextReader sr = XmlFile.OpenText(fileName))
+            using (TextReader sr = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.Order.Order innerObject = (Syberix.Ubl21.Order.Order)xser.Deserialize(sr);
                 this.SetOuterClass(innerObject);

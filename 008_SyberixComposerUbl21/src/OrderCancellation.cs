@@ -1151,7 +1151,7 @@ namespace Syberix.Composer.Ubl21
             var serializer = new XmlSerializer(typeof(Syberix.Ubl21.OrderCancellation.OrderCancellation));
             // As with SetDocument, the file content is merged into the current object, not loaded
             // into a fresh one.
-            using (var theReader = XmlFile.OpenText(fileName))
+            using (var theReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 var orderCancellation = (Syberix.Ubl21.OrderCancellation.OrderCancellation)serializer.Deserialize(theReader);
                 SetOuterClass(orderCancellation);

@@ -2328,7 +2328,7 @@ namespace Syberix.Composer.Ubl21
         {
             XmlSerializer ser = new XmlSerializer(typeof(Syberix.Ubl21.OrderChange.OrderChange));
 
-            using (TextReader txtreader = XmlFile.OpenText(fileName))
+            using (TextReader txtreader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
 
                 // Call the Deserialize method to restore the object's state.

@@ -2868,7 +2868,7 @@ namespace Syberix.Composer.Ubl21 {
 		public void Read(string fileName) {
 			XmlSerializer s = new XmlSerializer(typeof(Syberix.Ubl21.OrderResponse.OrderResponse));
 
-			using (TextReader sr = XmlFile.OpenText(fileName)) {
+			using (TextReader sr = Syberix.Utility.IO.XmlFile.OpenText(fileName)) {
 				Syberix.Ubl21.OrderResponse.OrderResponse tempObject = (Syberix.Ubl21.OrderResponse.OrderResponse) s.Deserialize(sr);
 				SetOuterClass(tempObject);
 				sr.Close();

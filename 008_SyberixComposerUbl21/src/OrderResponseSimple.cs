@@ -1159,7 +1159,7 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             var serializer = new XmlSerializer(typeof(Syberix.Ubl21.OrderResponseSimple.OrderResponseSimple));
-            using (TextReader streamReader = XmlFile.OpenText(fileName))
+            using (TextReader streamReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 var innerClass = (Syberix.Ubl21.OrderResponseSimple.OrderResponseSimple)serializer.Deserialize(streamReader);
                 SetOuterClass(innerClass);

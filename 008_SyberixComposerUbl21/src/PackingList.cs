@@ -1340,7 +1340,7 @@ namespace Syberix.Composer.Ubl21
 			var serializer = new XmlSerializer(typeof (InnerPackingList));
 			// OpenText takes the encoding from a byte order mark or else the file's own XML
 			// declaration.
-			using (TextReader textReader = XmlFile.OpenText(fileName))
+			using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				var obj = (InnerPackingList) serializer.Deserialize(textReader);
 				SetOuterClass(obj);

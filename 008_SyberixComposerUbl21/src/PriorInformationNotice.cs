@@ -1333,7 +1333,7 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             System.Xml.Serialization.XmlSerializer _xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.PriorInformationNotice.PriorInformationNotice));
-            using (TextReader _textReader = XmlFile.OpenText(fileName))
+            using (TextReader _textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.PriorInformationNotice.PriorInformationNotice _innerDoc = (Syberix.Ubl21.PriorInformationNotice.PriorInformationNotice)_xmlSerializer.Deserialize(_textReader);
                 SetOuterClass(_innerDoc);

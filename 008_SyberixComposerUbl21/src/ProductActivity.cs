@@ -1104,7 +1104,7 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             var serializer = new XmlSerializer(typeof(Syberix.Ubl21.ProductActivity.ProductActivity));
-            using (TextReader stream = XmlFile.OpenText(fileName))
+            using (TextReader stream = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             { 
                 var innerObject = (Syberix.Ubl21.ProductActivity.ProductActivity)serializer.Deserialize(stream);
                 SetOuterClass(innerObject);

@@ -2081,7 +2081,7 @@ namespace Syberix.Composer.Ubl21
         {
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(UBL21.Quotation));
             // OpenText takes the encoding from a byte-order mark or else the XML declaration.
-            using (TextReader reader = XmlFile.OpenText(fileName))
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 UBL21.Quotation innerObject = (UBL21.Quotation)serializer.Deserialize(reader);
                 SetOuterClass(innerObject);

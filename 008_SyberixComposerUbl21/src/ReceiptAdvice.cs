@@ -443,7 +443,7 @@ namespace Syberix.Composer.Ubl21
 				* read an XML file into it and call the Deserialize() method
 				* to restore the object's state with data from the XML file. 
 				*/
-      using (TextReader reader = XmlFile.OpenText(fileName))
+      using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
       {
         ret = (Syberix.Ubl21.ReceiptAdvice.ReceiptAdvice)ser.Deserialize(reader);
         SetOuterClass(ret);

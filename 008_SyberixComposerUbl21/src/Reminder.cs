@@ -2079,7 +2079,7 @@ namespace Syberix.Composer.Ubl21
 			var serializer = new XmlSerializer(typeof(Syberix.Ubl21.Reminder.Reminder));
 			// OpenText detects the file encoding from its byte order mark, or from the
 			// XML declaration when there is none.
-			using (TextReader reader = XmlFile.OpenText(fileName))
+			using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				var aReminder = (Syberix.Ubl21.Reminder.Reminder)serializer.Deserialize(reader);
 				SetOuterClass(aReminder);

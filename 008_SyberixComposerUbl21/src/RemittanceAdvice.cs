@@ -2014,7 +2014,7 @@ namespace Syberix.Composer.Ubl21
         {
             XmlSerializer xmlSerializer = new XmlSerializer(typeof(Syberix.Ubl21.RemittanceAdvice.RemittanceAdvice));
 
-            using (TextReader textReader = XmlFile.OpenText(fileName))
+            using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.RemittanceAdvice.RemittanceAdvice innerObject = (Syberix.Ubl21.RemittanceAdvice.RemittanceAdvice)xmlSerializer.Deserialize(textReader);
                 this.SetOuterClass(innerObject);

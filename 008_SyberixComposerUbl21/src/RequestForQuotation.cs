@@ -1500,7 +1500,7 @@ namespace Syberix.Composer.Ubl21
 
 			// OpenText detects the encoding from a byte-order mark or the XML
 			// declaration.
-			using (TextReader textReader = XmlFile.OpenText(fileName))
+			using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				Syberix.Ubl21.RequestForQuotation.RequestForQuotation invoice = (Syberix.Ubl21.RequestForQuotation.RequestForQuotation)xmlSerializer.Deserialize(textReader);
 				this.SetOuterClass(invoice);

@@ -1770,7 +1770,7 @@ namespace Syberix.Composer.Ubl21 {
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.RetailEvent.RetailEvent));
             // OpenText takes the encoding from a byte order mark or the XML declaration. The
             // result is merged into this object in the same way as SetDocument.
-            using (System.IO.TextReader reader = XmlFile.OpenText(fileName)) {
+            using (System.IO.TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName)) {
                 Syberix.Ubl21.RetailEvent.RetailEvent outputInnerObject = ((Syberix.Ubl21.RetailEvent.RetailEvent)(serializer.Deserialize(reader)));
                 SetOuterClass(outputInnerObject);
                 reader.Close();

@@ -2261,7 +2261,7 @@ namespace Syberix.Composer.Ubl21 {
 		/// </summary>
 		public void Read(string fileName) {
 			XmlSerializer serializer = new XmlSerializer(typeof(SelfBilledCreditNoteDocument));
-			using (TextReader r = XmlFile.OpenText(fileName)) {
+			using (TextReader r = Syberix.Utility.IO.XmlFile.OpenText(fileName)) {
 				var innerObject = (SelfBilledCreditNoteDocument)serializer.Deserialize(r);
 				SetOuterClass(innerObject);
 				r.Close();

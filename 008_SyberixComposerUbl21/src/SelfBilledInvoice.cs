@@ -1926,7 +1926,7 @@ namespace Syberix.Composer.Ubl21 {
         public void Read(string fileName) {
             XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.SelfBilledInvoice.SelfBilledInvoice));
             // The using block closes the reader even when Deserialize throws.
-            using (TextReader reader = XmlFile.OpenText(fileName)) {
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName)) {
                 Syberix.Ubl21.SelfBilledInvoice.SelfBilledInvoice localInvoice = (Syberix.Ubl21.SelfBilledInvoice.SelfBilledInvoice)serializer.Deserialize(reader);
                 SetOuterClass(localInvoice);
                 reader.Close();

@@ -1644,7 +1644,7 @@ namespace Syberix.Composer.Ubl21
 			var serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.Statement.Statement));
 			// OpenText detects the encoding from a byte order mark and otherwise takes
 			// the encoding named in the XML declaration.
-			using (System.IO.TextReader reader = XmlFile.OpenText(fileName))
+			using (System.IO.TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{ 
 				var instance = (Syberix.Ubl21.Statement.Statement) serializer.Deserialize(reader);
 				SetOuterClass(instance);

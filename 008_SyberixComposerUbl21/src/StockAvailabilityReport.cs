@@ -967,7 +967,7 @@ namespace Syberix.Composer.Ubl21
             XmlSerializer serializer =
                 new XmlSerializer(typeof(SyberixUbl21));
 
-            using (TextReader reader = XmlFile.OpenText(fileName))
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 SyberixUbl21 document = 
                     (SyberixUbl21)serializer.Deserialize(reader);

@@ -1276,7 +1276,7 @@ namespace Syberix.Composer.Ubl21
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.Tender.Tender));
 			// OpenText uses a byte order mark when present and otherwise the encoding of
 			// the XML declaration.
-			using (System.IO.TextReader reader = XmlFile.OpenText(fileName))
+			using (System.IO.TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				Syberix.Ubl21.Tender.Tender innerObject = (Syberix.Ubl21.Tender.Tender)serializer.Deserialize(reader);
 				this.SetOuterClass(innerObject);

@@ -1155,7 +1155,7 @@ namespace Syberix.Composer.Ubl21
         {
             //Deserialize inner object
             var serializer = new XmlSerializer(typeof(Syberix.Ubl21.TenderReceipt.TenderReceipt));
-            using (TextReader textReader = XmlFile.OpenText(fileName))
+            using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 var innerObject = (Syberix.Ubl21.TenderReceipt.TenderReceipt)serializer.Deserialize(textReader);
 

@@ -1265,7 +1265,7 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.TendererQualification.TendererQualification));
-            using (System.IO.TextReader tr = XmlFile.OpenText(fileName))
+            using (System.IO.TextReader tr = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.TendererQualification.TendererQualification document = (Syberix.Ubl21.TendererQualification.TendererQualification) serializer.Deserialize(tr);
                 this.SetOuterClass(document);

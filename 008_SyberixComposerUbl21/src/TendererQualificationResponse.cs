@@ -1555,7 +1555,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 	public void Read(string fileName)
 	{
 		XmlSerializer serializer=new XmlSerializer(typeof(Ubl21.TendererQualificationResponse.TendererQualificationResponse));
-		using System.IO.TextReader reader = XmlFile.OpenText(fileName);
+		using System.IO.TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName);
 		Ubl21.TendererQualificationResponse.TendererQualificationResponse innerObject=(Ubl21.TendererQualificationResponse.TendererQualificationResponse)serializer.Deserialize(reader);
 		this.SetOuterClass(innerObject);
 		reader.Close();

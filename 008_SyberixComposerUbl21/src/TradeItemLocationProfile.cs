@@ -1212,7 +1212,7 @@ namespace Syberix.Composer.Ubl21
     public void Read(string fileName)
     {
       XmlSerializer ubl21Serializer = new XmlSerializer(typeof(Syberix.Ubl21.TradeItemLocationProfile.TradeItemLocationProfile));
-      using (TextReader ms = XmlFile.OpenText(fileName))
+      using (TextReader ms = Syberix.Utility.IO.XmlFile.OpenText(fileName))
       {
         Syberix.Ubl21.TradeItemLocationProfile.TradeItemLocationProfile loadedDocument = (Syberix.Ubl21.TradeItemLocationProfile.TradeItemLocationProfile)ubl21Serializer.Deserialize(ms);
         SetOuterClass(loadedDocument);

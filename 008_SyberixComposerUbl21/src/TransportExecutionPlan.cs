@@ -2012,7 +2012,7 @@ public void Write(string fileName)
 public void Read(string fileName)
 {
 	var serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.TransportExecutionPlan.TransportExecutionPlan));
-	using (System.IO.TextReader streamReader = XmlFile.OpenText(fileName))
+	using (System.IO.TextReader streamReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 	{
 		var document = (Syberix.Ubl21.TransportExecutionPlan.TransportExecutionPlan)serializer.Deserialize(streamReader);
 		SetOuterClass(document);

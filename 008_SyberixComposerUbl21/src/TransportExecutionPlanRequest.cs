@@ -2277,7 +2277,7 @@ namespace Syberix.Composer.Ubl21
 			XmlSerializer ser = new XmlSerializer(typeof(Syberix.Ubl21.TransportExecutionPlanRequest.TransportExecutionPlanRequest));
 			// OpenText picks the text encoding from a byte order mark or the XML
 			// declaration. As with SetDocument, the content is merged into this instance.
-			using(TextReader txr = XmlFile.OpenText(fileName))
+			using(TextReader txr = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				Syberix.Ubl21.TransportExecutionPlanRequest.TransportExecutionPlanRequest innerObject = (Syberix.Ubl21.TransportExecutionPlanRequest.TransportExecutionPlanRequest) ser.Deserialize(txr);
 				SetOuterClass(innerObject);

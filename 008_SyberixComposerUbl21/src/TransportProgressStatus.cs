@@ -1158,7 +1158,7 @@ namespace Syberix.Composer.Ubl21
       XmlSerializer reader = new XmlSerializer(typeof (Syberix.Ubl21.TransportProgressStatus.TransportProgressStatus));
       // OpenText detects the encoding from a byte order mark or the XML declaration. The
       // using block closes the file even when deserialization throws.
-      using (TextReader file = XmlFile.OpenText(fileName))
+      using (TextReader file = Syberix.Utility.IO.XmlFile.OpenText(fileName))
       {
         Syberix.Ubl21.TransportProgressStatus.TransportProgressStatus originalObject = (Syberix.Ubl21.TransportProgressStatus.TransportProgressStatus) reader.Deserialize(file);
         SetOuterClass(originalObject);

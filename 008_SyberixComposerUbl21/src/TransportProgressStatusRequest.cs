@@ -734,7 +734,7 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
 			var serializer = new XmlSerializer(typeof (Syberix.Ubl21.TransportProgressStatusRequest.TransportProgressStatusRequest));
-            using (TextReader reader = XmlFile.OpenText(fileName))
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				var innerDocument = (Syberix.Ubl21.TransportProgressStatusRequest.TransportProgressStatusRequest)serializer.Deserialize(reader);
                 this.SetOuterClass(innerDocument);

@@ -981,7 +981,7 @@ namespace Syberix.Composer.Ubl21 {
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Syberix.Ubl21.TransportServiceDescription.TransportServiceDescription)); 
 			// The reader is opened on the file path. OpenText detects a byte order mark or
 			// the XML declaration to choose the encoding.
-			using (System.IO.TextReader reader = XmlFile.OpenText(fileName)) {
+			using (System.IO.TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName)) {
 				Syberix.Ubl21.TransportServiceDescription.TransportServiceDescription innerObject = (Syberix.Ubl21.TransportServiceDescription.TransportServiceDescription)serializer.Deserialize(reader); 
 				SetOuterClass(innerObject); 
 				reader.Close();

@@ -1246,7 +1246,7 @@ namespace Syberix.Composer.Ubl21
             var xmlSerializer = new XmlSerializer(typeof(Syberix.Ubl21.TransportServiceDescriptionRequest.TransportServiceDescriptionRequest));
             // The using block disposes the reader even when Deserialize throws on malformed XML.
             // In that case SetOuterClass never runs, and this instance is left as it was.
-            using (TextReader textReader = XmlFile.OpenText(fileName))
+            using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 var innerObject = (Syberix.Ubl21.TransportServiceDescriptionRequest.TransportServiceDescriptionRequest)xmlSerializer.Deserialize(textReader);
                 SetOuterClass(innerObject);

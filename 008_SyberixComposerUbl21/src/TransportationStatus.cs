@@ -1284,7 +1284,7 @@ namespace Syberix.Composer.Ubl21
 		public void Read(string fileName)
 		{
 			XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.TransportationStatus.TransportationStatus));
-			using (System.IO.TextReader reader = XmlFile.OpenText(fileName))
+			using (System.IO.TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				var document = (Syberix.Ubl21.TransportationStatus.TransportationStatus)serializer.Deserialize(reader);
 				SetOuterClass(document);

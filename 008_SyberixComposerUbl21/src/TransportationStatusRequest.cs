@@ -1791,7 +1791,7 @@ namespace Syberix.Composer.Ubl21
         {
             XmlSerializer serializer = new XmlSerializer(typeof(Syberix.Ubl21.TransportationStatusRequest.TransportationStatusRequest));
             // OpenText takes the encoding from a byte order mark or the XML declaration.
-            using (TextReader reader = XmlFile.OpenText(fileName))
+            using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.TransportationStatusRequest.TransportationStatusRequest document = (Syberix.Ubl21.TransportationStatusRequest.TransportationStatusRequest)serializer.Deserialize(reader);
                 this.SetOuterClass(document);

@@ -1181,7 +1181,7 @@ namespace Syberix.Composer.Ubl21 {
         /// </summary>
         public void Read(string fileName) {
             var deserializer = new XmlSerializer(typeof(Ubl21.UnawardedNotification.UnawardedNotification));
-            using (System.IO.TextReader textReader = XmlFile.OpenText(fileName)) {
+            using (System.IO.TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName)) {
                 var innerObject = (Ubl21.UnawardedNotification.UnawardedNotification) deserializer.Deserialize(textReader);
                 SetOuterClass(innerObject);
                 textReader.Close();

@@ -1752,7 +1752,7 @@ namespace Syberix.Composer.Ubl21
 			var serializer = new XmlSerializer(typeof(Ubl21.UtilityStatement.UtilityStatement));
 			// OpenText detects the encoding from a byte order mark and otherwise from
 			// the XML declaration.
-			using (TextReader textReader = XmlFile.OpenText(fileName))
+			using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
 			{
 				Ubl21.UtilityStatement.UtilityStatement tempClass = (Ubl21.UtilityStatement.UtilityStatement)serializer.Deserialize(textReader);
 				// As with SetDocument, this merges into the current state and does not replace it.

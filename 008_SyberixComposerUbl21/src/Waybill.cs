@@ -1191,7 +1191,7 @@ namespace Syberix.Composer.Ubl21
             XmlSerializer xmlSerializer = new XmlSerializer(typeof(Syberix.Ubl21.Waybill.Waybill));
             // OpenText takes the encoding from a byte order mark or else from the XML
             // declaration.
-            using (TextReader textReader = XmlFile.OpenText(fileName))
+            using (TextReader textReader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
                 Syberix.Ubl21.Waybill.Waybill innerObject = (Syberix.Ubl21.Waybill.Waybill)xmlSerializer.Deserialize(textReader);
                 SetOuterClass(innerObject);

@@ -3,12 +3,12 @@ using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 
-namespace Syberix.Composer.Ubl21
+namespace Syberix.Utility.IO
 {
     /// <summary>
-    /// Opens a document file for the documents' Read methods.
+    /// Opens a document file for the composers' Read methods.
     /// </summary>
-    internal static class XmlFile
+    public static class XmlFile
     {
         private static readonly Regex DeclaredEncoding = new Regex("^<\\?xml[^>]*\\sencoding\\s*=\\s*[\"']([^\"']+)[\"']");
 
@@ -19,7 +19,7 @@ namespace Syberix.Composer.Ubl21
         /// UTF-16 or UTF-32 without a byte order mark (text from GetDocumentAsText saved as UTF-8)
         /// is read as UTF-8.
         /// </summary>
-        internal static StreamReader OpenText(string fileName)
+        public static StreamReader OpenText(string fileName)
         {
             var head = new byte[256];
             int count;
