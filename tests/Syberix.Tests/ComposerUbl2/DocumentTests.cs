@@ -284,12 +284,33 @@ namespace Syberix.Tests.ComposerUbl2
                         var read = Activator.CreateInstance(type);
                         type.GetMethod("Read").Invoke(read, new object[] { file });
                         Assert.Equal("Øl-" + name, ((Identifier)type.GetProperty("ID").GetValue(read)).Value);
+
+                        // Text from GetDocumentAsText declares utf-16; saved as UTF-8 it reads back too.
+                        File.WriteAllText(file, (string)type.GetMethod("GetDocumentAsText").Invoke(written, null));
+                        read = Activator.CreateInstance(type);
+                        type.GetMethod("Read").Invoke(read, new object[] { file });
+                        Assert.Equal("Øl-" + name, ((Identifier)type.GetProperty("ID").GetValue(read)).Value);
                     }
                 }
             }
             finally
             {
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void NullAssignment_LeavesThePartOut()
+        {
+            using (new Licensed())
+            {
+                var invoice = BuildInvoice();
+                var party = invoice.AccountingCustomerParty.Party;
+                party.PostalAddress.CityName = new Name { Value = "Oslo" };
+                party.PostalAddress = null;
+                var customer = XDocument.Parse((string)invoice.GetDocumentAsText()).Root.Element(Cac + "AccountingCustomerParty");
+                Assert.Equal("Buyer Inc", customer.Descendants(Cbc + "Name").Single().Value);
+                Assert.Null(customer.Descendants(Cac + "PostalAddress").FirstOrDefault());
             }
         }
     }
