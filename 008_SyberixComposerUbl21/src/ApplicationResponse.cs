@@ -99,7 +99,7 @@ namespace Syberix.Composer.Ubl21
 			set
 						{
 							_uBLExtensions = value;
-							_uBLExtensionsSet = true;
+							_uBLExtensionsSet = value != null;
 						}
 		}
 
@@ -128,7 +128,7 @@ namespace Syberix.Composer.Ubl21
 			set
 						{
 							_uBLVersionID = value;
-							_uBLVersionIDSet = true;
+							_uBLVersionIDSet = value != null;
 						}
 		}
 
@@ -153,7 +153,7 @@ namespace Syberix.Composer.Ubl21
 			set
 						{
 							_customizationID = value;
-							_customizationIDSet = true;
+							_customizationIDSet = value != null;
 						}
 		}
 
@@ -178,7 +178,7 @@ namespace Syberix.Composer.Ubl21
 			set
 						{
 							_profileID = value;
-							_profileIDSet = true;
+							_profileIDSet = value != null;
 						}
 		}
 
@@ -203,7 +203,7 @@ namespace Syberix.Composer.Ubl21
 			set
 						{
 							_profileExecutionID = value;
-							_profileExecutionIDSet = true;
+							_profileExecutionIDSet = value != null;
 						}
 		}
 
@@ -228,7 +228,7 @@ namespace Syberix.Composer.Ubl21
 			set
 						{
 							_id = value;
-							_idSet = true;
+							_idSet = value != null;
 						}
 		}
 
@@ -253,7 +253,7 @@ namespace Syberix.Composer.Ubl21
 			set
 						{
 							_uuid = value;
-							_uuidSet = true;
+							_uuidSet = value != null;
 						}
 		}
 
@@ -391,7 +391,7 @@ namespace Syberix.Composer.Ubl21
 			set
 						{
 							_versionID = value;
-							_versionIDSet = true;
+							_versionIDSet = value != null;
 						}
 		}
 
@@ -444,7 +444,7 @@ namespace Syberix.Composer.Ubl21
 			set
 						{
 							_senderParty = value;
-							_senderPartySet = true;
+							_senderPartySet = value != null;
 						}
 		}
 
@@ -469,7 +469,7 @@ namespace Syberix.Composer.Ubl21
 			set
 						{
 							_receiverParty = value;
-							_receiverPartySet = true;
+							_receiverPartySet = value != null;
 						}
 		}
 

@@ -118,7 +118,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -162,7 +162,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -200,7 +200,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -238,7 +238,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -276,7 +276,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -314,7 +314,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -352,7 +352,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -495,7 +495,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _documentTypeCode = value;
-                _documentTypeCodeSet = true;
+                _documentTypeCodeSet = value != null;
             }
         }
 
@@ -533,7 +533,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _documentType = value;
-                _documentTypeSet = true;
+                _documentTypeSet = value != null;
             }
         }
 
@@ -571,7 +571,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _parentDocumentID = value;
-                _parentDocumentIDSet = true;
+                _parentDocumentIDSet = value != null;
             }
         }
 
@@ -609,7 +609,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _parentDocumentTypeCode = value;
-                _parentDocumentTypeCodeSet = true;
+                _parentDocumentTypeCodeSet = value != null;
             }
         }
 
@@ -647,7 +647,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _parentDocumentVersionID = value;
-                _parentDocumentVersionIDSet = true;
+                _parentDocumentVersionIDSet = value != null;
             }
         }
 
@@ -727,7 +727,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _senderParty = value;
-                _senderPartySet = true;
+                _senderPartySet = value != null;
             }
         }
 
@@ -765,7 +765,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _receiverParty = value;
-                _receiverPartySet = true;
+                _receiverPartySet = value != null;
             }
         }
 
@@ -803,7 +803,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _attachment = value;
-                _attachmentSet = true;
+                _attachmentSet = value != null;
             }
         }
 

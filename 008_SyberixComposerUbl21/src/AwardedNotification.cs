@@ -114,7 +114,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -218,7 +218,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -317,7 +317,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_contractFolderID = value;
-				_contractFolderIDSet = true;
+				_contractFolderIDSet = value != null;
 			}
 		}
 
@@ -452,7 +452,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_senderParty = value;
-				_senderPartySet = true;
+				_senderPartySet = value != null;
 			}
 		}
 
@@ -477,7 +477,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_minutesDocumentRef = value;
-				_minutesDocumentRefSet = true;
+				_minutesDocumentRefSet = value != null;
 			}
 		}
 

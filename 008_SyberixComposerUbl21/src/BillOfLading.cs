@@ -76,7 +76,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _uBLExtensions = value; 
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -118,7 +118,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _uBLVersionID = value; 
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -158,7 +158,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _customizationID = value; 
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -198,7 +198,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _profileID = value; 
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -238,7 +238,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _profileExecutionID = value; 
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -278,7 +278,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _id = value; 
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -318,7 +318,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _carrierAssignedID = value; 
-                _carrierAssignedIDSet = true;
+                _carrierAssignedIDSet = value != null;
             }
         }
 
@@ -358,7 +358,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _uuid = value; 
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -475,7 +475,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _name = value; 
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 
@@ -627,7 +627,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _documentStatusCode = value; 
-                _documentStatusCodeSet = true;
+                _documentStatusCodeSet = value != null;
             }
         }
 
@@ -665,7 +665,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _shippingOrderID = value; 
-                _shippingOrderIDSet = true;
+                _shippingOrderIDSet = value != null;
             }
         }
 
@@ -779,7 +779,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _declaredCarriageValueAmount = value; 
-                _declaredCarriageValueAmountSet = true;
+                _declaredCarriageValueAmountSet = value != null;
             }
         }
 
@@ -870,7 +870,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _consignorParty = value; 
-                _consignorPartySet = true;
+                _consignorPartySet = value != null;
             }
         }
 
@@ -907,7 +907,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _carrierParty = value; 
-                _carrierPartySet = true;
+                _carrierPartySet = value != null;
             }
         }
 
@@ -944,7 +944,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _freightForwarderParty = value; 
-                _freightForwarderPartySet = true;
+                _freightForwarderPartySet = value != null;
             }
         }
 
@@ -981,7 +981,7 @@ namespace Syberix.Composer.Ubl21
             set 
             {
                 _shipment = value; 
-                _shipmentSet = true;
+                _shipmentSet = value != null;
             }
         }
 

@@ -89,7 +89,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -134,7 +134,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -172,7 +172,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -210,7 +210,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -248,7 +248,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -286,7 +286,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -365,7 +365,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -403,7 +403,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _contractFolderID = value;
-                _contractFolderIDSet = true;
+                _contractFolderIDSet = value != null;
             }
         }
 
@@ -601,7 +601,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _versionID = value;
-                _versionIDSet = true;
+                _versionIDSet = value != null;
             }
         }
 
@@ -639,7 +639,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _previousVersionID = value;
-                _previousVersionIDSet = true;
+                _previousVersionIDSet = value != null;
             }
         }
 
@@ -677,7 +677,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _legalDocumentRef = value;
-                _legalDocumentRefSet = true;
+                _legalDocumentRefSet = value != null;
             }
         }
 
@@ -715,7 +715,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _technicalDocumentRef = value;
-                _technicalDocumentRefSet = true;
+                _technicalDocumentRefSet = value != null;
             }
         }
 
@@ -845,7 +845,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _contractingPartyBuyerProfileURI = value;
-                _contractingPartyBuyerProfileURISet = true;
+                _contractingPartyBuyerProfileURISet = value != null;
             }
         }
 
@@ -969,7 +969,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _contractingPartyParty = value;
-                _contractingPartyPartySet = true;
+                _contractingPartyPartySet = value != null;
             }
         }
 
@@ -1052,7 +1052,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _receiverParty = value;
-                _receiverPartySet = true;
+                _receiverPartySet = value != null;
             }
         }
 
@@ -1090,7 +1090,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _tenderingTerms = value;
-                _tenderingTermsSet = true;
+                _tenderingTermsSet = value != null;
             }
         }
 
@@ -1128,7 +1128,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _tenderingProcess = value;
-                _tenderingProcessSet = true;
+                _tenderingProcessSet = value != null;
             }
         }
 
@@ -1166,7 +1166,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _procurementProject = value;
-                _procurementProjectSet = true;
+                _procurementProjectSet = value != null;
             }
         }
 

@@ -70,7 +70,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -101,7 +101,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -130,7 +130,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -159,7 +159,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -188,7 +188,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -217,7 +217,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -246,7 +246,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -275,7 +275,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _actionCode = value;
-                _actionCodeSet = true;
+                _actionCodeSet = value != null;
             }
         }
 
@@ -304,7 +304,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _name = value;
-                _nameSet = true;
+                _nameSet = value != null;
             }
         }
 
@@ -515,7 +515,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _versionID = value;
-                _versionIDSet = true;
+                _versionIDSet = value != null;
             }
         }
 
@@ -544,7 +544,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _previousVersionID = value;
-                _previousVersionIDSet = true;
+                _previousVersionIDSet = value != null;
             }
         }
 
@@ -694,7 +694,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _sourceCatalogueReference = value;
-                _sourceCatalogueReferenceSet = true;
+                _sourceCatalogueReferenceSet = value != null;
             }
         }
 
@@ -791,7 +791,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _providerParty = value;
-                _providerPartySet = true;
+                _providerPartySet = value != null;
             }
         }
 
@@ -820,7 +820,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _receiverParty = value;
-                _receiverPartySet = true;
+                _receiverPartySet = value != null;
             }
         }
 
@@ -849,7 +849,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -878,7 +878,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _contractorCustomerParty = value;
-                _contractorCustomerPartySet = true;
+                _contractorCustomerPartySet = value != null;
             }
         }
 

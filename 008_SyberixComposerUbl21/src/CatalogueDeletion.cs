@@ -112,7 +112,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _uBLExtensions = value;
-            _uBLExtensionsSet = true;
+            _uBLExtensionsSet = value != null;
          }
       }
 
@@ -149,7 +149,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _uBLVersionID = value;
-            _uBLVersionIDSet = true;
+            _uBLVersionIDSet = value != null;
          }
       }
 
@@ -182,7 +182,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _customizationID = value;
-            _customizationIDSet = true;
+            _customizationIDSet = value != null;
          }
       }
 
@@ -215,7 +215,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _profileID = value;
-            _profileIDSet = true;
+            _profileIDSet = value != null;
          }
       }
 
@@ -248,7 +248,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _profileExecutionID = value;
-            _profileExecutionIDSet = true;
+            _profileExecutionIDSet = value != null;
          }
       }
 
@@ -281,7 +281,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _id = value;
-            _idSet = true;
+            _idSet = value != null;
          }
       }
 
@@ -314,7 +314,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _uuid = value;
-            _uuidSet = true;
+            _uuidSet = value != null;
          }
       }
 
@@ -347,7 +347,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _name = value;
-            _nameSet = true;
+            _nameSet = value != null;
          }
       }
 
@@ -536,7 +536,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _versionID = value;
-            _versionIDSet = true;
+            _versionIDSet = value != null;
          }
       }
 
@@ -641,7 +641,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _deletedCatalogueReference = value;
-            _deletedCatalogueReferenceSet = true;
+            _deletedCatalogueReferenceSet = value != null;
          }
       }
 
@@ -748,7 +748,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _receiverParty = value;
-            _receiverPartySet = true;
+            _receiverPartySet = value != null;
          }
       }
 
@@ -781,7 +781,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _providerParty = value;
-            _providerPartySet = true;
+            _providerPartySet = value != null;
          }
       }
 
@@ -814,7 +814,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _sellerSupplierParty = value;
-            _sellerSupplierPartySet = true;
+            _sellerSupplierPartySet = value != null;
          }
       }
 
@@ -847,7 +847,7 @@ namespace Syberix.Composer.Ubl21
          set
          {
             _contractorCustomerParty = value;
-            _contractorCustomerPartySet = true;
+            _contractorCustomerPartySet = value != null;
          }
       }
 

@@ -126,7 +126,7 @@ return this._uBLExtensions;
 // Assigning null still marks the member as set.
 set{
 this._uBLExtensions = value;
-this._uBLExtensionsSet = true;
+this._uBLExtensionsSet = value != null;
 }
 }
 
@@ -162,7 +162,7 @@ return this._uBLVersionID;
 }
 set{
 this._uBLVersionID = value;
-this._uBLVersionIDSet = true;
+this._uBLVersionIDSet = value != null;
 }
 }
 
@@ -196,7 +196,7 @@ return this._customizationID;
 }
 set{
 this._customizationID = value;
-this._customizationIDSet = true;
+this._customizationIDSet = value != null;
 }
 }
 
@@ -230,7 +230,7 @@ return this._profileID;
 }
 set{
 this._profileID = value;
-this._profileIDSet = true;
+this._profileIDSet = value != null;
 }
 }
 
@@ -264,7 +264,7 @@ return this._profileExecutionID;
 }
 set{
 this._profileExecutionID = value;
-this._profileExecutionIDSet = true;
+this._profileExecutionIDSet = value != null;
 }
 }
 
@@ -298,7 +298,7 @@ return this._id;
 }
 set{
 this._id = value;
-this._idSet = true;
+this._idSet = value != null;
 }
 }
 
@@ -332,7 +332,7 @@ return this._uuid;
 }
 set{
 this._uuid = value;
-this._uuidSet = true;
+this._uuidSet = value != null;
 }
 }
 
@@ -366,7 +366,7 @@ return this._name;
 }
 set{
 this._name = value;
-this._nameSet = true;
+this._nameSet = value != null;
 }
 }
 
@@ -625,7 +625,7 @@ return this._versionID;
 }
 set{
 this._versionID = value;
-this._versionIDSet = true;
+this._versionIDSet = value != null;
 }
 }
 
@@ -772,7 +772,7 @@ return this._relatedCatalogueReference;
 }
 set{
 this._relatedCatalogueReference = value;
-this._relatedCatalogueReferenceSet = true;
+this._relatedCatalogueReferenceSet = value != null;
 }
 }
 
@@ -906,7 +906,7 @@ return this._providerParty;
 }
 set{
 this._providerParty = value;
-this._providerPartySet = true;
+this._providerPartySet = value != null;
 }
 }
 
@@ -940,7 +940,7 @@ return this._receiverParty;
 }
 set{
 this._receiverParty = value;
-this._receiverPartySet = true;
+this._receiverPartySet = value != null;
 }
 }
 
@@ -974,7 +974,7 @@ return this._sellerSupplierParty;
 }
 set{
 this._sellerSupplierParty = value;
-this._sellerSupplierPartySet = true;
+this._sellerSupplierPartySet = value != null;
 }
 }
 
@@ -1008,7 +1008,7 @@ return this._contractorCustomerParty;
 }
 set{
 this._contractorCustomerParty = value;
-this._contractorCustomerPartySet = true;
+this._contractorCustomerPartySet = value != null;
 }
 }
 
@@ -1042,7 +1042,7 @@ return this._tradingTerms;
 }
 set{
 this._tradingTerms = value;
-this._tradingTermsSet = true;
+this._tradingTermsSet = value != null;
 }
 }
 
@@ -1076,7 +1076,7 @@ return this._defaultLanguage;
 }
 set{
 this._defaultLanguage = value;
-this._defaultLanguageSet = true;
+this._defaultLanguageSet = value != null;
 }
 }
 

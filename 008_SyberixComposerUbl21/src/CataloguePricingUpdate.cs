@@ -92,7 +92,7 @@ namespace Syberix.Composer.Ubl21
         /// even a read-only access makes the element appear in the output. The same holds for every
         /// other object property in this class.
         /// </summary>
-        public Interfaces.IUBLExtensions UBLExtensions { get { if (_uBLExtensions == null) { _uBLExtensions = new Components.UBLExtensions(); } _uBLExtensionsSet = true; return _uBLExtensions; } set { _uBLExtensions = value; _uBLExtensionsSet = true; } }
+        public Interfaces.IUBLExtensions UBLExtensions { get { if (_uBLExtensions == null) { _uBLExtensions = new Components.UBLExtensions(); } _uBLExtensionsSet = true; return _uBLExtensions; } set { _uBLExtensions = value; _uBLExtensionsSet = value != null; } }
         public bool UBLExtensionsSet { get { return _uBLExtensionsSet; } }
         /// <summary>
         /// Only the flag is cleared; the object is kept, and a later read of the property brings it
@@ -100,31 +100,31 @@ namespace Syberix.Composer.Ubl21
         /// </summary>
         public void ResetUBLExtensions() { _uBLExtensionsSet = false; }
 
-        public Interfaces.IIdentifier UBLVersionID { get { if (_uBLVersionID == null) { _uBLVersionID = new Components.Identifier(); } _uBLVersionIDSet = true; return _uBLVersionID; } set { _uBLVersionID = value; _uBLVersionIDSet = true; } }
+        public Interfaces.IIdentifier UBLVersionID { get { if (_uBLVersionID == null) { _uBLVersionID = new Components.Identifier(); } _uBLVersionIDSet = true; return _uBLVersionID; } set { _uBLVersionID = value; _uBLVersionIDSet = value != null; } }
         public bool UBLVersionIDSet { get { return _uBLVersionIDSet; } }
         public void ResetUBLVersionID() { _uBLVersionIDSet = false; }
 
-        public Interfaces.IIdentifier CustomizationID { get { if (_customizationID == null) { _customizationID = new Components.Identifier(); } _customizationIDSet = true; return _customizationID; } set { _customizationID = value; _customizationIDSet = true; } }
+        public Interfaces.IIdentifier CustomizationID { get { if (_customizationID == null) { _customizationID = new Components.Identifier(); } _customizationIDSet = true; return _customizationID; } set { _customizationID = value; _customizationIDSet = value != null; } }
         public bool CustomizationIDSet { get { return _customizationIDSet; } }
         public void ResetCustomizationID() { _customizationIDSet = false; }
 
-        public Interfaces.IIdentifier ProfileID { get { if (_profileID == null) { _profileID = new Components.Identifier(); } _profileIDSet = true; return _profileID; } set { _profileID = value; _profileIDSet = true; } }
+        public Interfaces.IIdentifier ProfileID { get { if (_profileID == null) { _profileID = new Components.Identifier(); } _profileIDSet = true; return _profileID; } set { _profileID = value; _profileIDSet = value != null; } }
         public bool ProfileIDSet { get { return _profileIDSet; } }
         public void ResetProfileID() { _profileIDSet = false; }
 
-        public Interfaces.IIdentifier ProfileExecutionID { get { if (_profileExecutionID == null) { _profileExecutionID = new Components.Identifier(); } _profileExecutionIDSet = true; return _profileExecutionID; } set { _profileExecutionID = value; _profileExecutionIDSet = true; } }
+        public Interfaces.IIdentifier ProfileExecutionID { get { if (_profileExecutionID == null) { _profileExecutionID = new Components.Identifier(); } _profileExecutionIDSet = true; return _profileExecutionID; } set { _profileExecutionID = value; _profileExecutionIDSet = value != null; } }
         public bool ProfileExecutionIDSet { get { return _profileExecutionIDSet; } }
         public void ResetProfileExecutionID() { _profileExecutionIDSet = false; }
 
-        public Interfaces.IIdentifier ID { get { if (_id == null) { _id = new Components.Identifier(); } _idSet = true; return _id; } set { _id = value; _idSet = true; } }
+        public Interfaces.IIdentifier ID { get { if (_id == null) { _id = new Components.Identifier(); } _idSet = true; return _id; } set { _id = value; _idSet = value != null; } }
         public bool IDSet { get { return _idSet; } }
         public void ResetID() { _idSet = false; }
 
-        public Interfaces.IIdentifier UUID { get { if (_uuid == null) { _uuid = new Components.Identifier(); } _uuidSet = true; return _uuid; } set { _uuid = value; _uuidSet = true; } }
+        public Interfaces.IIdentifier UUID { get { if (_uuid == null) { _uuid = new Components.Identifier(); } _uuidSet = true; return _uuid; } set { _uuid = value; _uuidSet = value != null; } }
         public bool UUIDSet { get { return _uuidSet; } }
         public void ResetUUID() { _uuidSet = false; }
 
-        public Interfaces.IName Name { get { if (_name == null) { _name = new Components.Name(); } _nameSet = true; return _name; } set { _name = value; _nameSet = true; } }
+        public Interfaces.IName Name { get { if (_name == null) { _name = new Components.Name(); } _nameSet = true; return _name; } set { _name = value; _nameSet = value != null; } }
         public bool NameSet { get { return _nameSet; } }
         public void ResetName() { _nameSet = false; }
 
@@ -178,7 +178,7 @@ namespace Syberix.Composer.Ubl21
         [ComVisibleAttribute(false)]
         public List<Interfaces.IText> DescriptionList { get { return _descriptionList; } }
 
-        public Interfaces.IIdentifier VersionID { get { if (_versionID == null) { _versionID = new Components.Identifier(); } _versionIDSet = true; return _versionID; } set { _versionID = value; _versionIDSet = true; } }
+        public Interfaces.IIdentifier VersionID { get { if (_versionID == null) { _versionID = new Components.Identifier(); } _versionIDSet = true; return _versionID; } set { _versionID = value; _versionIDSet = value != null; } }
         public bool VersionIDSet { get { return _versionIDSet; } }
         public void ResetVersionID() { _versionIDSet = false; }
 
@@ -205,7 +205,7 @@ namespace Syberix.Composer.Ubl21
         [ComVisibleAttribute(false)]
         public List<Interfaces.IPeriod> ValidityPeriodList { get { return _validityPeriodList; } }
 
-        public Interfaces.ICatalogueReference RelatedCatalogueReference { get { if (_relatedCatalogueReference == null) { _relatedCatalogueReference = new Components.CatalogueReference(); } _relatedCatalogueReferenceSet = true; return _relatedCatalogueReference; } set { _relatedCatalogueReference = value; _relatedCatalogueReferenceSet = true; } }
+        public Interfaces.ICatalogueReference RelatedCatalogueReference { get { if (_relatedCatalogueReference == null) { _relatedCatalogueReference = new Components.CatalogueReference(); } _relatedCatalogueReferenceSet = true; return _relatedCatalogueReference; } set { _relatedCatalogueReference = value; _relatedCatalogueReferenceSet = value != null; } }
         public bool RelatedCatalogueReferenceSet { get { return _relatedCatalogueReferenceSet; } }
         public void ResetRelatedCatalogueReference() { _relatedCatalogueReferenceSet = false; }
 
@@ -225,27 +225,27 @@ namespace Syberix.Composer.Ubl21
         [ComVisibleAttribute(false)]
         public List<Interfaces.ISignature> SignatureList { get { return _signatureList; } }
 
-        public Interfaces.IParty ProviderParty { get { if (_providerParty == null) { _providerParty = new Components.Party(); } _providerPartySet = true; return _providerParty; } set { _providerParty = value; _providerPartySet = true; } }
+        public Interfaces.IParty ProviderParty { get { if (_providerParty == null) { _providerParty = new Components.Party(); } _providerPartySet = true; return _providerParty; } set { _providerParty = value; _providerPartySet = value != null; } }
         public bool ProviderPartySet { get { return _providerPartySet; } }
         public void ResetProviderParty() { _providerPartySet = false; }
 
-        public Interfaces.IParty ReceiverParty { get { if (_receiverParty == null) { _receiverParty = new Components.Party(); } _receiverPartySet = true; return _receiverParty; } set { _receiverParty = value; _receiverPartySet = true; } }
+        public Interfaces.IParty ReceiverParty { get { if (_receiverParty == null) { _receiverParty = new Components.Party(); } _receiverPartySet = true; return _receiverParty; } set { _receiverParty = value; _receiverPartySet = value != null; } }
         public bool ReceiverPartySet { get { return _receiverPartySet; } }
         public void ResetReceiverParty() { _receiverPartySet = false; }
 
-        public Interfaces.ISupplierParty SellerSupplierParty { get { if (_sellerSupplierParty == null) { _sellerSupplierParty = new Components.SupplierParty(); } _sellerSupplierPartySet = true; return _sellerSupplierParty; } set { _sellerSupplierParty = value; _sellerSupplierPartySet = true; } }
+        public Interfaces.ISupplierParty SellerSupplierParty { get { if (_sellerSupplierParty == null) { _sellerSupplierParty = new Components.SupplierParty(); } _sellerSupplierPartySet = true; return _sellerSupplierParty; } set { _sellerSupplierParty = value; _sellerSupplierPartySet = value != null; } }
         public bool SellerSupplierPartySet { get { return _sellerSupplierPartySet; } }
         public void ResetSellerSupplierParty() { _sellerSupplierPartySet = false; }
 
-        public Interfaces.ICustomerParty ContractorCustomerParty { get { if (_contractorCustomerParty == null) { _contractorCustomerParty = new Components.CustomerParty(); } _contractorCustomerPartySet = true; return _contractorCustomerParty; } set { _contractorCustomerParty = value; _contractorCustomerPartySet = true; } }
+        public Interfaces.ICustomerParty ContractorCustomerParty { get { if (_contractorCustomerParty == null) { _contractorCustomerParty = new Components.CustomerParty(); } _contractorCustomerPartySet = true; return _contractorCustomerParty; } set { _contractorCustomerParty = value; _contractorCustomerPartySet = value != null; } }
         public bool ContractorCustomerPartySet { get { return _contractorCustomerPartySet; } }
         public void ResetContractorCustomerParty() { _contractorCustomerPartySet = false; }
 
-        public Interfaces.ITradingTerms TradingTerms { get { if (_tradingTerms == null) { _tradingTerms = new Components.TradingTerms(); } _tradingTermsSet = true; return _tradingTerms; } set { _tradingTerms = value; _tradingTermsSet = true; } }
+        public Interfaces.ITradingTerms TradingTerms { get { if (_tradingTerms == null) { _tradingTerms = new Components.TradingTerms(); } _tradingTermsSet = true; return _tradingTerms; } set { _tradingTerms = value; _tradingTermsSet = value != null; } }
         public bool TradingTermsSet { get { return _tradingTermsSet; } }
         public void ResetTradingTerms() { _tradingTermsSet = false; }
 
-        public Interfaces.ILanguage DefaultLanguage { get { if (_defaultLanguage == null) { _defaultLanguage = new Components.Language(); } _defaultLanguageSet = true; return _defaultLanguage; } set { _defaultLanguage = value; _defaultLanguageSet = true; } }
+        public Interfaces.ILanguage DefaultLanguage { get { if (_defaultLanguage == null) { _defaultLanguage = new Components.Language(); } _defaultLanguageSet = true; return _defaultLanguage; } set { _defaultLanguage = value; _defaultLanguageSet = value != null; } }
         public bool DefaultLanguageSet { get { return _defaultLanguageSet; } }
         public void ResetDefaultLanguage() { _defaultLanguageSet = false; }
 

@@ -75,7 +75,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -191,7 +191,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -275,7 +275,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_name = value;
-				_nameSet = true;
+				_nameSet = value != null;
 			}
 		}
 
@@ -579,7 +579,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
 
@@ -607,7 +607,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_providerParty = value;
-				_providerPartySet = true;
+				_providerPartySet = value != null;
 			}
 		}
 
@@ -635,7 +635,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 
@@ -663,7 +663,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_contractorCustomerParty = value;
-				_contractorCustomerPartySet = true;
+				_contractorCustomerPartySet = value != null;
 			}
 		}
 
@@ -691,7 +691,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_requestedCatalogueReference = value;
-				_requestedCatalogueReferenceSet = true;
+				_requestedCatalogueReferenceSet = value != null;
 			}
 		}
 
@@ -749,7 +749,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_tradingTerms = value;
-				_tradingTermsSet = true;
+				_tradingTermsSet = value != null;
 			}
 		}
 
@@ -837,7 +837,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_requestedLanguage = value;
-				_requestedLanguageSet = true;
+				_requestedLanguageSet = value != null;
 			}
 		}
 

@@ -49,7 +49,7 @@ namespace Syberix.Composer.Ubl21 {
 					// returned object in place through COM. Even a read-only access therefore puts
 					// the element into the output.
 					get { if (_uBLExtensions == null) _uBLExtensions = new Components.UBLExtensions(); _uBLExtensionsSet = true; return _uBLExtensions; }
-					set { _uBLExtensions = value; _uBLExtensionsSet = true; }
+					set { _uBLExtensions = value; _uBLExtensionsSet = value != null; }
 				}
 
 				public Boolean UBLExtensionsSet {
@@ -69,7 +69,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _uBLVersionIDSet;
 				public Interfaces.IIdentifier UBLVersionID {
 					get { if (_uBLVersionID == null) _uBLVersionID = new Components.Identifier(); _uBLVersionIDSet = true; return _uBLVersionID; }
-					set { _uBLVersionID = value; _uBLVersionIDSet = true; }
+					set { _uBLVersionID = value; _uBLVersionIDSet = value != null; }
 				}
 
 				public Boolean UBLVersionIDSet {
@@ -85,7 +85,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _customizationIDSet;
 				public Interfaces.IIdentifier CustomizationID {
 					get { if (_customizationID == null) _customizationID = new Components.Identifier(); _customizationIDSet = true; return _customizationID; }
-					set { _customizationID = value; _customizationIDSet = true; }
+					set { _customizationID = value; _customizationIDSet = value != null; }
 				}
 
 				public Boolean CustomizationIDSet {
@@ -101,7 +101,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _profileIDSet;
 				public Interfaces.IIdentifier ProfileID {
 					get { if (_profileID == null) _profileID = new Components.Identifier(); _profileIDSet = true; return _profileID; }
-					set { _profileID = value; _profileIDSet = true; }
+					set { _profileID = value; _profileIDSet = value != null; }
 				}
 
 				public Boolean ProfileIDSet {
@@ -117,7 +117,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _profileExecutionIDSet;
 				public Interfaces.IIdentifier ProfileExecutionID {
 					get { if (_profileExecutionID == null) _profileExecutionID = new Components.Identifier(); _profileExecutionIDSet = true; return _profileExecutionID; }
-					set { _profileExecutionID = value; _profileExecutionIDSet = true; }
+					set { _profileExecutionID = value; _profileExecutionIDSet = value != null; }
 				}
 
 				public Boolean ProfileExecutionIDSet {
@@ -133,7 +133,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _idSet;
 				public Interfaces.IIdentifier ID {
 					get { if (_id == null) _id = new Components.Identifier(); _idSet = true; return _id; }
-					set { _id = value; _idSet = true; }
+					set { _id = value; _idSet = value != null; }
 				}
 
 				public Boolean IDSet {
@@ -149,7 +149,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _uuidSet;
 				public Interfaces.IIdentifier UUID {
 					get { if (_uuid == null) _uuid = new Components.Identifier(); _uuidSet = true; return _uuid; }
-					set { _uuid = value; _uuidSet = true; }
+					set { _uuid = value; _uuidSet = value != null; }
 				}
 
 				public Boolean UUIDSet {
@@ -277,7 +277,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _versionIDSet;
 				public Interfaces.IIdentifier VersionID {
 					get { if (_versionID == null) _versionID = new Components.Identifier(); _versionIDSet = true; return _versionID; }
-					set { _versionID = value; _versionIDSet = true; }
+					set { _versionID = value; _versionIDSet = value != null; }
 				}
 
 				public Boolean VersionIDSet {
@@ -325,7 +325,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _exporterPartySet;
 				public Interfaces.IParty ExporterParty {
 					get { if (_exporterParty == null) _exporterParty = new Components.Party(); _exporterPartySet = true; return _exporterParty; }
-					set { _exporterParty = value; _exporterPartySet = true; }
+					set { _exporterParty = value; _exporterPartySet = value != null; }
 				}
 
 				public Boolean ExporterPartySet {
@@ -341,7 +341,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _importerPartySet;
 				public Interfaces.IParty ImporterParty {
 					get { if (_importerParty == null) _importerParty = new Components.Party(); _importerPartySet = true; return _importerParty; }
-					set { _importerParty = value; _importerPartySet = true; }
+					set { _importerParty = value; _importerPartySet = value != null; }
 				}
 
 				public Boolean ImporterPartySet {
@@ -389,7 +389,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _certificateOfOriginApplicationSet;
 				public Interfaces.ICertificateOfOriginApplication CertificateOfOriginApplication {
 					get { if (_certificateOfOriginApplication == null) _certificateOfOriginApplication = new Components.CertificateOfOriginApplication(); _certificateOfOriginApplicationSet = true; return _certificateOfOriginApplication; }
-					set { _certificateOfOriginApplication = value; _certificateOfOriginApplicationSet = true; }
+					set { _certificateOfOriginApplication = value; _certificateOfOriginApplicationSet = value != null; }
 				}
 
 				public Boolean CertificateOfOriginApplicationSet {
@@ -405,7 +405,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _issuerEndorsementSet;
 				public Interfaces.IEndorsement IssuerEndorsement {
 					get { if (_issuerEndorsement == null) _issuerEndorsement = new Components.Endorsement(); _issuerEndorsementSet = true; return _issuerEndorsement; }
-					set { _issuerEndorsement = value; _issuerEndorsementSet = true; }
+					set { _issuerEndorsement = value; _issuerEndorsementSet = value != null; }
 				}
 
 				public Boolean IssuerEndorsementSet {
@@ -421,7 +421,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _embassyEndorsementSet;
 				public Interfaces.IEndorsement EmbassyEndorsement {
 					get { if (_embassyEndorsement == null) _embassyEndorsement = new Components.Endorsement(); _embassyEndorsementSet = true; return _embassyEndorsement; }
-					set { _embassyEndorsement = value; _embassyEndorsementSet = true; }
+					set { _embassyEndorsement = value; _embassyEndorsementSet = value != null; }
 				}
 
 				public Boolean EmbassyEndorsementSet {
@@ -437,7 +437,7 @@ namespace Syberix.Composer.Ubl21 {
 				private Boolean _insuranceEndorsementSet;
 				public Interfaces.IEndorsement InsuranceEndorsement {
 					get { if (_insuranceEndorsement == null) _insuranceEndorsement = new Components.Endorsement(); _insuranceEndorsementSet = true; return _insuranceEndorsement; }
-					set { _insuranceEndorsement = value; _insuranceEndorsementSet = true; }
+					set { _insuranceEndorsement = value; _insuranceEndorsementSet = value != null; }
 				}
 
 				public Boolean InsuranceEndorsementSet {

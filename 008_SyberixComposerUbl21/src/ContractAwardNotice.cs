@@ -135,7 +135,7 @@ namespace Syberix.Composer.Ubl21
 				// Assigning null still flags the field. SetInnerClass and Clone then cast and call
 				// into a null field, so callers should use ResetUBLExtensions to drop it instead.
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 			
@@ -176,7 +176,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 			
@@ -206,7 +206,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 			
@@ -236,7 +236,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 			
@@ -266,7 +266,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 			
@@ -296,7 +296,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 			
@@ -354,7 +354,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 			
@@ -384,7 +384,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_contractFolderID = value;
-				_contractFolderIDSet = true;
+				_contractFolderIDSet = value != null;
 			}
 		}
 			
@@ -679,7 +679,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_contractingPartyBuyerProfileURI = value;
-				_contractingPartyBuyerProfileURISet = true;
+				_contractingPartyBuyerProfileURISet = value != null;
 			}
 		}
 			
@@ -784,7 +784,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_contractingPartyParty = value;
-				_contractingPartyPartySet = true;
+				_contractingPartyPartySet = value != null;
 			}
 		}
 			
@@ -814,7 +814,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_originatorCustomerParty = value;
-				_originatorCustomerPartySet = true;
+				_originatorCustomerPartySet = value != null;
 			}
 		}
 			
@@ -844,7 +844,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
 			
@@ -874,7 +874,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_tenderingTerms = value;
-				_tenderingTermsSet = true;
+				_tenderingTermsSet = value != null;
 			}
 		}
 			
@@ -904,7 +904,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_tenderingProcess = value;
-				_tenderingProcessSet = true;
+				_tenderingProcessSet = value != null;
 			}
 		}
 			
@@ -934,7 +934,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_procurementProject = value;
-				_procurementProjectSet = true;
+				_procurementProjectSet = value != null;
 			}
 		}
 			

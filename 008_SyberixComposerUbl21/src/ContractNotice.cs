@@ -85,7 +85,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -241,7 +241,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -279,7 +279,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -354,7 +354,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -392,7 +392,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_contractFolderID = value;
-				_contractFolderIDSet = true;
+				_contractFolderIDSet = value != null;
 			}
 		}
 
@@ -627,7 +627,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_frequencyPeriod = value;
-				_frequencyPeriodSet = true;
+				_frequencyPeriodSet = value != null;
 			}
 		}
 
@@ -709,7 +709,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_contractingPartyBuyerProfileURI = value;
-				_contractingPartyBuyerProfileURISet = true;
+				_contractingPartyBuyerProfileURISet = value != null;
 			}
 		}
 
@@ -829,7 +829,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_contractingPartyParty = value;
-				_contractingPartyPartySet = true;
+				_contractingPartyPartySet = value != null;
 			}
 		}
 
@@ -907,7 +907,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
 
@@ -945,7 +945,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_tenderingTerms = value;
-				_tenderingTermsSet = true;
+				_tenderingTermsSet = value != null;
 			}
 		}
 
@@ -983,7 +983,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_tenderingProcess = value;
-				_tenderingProcessSet = true;
+				_tenderingProcessSet = value != null;
 			}
 		}
 
@@ -1021,7 +1021,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_procurementProject = value;
-				_procurementProjectSet = true;
+				_procurementProjectSet = value != null;
 			}
 		}
 

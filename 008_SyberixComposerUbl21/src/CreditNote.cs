@@ -173,7 +173,7 @@ namespace Syberix.Composer.Ubl21
                 // A null value is stored as given with the flag raised. The next get then replaces
                 // it with a fresh instance.
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -220,7 +220,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -265,7 +265,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -310,7 +310,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -353,7 +353,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -394,7 +394,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -478,7 +478,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -634,7 +634,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _creditNoteTypeCode = value;
-                _creditNoteTypeCodeSet = true;
+                _creditNoteTypeCodeSet = value != null;
             }
         }
 
@@ -740,7 +740,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _documentCurrencyCode = value;
-                _documentCurrencyCodeSet = true;
+                _documentCurrencyCodeSet = value != null;
             }
         }
 
@@ -782,7 +782,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _taxCurrencyCode = value;
-                _taxCurrencyCodeSet = true;
+                _taxCurrencyCodeSet = value != null;
             }
         }
 
@@ -824,7 +824,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _pricingCurrencyCode = value;
-                _pricingCurrencyCodeSet = true;
+                _pricingCurrencyCodeSet = value != null;
             }
         }
 
@@ -866,7 +866,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _paymentCurrencyCode = value;
-                _paymentCurrencyCodeSet = true;
+                _paymentCurrencyCodeSet = value != null;
             }
         }
 
@@ -908,7 +908,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _paymentAlternativeCurrencyCode = value;
-                _paymentAlternativeCurrencyCodeSet = true;
+                _paymentAlternativeCurrencyCodeSet = value != null;
             }
         }
 
@@ -950,7 +950,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
 
@@ -992,7 +992,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
 
@@ -1110,7 +1110,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _buyerReference = value;
-                _buyerReferenceSet = true;
+                _buyerReferenceSet = value != null;
             }
         }
 
@@ -1267,7 +1267,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _orderReference = value;
-                _orderReferenceSet = true;
+                _orderReferenceSet = value != null;
             }
         }
 
@@ -1757,7 +1757,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _accountingSupplierParty = value;
-                _accountingSupplierPartySet = true;
+                _accountingSupplierPartySet = value != null;
             }
         }
 
@@ -1799,7 +1799,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _accountingCustomerParty = value;
-                _accountingCustomerPartySet = true;
+                _accountingCustomerPartySet = value != null;
             }
         }
 
@@ -1842,7 +1842,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _payeeParty = value;
-                _payeePartySet = true;
+                _payeePartySet = value != null;
             }
         }
 
@@ -1884,7 +1884,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
 
@@ -1926,7 +1926,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -1968,7 +1968,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _taxRepresentativeParty = value;
-                _taxRepresentativePartySet = true;
+                _taxRepresentativePartySet = value != null;
             }
         }
 
@@ -2230,7 +2230,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _taxExchangeRate = value;
-                _taxExchangeRateSet = true;
+                _taxExchangeRateSet = value != null;
             }
         }
 
@@ -2272,7 +2272,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _pricingExchangeRate = value;
-                _pricingExchangeRateSet = true;
+                _pricingExchangeRateSet = value != null;
             }
         }
 
@@ -2314,7 +2314,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _paymentExchangeRate = value;
-                _paymentExchangeRateSet = true;
+                _paymentExchangeRateSet = value != null;
             }
         }
 
@@ -2356,7 +2356,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _paymentAlternativeExchangeRate = value;
-                _paymentAlternativeExchangeRateSet = true;
+                _paymentAlternativeExchangeRateSet = value != null;
             }
         }
 
@@ -2509,7 +2509,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _legalMonetaryTotal = value;
-                _legalMonetaryTotalSet = true;
+                _legalMonetaryTotalSet = value != null;
             }
         }
 

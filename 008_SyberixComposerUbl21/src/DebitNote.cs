@@ -173,7 +173,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _uBLExtensions = value;
-        _uBLExtensionsSet = true;
+        _uBLExtensionsSet = value != null;
       }
     }
     
@@ -203,7 +203,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _uBLVersionID = value;
-        _uBLVersionIDSet = true;
+        _uBLVersionIDSet = value != null;
       }
     }
     
@@ -229,7 +229,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _customizationID = value;
-        _customizationIDSet = true;
+        _customizationIDSet = value != null;
       }
     }
     
@@ -255,7 +255,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _profileID = value;
-        _profileIDSet = true;
+        _profileIDSet = value != null;
       }
     }
     
@@ -281,7 +281,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _profileExecutionID = value;
-        _profileExecutionIDSet = true;
+        _profileExecutionIDSet = value != null;
       }
     }
     
@@ -307,7 +307,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _id = value;
-        _idSet = true;
+        _idSet = value != null;
       }
     }
     
@@ -357,7 +357,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _uuid = value;
-        _uuidSet = true;
+        _uuidSet = value != null;
       }
     }
     
@@ -483,7 +483,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _documentCurrencyCode = value;
-        _documentCurrencyCodeSet = true;
+        _documentCurrencyCodeSet = value != null;
       }
     }
     
@@ -509,7 +509,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _taxCurrencyCode = value;
-        _taxCurrencyCodeSet = true;
+        _taxCurrencyCodeSet = value != null;
       }
     }
     
@@ -535,7 +535,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _pricingCurrencyCode = value;
-        _pricingCurrencyCodeSet = true;
+        _pricingCurrencyCodeSet = value != null;
       }
     }
     
@@ -561,7 +561,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _paymentCurrencyCode = value;
-        _paymentCurrencyCodeSet = true;
+        _paymentCurrencyCodeSet = value != null;
       }
     }
     
@@ -587,7 +587,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _paymentAlternativeCurrencyCode = value;
-        _paymentAlternativeCurrencyCodeSet = true;
+        _paymentAlternativeCurrencyCodeSet = value != null;
       }
     }
     
@@ -613,7 +613,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _accountingCostCode = value;
-        _accountingCostCodeSet = true;
+        _accountingCostCodeSet = value != null;
       }
     }
     
@@ -639,7 +639,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _accountingCost = value;
-        _accountingCostSet = true;
+        _accountingCostSet = value != null;
       }
     }
     
@@ -774,7 +774,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _orderReference = value;
-        _orderReferenceSet = true;
+        _orderReferenceSet = value != null;
       }
     }
     
@@ -1017,7 +1017,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _accountingSupplierParty = value;
-        _accountingSupplierPartySet = true;
+        _accountingSupplierPartySet = value != null;
       }
     }
     
@@ -1043,7 +1043,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _accountingCustomerParty = value;
-        _accountingCustomerPartySet = true;
+        _accountingCustomerPartySet = value != null;
       }
     }
     
@@ -1069,7 +1069,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _payeeParty = value;
-        _payeePartySet = true;
+        _payeePartySet = value != null;
       }
     }
     
@@ -1095,7 +1095,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _buyerCustomerParty = value;
-        _buyerCustomerPartySet = true;
+        _buyerCustomerPartySet = value != null;
       }
     }
     
@@ -1121,7 +1121,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _sellerSupplierParty = value;
-        _sellerSupplierPartySet = true;
+        _sellerSupplierPartySet = value != null;
       }
     }
     
@@ -1147,7 +1147,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _taxRepresentativeParty = value;
-        _taxRepresentativePartySet = true;
+        _taxRepresentativePartySet = value != null;
       }
     }
     
@@ -1359,7 +1359,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _taxExchangeRate = value;
-        _taxExchangeRateSet = true;
+        _taxExchangeRateSet = value != null;
       }
     }
     
@@ -1385,7 +1385,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _pricingExchangeRate = value;
-        _pricingExchangeRateSet = true;
+        _pricingExchangeRateSet = value != null;
       }
     }
     
@@ -1411,7 +1411,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _paymentExchangeRate = value;
-        _paymentExchangeRateSet = true;
+        _paymentExchangeRateSet = value != null;
       }
     }
     
@@ -1437,7 +1437,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _paymentAlternativeExchangeRate = value;
-        _paymentAlternativeExchangeRateSet = true;
+        _paymentAlternativeExchangeRateSet = value != null;
       }
     }
     
@@ -1494,7 +1494,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _requestedMonetaryTotal = value;
-        _requestedMonetaryTotalSet = true;
+        _requestedMonetaryTotalSet = value != null;
       }
     }
     

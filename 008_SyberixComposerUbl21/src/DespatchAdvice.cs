@@ -90,7 +90,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
         /// <summary>
@@ -129,7 +129,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
         /// <summary>
@@ -164,7 +164,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
         /// <summary>
@@ -199,7 +199,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
         /// <summary>
@@ -234,7 +234,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
         /// <summary>
@@ -269,7 +269,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         /// <summary>
@@ -339,7 +339,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         /// <summary>
@@ -440,7 +440,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _documentStatusCode = value;
-                _documentStatusCodeSet = true;
+                _documentStatusCodeSet = value != null;
             }
         }
         /// <summary>
@@ -475,7 +475,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _despatchAdviceTypeCode = value;
-                _despatchAdviceTypeCodeSet = true;
+                _despatchAdviceTypeCodeSet = value != null;
             }
         }
         /// <summary>
@@ -793,7 +793,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _despatchSupplierParty = value;
-                _despatchSupplierPartySet = true;
+                _despatchSupplierPartySet = value != null;
             }
         }
         /// <summary>
@@ -828,7 +828,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _deliveryCustomerParty = value;
-                _deliveryCustomerPartySet = true;
+                _deliveryCustomerPartySet = value != null;
             }
         }
         /// <summary>
@@ -863,7 +863,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
         /// <summary>
@@ -898,7 +898,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
         /// <summary>
@@ -933,7 +933,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _originatorCustomerParty = value;
-                _originatorCustomerPartySet = true;
+                _originatorCustomerPartySet = value != null;
             }
         }
         /// <summary>
@@ -969,7 +969,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _shipment = value;
-                _shipmentSet = true;
+                _shipmentSet = value != null;
             }
         }
         /// <summary>

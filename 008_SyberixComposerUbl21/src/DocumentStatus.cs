@@ -128,7 +128,7 @@ namespace Syberix.Composer.Ubl21
                 // Assigning null still marks the element as set; SetInnerClass would then cast and
                 // call into a null reference.
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
     
@@ -169,7 +169,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
     
@@ -208,7 +208,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
     
@@ -245,7 +245,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
     
@@ -282,7 +282,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
     
@@ -319,7 +319,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
     
@@ -386,7 +386,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
     
@@ -580,7 +580,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _senderParty = value;
-                _senderPartySet = true;
+                _senderPartySet = value != null;
             }
         }
     
@@ -617,7 +617,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _receiverParty = value;
-                _receiverPartySet = true;
+                _receiverPartySet = value != null;
             }
         }
     
@@ -655,7 +655,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _documentResponse = value;
-                _documentResponseSet = true;
+                _documentResponseSet = value != null;
             }
         }
     

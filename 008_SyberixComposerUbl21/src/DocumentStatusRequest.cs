@@ -94,7 +94,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{ 
 				_uBLExtensions = value; 
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 		public  bool UBLExtensionsSet
@@ -126,7 +126,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{ 
 				_uBLVersionID = value; 
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 		public  bool UBLVersionIDSet
@@ -154,7 +154,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{ 
 				_customizationID = value; 
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 		public  bool CustomizationIDSet
@@ -182,7 +182,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{ 
 				_profileID = value; 
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 		public  bool ProfileIDSet
@@ -210,7 +210,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{ 
 				_profileExecutionID = value; 
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 		public  bool ProfileExecutionIDSet
@@ -238,7 +238,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{ 
 				_id = value; 
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		public  bool IDSet
@@ -293,7 +293,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{ 
 				_uuid = value; 
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 		public  bool UUIDSet
@@ -406,7 +406,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{ 
 				_trackingID = value; 
-				_trackingIDSet = true;
+				_trackingIDSet = value != null;
 			}
 		}
 		public  bool TrackingIDSet
@@ -434,7 +434,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{ 
 				_requestedDocumentRef = value; 
-				_requestedDocumentRefSet = true;
+				_requestedDocumentRefSet = value != null;
 			}
 		}
 		public  bool RequestedDocumentRefSet
@@ -490,7 +490,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{ 
 				_senderParty = value; 
-				_senderPartySet = true;
+				_senderPartySet = value != null;
 			}
 		}
 		public  bool SenderPartySet
@@ -518,7 +518,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{ 
 				_receiverParty = value; 
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
 		public  bool ReceiverPartySet

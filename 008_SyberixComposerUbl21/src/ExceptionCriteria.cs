@@ -118,7 +118,7 @@ namespace Syberix.Composer.Ubl21
             {
                 // Assigning null still marks the value as set.
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
 
 
@@ -162,7 +162,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
 
 
@@ -204,7 +204,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
 
 
@@ -246,7 +246,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
 
 
@@ -288,7 +288,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
 
 
@@ -330,7 +330,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
 
 
@@ -409,7 +409,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
 
 
@@ -586,7 +586,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _versionID = value;
-                _versionIDSet = true;
+                _versionIDSet = value != null;
             }
 
 
@@ -628,7 +628,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _validityPeriod = value;
-                _validityPeriodSet = true;
+                _validityPeriodSet = value != null;
             }
 
 
@@ -774,7 +774,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _senderParty = value;
-                _senderPartySet = true;
+                _senderPartySet = value != null;
             }
 
 
@@ -816,7 +816,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _receiverParty = value;
-                _receiverPartySet = true;
+                _receiverPartySet = value != null;
             }
 
 
@@ -858,7 +858,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
 
 
@@ -900,7 +900,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
 
 

@@ -108,7 +108,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 }
 		public bool UBLExtensionsSet
@@ -139,7 +139,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 }
 		public bool UBLVersionIDSet
@@ -166,7 +166,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 }
 		public bool CustomizationIDSet
@@ -193,7 +193,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 }
 		public bool ProfileIDSet
@@ -220,7 +220,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 }
 		public bool ProfileExecutionIDSet
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 }
 		public bool IDSet
@@ -297,7 +297,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 }
 		public bool UUIDSet
@@ -411,7 +411,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_exceptionObservationPeriod = value;
-				_exceptionObservationPeriodSet = true;
+				_exceptionObservationPeriodSet = value != null;
 			}
 }
 		public bool ExceptionObservationPeriodSet
@@ -504,7 +504,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_senderParty = value;
-				_senderPartySet = true;
+				_senderPartySet = value != null;
 			}
 }
 		public bool SenderPartySet
@@ -531,7 +531,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 }
 		public bool ReceiverPartySet
@@ -558,7 +558,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			}
 }
 		public bool BuyerCustomerPartySet
@@ -585,7 +585,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 }
 		public bool SellerSupplierPartySet

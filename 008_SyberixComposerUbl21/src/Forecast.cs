@@ -112,7 +112,7 @@ namespace Syberix.Composer.Ubl21
                 // Assigning null still flags the property. SetInnerClass would then cast and call
                 // through a null field.
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
         /// <summary>
@@ -151,7 +151,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
         /// <summary>
@@ -188,7 +188,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
         /// <summary>
@@ -225,7 +225,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
         /// <summary>
@@ -262,7 +262,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
         /// <summary>
@@ -299,7 +299,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         /// <summary>
@@ -372,7 +372,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         /// <summary>
@@ -529,7 +529,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _versionID = value;
-                _versionIDSet = true;
+                _versionIDSet = value != null;
             }
         }
         /// <summary>
@@ -598,7 +598,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _forecastPurposeCode = value;
-                _forecastPurposeCodeSet = true;
+                _forecastPurposeCodeSet = value != null;
             }
         }
         /// <summary>
@@ -635,7 +635,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _forecastPeriod = value;
-                _forecastPeriodSet = true;
+                _forecastPeriodSet = value != null;
             }
         }
         /// <summary>
@@ -773,7 +773,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _senderParty = value;
-                _senderPartySet = true;
+                _senderPartySet = value != null;
             }
         }
         /// <summary>
@@ -810,7 +810,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _receiverParty = value;
-                _receiverPartySet = true;
+                _receiverPartySet = value != null;
             }
         }
         /// <summary>
@@ -847,7 +847,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
         /// <summary>
@@ -884,7 +884,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
         /// <summary>

@@ -111,7 +111,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -238,7 +238,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -390,7 +390,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_sequenceNumberID = value;
-				_sequenceNumberIDSet = true;
+				_sequenceNumberIDSet = value != null;
 			}
 		}
 
@@ -414,7 +414,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_revisionStatusCode = value;
-				_revisionStatusCodeSet = true;
+				_revisionStatusCodeSet = value != null;
 			}
 		}
 
@@ -438,7 +438,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_purposeCode = value;
-				_purposeCodeSet = true;
+				_purposeCodeSet = value != null;
 			}
 		}
 
@@ -462,7 +462,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_forecastPeriod = value;
-				_forecastPeriodSet = true;
+				_forecastPeriodSet = value != null;
 			}
 		}
 
@@ -542,7 +542,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_senderParty = value;
-				_senderPartySet = true;
+				_senderPartySet = value != null;
 			}
 		}
 
@@ -566,7 +566,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
 
@@ -590,7 +590,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			}
 		}
 
@@ -614,7 +614,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set { 
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 

@@ -190,7 +190,7 @@ namespace Syberix.Composer.Ubl21
             return _uBLExtensions;
          }
          set{_uBLExtensions=value;
-            _uBLExtensionsSet=true;
+            _uBLExtensionsSet = value != null;
          }
       }
 
@@ -220,7 +220,7 @@ namespace Syberix.Composer.Ubl21
             return _uBLVersionID;
          }
          set{_uBLVersionID=value;
-            _uBLVersionIDSet=true;
+            _uBLVersionIDSet = value != null;
          }
       }
 
@@ -250,7 +250,7 @@ namespace Syberix.Composer.Ubl21
             return _customizationID;
          }
          set{_customizationID=value;
-            _customizationIDSet=true;
+            _customizationIDSet = value != null;
          }
       }
 
@@ -278,7 +278,7 @@ namespace Syberix.Composer.Ubl21
             return _profileID;
          }
          set{_profileID=value;
-            _profileIDSet=true;
+            _profileIDSet = value != null;
          }
       }
 
@@ -306,7 +306,7 @@ namespace Syberix.Composer.Ubl21
             return _profileExecutionID;
          }
          set{_profileExecutionID=value;
-            _profileExecutionIDSet=true;
+            _profileExecutionIDSet = value != null;
          }
       }
 
@@ -336,7 +336,7 @@ namespace Syberix.Composer.Ubl21
             return _id;
          }
          set{_id=value;
-            _idSet=true;
+            _idSet = value != null;
          }
       }
 
@@ -366,7 +366,7 @@ namespace Syberix.Composer.Ubl21
             return _carrierAssignedID;
          }
          set{_carrierAssignedID=value;
-            _carrierAssignedIDSet=true;
+            _carrierAssignedIDSet = value != null;
          }
       }
 
@@ -396,7 +396,7 @@ namespace Syberix.Composer.Ubl21
             return _uuid;
          }
          set{_uuid=value;
-            _uuidSet=true;
+            _uuidSet = value != null;
          }
       }
 
@@ -474,7 +474,7 @@ namespace Syberix.Composer.Ubl21
             return _name;
          }
          set{_name=value;
-            _nameSet=true;
+            _nameSet = value != null;
          }
       }
 
@@ -582,7 +582,7 @@ namespace Syberix.Composer.Ubl21
             return _documentStatusCode;
          }
          set{_documentStatusCode=value;
-            _documentStatusCodeSet=true;
+            _documentStatusCodeSet = value != null;
          }
       }
 
@@ -612,7 +612,7 @@ namespace Syberix.Composer.Ubl21
             return _shippingOrderID;
          }
          set{_shippingOrderID=value;
-            _shippingOrderIDSet=true;
+            _shippingOrderIDSet = value != null;
          }
       }
 
@@ -690,7 +690,7 @@ namespace Syberix.Composer.Ubl21
             return _declaredCarriageValueAmount;
          }
          set{_declaredCarriageValueAmount=value;
-            _declaredCarriageValueAmountSet=true;
+            _declaredCarriageValueAmountSet = value != null;
          }
       }
 
@@ -755,7 +755,7 @@ namespace Syberix.Composer.Ubl21
             return _consignorParty;
          }
          set{_consignorParty=value;
-            _consignorPartySet=true;
+            _consignorPartySet = value != null;
          }
       }
 
@@ -785,7 +785,7 @@ namespace Syberix.Composer.Ubl21
             return _carrierParty;
          }
          set{_carrierParty=value;
-            _carrierPartySet=true;
+            _carrierPartySet = value != null;
          }
       }
 
@@ -815,7 +815,7 @@ namespace Syberix.Composer.Ubl21
             return _freightForwarderParty;
          }
          set{_freightForwarderParty=value;
-            _freightForwarderPartySet=true;
+            _freightForwarderPartySet = value != null;
          }
       }
 
@@ -845,7 +845,7 @@ namespace Syberix.Composer.Ubl21
             return _shipment;
          }
          set{_shipment=value;
-            _shipmentSet=true;
+            _shipmentSet = value != null;
          }
       }
 

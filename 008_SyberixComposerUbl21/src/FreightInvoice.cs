@@ -216,7 +216,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -252,7 +252,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -284,7 +284,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -316,7 +316,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -348,7 +348,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -380,7 +380,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -440,7 +440,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -524,7 +524,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _invoiceTypeCode = value;
-                _invoiceTypeCodeSet = true;
+                _invoiceTypeCodeSet = value != null;
             }
         }
 
@@ -628,7 +628,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _documentCurrencyCode = value;
-                _documentCurrencyCodeSet = true;
+                _documentCurrencyCodeSet = value != null;
             }
         }
 
@@ -660,7 +660,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _taxCurrencyCode = value;
-                _taxCurrencyCodeSet = true;
+                _taxCurrencyCodeSet = value != null;
             }
         }
 
@@ -692,7 +692,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _pricingCurrencyCode = value;
-                _pricingCurrencyCodeSet = true;
+                _pricingCurrencyCodeSet = value != null;
             }
         }
 
@@ -724,7 +724,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _paymentCurrencyCode = value;
-                _paymentCurrencyCodeSet = true;
+                _paymentCurrencyCodeSet = value != null;
             }
         }
 
@@ -756,7 +756,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _paymentAlternativeCurrencyCode = value;
-                _paymentAlternativeCurrencyCodeSet = true;
+                _paymentAlternativeCurrencyCodeSet = value != null;
             }
         }
 
@@ -788,7 +788,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
 
@@ -820,7 +820,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
 
@@ -980,7 +980,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _orderReference = value;
-                _orderReferenceSet = true;
+                _orderReferenceSet = value != null;
             }
         }
 
@@ -1255,7 +1255,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _accountingSupplierParty = value;
-                _accountingSupplierPartySet = true;
+                _accountingSupplierPartySet = value != null;
             }
         }
 
@@ -1287,7 +1287,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _accountingCustomerParty = value;
-                _accountingCustomerPartySet = true;
+                _accountingCustomerPartySet = value != null;
             }
         }
 
@@ -1319,7 +1319,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _payeeParty = value;
-                _payeePartySet = true;
+                _payeePartySet = value != null;
             }
         }
 
@@ -1351,7 +1351,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _taxRepresentativeParty = value;
-                _taxRepresentativePartySet = true;
+                _taxRepresentativePartySet = value != null;
             }
         }
 
@@ -1527,7 +1527,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _taxExchangeRate = value;
-                _taxExchangeRateSet = true;
+                _taxExchangeRateSet = value != null;
             }
         }
 
@@ -1559,7 +1559,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _pricingExchangeRate = value;
-                _pricingExchangeRateSet = true;
+                _pricingExchangeRateSet = value != null;
             }
         }
 
@@ -1591,7 +1591,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _paymentExchangeRate = value;
-						_paymentExchangeRateSet = true;
+						_paymentExchangeRateSet = value != null;
             }
         }
 
@@ -1623,7 +1623,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _paymentAlternativeExchangeRate = value;
-						_paymentAlternativeExchangeRateSet = true;
+						_paymentAlternativeExchangeRateSet = value != null;
             }
         }
 
@@ -1689,7 +1689,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _legalMonetaryTotal = value;
-                _legalMonetaryTotalSet = true;
+                _legalMonetaryTotalSet = value != null;
             }
         }
 

@@ -128,7 +128,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -348,7 +348,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -478,7 +478,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_versionID = value;
-				_versionIDSet = true;
+				_versionIDSet = value != null;
 			}
 		}
 
@@ -509,7 +509,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportExecutionPlanReferenceID = value;
-				_transportExecutionPlanReferenceIDSet = true;
+				_transportExecutionPlanReferenceIDSet = value != null;
 			}
 		}
 
@@ -574,7 +574,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_senderParty = value;
-				_senderPartySet = true;
+				_senderPartySet = value != null;
 			}
 		}
 
@@ -605,7 +605,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
 

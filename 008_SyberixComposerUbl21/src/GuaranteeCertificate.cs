@@ -78,7 +78,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -124,7 +124,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -167,7 +167,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -210,7 +210,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -253,7 +253,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -296,7 +296,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -382,7 +382,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -425,7 +425,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _contractFolderID = value;
-                _contractFolderIDSet = true;
+                _contractFolderIDSet = value != null;
             }
         }
 
@@ -544,7 +544,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _guaranteeTypeCode = value;
-                _guaranteeTypeCodeSet = true;
+                _guaranteeTypeCodeSet = value != null;
             }
         }
 
@@ -658,7 +658,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _liabilityAmount = value;
-                _liabilityAmountSet = true;
+                _liabilityAmountSet = value != null;
             }
         }
 
@@ -700,7 +700,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _constitutionCode = value;
-                _constitutionCodeSet = true;
+                _constitutionCodeSet = value != null;
             }
         }
 
@@ -798,7 +798,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _applicablePeriod = value;
-                _applicablePeriodSet = true;
+                _applicablePeriodSet = value != null;
             }
         }
 
@@ -1065,7 +1065,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _guarantorParty = value;
-                _guarantorPartySet = true;
+                _guarantorPartySet = value != null;
             }
         }
 
@@ -1108,7 +1108,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _interestedParty = value;
-                _interestedPartySet = true;
+                _interestedPartySet = value != null;
             }
         }
 
@@ -1151,7 +1151,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _beneficiaryParty = value;
-                _beneficiaryPartySet = true;
+                _beneficiaryPartySet = value != null;
             }
         }
 

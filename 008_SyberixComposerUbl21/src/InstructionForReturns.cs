@@ -107,7 +107,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -173,7 +173,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -235,7 +235,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -266,7 +266,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -327,7 +327,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -539,7 +539,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 
@@ -570,7 +570,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_retailerCustomerParty = value;
-				_retailerCustomerPartySet = true;
+				_retailerCustomerPartySet = value != null;
 			}
 		}
 
@@ -601,7 +601,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_manufacturerParty = value;
-				_manufacturerPartySet = true;
+				_manufacturerPartySet = value != null;
 			}
 		}
 
@@ -632,7 +632,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_shipment = value;
-				_shipmentSet = true;
+				_shipmentSet = value != null;
 			}
 		}
 

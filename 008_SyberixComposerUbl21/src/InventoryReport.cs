@@ -83,7 +83,7 @@ namespace Syberix.Composer.Ubl21
                 // Assigning null still sets the flag. SetInnerClass then casts and calls through
                 // the null value.
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -119,7 +119,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -151,7 +151,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -183,7 +183,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -215,7 +215,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -312,7 +312,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -444,7 +444,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _documentCurrencyCode = value;
-                _documentCurrencyCodeSet = true;
+                _documentCurrencyCodeSet = value != null;
             }
         }
 
@@ -476,7 +476,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _inventoryPeriod = value;
-                _inventoryPeriodSet = true;
+                _inventoryPeriodSet = value != null;
             }
         }
 
@@ -582,7 +582,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _retailerCustomerParty = value;
-                _retailerCustomerPartySet = true;
+                _retailerCustomerPartySet = value != null;
             }
         }
 
@@ -614,7 +614,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _inventoryReportingParty = value;
-                _inventoryReportingPartySet = true;
+                _inventoryReportingPartySet = value != null;
             }
         }
 
@@ -646,7 +646,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 

@@ -103,7 +103,7 @@ readonly CryptoLicense _license;
                 // fresh empty component, but SetInnerClass and Clone cast the field directly and
                 // do not go through the getter.
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
         IUBLExtensions _uBLExtensions;
@@ -151,7 +151,7 @@ readonly CryptoLicense _license;
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
         IIdentifier _uBLVersionID;
@@ -197,7 +197,7 @@ readonly CryptoLicense _license;
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
         IIdentifier _customizationID;
@@ -243,7 +243,7 @@ readonly CryptoLicense _license;
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
         IIdentifier _profileID;
@@ -289,7 +289,7 @@ readonly CryptoLicense _license;
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
         IIdentifier _profileExecutionID;
@@ -335,7 +335,7 @@ readonly CryptoLicense _license;
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         IIdentifier _id;
@@ -427,7 +427,7 @@ readonly CryptoLicense _license;
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         IIdentifier _uuid;
@@ -599,7 +599,7 @@ readonly CryptoLicense _license;
             set
             {
                 _invoiceTypeCode = value;
-                _invoiceTypeCodeSet = true;
+                _invoiceTypeCodeSet = value != null;
             }
         }
         ICode _invoiceTypeCode;
@@ -758,7 +758,7 @@ readonly CryptoLicense _license;
             set
             {
                 _documentCurrencyCode = value;
-                _documentCurrencyCodeSet = true;
+                _documentCurrencyCodeSet = value != null;
             }
         }
         ICode _documentCurrencyCode;
@@ -804,7 +804,7 @@ readonly CryptoLicense _license;
             set
             {
                 _taxCurrencyCode = value;
-                _taxCurrencyCodeSet = true;
+                _taxCurrencyCodeSet = value != null;
             }
         }
         ICode _taxCurrencyCode;
@@ -850,7 +850,7 @@ readonly CryptoLicense _license;
             set
             {
                 _pricingCurrencyCode = value;
-                _pricingCurrencyCodeSet = true;
+                _pricingCurrencyCodeSet = value != null;
             }
         }
         ICode _pricingCurrencyCode;
@@ -896,7 +896,7 @@ readonly CryptoLicense _license;
             set
             {
                 _paymentCurrencyCode = value;
-                _paymentCurrencyCodeSet = true;
+                _paymentCurrencyCodeSet = value != null;
             }
         }
         ICode _paymentCurrencyCode;
@@ -942,7 +942,7 @@ readonly CryptoLicense _license;
             set
             {
                 _paymentAlternativeCurrencyCode = value;
-                _paymentAlternativeCurrencyCodeSet = true;
+                _paymentAlternativeCurrencyCodeSet = value != null;
             }
         }
         ICode _paymentAlternativeCurrencyCode;
@@ -988,7 +988,7 @@ readonly CryptoLicense _license;
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
         ICode _accountingCostCode;
@@ -1034,7 +1034,7 @@ readonly CryptoLicense _license;
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
         IText _accountingCost;
@@ -1165,7 +1165,7 @@ readonly CryptoLicense _license;
             set
             {
                 _buyerReference = value;
-                _buyerReferenceSet = true;
+                _buyerReferenceSet = value != null;
             }
         }
         IText _buyerReference;
@@ -1276,7 +1276,7 @@ readonly CryptoLicense _license;
             set
             {
                 _orderReference = value;
-                _orderReferenceSet = true;
+                _orderReferenceSet = value != null;
             }
         }
         IOrderReference _orderReference;
@@ -1863,7 +1863,7 @@ readonly CryptoLicense _license;
             set
             {
                 _accountingSupplierParty = value;
-                _accountingSupplierPartySet = true;
+                _accountingSupplierPartySet = value != null;
             }
         }
         ISupplierParty _accountingSupplierParty;
@@ -1909,7 +1909,7 @@ readonly CryptoLicense _license;
             set
             {
                 _accountingCustomerParty = value;
-                _accountingCustomerPartySet = true;
+                _accountingCustomerPartySet = value != null;
             }
         }
         ICustomerParty _accountingCustomerParty;
@@ -1955,7 +1955,7 @@ readonly CryptoLicense _license;
             set
             {
                 _payeeParty = value;
-                _payeePartySet = true;
+                _payeePartySet = value != null;
             }
         }
         IParty _payeeParty;
@@ -2001,7 +2001,7 @@ readonly CryptoLicense _license;
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
         ICustomerParty _buyerCustomerParty;
@@ -2047,7 +2047,7 @@ readonly CryptoLicense _license;
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
         ISupplierParty _sellerSupplierParty;
@@ -2093,7 +2093,7 @@ readonly CryptoLicense _license;
             set
             {
                 _taxRepresentativeParty = value;
-                _taxRepresentativePartySet = true;
+                _taxRepresentativePartySet = value != null;
             }
         }
         IParty _taxRepresentativeParty;
@@ -2199,7 +2199,7 @@ readonly CryptoLicense _license;
             set
             {
                 _deliveryTerms = value;
-                _deliveryTermsSet = true;
+                _deliveryTermsSet = value != null;
             }
         }
         IDeliveryTerms _deliveryTerms;
@@ -2485,7 +2485,7 @@ readonly CryptoLicense _license;
             set
             {
                 _taxExchangeRate = value;
-                _taxExchangeRateSet = true;
+                _taxExchangeRateSet = value != null;
             }
         }
         IExchangeRate _taxExchangeRate;
@@ -2531,7 +2531,7 @@ readonly CryptoLicense _license;
             set
             {
                 _pricingExchangeRate = value;
-                _pricingExchangeRateSet = true;
+                _pricingExchangeRateSet = value != null;
             }
         }
         IExchangeRate _pricingExchangeRate;
@@ -2577,7 +2577,7 @@ readonly CryptoLicense _license;
             set
             {
                 _paymentExchangeRate = value;
-                _paymentExchangeRateSet = true;
+                _paymentExchangeRateSet = value != null;
             }
         }
         IExchangeRate _paymentExchangeRate;
@@ -2623,7 +2623,7 @@ readonly CryptoLicense _license;
             set
             {
                 _paymentAlternativeExchangeRate = value;
-                _paymentAlternativeExchangeRateSet = true;
+                _paymentAlternativeExchangeRateSet = value != null;
             }
         }
         IExchangeRate _paymentAlternativeExchangeRate;
@@ -2789,7 +2789,7 @@ readonly CryptoLicense _license;
             set
             {
                 _legalMonetaryTotal = value;
-                _legalMonetaryTotalSet = true;
+                _legalMonetaryTotalSet = value != null;
             }
         }
         IMonetaryTotal _legalMonetaryTotal;

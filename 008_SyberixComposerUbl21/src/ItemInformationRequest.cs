@@ -105,7 +105,7 @@ namespace Syberix.Composer.Ubl21{
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
      	
@@ -141,7 +141,7 @@ namespace Syberix.Composer.Ubl21{
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
      	
@@ -173,7 +173,7 @@ namespace Syberix.Composer.Ubl21{
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
      	
@@ -205,7 +205,7 @@ namespace Syberix.Composer.Ubl21{
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
      	
@@ -237,7 +237,7 @@ namespace Syberix.Composer.Ubl21{
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
      	
@@ -269,7 +269,7 @@ namespace Syberix.Composer.Ubl21{
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
      	
@@ -331,7 +331,7 @@ namespace Syberix.Composer.Ubl21{
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
      	
@@ -461,7 +461,7 @@ namespace Syberix.Composer.Ubl21{
 			set
 			{
 				_period = value;
-				_periodSet = true;
+				_periodSet = value != null;
 			}
 		}
      	
@@ -569,7 +569,7 @@ namespace Syberix.Composer.Ubl21{
 			set
 			{
 				_senderParty = value;
-				_senderPartySet = true;
+				_senderPartySet = value != null;
 			}
 		}
      	
@@ -601,7 +601,7 @@ namespace Syberix.Composer.Ubl21{
 			set
 			{
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
      	
@@ -633,7 +633,7 @@ namespace Syberix.Composer.Ubl21{
 			set
 			{
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			}
 		}
      	
@@ -665,7 +665,7 @@ namespace Syberix.Composer.Ubl21{
 			set
 			{
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
      	

@@ -74,7 +74,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._uBLExtensions = value;
-                this._uBLExtensionsSet = true;
+                this._uBLExtensionsSet = value != null;
             }
         }
         public bool UBLExtensionsSet
@@ -111,7 +111,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._uBLVersionID = value;
-                this._uBLVersionIDSet = true;
+                this._uBLVersionIDSet = value != null;
             }
         }
         public bool UBLVersionIDSet
@@ -145,7 +145,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._customizationID = value;
-                this._customizationIDSet = true;
+                this._customizationIDSet = value != null;
             }
         }
         public bool CustomizationIDSet
@@ -179,7 +179,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._profileID = value;
-                this._profileIDSet = true;
+                this._profileIDSet = value != null;
             }
         }
         public bool ProfileIDSet
@@ -215,7 +215,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._profileExecutionID = value;
-                this._profileExecutionIDSet = true;
+                this._profileExecutionIDSet = value != null;
             }
         }
         public bool ProfileExecutionIDSet
@@ -250,7 +250,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._id = value;
-                this._idSet = true;
+                this._idSet = value != null;
             }
         }
         public bool IDSet
@@ -283,7 +283,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._salesOrderID = value;
-                this._salesOrderIDSet = true;
+                this._salesOrderIDSet = value != null;
             }
         }
         public bool SalesOrderIDSet
@@ -354,7 +354,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._uuid = value;
-                this._uuidSet = true;
+                this._uuidSet = value != null;
             }
         }
         public bool UUIDSet
@@ -459,7 +459,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._orderTypeCode = value;
-                this._orderTypeCodeSet = true;
+                this._orderTypeCodeSet = value != null;
             }
         }
         public bool OrderTypeCodeSet
@@ -545,7 +545,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._requestedInvoiceCurrencyCode = value;
-                this._requestedInvoiceCurrencyCodeSet = true;
+                this._requestedInvoiceCurrencyCodeSet = value != null;
             }
         }
         public bool RequestedInvoiceCurrencyCodeSet
@@ -579,7 +579,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._documentCurrencyCode = value;
-                this._documentCurrencyCodeSet = true;
+                this._documentCurrencyCodeSet = value != null;
             }
         }
         public bool DocumentCurrencyCodeSet
@@ -614,7 +614,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._pricingCurrencyCode = value;
-                this._pricingCurrencyCodeSet = true;
+                this._pricingCurrencyCodeSet = value != null;
             }
         }
         public bool PricingCurrencyCodeSet
@@ -648,7 +648,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._taxCurrencyCode = value;
-                this._taxCurrencyCodeSet = true;
+                this._taxCurrencyCodeSet = value != null;
             }
         }
         public bool TaxCurrencyCodeSet
@@ -681,7 +681,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._customerReference = value;
-                this._customerReferenceSet = true;
+                this._customerReferenceSet = value != null;
             }
         }
         public bool CustomerReferenceSet
@@ -717,7 +717,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._accountingCostCode = value;
-                this._accountingCostCodeSet = true;
+                this._accountingCostCodeSet = value != null;
             }
         }
         public bool AccountingCostCodeSet
@@ -752,7 +752,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._accountingCost = value;
-                this._accountingCostSet = true;
+                this._accountingCostSet = value != null;
             }
         }
         public bool AccountingCostSet
@@ -897,7 +897,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._quotationDocumentRef = value;
-                this._quotationDocumentRefSet = true;
+                this._quotationDocumentRefSet = value != null;
             }
         }
         public bool QuotationDocumentRefSet
@@ -969,7 +969,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._originatorDocumentRef = value;
-                this._originatorDocumentRefSet = true;
+                this._originatorDocumentRefSet = value != null;
             }
         }
         public bool OriginatorDocumentRefSet
@@ -1003,7 +1003,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._catalogueReference = value;
-                this._catalogueReferenceSet = true;
+                this._catalogueReferenceSet = value != null;
             }
         }
         public bool CatalogueReferenceSet
@@ -1178,7 +1178,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._buyerCustomerParty = value;
-                this._buyerCustomerPartySet = true;
+                this._buyerCustomerPartySet = value != null;
             }
         }
         public bool BuyerCustomerPartySet
@@ -1212,7 +1212,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._sellerSupplierParty = value;
-                this._sellerSupplierPartySet = true;
+                this._sellerSupplierPartySet = value != null;
             }
         }
         public bool SellerSupplierPartySet
@@ -1245,7 +1245,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._originatorCustomerParty = value;
-                this._originatorCustomerPartySet = true;
+                this._originatorCustomerPartySet = value != null;
             }
         }
         public bool OriginatorCustomerPartySet
@@ -1278,7 +1278,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._freightForwarderParty = value;
-                this._freightForwarderPartySet = true;
+                this._freightForwarderPartySet = value != null;
             }
         }
         public bool FreightForwarderPartySet
@@ -1312,7 +1312,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._accountingCustomerParty = value;
-                this._accountingCustomerPartySet = true;
+                this._accountingCustomerPartySet = value != null;
             }
         }
         public bool AccountingCustomerPartySet
@@ -1492,7 +1492,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._transactionConditions = value;
-                this._transactionConditionsSet = true;
+                this._transactionConditionsSet = value != null;
             }
         }
         public bool TransactionConditionsSet
@@ -1561,7 +1561,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._taxExchangeRate = value;
-                this._taxExchangeRateSet = true;
+                this._taxExchangeRateSet = value != null;
             }
         }
         public bool TaxExchangeRateSet
@@ -1595,7 +1595,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._pricingExchangeRate = value;
-                this._pricingExchangeRateSet = true;
+                this._pricingExchangeRateSet = value != null;
             }
         }
         public bool PricingExchangeRateSet
@@ -1630,7 +1630,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._paymentExchangeRate = value;
-                this._paymentExchangeRateSet = true;
+                this._paymentExchangeRateSet = value != null;
             }
         }
         public bool PaymentExchangeRateSet
@@ -1664,7 +1664,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._destinationCountry = value;
-                this._destinationCountrySet = true;
+                this._destinationCountrySet = value != null;
             }
         }
         public bool DestinationCountrySet
@@ -1733,7 +1733,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 this._anticipatedMonetaryTotal = value;
-                this._anticipatedMonetaryTotalSet = true;
+                this._anticipatedMonetaryTotalSet = value != null;
             }
         }
         public bool AnticipatedMonetaryTotalSet

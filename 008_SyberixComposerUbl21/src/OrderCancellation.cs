@@ -66,7 +66,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
         public bool UBLExtensionsSet
@@ -102,7 +102,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
         public bool UBLVersionIDSet
@@ -134,7 +134,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
         public bool CustomizationIDSet
@@ -166,7 +166,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
         public bool ProfileIDSet
@@ -198,7 +198,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
         public bool ProfileExecutionIDSet
@@ -230,7 +230,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -289,7 +289,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         public bool UUIDSet
@@ -485,7 +485,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _originatorDocumentRef = value;
-                _originatorDocumentRefSet = true;
+                _originatorDocumentRefSet = value != null;
             }
         }
         public bool OriginatorDocumentRefSet
@@ -614,7 +614,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
         public bool BuyerCustomerPartySet
@@ -646,7 +646,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
         public bool SellerSupplierPartySet
@@ -678,7 +678,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _originatorCustomerParty = value;
-                _originatorCustomerPartySet = true;
+                _originatorCustomerPartySet = value != null;
             }
         }
         public bool OriginatorCustomerPartySet

@@ -203,7 +203,7 @@ namespace Syberix.Composer.Ubl21
                 // Assigning null sets the flag but stores null. SetInnerClass then casts null and
                 // calls a member on it, which throws a NullReferenceException.
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
         public bool UBLExtensionsSet
@@ -236,7 +236,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
         public bool UBLVersionIDSet
@@ -269,7 +269,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
         public bool CustomizationIDSet
@@ -298,7 +298,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
         public bool ProfileIDSet
@@ -326,7 +326,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
         public bool ProfileExecutionIDSet
@@ -354,7 +354,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -382,7 +382,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _salesOrderID = value;
-                _salesOrderIDSet = true;
+                _salesOrderIDSet = value != null;
             }
         }
         public bool SalesOrderIDSet
@@ -435,7 +435,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         public bool UUIDSet
@@ -505,7 +505,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _sequenceNumberID = value;
-                _sequenceNumberIDSet = true;
+                _sequenceNumberIDSet = value != null;
             }
         }
         public bool SequenceNumberIDSet
@@ -577,7 +577,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _requestedInvoiceCurrencyCode = value;
-                _requestedInvoiceCurrencyCodeSet = true;
+                _requestedInvoiceCurrencyCodeSet = value != null;
             }
         }
         public bool RequestedInvoiceCurrencyCodeSet
@@ -605,7 +605,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _documentCurrencyCode = value;
-                _documentCurrencyCodeSet = true;
+                _documentCurrencyCodeSet = value != null;
             }
         }
         public bool DocumentCurrencyCodeSet
@@ -633,7 +633,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _pricingCurrencyCode = value;
-                _pricingCurrencyCodeSet = true;
+                _pricingCurrencyCodeSet = value != null;
             }
         }
         public bool PricingCurrencyCodeSet
@@ -661,7 +661,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _taxCurrencyCode = value;
-                _taxCurrencyCodeSet = true;
+                _taxCurrencyCodeSet = value != null;
             }
         }
         public bool TaxCurrencyCodeSet
@@ -689,7 +689,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _customerReference = value;
-                _customerReferenceSet = true;
+                _customerReferenceSet = value != null;
             }
         }
         public bool CustomerReferenceSet
@@ -717,7 +717,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
         public bool AccountingCostCodeSet
@@ -745,7 +745,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
         public bool AccountingCostSet
@@ -851,7 +851,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _orderReference = value;
-                _orderReferenceSet = true;
+                _orderReferenceSet = value != null;
             }
         }
         public bool OrderReferenceSet
@@ -882,7 +882,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _quotationDocumentRef = value;
-                _quotationDocumentRefSet = true;
+                _quotationDocumentRefSet = value != null;
             }
         }
         public bool QuotationDocumentRefSet
@@ -910,7 +910,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _originatorDocumentRef = value;
-                _originatorDocumentRefSet = true;
+                _originatorDocumentRefSet = value != null;
             }
         }
         public bool OriginatorDocumentRefSet
@@ -1023,7 +1023,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
         public bool BuyerCustomerPartySet
@@ -1051,7 +1051,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
         public bool SellerSupplierPartySet
@@ -1079,7 +1079,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _originatorCustomerParty = value;
-                _originatorCustomerPartySet = true;
+                _originatorCustomerPartySet = value != null;
             }
         }
         public bool OriginatorCustomerPartySet
@@ -1108,7 +1108,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _freightForwarderParty = value;
-                _freightForwarderPartySet = true;
+                _freightForwarderPartySet = value != null;
             }
         }
         public bool FreightForwarderPartySet
@@ -1136,7 +1136,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _accountingCustomerParty = value;
-                _accountingCustomerPartySet = true;
+                _accountingCustomerPartySet = value != null;
             }
         }
         public bool AccountingCustomerPartySet
@@ -1164,7 +1164,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _accountingSupplierParty = value;
-                _accountingSupplierPartySet = true;
+                _accountingSupplierPartySet = value != null;
             }
         }
         public bool AccountingSupplierPartySet
@@ -1224,7 +1224,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _deliveryTerms = value;
-                _deliveryTermsSet = true;
+                _deliveryTermsSet = value != null;
             }
         }
         public bool DeliveryTermsSet
@@ -1314,7 +1314,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _transactionConditions = value;
-                _transactionConditionsSet = true;
+                _transactionConditionsSet = value != null;
             }
         }
         public bool TransactionConditionsSet
@@ -1371,7 +1371,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _taxExchangeRate = value;
-                _taxExchangeRateSet = true;
+                _taxExchangeRateSet = value != null;
             }
         }
         public bool TaxExchangeRateSet
@@ -1399,7 +1399,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _pricingExchangeRate = value;
-                _pricingExchangeRateSet = true;
+                _pricingExchangeRateSet = value != null;
             }
         }
         public bool PricingExchangeRateSet
@@ -1427,7 +1427,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _paymentExchangeRate = value;
-                _paymentExchangeRateSet = true;
+                _paymentExchangeRateSet = value != null;
             }
         }
         public bool PaymentExchangeRateSet
@@ -1455,7 +1455,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _destinationCountry = value;
-                _destinationCountrySet = true;
+                _destinationCountrySet = value != null;
             }
         }
         public bool DestinationCountrySet
@@ -1512,7 +1512,7 @@ namespace Syberix.Composer.Ubl21
             set 
             { 
                 _anticipatedMonetaryTotal = value;
-                _anticipatedMonetaryTotalSet = true;
+                _anticipatedMonetaryTotalSet = value != null;
             }
         }
         public bool AnticipatedMonetaryTotalSet

@@ -72,7 +72,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 		public bool UBLExtensionsSet {
@@ -99,7 +99,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 		public bool UBLVersionIDSet {
@@ -122,7 +122,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 		public bool CustomizationIDSet {
@@ -145,7 +145,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 		public bool ProfileIDSet {
@@ -168,7 +168,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 		public bool ProfileExecutionIDSet {
@@ -191,7 +191,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		public bool IDSet {
@@ -214,7 +214,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_salesOrderID = value;
-				_salesOrderIDSet = true;
+				_salesOrderIDSet = value != null;
 			}
 		}
 		public bool SalesOrderIDSet {
@@ -259,7 +259,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 		public bool UUIDSet {
@@ -316,7 +316,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_orderResponseCode = value;
-				_orderResponseCodeSet = true;
+				_orderResponseCodeSet = value != null;
 			}
 		}
 		public bool OrderResponseCodeSet {
@@ -376,7 +376,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_documentCurrencyCode = value;
-				_documentCurrencyCodeSet = true;
+				_documentCurrencyCodeSet = value != null;
 			}
 		}
 		public bool DocumentCurrencyCodeSet {
@@ -399,7 +399,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_pricingCurrencyCode = value;
-				_pricingCurrencyCodeSet = true;
+				_pricingCurrencyCodeSet = value != null;
 			}
 		}
 		public bool PricingCurrencyCodeSet {
@@ -422,7 +422,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_taxCurrencyCode = value;
-				_taxCurrencyCodeSet = true;
+				_taxCurrencyCodeSet = value != null;
 			}
 		}
 		public bool TaxCurrencyCodeSet {
@@ -445,7 +445,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_totalPackagesQuantity = value;
-				_totalPackagesQuantitySet = true;
+				_totalPackagesQuantitySet = value != null;
 			}
 		}
 		public bool TotalPackagesQuantitySet {
@@ -705,7 +705,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_customerReference = value;
-				_customerReferenceSet = true;
+				_customerReferenceSet = value != null;
 			}
 		}
 		public bool CustomerReferenceSet {
@@ -728,7 +728,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 		public bool AccountingCostCodeSet {
@@ -751,7 +751,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 		public bool AccountingCostSet {
@@ -882,7 +882,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_originatorDocumentRef = value;
-				_originatorDocumentRefSet = true;
+				_originatorDocumentRefSet = value != null;
 			}
 		}
 		public bool OriginatorDocumentRefSet {
@@ -977,7 +977,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 		public bool SellerSupplierPartySet {
@@ -1000,7 +1000,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			}
 		}
 		public bool BuyerCustomerPartySet {
@@ -1023,7 +1023,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_originatorCustomerParty = value;
-				_originatorCustomerPartySet = true;
+				_originatorCustomerPartySet = value != null;
 			}
 		}
 		public bool OriginatorCustomerPartySet {
@@ -1046,7 +1046,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_freightForwarderParty = value;
-				_freightForwarderPartySet = true;
+				_freightForwarderPartySet = value != null;
 			}
 		}
 		public bool FreightForwarderPartySet {
@@ -1069,7 +1069,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_accountingSupplierParty = value;
-				_accountingSupplierPartySet = true;
+				_accountingSupplierPartySet = value != null;
 			}
 		}
 		public bool AccountingSupplierPartySet {
@@ -1092,7 +1092,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_accountingCustomerParty = value;
-				_accountingCustomerPartySet = true;
+				_accountingCustomerPartySet = value != null;
 			}
 		}
 		public bool AccountingCustomerPartySet {
@@ -1139,7 +1139,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_deliveryTerms = value;
-				_deliveryTermsSet = true;
+				_deliveryTermsSet = value != null;
 			}
 		}
 		public bool DeliveryTermsSet {
@@ -1234,7 +1234,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_transactionConditions = value;
-				_transactionConditionsSet = true;
+				_transactionConditionsSet = value != null;
 			}
 		}
 		public bool TransactionConditionsSet {
@@ -1257,7 +1257,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_taxExchangeRate = value;
-				_taxExchangeRateSet = true;
+				_taxExchangeRateSet = value != null;
 			}
 		}
 		public bool TaxExchangeRateSet {
@@ -1280,7 +1280,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_pricingExchangeRate = value;
-				_pricingExchangeRateSet = true;
+				_pricingExchangeRateSet = value != null;
 			}
 		}
 		public bool PricingExchangeRateSet {
@@ -1303,7 +1303,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_paymentExchangeRate = value;
-				_paymentExchangeRateSet = true;
+				_paymentExchangeRateSet = value != null;
 			}
 		}
 		public bool PaymentExchangeRateSet {
@@ -1326,7 +1326,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_destinationCountry = value;
-				_destinationCountrySet = true;
+				_destinationCountrySet = value != null;
 			}
 		}
 		public bool DestinationCountrySet {
@@ -1373,7 +1373,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_legalMonetaryTotal = value;
-				_legalMonetaryTotalSet = true;
+				_legalMonetaryTotalSet = value != null;
 			}
 		}
 		public bool LegalMonetaryTotalSet {

@@ -123,7 +123,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -160,7 +160,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -189,7 +189,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -218,7 +218,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -276,7 +276,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -333,7 +333,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -525,7 +525,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customerReference = value;
-                _customerReferenceSet = true;
+                _customerReferenceSet = value != null;
             }
         }
 
@@ -554,7 +554,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _accountingCostCode = value;
-                _accountingCostCodeSet = true;
+                _accountingCostCodeSet = value != null;
             }
         }
 
@@ -583,7 +583,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _accountingCost = value;
-                _accountingCostSet = true;
+                _accountingCostSet = value != null;
             }
         }
 
@@ -612,7 +612,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _orderReference = value;
-                _orderReferenceSet = true;
+                _orderReferenceSet = value != null;
             }
         }
 
@@ -722,7 +722,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -751,7 +751,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
 
@@ -780,7 +780,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _originatorCustomerParty = value;
-                _originatorCustomerPartySet = true;
+                _originatorCustomerPartySet = value != null;
             }
         }
 
@@ -809,7 +809,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _accountingSupplierParty = value;
-                _accountingSupplierPartySet = true;
+                _accountingSupplierPartySet = value != null;
             }
         }
 
@@ -838,7 +838,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _accountingCustomerParty = value;
-                _accountingCustomerPartySet = true;
+                _accountingCustomerPartySet = value != null;
             }
         }
 

@@ -111,7 +111,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -218,7 +218,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -255,7 +255,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -329,7 +329,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -437,7 +437,7 @@ namespace Syberix.Composer.Ubl21
 	        set
 	        {
 	            _name = value;
-	            _nameSet = true;
+	            _nameSet = value != null;
 	        }
 	    }
 
@@ -580,7 +580,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_versionID = value;
-				_versionIDSet = true;
+				_versionIDSet = value != null;
 			}
 		}
 
@@ -617,7 +617,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_otherInstruction = value;
-				_otherInstructionSet = true;
+				_otherInstructionSet = value != null;
 			}
 		}
 
@@ -654,7 +654,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_consignorParty = value;
-				_consignorPartySet = true;
+				_consignorPartySet = value != null;
 			}
 		}
 
@@ -691,7 +691,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_carrierParty = value;
-				_carrierPartySet = true;
+				_carrierPartySet = value != null;
 			}
 		}
 
@@ -728,7 +728,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_freightForwarderParty = value;
-				_freightForwarderPartySet = true;
+				_freightForwarderPartySet = value != null;
 			}
 		}
 
@@ -765,7 +765,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_shipment = value;
-				_shipmentSet = true;
+				_shipmentSet = value != null;
 			}
 		}
 

@@ -132,7 +132,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true; 
+                _uBLExtensionsSet = value != null; 
             }
         }
 
@@ -162,7 +162,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true; 
+                _uBLVersionIDSet = value != null; 
             }
         }
 
@@ -189,7 +189,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _customizationID = value;
-                _customizationIDSet = true; 
+                _customizationIDSet = value != null; 
             }
         }
 
@@ -216,7 +216,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _profileID = value;
-                _profileIDSet = true; 
+                _profileIDSet = value != null; 
             }
         }
 
@@ -243,7 +243,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true; 
+                _profileExecutionIDSet = value != null; 
             }
         }
 
@@ -270,7 +270,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _id = value;
-                _idSet = true; 
+                _idSet = value != null; 
             }
         }
 
@@ -328,7 +328,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _uuid = value;
-                _uuidSet = true; 
+                _uuidSet = value != null; 
             }
         }
 
@@ -355,7 +355,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _contractFolderID = value;
-                _contractFolderIDSet = true; 
+                _contractFolderIDSet = value != null; 
             }
         }
 
@@ -566,7 +566,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _contractingPartyBuyerProfileURI = value;
-                _contractingPartyBuyerProfileURISet = true; 
+                _contractingPartyBuyerProfileURISet = value != null; 
             }
         }
 
@@ -665,7 +665,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _contractingPartyParty = value;
-                _contractingPartyPartySet = true; 
+                _contractingPartyPartySet = value != null; 
             }
         }
 
@@ -728,7 +728,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _receiverParty = value;
-                _receiverPartySet = true; 
+                _receiverPartySet = value != null; 
             }
         }
 
@@ -755,7 +755,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _tenderingTerms = value;
-                _tenderingTermsSet = true; 
+                _tenderingTermsSet = value != null; 
             }
         }
 
@@ -782,7 +782,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _tenderingProcess = value;
-                _tenderingProcessSet = true; 
+                _tenderingProcessSet = value != null; 
             }
         }
 
@@ -809,7 +809,7 @@ namespace Syberix.Composer.Ubl21
             }
             set {
                 _procurementProject = value;
-                _procurementProjectSet = true; 
+                _procurementProjectSet = value != null; 
             }
         }
 

@@ -63,7 +63,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -101,7 +101,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -135,7 +135,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -169,7 +169,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -203,7 +203,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -237,7 +237,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -304,7 +304,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -442,7 +442,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _documentCurrencyCode = value;
-                _documentCurrencyCodeSet = true;
+                _documentCurrencyCodeSet = value != null;
             }
         }
 
@@ -476,7 +476,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _activityPeriod = value;
-                _activityPeriodSet = true;
+                _activityPeriodSet = value != null;
             }
         }
 
@@ -580,7 +580,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _senderParty = value;
-                _senderPartySet = true;
+                _senderPartySet = value != null;
             }
         }
 
@@ -614,7 +614,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _receiverParty = value;
-                _receiverPartySet = true;
+                _receiverPartySet = value != null;
             }
         }
 

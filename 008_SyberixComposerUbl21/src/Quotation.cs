@@ -159,7 +159,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -203,7 +203,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -241,7 +241,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -279,7 +279,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -317,7 +317,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -355,7 +355,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -426,7 +426,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -585,7 +585,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _pricingCurrencyCode = value;
-                _pricingCurrencyCodeSet = true;
+                _pricingCurrencyCodeSet = value != null;
             }
         }
 
@@ -689,7 +689,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _validityPeriod = value;
-                _validityPeriodSet = true;
+                _validityPeriodSet = value != null;
             }
         }
 
@@ -727,7 +727,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _requestForQuotationDocumentRef = value;
-                _requestForQuotationDocumentRefSet = true;
+                _requestForQuotationDocumentRefSet = value != null;
             }
         }
 
@@ -917,7 +917,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -955,7 +955,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
 
@@ -993,7 +993,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _originatorCustomerParty = value;
-                _originatorCustomerPartySet = true;
+                _originatorCustomerPartySet = value != null;
             }
         }
 
@@ -1081,7 +1081,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _deliveryTerms = value;
-                _deliveryTermsSet = true;
+                _deliveryTermsSet = value != null;
             }
         }
 
@@ -1119,7 +1119,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _paymentMeans = value;
-                _paymentMeansSet = true;
+                _paymentMeansSet = value != null;
             }
         }
 
@@ -1157,7 +1157,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _transactionConditions = value;
-                _transactionConditionsSet = true;
+                _transactionConditionsSet = value != null;
             }
         }
 
@@ -1245,7 +1245,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _destinationCountry = value;
-                _destinationCountrySet = true;
+                _destinationCountrySet = value != null;
             }
         }
 
@@ -1333,7 +1333,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _quotedMonetaryTotal = value;
-                _quotedMonetaryTotalSet = true;
+                _quotedMonetaryTotalSet = value != null;
             }
         }
 

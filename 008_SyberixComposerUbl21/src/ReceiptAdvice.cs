@@ -503,7 +503,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _uBLExtensions = value;
-        _uBLExtensionsSet = true;
+        _uBLExtensionsSet = value != null;
       }
     }
 
@@ -535,7 +535,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _uBLVersionID = value;
-        _uBLVersionIDSet = true;
+        _uBLVersionIDSet = value != null;
       }
     }
 
@@ -567,7 +567,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _customizationID = value;
-        _customizationIDSet = true;
+        _customizationIDSet = value != null;
       }
     }
 
@@ -599,7 +599,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _profileID = value;
-        _profileIDSet = true;
+        _profileIDSet = value != null;
       }
     }
 
@@ -631,7 +631,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _profileExecutionID = value;
-        _profileExecutionIDSet = true;
+        _profileExecutionIDSet = value != null;
       }
     }
 
@@ -663,7 +663,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _id = value;
-        _idSet = true;
+        _idSet = value != null;
       }
     }
 
@@ -719,7 +719,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _uuid = value;
-        _uuidSet = true;
+        _uuidSet = value != null;
       }
     }
 
@@ -799,7 +799,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _documentStatusCode = value;
-        _documentStatusCodeSet = true;
+        _documentStatusCodeSet = value != null;
       }
     }
 
@@ -831,7 +831,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _receiptAdviceTypeCode = value;
-        _receiptAdviceTypeCodeSet = true;
+        _receiptAdviceTypeCodeSet = value != null;
       }
     }
 
@@ -1086,7 +1086,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _deliveryCustomerParty = value;
-        _deliveryCustomerPartySet = true;
+        _deliveryCustomerPartySet = value != null;
       }
     }
 
@@ -1118,7 +1118,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _despatchSupplierParty = value;
-        _despatchSupplierPartySet = true;
+        _despatchSupplierPartySet = value != null;
       }
     }
 
@@ -1150,7 +1150,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _buyerCustomerParty = value;
-        _buyerCustomerPartySet = true;
+        _buyerCustomerPartySet = value != null;
       }
     }
 
@@ -1182,7 +1182,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _sellerSupplierParty = value;
-        _sellerSupplierPartySet = true;
+        _sellerSupplierPartySet = value != null;
       }
     }
 
@@ -1214,7 +1214,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _shipment = value;
-        _shipmentSet = true;
+        _shipmentSet = value != null;
       }
     }
 

@@ -67,7 +67,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 		public bool UBLExtensionsSet
@@ -101,7 +101,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 		public bool UBLVersionIDSet
@@ -131,7 +131,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 		public bool CustomizationIDSet
@@ -161,7 +161,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 		public bool ProfileIDSet
@@ -191,7 +191,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 		public bool ProfileExecutionIDSet
@@ -221,7 +221,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		public bool IDSet
@@ -278,7 +278,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 		public bool UUIDSet
@@ -352,7 +352,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_reminderTypeCode = value;
-				_reminderTypeCodeSet = true;
+				_reminderTypeCodeSet = value != null;
 			}
 		}
 		public bool ReminderTypeCodeSet
@@ -492,7 +492,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_documentCurrencyCode = value;
-				_documentCurrencyCodeSet = true;
+				_documentCurrencyCodeSet = value != null;
 			}
 		}
 		public bool DocumentCurrencyCodeSet
@@ -522,7 +522,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_taxCurrencyCode = value;
-				_taxCurrencyCodeSet = true;
+				_taxCurrencyCodeSet = value != null;
 			}
 		}
 		public bool TaxCurrencyCodeSet
@@ -552,7 +552,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_pricingCurrencyCode = value;
-				_pricingCurrencyCodeSet = true;
+				_pricingCurrencyCodeSet = value != null;
 			}
 		}
 		public bool PricingCurrencyCodeSet
@@ -582,7 +582,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_paymentCurrencyCode = value;
-				_paymentCurrencyCodeSet = true;
+				_paymentCurrencyCodeSet = value != null;
 			}
 		}
 		public bool PaymentCurrencyCodeSet
@@ -612,7 +612,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_paymentAlternativeCurrencyCode = value;
-				_paymentAlternativeCurrencyCodeSet = true;
+				_paymentAlternativeCurrencyCodeSet = value != null;
 			}
 		}
 		public bool PaymentAlternativeCurrencyCodeSet
@@ -642,7 +642,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 		public bool AccountingCostCodeSet
@@ -672,7 +672,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 		public bool AccountingCostSet
@@ -834,7 +834,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_accountingSupplierParty = value;
-				_accountingSupplierPartySet = true;
+				_accountingSupplierPartySet = value != null;
 			}
 		}
 		public bool AccountingSupplierPartySet
@@ -864,7 +864,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_accountingCustomerParty = value;
-				_accountingCustomerPartySet = true;
+				_accountingCustomerPartySet = value != null;
 			}
 		}
 		public bool AccountingCustomerPartySet
@@ -894,7 +894,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_payeeParty = value;
-				_payeePartySet = true;
+				_payeePartySet = value != null;
 			}
 		}
 		public bool PayeePartySet
@@ -924,7 +924,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_taxRepresentativeParty = value;
-				_taxRepresentativePartySet = true;
+				_taxRepresentativePartySet = value != null;
 			}
 		}
 		public bool TaxRepresentativePartySet
@@ -1070,7 +1070,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_taxExchangeRate = value;
-				_taxExchangeRateSet = true;
+				_taxExchangeRateSet = value != null;
 			}
 		}
 		public bool TaxExchangeRateSet
@@ -1100,7 +1100,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_pricingExchangeRate = value;
-				_pricingExchangeRateSet = true;
+				_pricingExchangeRateSet = value != null;
 			}
 		}
 		public bool PricingExchangeRateSet
@@ -1130,7 +1130,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_paymentExchangeRate = value;
-				_paymentExchangeRateSet = true;
+				_paymentExchangeRateSet = value != null;
 			}
 		}
 		public bool PaymentExchangeRateSet
@@ -1160,7 +1160,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_paymentAlternativeExchangeRate = value;
-				_paymentAlternativeExchangeRateSet = true;
+				_paymentAlternativeExchangeRateSet = value != null;
 			}
 		}
 		public bool PaymentAlternativeExchangeRateSet
@@ -1219,7 +1219,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_legalMonetaryTotal = value;
-				_legalMonetaryTotalSet = true;
+				_legalMonetaryTotalSet = value != null;
 			}
 		}
 		public bool LegalMonetaryTotalSet

@@ -182,7 +182,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -223,7 +223,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -259,7 +259,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -295,7 +295,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -331,7 +331,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -367,7 +367,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -436,7 +436,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -579,7 +579,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_documentCurrencyCode = value;
-				_documentCurrencyCodeSet = true;
+				_documentCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -615,7 +615,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_totalDebitAmount = value;
-				_totalDebitAmountSet = true;
+				_totalDebitAmountSet = value != null;
 			}
 		}
 
@@ -651,7 +651,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_totalCreditAmount = value;
-				_totalCreditAmountSet = true;
+				_totalCreditAmountSet = value != null;
 			}
 		}
 
@@ -687,7 +687,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_totalPaymentAmount = value;
-				_totalPaymentAmountSet = true;
+				_totalPaymentAmountSet = value != null;
 			}
 		}
 
@@ -723,7 +723,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_paymentOrderReference = value;
-				_paymentOrderReferenceSet = true;
+				_paymentOrderReferenceSet = value != null;
 			}
 		}
 
@@ -759,7 +759,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_payerReference = value;
-				_payerReferenceSet = true;
+				_payerReferenceSet = value != null;
 			}
 		}
 
@@ -795,7 +795,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_invoicingPartyReference = value;
-				_invoicingPartyReferenceSet = true;
+				_invoicingPartyReferenceSet = value != null;
 			}
 		}
 
@@ -925,7 +925,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_billingReference = value;
-				_billingReferenceSet = true;
+				_billingReferenceSet = value != null;
 			}
 		}
 
@@ -1031,7 +1031,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_accountingCustomerParty = value;
-				_accountingCustomerPartySet = true;
+				_accountingCustomerPartySet = value != null;
 			}
 		}
 
@@ -1067,7 +1067,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_accountingSupplierParty = value;
-				_accountingSupplierPartySet = true;
+				_accountingSupplierPartySet = value != null;
 			}
 		}
 
@@ -1103,7 +1103,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_payeeParty = value;
-				_payeePartySet = true;
+				_payeePartySet = value != null;
 			}
 		}
 
@@ -1139,7 +1139,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_paymentMeans = value;
-				_paymentMeansSet = true;
+				_paymentMeansSet = value != null;
 			}
 		}
 

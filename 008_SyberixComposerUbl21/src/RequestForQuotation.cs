@@ -112,7 +112,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -224,7 +224,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -251,7 +251,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -299,7 +299,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -420,7 +420,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_pricingCurrencyCode = value;
-				_pricingCurrencyCodeSet = true;
+				_pricingCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -486,7 +486,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_requestedValidityPeriod = value;
-				_requestedValidityPeriodSet = true;
+				_requestedValidityPeriodSet = value != null;
 			}
 		}
 
@@ -513,7 +513,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_catalogueDocumentRef = value;
-				_catalogueDocumentRefSet = true;
+				_catalogueDocumentRefSet = value != null;
 			}
 		}
 
@@ -602,7 +602,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_originatorCustomerParty = value;
-				_originatorCustomerPartySet = true;
+				_originatorCustomerPartySet = value != null;
 			}
 		}
 
@@ -629,7 +629,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 
@@ -656,7 +656,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			}
 		}
 
@@ -745,7 +745,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_destinationCountry = value;
-				_destinationCountrySet = true;
+				_destinationCountrySet = value != null;
 			}
 		}
 

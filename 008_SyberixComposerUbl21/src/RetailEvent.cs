@@ -153,7 +153,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
         
@@ -195,7 +195,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
         
@@ -234,7 +234,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
         
@@ -273,7 +273,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
         
@@ -312,7 +312,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
         
@@ -351,7 +351,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         
@@ -428,7 +428,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         
@@ -610,7 +610,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _retailEventName = value;
-                _retailEventNameSet = true;
+                _retailEventNameSet = value != null;
             }
         }
 
@@ -649,7 +649,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _retailEventStatusCode = value;
-                _retailEventStatusCodeSet = true;
+                _retailEventStatusCodeSet = value != null;
             }
         }
 
@@ -688,7 +688,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _sellerEventID = value;
-                _sellerEventIDSet = true;
+                _sellerEventIDSet = value != null;
             }
         }
 
@@ -727,7 +727,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _buyerEventID = value;
-                _buyerEventIDSet = true;
+                _buyerEventIDSet = value != null;
             }
         }
 
@@ -829,7 +829,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _period = value;
-                _periodSet = true;
+                _periodSet = value != null;
             }
         }
         
@@ -994,7 +994,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _senderParty = value;
-                _senderPartySet = true;
+                _senderPartySet = value != null;
             }
         }
 
@@ -1033,7 +1033,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _receiverParty = value;
-                _receiverPartySet = true;
+                _receiverPartySet = value != null;
             }
         }
 
@@ -1072,7 +1072,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _buyerCustomerParty = value;
-                _buyerCustomerPartySet = true;
+                _buyerCustomerPartySet = value != null;
             }
         }
 
@@ -1111,7 +1111,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -1213,7 +1213,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _promotionalEvent = value;
-                _promotionalEventSet = true;
+                _promotionalEventSet = value != null;
             }
         }
         
@@ -1252,7 +1252,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _miscellaneousEventMiscellaneousEventTypeCode = value;
-                _miscellaneousEventMiscellaneousEventTypeCodeSet = true;
+                _miscellaneousEventMiscellaneousEventTypeCodeSet = value != null;
             }
         }
 

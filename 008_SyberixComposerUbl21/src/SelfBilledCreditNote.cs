@@ -153,7 +153,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -185,7 +185,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -209,7 +209,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -233,7 +233,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -257,7 +257,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -281,7 +281,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -332,7 +332,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -472,7 +472,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_documentCurrencyCode = value;
-				_documentCurrencyCodeSet = true;
+				_documentCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -496,7 +496,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_taxCurrencyCode = value;
-				_taxCurrencyCodeSet = true;
+				_taxCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -520,7 +520,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_pricingCurrencyCode = value;
-				_pricingCurrencyCodeSet = true;
+				_pricingCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -544,7 +544,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_paymentCurrencyCode = value;
-				_paymentCurrencyCodeSet = true;
+				_paymentCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -568,7 +568,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_paymentAlternativeCurrencyCode = value;
-				_paymentAlternativeCurrencyCodeSet = true;
+				_paymentAlternativeCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -592,7 +592,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 
@@ -616,7 +616,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 
@@ -748,7 +748,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_orderReference = value;
-				_orderReferenceSet = true;
+				_orderReferenceSet = value != null;
 			}
 		}
 
@@ -1004,7 +1004,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_accountingCustomerParty = value;
-				_accountingCustomerPartySet = true;
+				_accountingCustomerPartySet = value != null;
 			}
 		}
 
@@ -1028,7 +1028,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_accountingSupplierParty = value;
-				_accountingSupplierPartySet = true;
+				_accountingSupplierPartySet = value != null;
 			}
 		}
 
@@ -1052,7 +1052,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_payeeParty = value;
-				_payeePartySet = true;
+				_payeePartySet = value != null;
 			}
 		}
 
@@ -1076,7 +1076,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			}
 		}
 
@@ -1100,7 +1100,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 
@@ -1124,7 +1124,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_taxRepresentativeParty = value;
-				_taxRepresentativePartySet = true;
+				_taxRepresentativePartySet = value != null;
 			}
 		}
 
@@ -1297,7 +1297,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_taxExchangeRate = value;
-				_taxExchangeRateSet = true;
+				_taxExchangeRateSet = value != null;
 			}
 		}
 
@@ -1321,7 +1321,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_pricingExchangeRate = value;
-				_pricingExchangeRateSet = true;
+				_pricingExchangeRateSet = value != null;
 			}
 		}
 
@@ -1345,7 +1345,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_paymentExchangeRate = value;
-				_paymentExchangeRateSet = true;
+				_paymentExchangeRateSet = value != null;
 			}
 		}
 
@@ -1369,7 +1369,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_paymentAlternativeExchangeRate = value;
-				_paymentAlternativeExchangeRateSet = true;
+				_paymentAlternativeExchangeRateSet = value != null;
 			}
 		}
 
@@ -1422,7 +1422,7 @@ namespace Syberix.Composer.Ubl21 {
 			}
 			set {
 				_legalMonetaryTotal = value;
-				_legalMonetaryTotalSet = true;
+				_legalMonetaryTotalSet = value != null;
 			}
 		}
 

@@ -147,7 +147,7 @@ namespace Syberix.Composer.Ubl21 {
             _uBLExtensionsSet = true;
             return _uBLExtensions;
         }
-        set { _uBLExtensions = value; _uBLExtensionsSet = true; }
+        set { _uBLExtensions = value; _uBLExtensionsSet = value != null; }
     }
 
     public bool UBLExtensionsSet {
@@ -171,7 +171,7 @@ namespace Syberix.Composer.Ubl21 {
             _uBLVersionIDSet = true;
             return _uBLVersionID;
         }
-        set { _uBLVersionID = value; _uBLVersionIDSet = true; }
+        set { _uBLVersionID = value; _uBLVersionIDSet = value != null; }
     }
 
     public bool UBLVersionIDSet {
@@ -191,7 +191,7 @@ namespace Syberix.Composer.Ubl21 {
             _customizationIDSet = true;
             return _customizationID;
         }
-        set { _customizationID = value; _customizationIDSet = true; }
+        set { _customizationID = value; _customizationIDSet = value != null; }
     }
 
     public bool CustomizationIDSet {
@@ -211,7 +211,7 @@ namespace Syberix.Composer.Ubl21 {
             _profileIDSet = true;
             return _profileID;
         }
-        set { _profileID = value; _profileIDSet = true; }
+        set { _profileID = value; _profileIDSet = value != null; }
     }
 
     public bool ProfileIDSet {
@@ -231,7 +231,7 @@ namespace Syberix.Composer.Ubl21 {
             _profileExecutionIDSet = true;
             return _profileExecutionID;
         }
-        set { _profileExecutionID = value; _profileExecutionIDSet = true; }
+        set { _profileExecutionID = value; _profileExecutionIDSet = value != null; }
     }
 
     public bool ProfileExecutionIDSet {
@@ -251,7 +251,7 @@ namespace Syberix.Composer.Ubl21 {
             _idSet = true;
             return _id;
         }
-        set { _id = value; _idSet = true; }
+        set { _id = value; _idSet = value != null; }
     }
 
     public bool IDSet {
@@ -289,7 +289,7 @@ namespace Syberix.Composer.Ubl21 {
             _uuidSet = true;
             return _uuid;
         }
-        set { _uuid = value; _uuidSet = true; }
+        set { _uuid = value; _uuidSet = value != null; }
     }
 
     public bool UUIDSet {
@@ -348,7 +348,7 @@ namespace Syberix.Composer.Ubl21 {
             _invoiceTypeCodeSet = true;
             return _invoiceTypeCode;
         }
-        set { _invoiceTypeCode = value; _invoiceTypeCodeSet = true; }
+        set { _invoiceTypeCode = value; _invoiceTypeCodeSet = value != null; }
     }
 
     public bool InvoiceTypeCodeSet {
@@ -405,7 +405,7 @@ namespace Syberix.Composer.Ubl21 {
             _documentCurrencyCodeSet = true;
             return _documentCurrencyCode;
         }
-        set { _documentCurrencyCode = value; _documentCurrencyCodeSet = true; }
+        set { _documentCurrencyCode = value; _documentCurrencyCodeSet = value != null; }
     }
 
     public bool DocumentCurrencyCodeSet {
@@ -425,7 +425,7 @@ namespace Syberix.Composer.Ubl21 {
             _taxCurrencyCodeSet = true;
             return _taxCurrencyCode;
         }
-        set { _taxCurrencyCode = value; _taxCurrencyCodeSet = true; }
+        set { _taxCurrencyCode = value; _taxCurrencyCodeSet = value != null; }
     }
 
     public bool TaxCurrencyCodeSet {
@@ -445,7 +445,7 @@ namespace Syberix.Composer.Ubl21 {
             _pricingCurrencyCodeSet = true;
             return _pricingCurrencyCode;
         }
-        set { _pricingCurrencyCode = value; _pricingCurrencyCodeSet = true; }
+        set { _pricingCurrencyCode = value; _pricingCurrencyCodeSet = value != null; }
     }
 
     public bool PricingCurrencyCodeSet {
@@ -465,7 +465,7 @@ namespace Syberix.Composer.Ubl21 {
             _paymentCurrencyCodeSet = true;
             return _paymentCurrencyCode;
         }
-        set { _paymentCurrencyCode = value; _paymentCurrencyCodeSet = true; }
+        set { _paymentCurrencyCode = value; _paymentCurrencyCodeSet = value != null; }
     }
 
     public bool PaymentCurrencyCodeSet {
@@ -485,7 +485,7 @@ namespace Syberix.Composer.Ubl21 {
             _paymentAlternativeCurrencyCodeSet = true;
             return _paymentAlternativeCurrencyCode;
         }
-        set { _paymentAlternativeCurrencyCode = value; _paymentAlternativeCurrencyCodeSet = true; }
+        set { _paymentAlternativeCurrencyCode = value; _paymentAlternativeCurrencyCodeSet = value != null; }
     }
 
     public bool PaymentAlternativeCurrencyCodeSet {
@@ -505,7 +505,7 @@ namespace Syberix.Composer.Ubl21 {
             _accountingCostCodeSet = true;
             return _accountingCostCode;
         }
-        set { _accountingCostCode = value; _accountingCostCodeSet = true; }
+        set { _accountingCostCode = value; _accountingCostCodeSet = value != null; }
     }
 
     public bool AccountingCostCodeSet {
@@ -525,7 +525,7 @@ namespace Syberix.Composer.Ubl21 {
             _accountingCostSet = true;
             return _accountingCost;
         }
-        set { _accountingCost = value; _accountingCostSet = true; }
+        set { _accountingCost = value; _accountingCostSet = value != null; }
     }
 
     public bool AccountingCostSet {
@@ -597,7 +597,7 @@ namespace Syberix.Composer.Ubl21 {
             _orderReferenceSet = true;
             return _orderReference;
         }
-        set { _orderReference = value; _orderReferenceSet = true; }
+        set { _orderReference = value; _orderReferenceSet = value != null; }
     }
 
     public bool OrderReferenceSet {
@@ -817,7 +817,7 @@ namespace Syberix.Composer.Ubl21 {
             _accountingCustomerPartySet = true;
             return _accountingCustomerParty;
         }
-        set { _accountingCustomerParty = value; _accountingCustomerPartySet = true; }
+        set { _accountingCustomerParty = value; _accountingCustomerPartySet = value != null; }
     }
 
     public bool AccountingCustomerPartySet {
@@ -837,7 +837,7 @@ namespace Syberix.Composer.Ubl21 {
             _accountingSupplierPartySet = true;
             return _accountingSupplierParty;
         }
-        set { _accountingSupplierParty = value; _accountingSupplierPartySet = true; }
+        set { _accountingSupplierParty = value; _accountingSupplierPartySet = value != null; }
     }
 
     public bool AccountingSupplierPartySet {
@@ -857,7 +857,7 @@ namespace Syberix.Composer.Ubl21 {
             _buyerCustomerPartySet = true;
             return _buyerCustomerParty;
         }
-        set { _buyerCustomerParty = value; _buyerCustomerPartySet = true; }
+        set { _buyerCustomerParty = value; _buyerCustomerPartySet = value != null; }
     }
 
     public bool BuyerCustomerPartySet {
@@ -877,7 +877,7 @@ namespace Syberix.Composer.Ubl21 {
             _sellerSupplierPartySet = true;
             return _sellerSupplierParty;
         }
-        set { _sellerSupplierParty = value; _sellerSupplierPartySet = true; }
+        set { _sellerSupplierParty = value; _sellerSupplierPartySet = value != null; }
     }
 
     public bool SellerSupplierPartySet {
@@ -897,7 +897,7 @@ namespace Syberix.Composer.Ubl21 {
             _payeePartySet = true;
             return _payeeParty;
         }
-        set { _payeeParty = value; _payeePartySet = true; }
+        set { _payeeParty = value; _payeePartySet = value != null; }
     }
 
     public bool PayeePartySet {
@@ -917,7 +917,7 @@ namespace Syberix.Composer.Ubl21 {
             _taxRepresentativePartySet = true;
             return _taxRepresentativeParty;
         }
-        set { _taxRepresentativeParty = value; _taxRepresentativePartySet = true; }
+        set { _taxRepresentativeParty = value; _taxRepresentativePartySet = value != null; }
     }
 
     public bool TaxRepresentativePartySet {
@@ -987,7 +987,7 @@ namespace Syberix.Composer.Ubl21 {
             _paymentMeansSet = true;
             return _paymentMeans;
         }
-        set { _paymentMeans = value; _paymentMeansSet = true; }
+        set { _paymentMeans = value; _paymentMeansSet = value != null; }
     }
 
     public bool PaymentMeansSet {
@@ -1082,7 +1082,7 @@ namespace Syberix.Composer.Ubl21 {
             _taxExchangeRateSet = true;
             return _taxExchangeRate;
         }
-        set { _taxExchangeRate = value; _taxExchangeRateSet = true; }
+        set { _taxExchangeRate = value; _taxExchangeRateSet = value != null; }
     }
 
     public bool TaxExchangeRateSet {
@@ -1102,7 +1102,7 @@ namespace Syberix.Composer.Ubl21 {
             _pricingExchangeRateSet = true;
             return _pricingExchangeRate;
         }
-        set { _pricingExchangeRate = value; _pricingExchangeRateSet = true; }
+        set { _pricingExchangeRate = value; _pricingExchangeRateSet = value != null; }
     }
 
     public bool PricingExchangeRateSet {
@@ -1122,7 +1122,7 @@ namespace Syberix.Composer.Ubl21 {
             _paymentExchangeRateSet = true;
             return _paymentExchangeRate;
         }
-        set { _paymentExchangeRate = value; _paymentExchangeRateSet = true; }
+        set { _paymentExchangeRate = value; _paymentExchangeRateSet = value != null; }
     }
 
     public bool PaymentExchangeRateSet {
@@ -1142,7 +1142,7 @@ namespace Syberix.Composer.Ubl21 {
             _paymentAlternativeExchangeRateSet = true;
             return _paymentAlternativeExchangeRate;
         }
-        set { _paymentAlternativeExchangeRate = value; _paymentAlternativeExchangeRateSet = true; }
+        set { _paymentAlternativeExchangeRate = value; _paymentAlternativeExchangeRateSet = value != null; }
     }
 
     public bool PaymentAlternativeExchangeRateSet {
@@ -1187,7 +1187,7 @@ namespace Syberix.Composer.Ubl21 {
             _legalMonetaryTotalSet = true;
             return _legalMonetaryTotal;
         }
-        set { _legalMonetaryTotal = value; _legalMonetaryTotalSet = true; }
+        set { _legalMonetaryTotal = value; _legalMonetaryTotalSet = value != null; }
     }
 
     public bool LegalMonetaryTotalSet {

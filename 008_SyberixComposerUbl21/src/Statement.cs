@@ -121,7 +121,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -185,7 +185,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -216,7 +216,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -278,7 +278,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -337,7 +337,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -481,7 +481,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_documentCurrencyCode = value;
-				_documentCurrencyCodeSet = true;
+				_documentCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_totalDebitAmount = value;
-				_totalDebitAmountSet = true;
+				_totalDebitAmountSet = value != null;
 			}
 		}
 
@@ -543,7 +543,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_totalCreditAmount = value;
-				_totalCreditAmountSet = true;
+				_totalCreditAmountSet = value != null;
 			}
 		}
 
@@ -574,7 +574,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_totalBalanceAmount = value;
-				_totalBalanceAmountSet = true;
+				_totalBalanceAmountSet = value != null;
 			}
 		}
 
@@ -660,7 +660,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_statementTypeCode = value;
-				_statementTypeCodeSet = true;
+				_statementTypeCodeSet = value != null;
 			}
 		}
 
@@ -691,7 +691,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_statementPeriod = value;
-				_statementPeriodSet = true;
+				_statementPeriodSet = value != null;
 			}
 		}
 
@@ -826,7 +826,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_accountingSupplierParty = value;
-				_accountingSupplierPartySet = true;
+				_accountingSupplierPartySet = value != null;
 			}
 		}
 
@@ -857,7 +857,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_accountingCustomerParty = value;
-				_accountingCustomerPartySet = true;
+				_accountingCustomerPartySet = value != null;
 			}
 		}
 
@@ -888,7 +888,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_buyerCustomerParty = value;
-				_buyerCustomerPartySet = true;
+				_buyerCustomerPartySet = value != null;
 			}
 		}
 
@@ -919,7 +919,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_sellerSupplierParty = value;
-				_sellerSupplierPartySet = true;
+				_sellerSupplierPartySet = value != null;
 			}
 		}
 
@@ -950,7 +950,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_originatorCustomerParty = value;
-				_originatorCustomerPartySet = true;
+				_originatorCustomerPartySet = value != null;
 			}
 		}
 
@@ -981,7 +981,7 @@ namespace Syberix.Composer.Ubl21
 			set 
 			{
 				_payeeParty = value;
-				_payeePartySet = true;
+				_payeePartySet = value != null;
 			}
 		}
 

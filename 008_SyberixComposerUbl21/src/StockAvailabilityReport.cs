@@ -118,7 +118,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -147,7 +147,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -172,7 +172,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -197,7 +197,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -222,7 +222,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -247,7 +247,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -294,7 +294,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -410,7 +410,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _documentCurrencyCode = value;
-                _documentCurrencyCodeSet = true;
+                _documentCurrencyCodeSet = value != null;
             }
         }
 
@@ -435,7 +435,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _inventoryPeriod = value;
-                _inventoryPeriodSet = true;
+                _inventoryPeriodSet = value != null;
             }
         }
 
@@ -534,7 +534,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _sellerSupplierParty = value;
-                _sellerSupplierPartySet = true;
+                _sellerSupplierPartySet = value != null;
             }
         }
 
@@ -559,7 +559,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _retailerCustomerParty = value;
-                _retailerCustomerPartySet = true;
+                _retailerCustomerPartySet = value != null;
             }
         }
 
@@ -584,7 +584,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _inventoryReportingParty = value;
-                _inventoryReportingPartySet = true;
+                _inventoryReportingPartySet = value != null;
             }
         }
 

@@ -125,7 +125,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._uBLExtensions = value;
-				this._uBLExtensionsSet = true;
+				this._uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._uBLVersionID = value;
-				this._uBLVersionIDSet = true;
+				this._uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -177,7 +177,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._customizationID = value;
-				this._customizationIDSet = true;
+				this._customizationIDSet = value != null;
 			}
 		}
 
@@ -201,7 +201,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._profileID = value;
-				this._profileIDSet = true;
+				this._profileIDSet = value != null;
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._profileExecutionID = value;
-				this._profileExecutionIDSet = true;
+				this._profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -249,7 +249,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._id = value;
-				this._idSet = true;
+				this._idSet = value != null;
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._uuid = value;
-				this._uuidSet = true;
+				this._uuidSet = value != null;
 			}
 		}
 
@@ -320,7 +320,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._tenderTypeCode = value;
-				this._tenderTypeCodeSet = true;
+				this._tenderTypeCodeSet = value != null;
 			}
 		}
 
@@ -344,7 +344,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._contractFolderID = value;
-				this._contractFolderIDSet = true;
+				this._contractFolderIDSet = value != null;
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._validityPeriod = value;
-				this._validityPeriodSet = true;
+				this._validityPeriodSet = value != null;
 			}
 		}
 
@@ -604,7 +604,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._tendererParty = value;
-				this._tendererPartySet = true;
+				this._tendererPartySet = value != null;
 			}
 		}
 
@@ -628,7 +628,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._tendererQualificationDocumentRef = value;
-				this._tendererQualificationDocumentRefSet = true;
+				this._tendererQualificationDocumentRefSet = value != null;
 			}
 		}
 
@@ -693,7 +693,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._contractingPartyBuyerProfileURI = value;
-				this._contractingPartyBuyerProfileURISet = true;
+				this._contractingPartyBuyerProfileURISet = value != null;
 			}
 		}
 
@@ -795,7 +795,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._contractingPartyParty = value;
-				this._contractingPartyPartySet = true;
+				this._contractingPartyPartySet = value != null;
 			}
 		}
 
@@ -819,7 +819,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				this._originatorCustomerParty = value;
-				this._originatorCustomerPartySet = true;
+				this._originatorCustomerPartySet = value != null;
 			}
 		}
 

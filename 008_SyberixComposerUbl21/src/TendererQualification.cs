@@ -71,7 +71,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
         public bool UBLExtensionsSet
@@ -110,7 +110,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
         public bool UBLVersionIDSet
@@ -144,7 +144,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
         public bool CustomizationIDSet
@@ -175,7 +175,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
         public bool ProfileIDSet
@@ -206,7 +206,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
         public bool ProfileExecutionIDSet
@@ -237,7 +237,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
         public bool IDSet
@@ -302,7 +302,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
         public bool UUIDSet
@@ -333,7 +333,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _contractFolderID = value;
-                _contractFolderIDSet = true;
+                _contractFolderIDSet = value != null;
             }
         }
         public bool ContractFolderIDSet
@@ -467,7 +467,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _versionID = value;
-                _versionIDSet = true;
+                _versionIDSet = value != null;
             }
         }
         public bool VersionIDSet
@@ -498,7 +498,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _previousVersionID = value;
-                _previousVersionIDSet = true;
+                _previousVersionIDSet = value != null;
             }
         }
         public bool PreviousVersionIDSet
@@ -600,7 +600,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _contractingPartyBuyerProfileURI = value;
-                _contractingPartyBuyerProfileURISet = true;
+                _contractingPartyBuyerProfileURISet = value != null;
             }
         }
         public bool ContractingPartyBuyerProfileURISet
@@ -700,7 +700,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _contractingPartyParty = value;
-                _contractingPartyPartySet = true;
+                _contractingPartyPartySet = value != null;
             }
         }
         public bool ContractingPartyPartySet

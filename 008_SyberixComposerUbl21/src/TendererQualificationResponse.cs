@@ -102,7 +102,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_uBLExtensions = value;
-			_uBLExtensionsSet = true;
+			_uBLExtensionsSet = value != null;
 		}
 	}
 
@@ -143,7 +143,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_uBLVersionID = value;
-			_uBLVersionIDSet = true;
+			_uBLVersionIDSet = value != null;
 		}
 	}
 
@@ -182,7 +182,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_customizationID = value;
-			_customizationIDSet = true;
+			_customizationIDSet = value != null;
 		}
 	}
 
@@ -221,7 +221,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_profileID = value;
-			_profileIDSet = true;
+			_profileIDSet = value != null;
 		}
 	}
 
@@ -260,7 +260,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_profileExecutionID = value;
-			_profileExecutionIDSet = true;
+			_profileExecutionIDSet = value != null;
 		}
 	}
 
@@ -299,7 +299,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_id = value;
-			_idSet = true;
+			_idSet = value != null;
 		}
 	}
 
@@ -378,7 +378,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_uuid = value;
-			_uuidSet = true;
+			_uuidSet = value != null;
 		}
 	}
 
@@ -417,7 +417,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_contractFolderID = value;
-			_contractFolderIDSet = true;
+			_contractFolderIDSet = value != null;
 		}
 	}
 
@@ -650,7 +650,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_senderParty = value;
-			_senderPartySet = true;
+			_senderPartySet = value != null;
 		}
 	}
 
@@ -689,7 +689,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_receiverParty = value;
-			_receiverPartySet = true;
+			_receiverPartySet = value != null;
 		}
 	}
 
@@ -728,7 +728,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_resolutionDocumentRef = value;
-			_resolutionDocumentRefSet = true;
+			_resolutionDocumentRefSet = value != null;
 		}
 	}
 
@@ -877,7 +877,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_appealTermsPresentationPeriod = value;
-			_appealTermsPresentationPeriodSet = true;
+			_appealTermsPresentationPeriodSet = value != null;
 		}
 	}
 
@@ -916,7 +916,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_appealTermsAppealInformationParty = value;
-			_appealTermsAppealInformationPartySet = true;
+			_appealTermsAppealInformationPartySet = value != null;
 		}
 	}
 
@@ -955,7 +955,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_appealTermsAppealReceiverParty = value;
-			_appealTermsAppealReceiverPartySet = true;
+			_appealTermsAppealReceiverPartySet = value != null;
 		}
 	}
 
@@ -994,7 +994,7 @@ public class TendererQualificationResponse : Interfaces.ITendererQualificationRe
 		set
 		{
 			_appealTermsMediationParty = value;
-			_appealTermsMediationPartySet = true;
+			_appealTermsMediationPartySet = value != null;
 		}
 	}
 

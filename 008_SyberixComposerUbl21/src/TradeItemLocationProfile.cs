@@ -101,7 +101,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _uBLExtensions = value;
-        _uBLExtensionsSet = true;
+        _uBLExtensionsSet = value != null;
       }
     }
 
@@ -136,7 +136,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _uBLVersionID = value;
-        _uBLVersionIDSet = true;
+        _uBLVersionIDSet = value != null;
       }
     }
 
@@ -167,7 +167,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _customizationID = value;
-        _customizationIDSet = true;
+        _customizationIDSet = value != null;
       }
     }
 
@@ -198,7 +198,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _profileID = value;
-        _profileIDSet = true;
+        _profileIDSet = value != null;
       }
     }
 
@@ -229,7 +229,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _profileExecutionID = value;
-        _profileExecutionIDSet = true;
+        _profileExecutionIDSet = value != null;
       }
     }
 
@@ -260,7 +260,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _id = value;
-        _idSet = true;
+        _idSet = value != null;
       }
     }
 
@@ -321,7 +321,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _uuid = value;
-        _uuidSet = true;
+        _uuidSet = value != null;
       }
     }
 
@@ -451,7 +451,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _profileStatusCode = value;
-        _profileStatusCodeSet = true;
+        _profileStatusCodeSet = value != null;
       }
     }
 
@@ -482,7 +482,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _period = value;
-        _periodSet = true;
+        _periodSet = value != null;
       }
     }
 
@@ -581,7 +581,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _senderParty = value;
-        _senderPartySet = true;
+        _senderPartySet = value != null;
       }
     }
 
@@ -612,7 +612,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _receiverParty = value;
-        _receiverPartySet = true;
+        _receiverPartySet = value != null;
       }
     }
 
@@ -643,7 +643,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _buyerCustomerParty = value;
-        _buyerCustomerPartySet = true;
+        _buyerCustomerPartySet = value != null;
       }
     }
 
@@ -674,7 +674,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _sellerSupplierParty = value;
-        _sellerSupplierPartySet = true;
+        _sellerSupplierPartySet = value != null;
       }
     }
 

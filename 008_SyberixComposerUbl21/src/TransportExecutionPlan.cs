@@ -139,7 +139,7 @@ public IUBLExtensions UBLExtensions
 	set
 	{
 		_uBLExtensions = value;
-		_uBLExtensionsSet = true;
+		_uBLExtensionsSet = value != null;
 	}
 }
 
@@ -171,7 +171,7 @@ public IIdentifier UBLVersionID
 	set
 	{
 		_uBLVersionID = value;
-		_uBLVersionIDSet = true;
+		_uBLVersionIDSet = value != null;
 	}
 }
 
@@ -199,7 +199,7 @@ public IIdentifier CustomizationID
 	set
 	{
 		_customizationID = value;
-		_customizationIDSet = true;
+		_customizationIDSet = value != null;
 	}
 }
 
@@ -227,7 +227,7 @@ public IIdentifier ProfileID
 	set
 	{
 		_profileID = value;
-		_profileIDSet = true;
+		_profileIDSet = value != null;
 	}
 }
 
@@ -255,7 +255,7 @@ public IIdentifier ProfileExecutionID
 	set
 	{
 		_profileExecutionID = value;
-		_profileExecutionIDSet = true;
+		_profileExecutionIDSet = value != null;
 	}
 }
 
@@ -283,7 +283,7 @@ public IIdentifier ID
 	set
 	{
 		_id = value;
-		_idSet = true;
+		_idSet = value != null;
 	}
 }
 
@@ -311,7 +311,7 @@ public IIdentifier VersionID
 	set
 	{
 		_versionID = value;
-		_versionIDSet = true;
+		_versionIDSet = value != null;
 	}
 }
 
@@ -363,7 +363,7 @@ public IIdentifier UUID
 	set
 	{
 		_uuid = value;
-		_uuidSet = true;
+		_uuidSet = value != null;
 	}
 }
 
@@ -434,7 +434,7 @@ public IDocumentStatusCode DocumentStatusCode
 	set
 	{
 		_documentStatusCode = value;
-		_documentStatusCodeSet = true;
+		_documentStatusCodeSet = value != null;
 	}
 }
 
@@ -462,7 +462,7 @@ public ICode DocumentStatusReasonCode
 	set
 	{
 		_documentStatusReasonCode = value;
-		_documentStatusReasonCodeSet = true;
+		_documentStatusReasonCodeSet = value != null;
 	}
 }
 
@@ -631,7 +631,7 @@ public IParty SenderParty
 	set
 	{
 		_senderParty = value;
-		_senderPartySet = true;
+		_senderPartySet = value != null;
 	}
 }
 
@@ -659,7 +659,7 @@ public IParty ReceiverParty
 	set
 	{
 		_receiverParty = value;
-		_receiverPartySet = true;
+		_receiverPartySet = value != null;
 	}
 }
 
@@ -687,7 +687,7 @@ public IParty TransportUserParty
 	set
 	{
 		_transportUserParty = value;
-		_transportUserPartySet = true;
+		_transportUserPartySet = value != null;
 	}
 }
 
@@ -715,7 +715,7 @@ public IParty TransportServiceProviderParty
 	set
 	{
 		_transportServiceProviderParty = value;
-		_transportServiceProviderPartySet = true;
+		_transportServiceProviderPartySet = value != null;
 	}
 }
 
@@ -743,7 +743,7 @@ public IParty BillToParty
 	set
 	{
 		_billToParty = value;
-		_billToPartySet = true;
+		_billToPartySet = value != null;
 	}
 }
 
@@ -806,7 +806,7 @@ public IDocumentReference TransportExecutionPlanRequestDocumentRef
 	set
 	{
 		_transportExecutionPlanRequestDocumentRef = value;
-		_transportExecutionPlanRequestDocumentRefSet = true;
+		_transportExecutionPlanRequestDocumentRefSet = value != null;
 	}
 }
 
@@ -834,7 +834,7 @@ public IDocumentReference TransportExecutionPlanDocumentRef
 	set
 	{
 		_transportExecutionPlanDocumentRef = value;
-		_transportExecutionPlanDocumentRefSet = true;
+		_transportExecutionPlanDocumentRefSet = value != null;
 	}
 }
 
@@ -862,7 +862,7 @@ public IDocumentReference TransportServiceDescriptionDocumentRef
 	set
 	{
 		_transportServiceDescriptionDocumentRef = value;
-		_transportServiceDescriptionDocumentRefSet = true;
+		_transportServiceDescriptionDocumentRefSet = value != null;
 	}
 }
 
@@ -925,7 +925,7 @@ public IContract TransportContract
 	set
 	{
 		_transportContract = value;
-		_transportContractSet = true;
+		_transportContractSet = value != null;
 	}
 }
 
@@ -953,7 +953,7 @@ public IPeriod TransportServiceProviderResponseRequiredPeriod
 	set
 	{
 		_transportServiceProviderResponseRequiredPeriod = value;
-		_transportServiceProviderResponseRequiredPeriodSet = true;
+		_transportServiceProviderResponseRequiredPeriodSet = value != null;
 	}
 }
 
@@ -1048,7 +1048,7 @@ public ITransportationService MainTransportationService
 	set
 	{
 		_mainTransportationService = value;
-		_mainTransportationServiceSet = true;
+		_mainTransportationServiceSet = value != null;
 	}
 }
 
@@ -1111,7 +1111,7 @@ public IPeriod ServiceStartTimePeriod
 	set
 	{
 		_serviceStartTimePeriod = value;
-		_serviceStartTimePeriodSet = true;
+		_serviceStartTimePeriodSet = value != null;
 	}
 }
 
@@ -1139,7 +1139,7 @@ public IPeriod ServiceEndTimePeriod
 	set
 	{
 		_serviceEndTimePeriod = value;
-		_serviceEndTimePeriodSet = true;
+		_serviceEndTimePeriodSet = value != null;
 	}
 }
 
@@ -1167,7 +1167,7 @@ public ILocation FromLocation
 	set
 	{
 		_fromLocation = value;
-		_fromLocationSet = true;
+		_fromLocationSet = value != null;
 	}
 }
 
@@ -1195,7 +1195,7 @@ public ILocation ToLocation
 	set
 	{
 		_toLocation = value;
-		_toLocationSet = true;
+		_toLocationSet = value != null;
 	}
 }
 
@@ -1223,7 +1223,7 @@ public ILocation AtLocation
 	set
 	{
 		_atLocation = value;
-		_atLocationSet = true;
+		_atLocationSet = value != null;
 	}
 }
 
@@ -1251,7 +1251,7 @@ public ITransportExecutionTerms TransportExecutionTerms
 	set
 	{
 		_transportExecutionTerms = value;
-		_transportExecutionTermsSet = true;
+		_transportExecutionTermsSet = value != null;
 	}
 }
 

@@ -169,7 +169,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 		/// <summary>
@@ -208,7 +208,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 		/// <summary>
@@ -245,7 +245,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 		/// <summary>
@@ -282,7 +282,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 		/// <summary>
@@ -319,7 +319,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 		/// <summary>
@@ -356,7 +356,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 		/// <summary>
@@ -393,7 +393,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_versionID = value;
-				_versionIDSet = true;
+				_versionIDSet = value != null;
 			}
 		}
 		/// <summary>
@@ -465,7 +465,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 		/// <summary>
@@ -570,7 +570,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_documentStatusCode = value;
-				_documentStatusCodeSet = true;
+				_documentStatusCodeSet = value != null;
 			}
 		}
 		/// <summary>
@@ -607,7 +607,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_documentStatusReasonCode = value;
-				_documentStatusReasonCodeSet = true;
+				_documentStatusReasonCodeSet = value != null;
 			}
 		}
 		/// <summary>
@@ -811,7 +811,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_senderParty = value;
-				_senderPartySet = true;
+				_senderPartySet = value != null;
 			}
 		}
 		/// <summary>
@@ -848,7 +848,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
 		/// <summary>
@@ -885,7 +885,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportUserParty = value;
-				_transportUserPartySet = true;
+				_transportUserPartySet = value != null;
 			}
 		}
 		/// <summary>
@@ -922,7 +922,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportServiceProviderParty = value;
-				_transportServiceProviderPartySet = true;
+				_transportServiceProviderPartySet = value != null;
 			}
 		}
 		/// <summary>
@@ -959,7 +959,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_payeeParty = value;
-				_payeePartySet = true;
+				_payeePartySet = value != null;
 			}
 		}
 		/// <summary>
@@ -1048,7 +1048,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportExecutionPlanDocumentRef = value;
-				_transportExecutionPlanDocumentRefSet = true;
+				_transportExecutionPlanDocumentRefSet = value != null;
 			}
 		}
 		/// <summary>
@@ -1085,7 +1085,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportServiceDescriptionDocumentRef = value;
-				_transportServiceDescriptionDocumentRefSet = true;
+				_transportServiceDescriptionDocumentRefSet = value != null;
 			}
 		}
 		/// <summary>
@@ -1174,7 +1174,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportContract = value;
-				_transportContractSet = true;
+				_transportContractSet = value != null;
 			}
 		}
 		/// <summary>
@@ -1263,7 +1263,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_mainTransportationService = value;
-				_mainTransportationServiceSet = true;
+				_mainTransportationServiceSet = value != null;
 			}
 		}
 		/// <summary>
@@ -1352,7 +1352,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_serviceStartTimePeriod = value;
-				_serviceStartTimePeriodSet = true;
+				_serviceStartTimePeriodSet = value != null;
 			}
 		}
 		/// <summary>
@@ -1389,7 +1389,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_serviceEndTimePeriod = value;
-				_serviceEndTimePeriodSet = true;
+				_serviceEndTimePeriodSet = value != null;
 			}
 		}
 		/// <summary>
@@ -1426,7 +1426,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_fromLocation = value;
-				_fromLocationSet = true;
+				_fromLocationSet = value != null;
 			}
 		}
 		/// <summary>
@@ -1463,7 +1463,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_toLocation = value;
-				_toLocationSet = true;
+				_toLocationSet = value != null;
 			}
 		}
 		/// <summary>
@@ -1500,7 +1500,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_atLocation = value;
-				_atLocationSet = true;
+				_atLocationSet = value != null;
 			}
 		}
 		/// <summary>
@@ -1537,7 +1537,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportExecutionTerms = value;
-				_transportExecutionTermsSet = true;
+				_transportExecutionTermsSet = value != null;
 			}
 		}
 		/// <summary>

@@ -109,7 +109,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _uBLExtensions = value;
-        _uBLExtensionsSet = true;
+        _uBLExtensionsSet = value != null;
       }
     }
 
@@ -145,7 +145,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _uBLVersionID = value;
-        _uBLVersionIDSet = true;
+        _uBLVersionIDSet = value != null;
       }
     }
 
@@ -177,7 +177,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _customizationID = value;
-        _customizationIDSet = true;
+        _customizationIDSet = value != null;
       }
     }
 
@@ -209,7 +209,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _profileID = value;
-        _profileIDSet = true;
+        _profileIDSet = value != null;
       }
     }
 
@@ -241,7 +241,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _profileExecutionID = value;
-        _profileExecutionIDSet = true;
+        _profileExecutionIDSet = value != null;
       }
     }
 
@@ -273,7 +273,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _id = value;
-        _idSet = true;
+        _idSet = value != null;
       }
     }
 
@@ -333,7 +333,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _uuid = value;
-        _uuidSet = true;
+        _uuidSet = value != null;
       }
     }
 
@@ -530,7 +530,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _senderParty = value;
-        _senderPartySet = true;
+        _senderPartySet = value != null;
       }
     }
 
@@ -562,7 +562,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _receiverParty = value;
-        _receiverPartySet = true;
+        _receiverPartySet = value != null;
       }
     }
 
@@ -594,7 +594,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _sourceIssuerParty = value;
-        _sourceIssuerPartySet = true;
+        _sourceIssuerPartySet = value != null;
       }
     }
 
@@ -626,7 +626,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _transportProgressStatusRequestDocumentRef = value;
-        _transportProgressStatusRequestDocumentRefSet = true;
+        _transportProgressStatusRequestDocumentRefSet = value != null;
       }
     }
 
@@ -658,7 +658,7 @@ namespace Syberix.Composer.Ubl21
       set
       {
         _transportMeans = value;
-        _transportMeansSet = true;
+        _transportMeansSet = value != null;
       }
     }
 

@@ -96,7 +96,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLExtensions = value; 
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -128,7 +128,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value; 
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -151,7 +151,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value; 
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -174,7 +174,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value; 
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -197,7 +197,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value; 
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -220,7 +220,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value; 
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -260,7 +260,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value; 
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -385,7 +385,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _senderParty = value; 
-                _senderPartySet = true;
+                _senderPartySet = value != null;
             }
         }
 
@@ -408,7 +408,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _receiverParty = value; 
-                _receiverPartySet = true;
+                _receiverPartySet = value != null;
             }
         }
 
@@ -431,7 +431,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _transportMeans = value; 
-                _transportMeansSet = true;
+                _transportMeansSet = value != null;
             }
         }
 

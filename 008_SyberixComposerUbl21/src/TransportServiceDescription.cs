@@ -119,7 +119,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true; 
+				_uBLExtensionsSet = value != null; 
 			}
 		}
 		
@@ -147,7 +147,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true; 
+				_uBLVersionIDSet = value != null; 
 			}
 		}
 		
@@ -171,7 +171,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_customizationID = value;
-				_customizationIDSet = true; 
+				_customizationIDSet = value != null; 
 			}
 		}
 		
@@ -195,7 +195,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_profileID = value;
-				_profileIDSet = true; 
+				_profileIDSet = value != null; 
 			}
 		}
 		
@@ -219,7 +219,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true; 
+				_profileExecutionIDSet = value != null; 
 			}
 		}
 		
@@ -243,7 +243,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_id = value;
-				_idSet = true; 
+				_idSet = value != null; 
 			}
 		}
 		
@@ -291,7 +291,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_uuid = value;
-				_uuidSet = true; 
+				_uuidSet = value != null; 
 			}
 		}
 		
@@ -399,7 +399,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_serviceName = value;
-				_serviceNameSet = true; 
+				_serviceNameSet = value != null; 
 			}
 		}
 		
@@ -423,7 +423,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_responseCode = value;
-				_responseCodeSet = true; 
+				_responseCodeSet = value != null; 
 			}
 		}
 		
@@ -474,7 +474,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_senderParty = value;
-				_senderPartySet = true; 
+				_senderPartySet = value != null; 
 			}
 		}
 		
@@ -498,7 +498,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_receiverParty = value;
-				_receiverPartySet = true; 
+				_receiverPartySet = value != null; 
 			}
 		}
 		
@@ -522,7 +522,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_transportServiceDescriptionRequestDocumentRef = value;
-				_transportServiceDescriptionRequestDocumentRefSet = true; 
+				_transportServiceDescriptionRequestDocumentRefSet = value != null; 
 			}
 		}
 		
@@ -546,7 +546,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_transportServiceProviderParty = value;
-				_transportServiceProviderPartySet = true; 
+				_transportServiceProviderPartySet = value != null; 
 			}
 		}
 		
@@ -570,7 +570,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_serviceChargePaymentTerms = value;
-				_serviceChargePaymentTermsSet = true; 
+				_serviceChargePaymentTermsSet = value != null; 
 			}
 		}
 		
@@ -594,7 +594,7 @@ namespace Syberix.Composer.Ubl21 {
 			} 
 			set { 
 				_validityPeriod = value;
-				_validityPeriodSet = true; 
+				_validityPeriodSet = value != null; 
 			}
 		}
 		

@@ -122,7 +122,7 @@ namespace Syberix.Composer.Ubl21
                 // A null assigned here still raises the flag. SetInnerClass would then call
                 // SetInnerClass on a null reference and throw.
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -162,7 +162,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -200,7 +200,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -236,7 +236,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -272,7 +272,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -308,7 +308,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -378,7 +378,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -548,7 +548,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _serviceInformationPreferenceCode = value;
-                _serviceInformationPreferenceCodeSet = true;
+                _serviceInformationPreferenceCodeSet = value != null;
             }
         }
 
@@ -652,7 +652,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _senderParty = value;
-                _senderPartySet = true;
+                _senderPartySet = value != null;
             }
         }
 
@@ -688,7 +688,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _receiverParty = value;
-                _receiverPartySet = true;
+                _receiverPartySet = value != null;
             }
         }
 
@@ -724,7 +724,7 @@ namespace Syberix.Composer.Ubl21
             set
             {
                 _transportServiceProviderParty = value;
-                _transportServiceProviderPartySet = true;
+                _transportServiceProviderPartySet = value != null;
             }
         }
 

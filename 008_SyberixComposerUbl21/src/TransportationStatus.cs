@@ -138,7 +138,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -188,7 +188,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -234,7 +234,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -257,7 +257,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -280,7 +280,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_carrierAssignedID = value;
-				_carrierAssignedIDSet = true;
+				_carrierAssignedIDSet = value != null;
 			}
 		}
 
@@ -303,7 +303,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -370,7 +370,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_name = value;
-				_nameSet = true;
+				_nameSet = value != null;
 			}
 		}
 
@@ -474,7 +474,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_shippingOrderID = value;
-				_shippingOrderIDSet = true;
+				_shippingOrderIDSet = value != null;
 			}
 		}
 
@@ -497,7 +497,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_otherInstruction = value;
-				_otherInstructionSet = true;
+				_otherInstructionSet = value != null;
 			}
 		}
 
@@ -520,7 +520,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportationStatusTypeCode = value;
-				_transportationStatusTypeCodeSet = true;
+				_transportationStatusTypeCodeSet = value != null;
 			}
 		}
 
@@ -543,7 +543,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportExecutionStatusCode = value;
-				_transportExecutionStatusCodeSet = true;
+				_transportExecutionStatusCodeSet = value != null;
 			}
 		}
 
@@ -706,7 +706,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_senderParty = value;
-				_senderPartySet = true;
+				_senderPartySet = value != null;
 			}
 		}
 
@@ -729,7 +729,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
 
@@ -752,7 +752,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportationStatusRequestDocumentRef = value;
-				_transportationStatusRequestDocumentRefSet = true;
+				_transportationStatusRequestDocumentRefSet = value != null;
 			}
 		}
 
@@ -775,7 +775,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportExecutionPlanDocumentRef = value;
-				_transportExecutionPlanDocumentRefSet = true;
+				_transportExecutionPlanDocumentRefSet = value != null;
 			}
 		}
 
@@ -798,7 +798,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_updatedPickupTransportEvent = value;
-				_updatedPickupTransportEventSet = true;
+				_updatedPickupTransportEventSet = value != null;
 			}
 		}
 
@@ -821,7 +821,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_updatedDeliveryTransportEvent = value;
-				_updatedDeliveryTransportEventSet = true;
+				_updatedDeliveryTransportEventSet = value != null;
 			}
 		}
 

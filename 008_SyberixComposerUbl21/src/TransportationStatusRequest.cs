@@ -145,7 +145,7 @@ namespace Syberix.Composer.Ubl21
 				// Assigning null still marks the element as set. Code that casts the field while
 				// the flag is true then has no object to work on.
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			} 
 		}
 
@@ -187,7 +187,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			} 
 		}
 
@@ -227,7 +227,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			} 
 		}
 
@@ -267,7 +267,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			} 
 		}
 
@@ -307,7 +307,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			} 
 		}
 
@@ -347,7 +347,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			} 
 		}
 
@@ -387,7 +387,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_carrierAssignedID = value;
-				_carrierAssignedIDSet = true;
+				_carrierAssignedIDSet = value != null;
 			} 
 		}
 
@@ -427,7 +427,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			} 
 		}
 
@@ -542,7 +542,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_name = value;
-				_nameSet = true;
+				_nameSet = value != null;
 			} 
 		}
 
@@ -695,7 +695,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_shippingOrderID = value;
-				_shippingOrderIDSet = true;
+				_shippingOrderIDSet = value != null;
 			} 
 		}
 
@@ -735,7 +735,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_otherInstruction = value;
-				_otherInstructionSet = true;
+				_otherInstructionSet = value != null;
 			} 
 		}
 
@@ -775,7 +775,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportationStatusTypeCode = value;
-				_transportationStatusTypeCodeSet = true;
+				_transportationStatusTypeCodeSet = value != null;
 			} 
 		}
 
@@ -815,7 +815,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_senderParty = value;
-				_senderPartySet = true;
+				_senderPartySet = value != null;
 			} 
 		}
 
@@ -855,7 +855,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			} 
 		}
 
@@ -895,7 +895,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_transportExecutionPlanDocumentRef = value;
-				_transportExecutionPlanDocumentRefSet = true;
+				_transportExecutionPlanDocumentRefSet = value != null;
 			} 
 		}
 

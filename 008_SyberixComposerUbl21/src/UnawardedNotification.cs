@@ -140,7 +140,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _uBLExtensions = value;
-                _uBLExtensionsSet = true;
+                _uBLExtensionsSet = value != null;
             }
         }
 
@@ -165,7 +165,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _uBLVersionID = value;
-                _uBLVersionIDSet = true;
+                _uBLVersionIDSet = value != null;
             }
         }
 
@@ -186,7 +186,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _customizationID = value;
-                _customizationIDSet = true;
+                _customizationIDSet = value != null;
             }
         }
 
@@ -207,7 +207,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _profileID = value;
-                _profileIDSet = true;
+                _profileIDSet = value != null;
             }
         }
 
@@ -228,7 +228,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _profileExecutionID = value;
-                _profileExecutionIDSet = true;
+                _profileExecutionIDSet = value != null;
             }
         }
 
@@ -249,7 +249,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _id = value;
-                _idSet = true;
+                _idSet = value != null;
             }
         }
 
@@ -288,7 +288,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _uuid = value;
-                _uuidSet = true;
+                _uuidSet = value != null;
             }
         }
 
@@ -309,7 +309,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _contractFolderID = value;
-                _contractFolderIDSet = true;
+                _contractFolderIDSet = value != null;
             }
         }
 
@@ -449,7 +449,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _senderParty = value;
-                _senderPartySet = true;
+                _senderPartySet = value != null;
             }
         }
 
@@ -470,7 +470,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _receiverParty = value;
-                _receiverPartySet = true;
+                _receiverPartySet = value != null;
             }
         }
 
@@ -491,7 +491,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _minutesDocumentRef = value;
-                _minutesDocumentRefSet = true;
+                _minutesDocumentRefSet = value != null;
             }
         }
 
@@ -585,7 +585,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _appealTermsPresentationPeriod = value;
-                _appealTermsPresentationPeriodSet = true;
+                _appealTermsPresentationPeriodSet = value != null;
             }
         }
 
@@ -606,7 +606,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _appealTermsAppealInformationParty = value;
-                _appealTermsAppealInformationPartySet = true;
+                _appealTermsAppealInformationPartySet = value != null;
             }
         }
 
@@ -627,7 +627,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _appealTermsAppealReceiverParty = value;
-                _appealTermsAppealReceiverPartySet = true;
+                _appealTermsAppealReceiverPartySet = value != null;
             }
         }
 
@@ -648,7 +648,7 @@ namespace Syberix.Composer.Ubl21 {
             }
             set {
                 _appealTermsMediationParty = value;
-                _appealTermsMediationPartySet = true;
+                _appealTermsMediationPartySet = value != null;
             }
         }
 

@@ -135,7 +135,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLExtensions = value;
-				_uBLExtensionsSet = true;
+				_uBLExtensionsSet = value != null;
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uBLVersionID = value;
-				_uBLVersionIDSet = true;
+				_uBLVersionIDSet = value != null;
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customizationID = value;
-				_customizationIDSet = true;
+				_customizationIDSet = value != null;
 			}
 		}
 
@@ -263,7 +263,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileID = value;
-				_profileIDSet = true;
+				_profileIDSet = value != null;
 			}
 		}
 
@@ -305,7 +305,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_profileExecutionID = value;
-				_profileExecutionIDSet = true;
+				_profileExecutionIDSet = value != null;
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_id = value;
-				_idSet = true;
+				_idSet = value != null;
 			}
 		}
 
@@ -427,7 +427,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_uuid = value;
-				_uuidSet = true;
+				_uuidSet = value != null;
 			}
 		}
 
@@ -545,7 +545,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_utilityStatementTypeCode = value;
-				_utilityStatementTypeCodeSet = true;
+				_utilityStatementTypeCodeSet = value != null;
 			}
 		}
 
@@ -659,7 +659,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_documentCurrencyCode = value;
-				_documentCurrencyCodeSet = true;
+				_documentCurrencyCodeSet = value != null;
 			}
 		}
 
@@ -702,7 +702,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_accountingCostCode = value;
-				_accountingCostCodeSet = true;
+				_accountingCostCodeSet = value != null;
 			}
 		}
 
@@ -744,7 +744,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_accountingCost = value;
-				_accountingCostSet = true;
+				_accountingCostSet = value != null;
 			}
 		}
 
@@ -784,7 +784,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_parentDocumentRef = value;
-				_parentDocumentRefSet = true;
+				_parentDocumentRefSet = value != null;
 			}
 		}
 
@@ -943,7 +943,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_senderParty = value;
-				_senderPartySet = true;
+				_senderPartySet = value != null;
 			}
 		}
 
@@ -983,7 +983,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_receiverParty = value;
-				_receiverPartySet = true;
+				_receiverPartySet = value != null;
 			}
 		}
 
@@ -1023,7 +1023,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_customerParty = value;
-				_customerPartySet = true;
+				_customerPartySet = value != null;
 			}
 		}
 
@@ -1063,7 +1063,7 @@ namespace Syberix.Composer.Ubl21
 			set
 			{
 				_subscriberParty = value;
-				_subscriberPartySet = true;
+				_subscriberPartySet = value != null;
 			}
 		}
 

@@ -63,7 +63,7 @@ namespace Syberix.Composer.Ubl21
             }
             // Assigning null still sets the flag, and SetInnerClass and Clone will then cast and
             // call through a null reference.
-            set { _uBLExtensions = value; _uBLExtensionsSet = true; }
+            set { _uBLExtensions = value; _uBLExtensionsSet = value != null; }
         }
         public bool UBLExtensionsSet
         {
@@ -90,7 +90,7 @@ namespace Syberix.Composer.Ubl21
                 _uBLVersionIDSet = true;
                 return _uBLVersionID; 
             }
-            set { _uBLVersionID = value; _uBLVersionIDSet = true; }
+            set { _uBLVersionID = value; _uBLVersionIDSet = value != null; }
         }
         public bool UBLVersionIDSet
         {
@@ -115,7 +115,7 @@ namespace Syberix.Composer.Ubl21
                 _customizationIDSet = true;
                 return _customizationID; 
             }
-            set { _customizationID = value; _customizationIDSet = true; }
+            set { _customizationID = value; _customizationIDSet = value != null; }
         }
         public bool CustomizationIDSet
         {
@@ -136,7 +136,7 @@ namespace Syberix.Composer.Ubl21
                 _profileIDSet = true;
                 return _profileID; 
             }
-            set { _profileID = value; _profileIDSet = true; }
+            set { _profileID = value; _profileIDSet = value != null; }
         }
         public bool ProfileIDSet
         {
@@ -157,7 +157,7 @@ namespace Syberix.Composer.Ubl21
                 _profileExecutionIDSet = true;
                 return _profileExecutionID; 
             }
-            set { _profileExecutionID = value; _profileExecutionIDSet = true; }
+            set { _profileExecutionID = value; _profileExecutionIDSet = value != null; }
         }
         public bool ProfileExecutionIDSet
         {
@@ -178,7 +178,7 @@ namespace Syberix.Composer.Ubl21
                 _idSet = true;
                 return _id; 
             }
-            set { _id = value; _idSet = true; }
+            set { _id = value; _idSet = value != null; }
         }
         public bool IDSet
         {
@@ -199,7 +199,7 @@ namespace Syberix.Composer.Ubl21
                 _carrierAssignedIDSet = true;
                 return _carrierAssignedID; 
             }
-            set { _carrierAssignedID = value; _carrierAssignedIDSet = true; }
+            set { _carrierAssignedID = value; _carrierAssignedIDSet = value != null; }
         }
         public bool CarrierAssignedIDSet
         {
@@ -220,7 +220,7 @@ namespace Syberix.Composer.Ubl21
                 _uuidSet = true;
                 return _uuid; 
             }
-            set { _uuid = value; _uuidSet = true; }
+            set { _uuid = value; _uuidSet = value != null; }
         }
         public bool UUIDSet
         {
@@ -281,7 +281,7 @@ namespace Syberix.Composer.Ubl21
                 _nameSet = true;
                 return _name; 
             }
-            set { _name = value; _nameSet = true; }
+            set { _name = value; _nameSet = value != null; }
         }
         public bool NameSet
         {
@@ -370,7 +370,7 @@ namespace Syberix.Composer.Ubl21
                 _shippingOrderIDSet = true;
                 return _shippingOrderID; 
             }
-            set { _shippingOrderID = value; _shippingOrderIDSet = true; }
+            set { _shippingOrderID = value; _shippingOrderIDSet = value != null; }
         }
         public bool ShippingOrderIDSet
         {
@@ -415,7 +415,7 @@ namespace Syberix.Composer.Ubl21
                 _declaredCarriageValueAmountSet = true;
                 return _declaredCarriageValueAmount; 
             }
-            set { _declaredCarriageValueAmount = value; _declaredCarriageValueAmountSet = true; }
+            set { _declaredCarriageValueAmount = value; _declaredCarriageValueAmountSet = value != null; }
         }
         public bool DeclaredCarriageValueAmountSet
         {
@@ -463,7 +463,7 @@ namespace Syberix.Composer.Ubl21
                 _consignorPartySet = true;
                 return _consignorParty; 
             }
-            set { _consignorParty = value; _consignorPartySet = true; }
+            set { _consignorParty = value; _consignorPartySet = value != null; }
         }
         public bool ConsignorPartySet
         {
@@ -484,7 +484,7 @@ namespace Syberix.Composer.Ubl21
                 _carrierPartySet = true;
                 return _carrierParty; 
             }
-            set { _carrierParty = value; _carrierPartySet = true; }
+            set { _carrierParty = value; _carrierPartySet = value != null; }
         }
         public bool CarrierPartySet
         {
@@ -505,7 +505,7 @@ namespace Syberix.Composer.Ubl21
                 _freightForwarderPartySet = true;
                 return _freightForwarderParty; 
             }
-            set { _freightForwarderParty = value; _freightForwarderPartySet = true; }
+            set { _freightForwarderParty = value; _freightForwarderPartySet = value != null; }
         }
         public bool FreightForwarderPartySet
         {
@@ -526,7 +526,7 @@ namespace Syberix.Composer.Ubl21
                 _shipmentSet = true;
                 return _shipment; 
             }
-            set { _shipment = value; _shipmentSet = true; }
+            set { _shipment = value; _shipmentSet = value != null; }
         }
         public bool ShipmentSet
         {
