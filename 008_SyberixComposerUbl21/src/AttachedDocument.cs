@@ -113,8 +113,7 @@ namespace Syberix.Composer.Ubl21
                 return _uBLExtensions;
             }
 
-            // Assigning null still sets the flag. SetInnerClass then casts the null and calls
-            // SetInnerClass on it.
+            // Assigning null clears the flag.
             set
             {
                 _uBLExtensions = value;

@@ -94,7 +94,8 @@ namespace Syberix.Composer.Ubl21
         }
 
         /// <summary>
-        /// True after any get or set of UBLExtensions, until ResetUBLExtensions is called.
+        /// True after any get or non-null set of UBLExtensions, until ResetUBLExtensions is called
+        /// or null is assigned.
         /// </summary>
         public bool UBLExtensionsSet
         {

@@ -867,7 +867,7 @@ namespace Syberix.Composer.Ubl21
       /// <summary>
       /// Only fields whose Set flag is true are copied into the serializable object, so unset
       /// fields are left out of the document. Each stored value must be the concrete component type
-      /// because of the casts. A value assigned as null while flagged as set would fail there.
+      /// because of the casts.
       /// </summary>
       internal void SetInnerClass(Syberix.Ubl21.CatalogueDeletion.CatalogueDeletion innerObject)
       {

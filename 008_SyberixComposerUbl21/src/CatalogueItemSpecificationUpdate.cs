@@ -123,7 +123,7 @@ this._uBLExtensions = new UBLExtensions();
 this._uBLExtensionsSet = true;
 return this._uBLExtensions;
 }
-// Assigning null still marks the member as set.
+// Assigning null clears the flag.
 set{
 this._uBLExtensions = value;
 this._uBLExtensionsSet = value != null;

@@ -132,8 +132,7 @@ namespace Syberix.Composer.Ubl21
 			}
 			set
 			{
-				// Assigning null still flags the field. SetInnerClass and Clone then cast and call
-				// into a null field, so callers should use ResetUBLExtensions to drop it instead.
+				// Assigning null clears the flag.
 				_uBLExtensions = value;
 				_uBLExtensionsSet = value != null;
 			}
@@ -157,7 +156,7 @@ namespace Syberix.Composer.Ubl21
 			
 		/// <summary>
 		/// Same lazy-create pattern as UBLExtensions. Reading the value marks it for output, and
-		/// assigning null leaves a flagged null.
+		/// assigning null clears the flag.
 		/// </summary>
 		public Syberix.Composer.Ubl21.Interfaces.IIdentifier UBLVersionID
 		{

@@ -80,8 +80,7 @@ namespace Syberix.Composer.Ubl21
 				_uBLExtensionsSet = true;
 				return _uBLExtensions;
 			}
-			// Assigning null still marks the field as set. SetInnerClass and Clone then cast and
-			// call into a null reference when they run.
+			// Assigning null clears the flag.
 			set
 			{
 				_uBLExtensions = value;

@@ -170,7 +170,7 @@ namespace Syberix.Composer.Ubl21
             }
             set
             {
-                // A null value is stored as given with the flag raised. The next get then replaces
+                // A null value is stored as given and clears the flag. The next get then replaces
                 // it with a fresh instance.
                 _uBLExtensions = value;
                 _uBLExtensionsSet = value != null;

@@ -85,8 +85,7 @@ namespace Syberix.Composer.Ubl21
                 _uBLExtensionsSet = true;
                 return _uBLExtensions;
             }
-            // Assigning null still sets the flag. SetInnerClass would then cast and call into a
-            // null field, so assign null only together with a reset.
+            // Assigning null clears the flag.
             set
             {
                 _uBLExtensions = value;

@@ -125,8 +125,7 @@ namespace Syberix.Composer.Ubl21
             }      
             set
             {
-                // Assigning null still marks the element as set; SetInnerClass would then cast and
-                // call into a null reference.
+                // Assigning null clears the flag.
                 _uBLExtensions = value;
                 _uBLExtensionsSet = value != null;
             }

@@ -116,7 +116,7 @@ namespace Syberix.Composer.Ubl21
             }
             set
             {
-                // Assigning null still marks the value as set.
+                // Assigning null clears the flag.
                 _uBLExtensions = value;
                 _uBLExtensionsSet = value != null;
             }

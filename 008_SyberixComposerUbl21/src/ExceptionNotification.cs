@@ -103,8 +103,7 @@ namespace Syberix.Composer.Ubl21
 				_uBLExtensionsSet = true;
 				return _uBLExtensions;
 			}
-			// Assigning null still marks the element as set. SetInnerClass would then cast and
-			// call through a null reference.
+			// Assigning null clears the flag.
 			set
 			{
 				_uBLExtensions = value;

@@ -109,8 +109,7 @@ namespace Syberix.Composer.Ubl21
             }
             set
             {
-                // Assigning null still flags the property. SetInnerClass would then cast and call
-                // through a null field.
+                // Assigning null clears the flag.
                 _uBLExtensions = value;
                 _uBLExtensionsSet = value != null;
             }

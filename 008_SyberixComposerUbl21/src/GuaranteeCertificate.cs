@@ -72,9 +72,9 @@ namespace Syberix.Composer.Ubl21
                 _uBLExtensionsSet = true;
                 return _uBLExtensions;
             }
-            // Assigning any value, null included, marks the field as set. SetInnerClass casts the
-            // stored value to Components.UBLExtensions, so assigning null or an object of another
-            // class will fail there.
+            // Assigning any value other than null marks the field as set, and null clears it.
+            // SetInnerClass casts the stored value to Components.UBLExtensions, so assigning an
+            // object of another class will fail there.
             set
             {
                 _uBLExtensions = value;

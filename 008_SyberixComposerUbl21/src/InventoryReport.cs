@@ -80,8 +80,7 @@ namespace Syberix.Composer.Ubl21
             }
             set
             {
-                // Assigning null still sets the flag. SetInnerClass then casts and calls through
-                // the null value.
+                // Assigning null clears the flag.
                 _uBLExtensions = value;
                 _uBLExtensionsSet = value != null;
             }

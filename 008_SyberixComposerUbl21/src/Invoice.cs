@@ -99,9 +99,8 @@ readonly CryptoLicense _license;
             }
             set
             {
-                // A null assigned here still raises the flag. The next read replaces null with a
-                // fresh empty component, but SetInnerClass and Clone cast the field directly and
-                // do not go through the getter.
+                // A null assigned here clears the flag. The next read replaces null with a fresh
+                // empty component.
                 _uBLExtensions = value;
                 _uBLExtensionsSet = value != null;
             }

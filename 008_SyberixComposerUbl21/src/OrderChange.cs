@@ -200,8 +200,7 @@ namespace Syberix.Composer.Ubl21
             }
             set 
             { 
-                // Assigning null sets the flag but stores null. SetInnerClass then casts null and
-                // calls a member on it, which throws a NullReferenceException.
+                // Assigning null clears the flag.
                 _uBLExtensions = value;
                 _uBLExtensionsSet = value != null;
             }

@@ -861,8 +861,7 @@ namespace Syberix.Composer.Ubl21
 
         /// <summary>
         /// Copies this object model into the serializable document. Scalar members and child
-        /// objects are copied only when their flag is set. A member assigned null with its flag set
-        /// fails at the cast-and-call.
+        /// objects are copied only when their flag is set.
         /// </summary>
         internal void SetInnerClass(Syberix.Ubl21.PriorInformationNotice.PriorInformationNotice innerObject)
         {

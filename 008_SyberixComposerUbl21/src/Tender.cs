@@ -877,8 +877,8 @@ namespace Syberix.Composer.Ubl21
 		internal void SetInnerClass(Syberix.Ubl21.Tender.Tender innerObject)
 		{
 			// For each Set field, the child component is expected to exist here. Lazy getters and
-			// setters are the only code that raises the flag, and they assign the field first,
-			// unless null was assigned explicitly.
+			// setters are the only code that raises the flag, and they assign the field first.
+			// Assigning null clears the flag.
 			if(this._uBLExtensionsSet) ((Components.UBLExtensions)this._uBLExtensions).SetInnerClass(innerObject.UBLExtensions);
 			if(this._uBLVersionIDSet) ((Components.Identifier)this._uBLVersionID).SetInnerClass(innerObject.UBLVersionID);
 			if(this._customizationIDSet) ((Components.Identifier)this._customizationID).SetInnerClass(innerObject.CustomizationID);

@@ -144,8 +144,7 @@ namespace Syberix.Composer.Ubl21
             }
             set
             {
-                // A null value still sets the flag. SetInnerClass then casts the null field and
-                // calls through it.
+                // Assigning null clears the flag.
                 _uBLExtensions = value;
                 _uBLExtensionsSet = value != null;
             }

@@ -1618,8 +1618,7 @@ namespace Syberix.Composer.Ubl21
 		internal void SetInnerClass(Syberix.Ubl21.TransportExecutionPlanRequest.TransportExecutionPlanRequest innerObject)
 		{
 			// This copies the outer model into the serializable inner object, one component after
-			// another. Single components are written only when their Set flag is true. A component
-			// assigned null while flagged fails on the cast call with NullReferenceException.
+			// another. Single components are written only when their Set flag is true.
 			if (_uBLExtensionsSet)
 			{
 				((UBLExtensions) _uBLExtensions).SetInnerClass(innerObject.UBLExtensions);

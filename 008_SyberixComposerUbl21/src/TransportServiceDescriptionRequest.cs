@@ -119,8 +119,7 @@ namespace Syberix.Composer.Ubl21
             }
             set
             {
-                // A null assigned here still raises the flag. SetInnerClass would then call
-                // SetInnerClass on a null reference and throw.
+                // A null assigned here clears the flag.
                 _uBLExtensions = value;
                 _uBLExtensionsSet = value != null;
             }

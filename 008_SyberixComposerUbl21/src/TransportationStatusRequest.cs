@@ -142,8 +142,7 @@ namespace Syberix.Composer.Ubl21
 			} 
 			set
 			{
-				// Assigning null still marks the element as set. Code that casts the field while
-				// the flag is true then has no object to work on.
+				// Assigning null clears the flag.
 				_uBLExtensions = value;
 				_uBLExtensionsSet = value != null;
 			} 

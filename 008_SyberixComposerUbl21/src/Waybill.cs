@@ -61,8 +61,7 @@ namespace Syberix.Composer.Ubl21
                 _uBLExtensionsSet = true;
                 return _uBLExtensions; 
             }
-            // Assigning null still sets the flag, and SetInnerClass and Clone will then cast and
-            // call through a null reference.
+            // Assigning null clears the flag.
             set { _uBLExtensions = value; _uBLExtensionsSet = value != null; }
         }
         public bool UBLExtensionsSet
