@@ -174,8 +174,7 @@ namespace Syberix.Utility
 
 		public static string BuildDetailMessage(Exception exception)
 		{
-			StringBuilder build = BuildErrorDetail(exception);
-			return build.ToString();
+			return BuildErrorDetail(exception).ToString();
 		} // BuildLogMessage
 
 		/// <summary>

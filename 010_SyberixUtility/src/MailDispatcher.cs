@@ -308,9 +308,7 @@ namespace Syberix.Utility
 
         private static string GetHtmlVersion(string body)
         {
-            string result = body;
-
-            return result;
+            return body;
         }
 
         #endregion

@@ -180,9 +180,8 @@ namespace Syberix.Utility
             {
                 IntPtr mimetype;
                 FindMimeFromData(0, null, buffer, 256, null, 0, out mimetype, 0);
-                System.IntPtr mimeTypePtr = mimetype;
-                string mime = Marshal.PtrToStringUni(mimeTypePtr);
-                Marshal.FreeCoTaskMem(mimeTypePtr);
+                string mime = Marshal.PtrToStringUni(mimetype);
+                Marshal.FreeCoTaskMem(mimetype);
 
                 return mime;
             }

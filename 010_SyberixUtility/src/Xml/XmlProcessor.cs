@@ -639,7 +639,7 @@ namespace Syberix.Utility.Xml
             var x = System.Xml.Linq.XElement.Parse(string.Format(xmlTemplate, nsDeclarations["cbc"], innerXml));
             var node = new XmlDocument();
             node.LoadXml(x.ToString());
-            var xmlElement = rootNode.OwnerDocument.ImportNode((XmlNode)node.DocumentElement, true);
+            var xmlElement = rootNode.OwnerDocument.ImportNode(node.DocumentElement, true);
             
             ublExtensions.AppendChild(xmlElement);
 

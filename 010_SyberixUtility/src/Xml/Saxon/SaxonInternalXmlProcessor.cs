@@ -66,8 +66,7 @@ namespace Syberix.Utility.Xml.Saxon
         {
             try
             {
-                var results = new StreamReader(new MemoryStream(Transform(documentData, xsltFilepath, new Dictionary<string, string>()))).ReadToEnd();
-                transformResults = results;
+                transformResults = new StreamReader(new MemoryStream(Transform(documentData, xsltFilepath, new Dictionary<string, string>()))).ReadToEnd();
 
                 return true;
             }
