@@ -119,9 +119,9 @@ namespace Syberix.Utility
                 saltBytes[i] = hashWithSaltBytes[hashSize + i];
 
             string expectedHashString;
-            string expectedHashBase64;
+            string saltBase64;
 
-            expectedHashString = ComputeHash(plainText, hashAlgorithm, saltBytes, out expectedHashBase64);
+            expectedHashString = ComputeHash(plainText, hashAlgorithm, saltBytes, out saltBase64);
             return (hashValue == expectedHashString);
         }
     }

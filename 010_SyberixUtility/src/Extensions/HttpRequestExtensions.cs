@@ -14,30 +14,30 @@ namespace Syberix.Utility.Extensions
             var sb = new StringBuilder();
             NameValueCollection headers = requestMessage.Headers;
 
-            foreach (string value in headers.AllKeys)
+            foreach (string name in headers.AllKeys)
             {
                 // Header names are compared case-insensitively, and each of these two headers is
                 // either copied as is or dropped.
-                if (value.ToLower() == "message-id")
+                if (name.ToLower() == "message-id")
                 {
                     //only include message-id headers if they contain a guid, otherwise they break the edi-message-id header
-                    if (IsGuidHeader(headers[value]))
+                    if (IsGuidHeader(headers[name]))
                     {
-                        sb.AppendLine(string.Format("{0}: {1}", value, headers[value]));
+                        sb.AppendLine(string.Format("{0}: {1}", name, headers[name]));
                     }
                 }
-                else if (value.ToLower() == "content-type")
+                else if (name.ToLower() == "content-type")
                 {
                     // Content-Type is kept only for signed multipart bodies; any other
                     // Content-Type is dropped.
-                    if (headers[value].StartsWith("multipart/signed"))
+                    if (headers[name].StartsWith("multipart/signed"))
                     {
-                        sb.AppendLine(string.Format("{0}: {1}", value, headers[value]));
+                        sb.AppendLine(string.Format("{0}: {1}", name, headers[name]));
                     }
                 }
                 else
                 {
-                    sb.AppendLine(string.Format("{0}: {1}", value, headers[value]));
+                    sb.AppendLine(string.Format("{0}: {1}", name, headers[name]));
                 }
             }
 

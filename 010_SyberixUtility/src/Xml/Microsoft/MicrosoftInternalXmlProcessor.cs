@@ -52,8 +52,6 @@ namespace Syberix.Utility.Xml.Microsoft
                 if (documentData == null)
                     throw new Exception(string.Format("There is no documentData to validate using file {0}", xsltFilepath));
 
-                string resultPath = xsltFilepath;
-
                 var document = new XmlDocument();
                 document.Load(new MemoryStream(documentData));
 
@@ -63,10 +61,10 @@ namespace Syberix.Utility.Xml.Microsoft
                     // With caching on, the shared instance from XslTransformCache is reused and
                     // Load is skipped, because GetTransform has already loaded it.
                     var transform = useCachedTransform
-                        ? XslTransformCache.Instance.GetTransform(resultPath)
+                        ? XslTransformCache.Instance.GetTransform(xsltFilepath)
                         : new XslCompiledTransform();
                     if (!useCachedTransform)
-                        transform.Load(resultPath);
+                        transform.Load(xsltFilepath);
 
                     // Make the transformation
                     transform.Transform(document, null, resultWriter);
