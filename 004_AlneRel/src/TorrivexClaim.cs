@@ -80,12 +80,12 @@ namespace AlneRel.src
         {
             // Only the debtor's name and the creditor's bank account are checked here. A failure
             // throws, and the constructor stops; the due date below is only reported.
-            if (field is DotPayer verification1 && verification1.Nafn.Replace(" ", "").Length == 0) throw new ArgumentException("The debtor is not valid!");
-            if (field is DotCreditor verification2 && verification2.BankiReikningur.Replace(" ", "").Length == 0) throw new ArgumentException("The creditor is not valid!");
-            if (field is float verification3 && verification3 <= 0) throw new ArgumentException("The claim amount is not valid!");
+            if (field is DotPayer debtor && debtor.Nafn.Replace(" ", "").Length == 0) throw new ArgumentException("The debtor is not valid!");
+            if (field is DotCreditor creditor && creditor.BankiReikningur.Replace(" ", "").Length == 0) throw new ArgumentException("The creditor is not valid!");
+            if (field is float claimAmount && claimAmount <= 0) throw new ArgumentException("The claim amount is not valid!");
             // A due date equal to or earlier than the current time is reported. The check compares
             // local time against whatever kind the caller's DateTime has.
-            if (field is DateTime verification4 && verification4 <= DateTime.Now) Console.WriteLine("The due date is not valid!");
+            if (field is DateTime dueDate && dueDate <= DateTime.Now) Console.WriteLine("The due date is not valid!");
         }
 
         /// <summary>

@@ -54,8 +54,8 @@ namespace AlneRel.src
         public void Validate(Object field)
         {
             // A non-positive amount only prints a message and is still stored.
-            if (field is float verification && verification <= 0) Console.WriteLine("The partial payment amount is not valid!");
-            if (field is DateTime verification4 && verification4 < DateTime.Now.AddYears(-5)) Console.WriteLine("The date is not valid!");
+            if (field is float partialPaymentAmount && partialPaymentAmount <= 0) Console.WriteLine("The partial payment amount is not valid!");
+            if (field is DateTime date && date < DateTime.Now.AddYears(-5)) Console.WriteLine("The date is not valid!");
         }
     }
 }
