@@ -931,13 +931,10 @@ namespace AlneRel
 
             if (input != null)
             {
-                // Rule uses the ConvertClaimStatusToString overload that takes
-                // DefaultInterestRule. It is resolved by argument type, not the ClaimStatus
-                // version.
                 returnValue = new JSONTypes.DkDefaultInterest
                 {
                     Percentage4 = input.Percentage4.ToString(),
-                    Rule = ConvertClaimStatusToString(input.Rule),
+                    Rule = ConvertDefaultInterestRuleToString(input.Rule),
                     SpecialCode = input.SpecialCode
                 };
             }
@@ -946,10 +943,9 @@ namespace AlneRel
         }
 
         /// <summary>
-        /// Overload chosen by parameter type. It maps DefaultInterestRule names, not claim
-        /// statuses. Null and unlisted values give "".
+        /// Null and unlisted values give "".
         /// </summary>
-        private static string ConvertClaimStatusToString(AlneRel.serv.torrivex.iobs.DefaultInterestRule? input)
+        private static string ConvertDefaultInterestRuleToString(AlneRel.serv.torrivex.iobs.DefaultInterestRule? input)
         {
             if (input == null)
                 return "";
