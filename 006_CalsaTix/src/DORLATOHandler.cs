@@ -34,7 +34,7 @@ namespace CalsaTix
             myBinding.MaxBufferPoolSize = 524288;
             // Set to int.MaxValue because the register file comes back as a byte array in a single
             // message, which can far exceed the default limit.
-            myBinding.MaxReceivedMessageSize = 2147483647;
+            myBinding.MaxReceivedMessageSize = int.MaxValue;
             myBinding.MessageEncoding = WSMessageEncoding.Text;
             myBinding.TextEncoding = Encoding.UTF8;
             myBinding.UseDefaultWebProxy = true;
@@ -87,12 +87,12 @@ namespace CalsaTix
         /// </summary>
         public String GetAllMessageInfo(Exception e)
         {
-            string ex = e.Message + Environment.NewLine;
+            string info = e.Message + Environment.NewLine;
             if (e.InnerException != null)
             {
-                ex += " - " + GetAllMessageInfo(e.InnerException);
+                info += " - " + GetAllMessageInfo(e.InnerException);
             }
-            return ex;
+            return info;
         }
         /// <summary>
         /// Service errors never leave this method. Whether the call worked is reported through
