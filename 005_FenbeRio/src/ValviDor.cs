@@ -22,8 +22,7 @@ namespace FenbeRio
         {
             // A new service object is built for every call, so no connection or credential state
             // carries over between calls from the COM side.
-            StadgreidslaService handler = new StadgreidslaService();
-            Nidurstada = handler.NaIForsendurTimabils(address, username, password, inntak);
+            Nidurstada = new StadgreidslaService().NaIForsendurTimabils(address, username, password, inntak);
         }
 
         /// <summary>
@@ -35,8 +34,7 @@ namespace FenbeRio
                 [MarshalAs(UnmanagedType.BStr)] string username, 
                 [MarshalAs(UnmanagedType.BStr)] string password)
         {
-            StadgreidslaService handler = new StadgreidslaService();
-            Output = handler.NaITimabilOgForsendur(address, username, password);
+            Output = new StadgreidslaService().NaITimabilOgForsendur(address, username, password);
         }
 
         /// <summary>
@@ -49,8 +47,7 @@ namespace FenbeRio
                 [MarshalAs(UnmanagedType.BStr)] string password,
                 [MarshalAs(UnmanagedType.Interface)] FenbeRio.WrapperTypes.IStadgreidsla stadgreidsla)
         {
-            StadgreidslaService handler = new StadgreidslaService();
-            Nidurstada = handler.SendaSkilagrein(address, username, password, stadgreidsla);
+            Nidurstada = new StadgreidslaService().SendaSkilagrein(address, username, password, stadgreidsla);
         }
 
         /// <summary>
@@ -63,8 +60,7 @@ namespace FenbeRio
                 [MarshalAs(UnmanagedType.BStr)] string password,
                 [MarshalAs(UnmanagedType.Interface)] FenbeRio.WrapperTypes.IStadgreidsla stadgreidsla)
         {
-            StadgreidslaService handler = new StadgreidslaService();
-            Nidurstada = handler.VilluprofaSkilagrein(address, username, password, stadgreidsla);
+            Nidurstada = new StadgreidslaService().VilluprofaSkilagrein(address, username, password, stadgreidsla);
         }
     }
 
