@@ -595,7 +595,7 @@ namespace Syberix.Composer.Ubl2
 			// typed element.
 			if (_copyIndicatorSet)
 			{
-				((CopyIndicatorType)innerObject.CopyIndicator).MixedValue = (bool)_copyIndicator;
+				((CopyIndicatorType)innerObject.CopyIndicator).MixedValue = _copyIndicator;
 			}
 			if (_uuidSet)
 			{
@@ -795,7 +795,7 @@ namespace Syberix.Composer.Ubl2
 			}
 			if (_copyIndicatorSet)
 			{
-				theCopy.CopyIndicator = (bool)_copyIndicator;
+				theCopy.CopyIndicator = _copyIndicator;
 			}
 			if (_uuidSet)
 			{

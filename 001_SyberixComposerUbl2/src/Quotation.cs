@@ -1622,7 +1622,7 @@ namespace Syberix.Composer.Ubl2
                 {
                     string docAsXml = (string)doc;
                     System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(UblInt.Quotation));
-                    System.IO.TextReader reader = new System.IO.StringReader((string)docAsXml);
+                    System.IO.TextReader reader = new System.IO.StringReader(docAsXml);
                     UblInt.Quotation ublInstance = (UblInt.Quotation)ser.Deserialize(reader);
                     // Deserialization has finished before SetOuterClass runs. Malformed XML throws
                     // from Deserialize and leaves this object unchanged.

@@ -1283,7 +1283,7 @@ namespace Syberix.Composer.Ubl2
             }
             if (_adValoremIndicatorSet)
             {
-                clonedObject.AdValoremIndicator = (bool)_adValoremIndicator;
+                clonedObject.AdValoremIndicator = _adValoremIndicator;
             }
             if (_declaredCarriageValueAmountSet)
             {

@@ -2191,7 +2191,7 @@ namespace Syberix.Composer.Ubl21
             // This format string is outside the UBL 2.1 schema. Clone carries it across even
             // though the schema conversion methods in this file do not.
             if (this._lineCountNumericFormatSet)      // Not defined in UBL 2.1, but needed to maintain exact value
-                cln.LineCountNumericFormat = (string)this._lineCountNumericFormat;
+                cln.LineCountNumericFormat = this._lineCountNumericFormat;
             foreach (Period validityPeriod in this._validityPeriodList)
             {
                 cln._validityPeriodList.Add((IPeriod)validityPeriod.Clone());

@@ -314,56 +314,55 @@ namespace Syberix.Composer.Ubl2.Components
         }
 
         /// <summary>
-        /// Strings are immutable, so sharing the same instances is enough for a deep copy; the
-        /// casts change nothing.
+        /// Strings are immutable, so sharing the same instances is enough for a deep copy.
         /// </summary>
         internal Syberix.Composer.Ubl2.Components.LineStatusCode Clone()
         {
             Syberix.Composer.Ubl2.Components.LineStatusCode myClone = new LineStatusCode();
-            myClone.Value = (string)_mixedValue;
+            myClone.Value = _mixedValue;
             if (_listIDSet)
             {
-                myClone.ListID = (string)_listID;
+                myClone.ListID = _listID;
             }
 
             if (_listAgencyIDSet)
             {
-                myClone.ListAgencyID = (string)_listAgencyID;
+                myClone.ListAgencyID = _listAgencyID;
             }
 
             if (_listAgencyNameSet)
             {
-                myClone.ListAgencyName = (string)_listAgencyName;
+                myClone.ListAgencyName = _listAgencyName;
             }
 
             if (_listNameSet)
             {
-                myClone.ListName = (string)_listName;
+                myClone.ListName = _listName;
             }
 
             if (_listVersionIDSet)
             {
-                myClone.ListVersionID = (string)_listVersionID;
+                myClone.ListVersionID = _listVersionID;
             }
 
             if (_nameSet)
             {
-                myClone.Name = (string)_name;
+                myClone.Name = _name;
             }
 
             if (_languageIDSet)
             {
-                myClone.LanguageID = (string)_languageID;
+                myClone.LanguageID = _languageID;
             }
 
             if (_listURISet)
             {
-                myClone.ListURI = (string)_listURI;
+                myClone.ListURI = _listURI;
             }
 
             if (_listSchemeURISet)
             {
-                myClone.ListSchemeURI = (string)_listSchemeURI;
+                myClone.ListSchemeURI = _listSchemeURI;
             }
             return myClone;
         }

@@ -1925,94 +1925,94 @@ namespace Syberix.Composer.Ubl21.Components
             if (_grossWeightMeasureSet)
             {
                 // Decimal is a value type, so plain assignment copies it.
-                clonedObject.GrossWeightMeasure = (decimal)_grossWeightMeasure;
+                clonedObject.GrossWeightMeasure = _grossWeightMeasure;
             }
 
             if (_grossWeightMeasureUnitCodeSet)
             {
                 // Strings are immutable, so sharing the reference is enough, and a null value is
                 // copied as null with the flag set.
-                clonedObject.GrossWeightMeasureUnitCode = (string)_grossWeightMeasureUnitCode;
+                clonedObject.GrossWeightMeasureUnitCode = _grossWeightMeasureUnitCode;
             }
 
             if (_grossWeightMeasureUnitCodeListVersionIDSet)
             {
-                clonedObject.GrossWeightMeasureUnitCodeListVersionID = (string)_grossWeightMeasureUnitCodeListVersionID;
+                clonedObject.GrossWeightMeasureUnitCodeListVersionID = _grossWeightMeasureUnitCodeListVersionID;
             }
 
             if (_netWeightMeasureSet)
             {
-                clonedObject.NetWeightMeasure = (decimal)_netWeightMeasure;
+                clonedObject.NetWeightMeasure = _netWeightMeasure;
             }
 
             if (_netWeightMeasureUnitCodeSet)
             {
-                clonedObject.NetWeightMeasureUnitCode = (string)_netWeightMeasureUnitCode;
+                clonedObject.NetWeightMeasureUnitCode = _netWeightMeasureUnitCode;
             }
 
             if (_netWeightMeasureUnitCodeListVersionIDSet)
             {
-                clonedObject.NetWeightMeasureUnitCodeListVersionID = (string)_netWeightMeasureUnitCodeListVersionID;
+                clonedObject.NetWeightMeasureUnitCodeListVersionID = _netWeightMeasureUnitCodeListVersionID;
             }
 
             if (_netNetWeightMeasureSet)
             {
-                clonedObject.NetNetWeightMeasure = (decimal)_netNetWeightMeasure;
+                clonedObject.NetNetWeightMeasure = _netNetWeightMeasure;
             }
 
             if (_netNetWeightMeasureUnitCodeSet)
             {
-                clonedObject.NetNetWeightMeasureUnitCode = (string)_netNetWeightMeasureUnitCode;
+                clonedObject.NetNetWeightMeasureUnitCode = _netNetWeightMeasureUnitCode;
             }
 
             if (_netNetWeightMeasureUnitCodeListVersionIDSet)
             {
-                clonedObject.NetNetWeightMeasureUnitCodeListVersionID = (string)_netNetWeightMeasureUnitCodeListVersionID;
+                clonedObject.NetNetWeightMeasureUnitCodeListVersionID = _netNetWeightMeasureUnitCodeListVersionID;
             }
 
             if (_chargeableWeightMeasureSet)
             {
-                clonedObject.ChargeableWeightMeasure = (decimal)_chargeableWeightMeasure;
+                clonedObject.ChargeableWeightMeasure = _chargeableWeightMeasure;
             }
 
             if (_chargeableWeightMeasureUnitCodeSet)
             {
-                clonedObject.ChargeableWeightMeasureUnitCode = (string)_chargeableWeightMeasureUnitCode;
+                clonedObject.ChargeableWeightMeasureUnitCode = _chargeableWeightMeasureUnitCode;
             }
 
             if (_chargeableWeightMeasureUnitCodeListVersionIDSet)
             {
-                clonedObject.ChargeableWeightMeasureUnitCodeListVersionID = (string)_chargeableWeightMeasureUnitCodeListVersionID;
+                clonedObject.ChargeableWeightMeasureUnitCodeListVersionID = _chargeableWeightMeasureUnitCodeListVersionID;
             }
 
             if (_grossVolumeMeasureSet)
             {
-                clonedObject.GrossVolumeMeasure = (decimal)_grossVolumeMeasure;
+                clonedObject.GrossVolumeMeasure = _grossVolumeMeasure;
             }
 
             if (_grossVolumeMeasureUnitCodeSet)
             {
-                clonedObject.GrossVolumeMeasureUnitCode = (string)_grossVolumeMeasureUnitCode;
+                clonedObject.GrossVolumeMeasureUnitCode = _grossVolumeMeasureUnitCode;
             }
 
             if (_grossVolumeMeasureUnitCodeListVersionIDSet)
             {
-                clonedObject.GrossVolumeMeasureUnitCodeListVersionID = (string)_grossVolumeMeasureUnitCodeListVersionID;
+                clonedObject.GrossVolumeMeasureUnitCodeListVersionID = _grossVolumeMeasureUnitCodeListVersionID;
             }
 
             if (_netVolumeMeasureSet)
             {
-                clonedObject.NetVolumeMeasure = (decimal)_netVolumeMeasure;
+                clonedObject.NetVolumeMeasure = _netVolumeMeasure;
             }
 
             if (_netVolumeMeasureUnitCodeSet)
             {
-                clonedObject.NetVolumeMeasureUnitCode = (string)_netVolumeMeasureUnitCode;
+                clonedObject.NetVolumeMeasureUnitCode = _netVolumeMeasureUnitCode;
             }
 
             if (_netVolumeMeasureUnitCodeListVersionIDSet)
             {
-                clonedObject.NetVolumeMeasureUnitCodeListVersionID = (string)_netVolumeMeasureUnitCodeListVersionID;
+                clonedObject.NetVolumeMeasureUnitCodeListVersionID = _netVolumeMeasureUnitCodeListVersionID;
             }
             if (_quantitySet)
             {

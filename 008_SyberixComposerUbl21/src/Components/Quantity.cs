@@ -48,7 +48,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                _mixedValue = (decimal) value;
+                _mixedValue = value;
             }
         }
 
@@ -60,7 +60,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                _unitCode = (string) value;
+                _unitCode = value;
                 _unitCodeSet = true;
             }
         }
@@ -85,7 +85,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                _unitCodeListID = (string) value;
+                _unitCodeListID = value;
                 _unitCodeListIDSet = true;
             }
         }
@@ -106,7 +106,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                _unitCodeListAgencyID = (string) value;
+                _unitCodeListAgencyID = value;
                 _unitCodeListAgencyIDSet = true;
             }
         }
@@ -127,7 +127,7 @@ namespace Syberix.Composer.Ubl21.Components
             }
             set
             {
-                _unitCodeListAgencyName = (string) value;
+                _unitCodeListAgencyName = value;
                 _unitCodeListAgencyNameSet = true;
             }
         }
@@ -148,22 +148,22 @@ namespace Syberix.Composer.Ubl21.Components
         internal void SetInnerClass(QuantityType innerObject)
         {
             // The value is copied unconditionally, so an untouched Quantity writes zero.
-            innerObject.MixedValue = (decimal) Value;
+            innerObject.MixedValue = Value;
             if (_unitCodeSet)
             {
-                innerObject.unitCode = (string) _unitCode;
+                innerObject.unitCode = _unitCode;
             }
             if (_unitCodeListIDSet)
             {
-                innerObject.unitCodeListID = (string) _unitCodeListID;
+                innerObject.unitCodeListID = _unitCodeListID;
             }
             if (_unitCodeListAgencyIDSet)
             {
-                innerObject.unitCodeListAgencyID = (string) _unitCodeListAgencyID;
+                innerObject.unitCodeListAgencyID = _unitCodeListAgencyID;
             }
             if (_unitCodeListAgencyNameSet)
             {
-                innerObject.unitCodeListAgencyName = (string) _unitCodeListAgencyName;
+                innerObject.unitCodeListAgencyName = _unitCodeListAgencyName;
             }
         }
 
@@ -175,22 +175,22 @@ namespace Syberix.Composer.Ubl21.Components
         internal Quantity SetOuterClass(QuantityType innerObject)
         {
             Quantity tempObject = new Quantity();
-            tempObject.Value = (decimal) innerObject.__MixedValue;
+            tempObject.Value = innerObject.__MixedValue;
             if (innerObject.__unitCode != null)
             {
-                tempObject.UnitCode = (string) innerObject.unitCode;
+                tempObject.UnitCode = innerObject.unitCode;
             }
             if (innerObject.__unitCodeListID != null)
             {
-                tempObject.UnitCodeListID = (string) innerObject.unitCodeListID;
+                tempObject.UnitCodeListID = innerObject.unitCodeListID;
             }
             if (innerObject.__unitCodeListAgencyID != null)
             {
-                tempObject.UnitCodeListAgencyID = (string) innerObject.unitCodeListAgencyID;
+                tempObject.UnitCodeListAgencyID = innerObject.unitCodeListAgencyID;
             }
             if (innerObject.__unitCodeListAgencyName != null)
             {
-                tempObject.UnitCodeListAgencyName = (string) innerObject.unitCodeListAgencyName;
+                tempObject.UnitCodeListAgencyName = innerObject.unitCodeListAgencyName;
             }
             return tempObject;
         }
@@ -206,19 +206,19 @@ namespace Syberix.Composer.Ubl21.Components
             returnCopyObject._mixedValue = _mixedValue;
             if (_unitCodeSet)
             {
-                returnCopyObject.UnitCode = (string) _unitCode;
+                returnCopyObject.UnitCode = _unitCode;
             }
             if (_unitCodeListIDSet)
             {
-                returnCopyObject.UnitCodeListID = (string) _unitCodeListID;
+                returnCopyObject.UnitCodeListID = _unitCodeListID;
             }
             if (_unitCodeListAgencyIDSet)
             {
-                returnCopyObject.UnitCodeListAgencyID = (string) _unitCodeListAgencyID;
+                returnCopyObject.UnitCodeListAgencyID = _unitCodeListAgencyID;
             }
             if (_unitCodeListAgencyNameSet)
             {
-                returnCopyObject.UnitCodeListAgencyName = (string) _unitCodeListAgencyName;
+                returnCopyObject.UnitCodeListAgencyName = _unitCodeListAgencyName;
             }
             return (returnCopyObject);
         }
