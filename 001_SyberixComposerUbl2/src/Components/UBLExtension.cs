@@ -389,8 +389,7 @@ namespace Syberix.Composer.Ubl2.Components
             {
                 if (content is string)
                 {
-                    string TempConvert = (string)content;
-                    _extensionContent = TempConvert;
+                    _extensionContent = (string)content;
                 }
                 else
                 {
