@@ -17,7 +17,7 @@ using Syberix.Composer.Ubl21.Interfaces;
 using Syberix.Composer.Shared;
 using Syberix.Ubl21.Helper;
 using LogicNP.CryptoLicensing;
-using DebitNote1 = Syberix.Ubl21.DebitNote;
+using UblDebitNote = Syberix.Ubl21.DebitNote;
 using Cac = Syberix.Ubl21.Common.AggregateComponents;
 using BillingReference = Syberix.Composer.Ubl21.Components.BillingReference;
 using Signature = Syberix.Composer.Ubl21.Components.Signature;
@@ -1541,7 +1541,7 @@ namespace Syberix.Composer.Ubl21
     #endregion
 
     /// <ShouldCrossReference>true</ShouldCrossReference>
-    internal void SetInnerClass(DebitNote1.DebitNote innerObject)
+    internal void SetInnerClass(UblDebitNote.DebitNote innerObject)
     {
       
       // Copies this wrapper into the serializable object. Single elements are written only when
@@ -1790,7 +1790,7 @@ namespace Syberix.Composer.Ubl21
     }
 
     /// <ShouldCrossReference>true</ShouldCrossReference>
-    internal void SetOuterClass(DebitNote1.DebitNote innerObject)
+    internal void SetOuterClass(UblDebitNote.DebitNote innerObject)
     {
       
       // Reverses SetInnerClass. Each property getter used here creates a default object and sets
@@ -2207,12 +2207,12 @@ namespace Syberix.Composer.Ubl21
       // A fresh inner object is built on every call, so the output always reflects the current
       // state of this wrapper. MakeSchemaCompliant runs after SetInnerClass because it works on
       // the filled object.
-      DebitNote1.DebitNote innerDocument = new DebitNote1.DebitNote();
+      UblDebitNote.DebitNote innerDocument = new UblDebitNote.DebitNote();
       SetInnerClass(innerDocument);
       innerDocument.MakeSchemaCompliant(); // Quick and dirty
 
 
-      XmlSerializer serializer = new XmlSerializer(typeof(DebitNote1.DebitNote));
+      XmlSerializer serializer = new XmlSerializer(typeof(UblDebitNote.DebitNote));
 
       // Write to string
       StringBuilder sb = new StringBuilder();
@@ -2244,12 +2244,12 @@ namespace Syberix.Composer.Ubl21
     [return: MarshalAs(UnmanagedType.IUnknown)]
     public Object GetDocumentAsBinary()
     {
-      DebitNote1.DebitNote innerDocument = new DebitNote1.DebitNote();
+      UblDebitNote.DebitNote innerDocument = new UblDebitNote.DebitNote();
       SetInnerClass(innerDocument);
       innerDocument.MakeSchemaCompliant(); // Quick and dirty
 
 
-      XmlSerializer serializer = new XmlSerializer(typeof(DebitNote1.DebitNote));
+      XmlSerializer serializer = new XmlSerializer(typeof(UblDebitNote.DebitNote));
 
       var settings = new XmlWriterSettings();
       settings.Indent = true;
@@ -2286,9 +2286,9 @@ namespace Syberix.Composer.Ubl21
       String txt = doc as String;
       if (txt != null)
       {
-        XmlSerializer serializer = new XmlSerializer(typeof(DebitNote1.DebitNote));
+        XmlSerializer serializer = new XmlSerializer(typeof(UblDebitNote.DebitNote));
         StringReader tr = new StringReader(txt);
-        DebitNote1.DebitNote innerObject = (DebitNote1.DebitNote)serializer.Deserialize(tr);
+        UblDebitNote.DebitNote innerObject = (UblDebitNote.DebitNote)serializer.Deserialize(tr);
 
         SetOuterClass(innerObject);
 
@@ -2299,12 +2299,12 @@ namespace Syberix.Composer.Ubl21
         Byte[] txtBinary = doc as Byte[];
         if (txtBinary != null)
         {
-          XmlSerializer serializer = new XmlSerializer(typeof(DebitNote1.DebitNote));
+          XmlSerializer serializer = new XmlSerializer(typeof(UblDebitNote.DebitNote));
 
           MemoryStream ms = new MemoryStream(txtBinary);
 
-          DebitNote1.DebitNote innerObject =
-            (DebitNote1.DebitNote)serializer.Deserialize(ms);
+          UblDebitNote.DebitNote innerObject =
+            (UblDebitNote.DebitNote)serializer.Deserialize(ms);
 
           SetOuterClass(innerObject);
 
@@ -2317,7 +2317,7 @@ namespace Syberix.Composer.Ubl21
 
     public void Write(String fileName)
     {
-      DebitNote1.DebitNote innerDocument = new DebitNote1.DebitNote();
+      UblDebitNote.DebitNote innerDocument = new UblDebitNote.DebitNote();
       SetInnerClass(innerDocument);
       innerDocument.MakeSchemaCompliant(); // Quick and dirty
 
@@ -2334,7 +2334,7 @@ namespace Syberix.Composer.Ubl21
           _styleSheetReference + "'");
 
       // Namespace prefixes come from UblUtils, as they do for the text and binary output.
-      XmlSerializer serializer = new XmlSerializer(typeof(DebitNote1.DebitNote));
+      XmlSerializer serializer = new XmlSerializer(typeof(UblDebitNote.DebitNote));
       serializer.Serialize(w, innerDocument, UblUtils.GetDocumentNamespaces());
       w.Close();
     }
@@ -2346,10 +2346,10 @@ namespace Syberix.Composer.Ubl21
     /// </summary>
     public void Read(String fileName)
     {
-      XmlSerializer serializer = new XmlSerializer(typeof(DebitNote1.DebitNote));
+      XmlSerializer serializer = new XmlSerializer(typeof(UblDebitNote.DebitNote));
       using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
       {
-        DebitNote1.DebitNote innerObject = (DebitNote1.DebitNote)serializer.Deserialize(reader);
+        UblDebitNote.DebitNote innerObject = (UblDebitNote.DebitNote)serializer.Deserialize(reader);
 
         SetOuterClass(innerObject);
 

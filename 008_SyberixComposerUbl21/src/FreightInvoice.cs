@@ -18,7 +18,7 @@ using Common_CommonBasicComponents = Syberix.Ubl21.Common.BasicComponents;
 
 using Components_Interfaces = Syberix.Composer.Ubl21.Interfaces;
 using Components_Components = Syberix.Composer.Ubl21.Components;
-using Ubl21_Invoice = Syberix.Ubl21.FreightInvoice;
+using Ubl21_FreightInvoice = Syberix.Ubl21.FreightInvoice;
 using UblTypes = Syberix.Ubl21.Types;
 using Unqualified_Data = Syberix.Ubl21.Types.UnqualifiedData;
 using Core_CoreComponentTypes = Syberix.Ubl21.Types.CoreComponents;
@@ -1746,7 +1746,7 @@ namespace Syberix.Composer.Ubl21
         /// true; every collection on the target is cleared first and then rebuilt in list order.
         /// The concrete casts require that every stored component is one of this library's classes.
         /// </summary>
-        internal void SetInnerClass(Ubl21_Invoice.FreightInvoice innerObject)
+        internal void SetInnerClass(Ubl21_FreightInvoice.FreightInvoice innerObject)
         {
             if (_uBLExtensionsSet)
             {
@@ -2018,7 +2018,7 @@ namespace Syberix.Composer.Ubl21
         /// members. Each present scalar goes through the getter, which creates a default and marks
         /// it set, and is then replaced by the result of SetOuterClass.
         /// </summary>
-        internal void SetOuterClass(Ubl21_Invoice.FreightInvoice innerObject)
+        internal void SetOuterClass(Ubl21_FreightInvoice.FreightInvoice innerObject)
         {
             // Scalars missing from the input are left untouched, so values from before a second
             // Read or SetDocument stay in place.
@@ -2554,7 +2554,7 @@ namespace Syberix.Composer.Ubl21
         [return: MarshalAs(UnmanagedType.IUnknown)]
         public object GetDocumentAsText()
         {
-            Ubl21_Invoice.FreightInvoice innerObject = new Ubl21_Invoice.FreightInvoice();
+            Ubl21_FreightInvoice.FreightInvoice innerObject = new Ubl21_FreightInvoice.FreightInvoice();
             // A new schema object is filled on every call, so repeated calls do not share state
             // and do not change this object.
             SetInnerClass(innerObject);
@@ -2564,7 +2564,7 @@ namespace Syberix.Composer.Ubl21
             innerObject.MakeSchemaCompliant();
 
             XmlSerializer xs
-                    = new XmlSerializer(typeof(Ubl21_Invoice.FreightInvoice));
+                    = new XmlSerializer(typeof(Ubl21_FreightInvoice.FreightInvoice));
 
             StringBuilder sb = new StringBuilder();
             StringWriter sw = new StringWriter(sb);
@@ -2607,13 +2607,13 @@ namespace Syberix.Composer.Ubl21
         [return: MarshalAs(UnmanagedType.IUnknown)]
         public object GetDocumentAsBinary()
         {
-            Ubl21_Invoice.FreightInvoice innerObject = new Ubl21_Invoice.FreightInvoice();
+            Ubl21_FreightInvoice.FreightInvoice innerObject = new Ubl21_FreightInvoice.FreightInvoice();
             SetInnerClass(innerObject);
 
             innerObject.MakeSchemaCompliant();
 
             XmlSerializer xs
-                    = new XmlSerializer(typeof(Ubl21_Invoice.FreightInvoice));
+                    = new XmlSerializer(typeof(Ubl21_FreightInvoice.FreightInvoice));
 
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
@@ -2653,10 +2653,10 @@ namespace Syberix.Composer.Ubl21
             if (tmpStr != null)
             {
                 XmlSerializer xs
-                    = new XmlSerializer(typeof(Ubl21_Invoice.FreightInvoice));
+                    = new XmlSerializer(typeof(Ubl21_FreightInvoice.FreightInvoice));
                 StringReader sr = new StringReader(tmpStr);
-                Ubl21_Invoice.FreightInvoice newObj
-                    = (Ubl21_Invoice.FreightInvoice)xs.Deserialize(sr);
+                Ubl21_FreightInvoice.FreightInvoice newObj
+                    = (Ubl21_FreightInvoice.FreightInvoice)xs.Deserialize(sr);
                 // SetOuterClass merges into the current state; see the note on collections there.
                 SetOuterClass(newObj);
                 sr.Close();
@@ -2667,12 +2667,12 @@ namespace Syberix.Composer.Ubl21
                 if (tmpByteArr != null)
                 {
                     XmlSerializer xs
-                        = new XmlSerializer(typeof(Ubl21_Invoice.FreightInvoice));
+                        = new XmlSerializer(typeof(Ubl21_FreightInvoice.FreightInvoice));
                     // With a byte array the XML reader detects the encoding from the BOM or the
                     // declaration. With a string the content is already decoded.
                     MemoryStream ms = new MemoryStream(tmpByteArr);
-                    Ubl21_Invoice.FreightInvoice newObj
-                        = (Ubl21_Invoice.FreightInvoice)xs.Deserialize(ms);
+                    Ubl21_FreightInvoice.FreightInvoice newObj
+                        = (Ubl21_FreightInvoice.FreightInvoice)xs.Deserialize(ms);
                     SetOuterClass(newObj);
                     ms.Close();
                 }
@@ -2692,7 +2692,7 @@ namespace Syberix.Composer.Ubl21
         /// </summary>
         public void Write(string fileName)
         {
-            Ubl21_Invoice.FreightInvoice innerObject = new Ubl21_Invoice.FreightInvoice();
+            Ubl21_FreightInvoice.FreightInvoice innerObject = new Ubl21_FreightInvoice.FreightInvoice();
             SetInnerClass(innerObject);
 
             innerObject.MakeSchemaCompliant();
@@ -2712,7 +2712,7 @@ namespace Syberix.Composer.Ubl21
                 wr.WriteProcessingInstruction("xml-stylesheet", "type='text/xsl' href='" + _styleSheetReference + "'");
             }
 
-            XmlSerializer xs = new XmlSerializer(typeof(Ubl21_Invoice.FreightInvoice));
+            XmlSerializer xs = new XmlSerializer(typeof(Ubl21_FreightInvoice.FreightInvoice));
             xs.Serialize(wr, innerObject, UblUtils.GetDocumentNamespaces());
             // Closing the writer flushes it and releases the file. An exception in Serialize skips
             // this line.
@@ -2729,10 +2729,10 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             XmlSerializer xs
-                = new XmlSerializer(typeof(Ubl21_Invoice.FreightInvoice));
+                = new XmlSerializer(typeof(Ubl21_FreightInvoice.FreightInvoice));
             using (TextReader tr = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
-                Ubl21_Invoice.FreightInvoice newObj = (Ubl21_Invoice.FreightInvoice)xs.Deserialize(tr);
+                Ubl21_FreightInvoice.FreightInvoice newObj = (Ubl21_FreightInvoice.FreightInvoice)xs.Deserialize(tr);
                 SetOuterClass(newObj);
                 tr.Close();
             }

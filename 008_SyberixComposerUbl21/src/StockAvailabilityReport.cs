@@ -8,7 +8,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using Syberix.Composer.Ubl21.Components;
 using Syberix.Composer.Ubl21.Interfaces;
-using SyberixUbl21 = Syberix.Ubl21.StockAvailabilityReport.StockAvailabilityReport;
+using InnerStockAvailabilityReport = Syberix.Ubl21.StockAvailabilityReport.StockAvailabilityReport;
 using UBLTypes = Syberix.Ubl21.Types;
 using UBLCommon = Syberix.Ubl21.Common;
 using Syberix.Ubl21.Helper;
@@ -640,7 +640,7 @@ namespace Syberix.Composer.Ubl21
         /// Copies the flagged values into a freshly built schema object. Unflagged values leave the
         /// schema object's own defaults untouched.
         /// </summary>
-        internal void SetInnerClass(SyberixUbl21 innerObject)
+        internal void SetInnerClass(InnerStockAvailabilityReport innerObject)
         {
             if (_uBLExtensionsSet) ((UBLExtensions)_uBLExtensions).SetInnerClass(innerObject.UBLExtensions);
 
@@ -714,7 +714,7 @@ namespace Syberix.Composer.Ubl21
         /// is non-null backing fields, are assigned. Each component getter first creates a default
         /// instance, which then loads the parsed data and is assigned back so its flag is set.
         /// </summary>
-        internal void SetOuterClass(SyberixUbl21 innerObject)
+        internal void SetOuterClass(InnerStockAvailabilityReport innerObject)
         {
             if (innerObject.__UBLExtensions != null) UBLExtensions = ((UBLExtensions)UBLExtensions).SetOuterClass(innerObject.__UBLExtensions);
 
@@ -845,11 +845,11 @@ namespace Syberix.Composer.Ubl21
         [return: MarshalAs(UnmanagedType.IUnknown)]
         public object GetDocumentAsText()
         {
-            SyberixUbl21 document = new SyberixUbl21();
+            InnerStockAvailabilityReport document = new InnerStockAvailabilityReport();
             SetInnerClass(document);
             document.MakeSchemaCompliant();
             XmlSerializer serializer =
-                new XmlSerializer(typeof (SyberixUbl21));
+                new XmlSerializer(typeof (InnerStockAvailabilityReport));
 
             StringBuilder strBuilder = new StringBuilder();
             StringWriter sWriter = new StringWriter(strBuilder);
@@ -877,11 +877,11 @@ namespace Syberix.Composer.Ubl21
         {
             // Same pipeline as GetDocumentAsText, but it writes to memory so the chosen encoding
             // governs the bytes returned.
-            SyberixUbl21 document = new SyberixUbl21();
+            InnerStockAvailabilityReport document = new InnerStockAvailabilityReport();
             SetInnerClass(document);
             document.MakeSchemaCompliant();
             XmlSerializer serializer =
-                new XmlSerializer(typeof (SyberixUbl21));
+                new XmlSerializer(typeof (InnerStockAvailabilityReport));
             XmlWriterSettings settings = new XmlWriterSettings { Indent = true };
             if (!string.IsNullOrEmpty(_outputEncoding))
             {
@@ -908,22 +908,22 @@ namespace Syberix.Composer.Ubl21
             if (doc is string)
             {
                 XmlSerializer serializer =
-                     new XmlSerializer(typeof(SyberixUbl21));
+                     new XmlSerializer(typeof(InnerStockAvailabilityReport));
                 StringReader stringReader = new StringReader(ssrDocString);
-                SyberixUbl21 document = (SyberixUbl21)serializer.Deserialize(stringReader);
+                InnerStockAvailabilityReport document = (InnerStockAvailabilityReport)serializer.Deserialize(stringReader);
                 SetOuterClass(document);
                 stringReader.Close();
             }
             else if (doc is byte[])
             {
                 XmlSerializer serializer =
-                    new XmlSerializer(typeof(SyberixUbl21));
+                    new XmlSerializer(typeof(InnerStockAvailabilityReport));
                 byte[] ssrDocData = doc as byte[];
                 // The serializer reads the byte array as a stream, so encoding detection comes
                 // from the bytes and their declaration rather than from the output encoding
                 // setting.
                 MemoryStream mem = new MemoryStream(ssrDocData);
-                SyberixUbl21 document = (SyberixUbl21)serializer.Deserialize(mem);
+                InnerStockAvailabilityReport document = (InnerStockAvailabilityReport)serializer.Deserialize(mem);
                 SetOuterClass(document);
                 mem.Close();
             }
@@ -939,7 +939,7 @@ namespace Syberix.Composer.Ubl21
         /// </summary>
         public void Write(string fileName)
         {
-            SyberixUbl21 document = new SyberixUbl21();
+            InnerStockAvailabilityReport document = new InnerStockAvailabilityReport();
             SetInnerClass(document);
             document.MakeSchemaCompliant();
             
@@ -953,7 +953,7 @@ namespace Syberix.Composer.Ubl21
                 writer.WriteProcessingInstruction("xml-stylesheet", "type='text/xsl' href='" + _styleSheetReference + "'");
 
             XmlSerializer serializer =
-                new XmlSerializer(typeof (SyberixUbl21));
+                new XmlSerializer(typeof (InnerStockAvailabilityReport));
             serializer.Serialize(writer, document, UblUtils.GetDocumentNamespaces());
             writer.Close();
         }
@@ -965,12 +965,12 @@ namespace Syberix.Composer.Ubl21
         public void Read(string fileName)
         {
             XmlSerializer serializer =
-                new XmlSerializer(typeof(SyberixUbl21));
+                new XmlSerializer(typeof(InnerStockAvailabilityReport));
 
             using (TextReader reader = Syberix.Utility.IO.XmlFile.OpenText(fileName))
             {
-                SyberixUbl21 document = 
-                    (SyberixUbl21)serializer.Deserialize(reader);
+                InnerStockAvailabilityReport document = 
+                    (InnerStockAvailabilityReport)serializer.Deserialize(reader);
                 SetOuterClass(document);
                 reader.Close();
             }

@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Un0 = Syberix.Ubl2.Types.QualifiedData;
-using Un1 = Syberix.Ubl2.Types.UnqualifiedData;
+using QualifiedData = Syberix.Ubl2.Types.QualifiedData;
+using UnqualifiedData = Syberix.Ubl2.Types.UnqualifiedData;
 using Syberix.Composer.Ubl2.Interfaces;
 
 namespace Syberix.Composer.Ubl2.Components
@@ -616,46 +616,46 @@ namespace Syberix.Composer.Ubl2.Components
 		///             
 		/// </summary>
 		/// 
-		internal void SetInnerClass(Un0.PackagingTypeCodeType innerObject)
+		internal void SetInnerClass(QualifiedData.PackagingTypeCodeType innerObject)
 		{
-			((Un1.CodeType)innerObject).MixedValue = Value;
+			((UnqualifiedData.CodeType)innerObject).MixedValue = Value;
 			// Each qualifier is written only when its flag is on; unset ones keep whatever the
 			// target already holds.
 			if(_listIDSet)
 			{
-				((Un1.CodeType)innerObject).listID = _listID;
+				((UnqualifiedData.CodeType)innerObject).listID = _listID;
 			}
 			if(_listAgencyIDSet)
 			{
-				((Un1.CodeType)innerObject).listAgencyID = _listAgencyID;
+				((UnqualifiedData.CodeType)innerObject).listAgencyID = _listAgencyID;
 			}
 			if(_listAgencyNameSet)
 			{
-				((Un1.CodeType)innerObject).listAgencyName = _listAgencyName;
+				((UnqualifiedData.CodeType)innerObject).listAgencyName = _listAgencyName;
 			}
 			if(_listNameSet)
 			{
-				((Un1.CodeType)innerObject).listName = _listName;
+				((UnqualifiedData.CodeType)innerObject).listName = _listName;
 			}
 			if(_listVersionIDSet)
 			{
-				((Un1.CodeType)innerObject).listVersionID = _listVersionID;
+				((UnqualifiedData.CodeType)innerObject).listVersionID = _listVersionID;
 			}
 			if(_nameSet)
 			{
-				((Un1.CodeType)innerObject).name = _name;
+				((UnqualifiedData.CodeType)innerObject).name = _name;
 			}
 			if(_languageIDSet)
 			{
-				((Un1.CodeType)innerObject).languageID = _languageID;
+				((UnqualifiedData.CodeType)innerObject).languageID = _languageID;
 			}
 			if(_listURISet)
 			{
-				((Un1.CodeType)innerObject).listURI = _listURI;
+				((UnqualifiedData.CodeType)innerObject).listURI = _listURI;
 			}
 			if(_listSchemeURISet)
 			{
-				((Un1.CodeType)innerObject).listSchemeURI = _listSchemeURI;
+				((UnqualifiedData.CodeType)innerObject).listSchemeURI = _listSchemeURI;
 			}
 		}
 
@@ -665,54 +665,54 @@ namespace Syberix.Composer.Ubl2.Components
 		///             
 		/// </summary>
 		/// 
-		internal PackagingTypeCode SetOuterClass(Un0.PackagingTypeCodeType innerObject)
+		internal PackagingTypeCode SetOuterClass(QualifiedData.PackagingTypeCodeType innerObject)
 		{
 			// Builds a new instance and leaves this one untouched.
 			PackagingTypeCode outerObject = new PackagingTypeCode();
 			// The raw double underscore members are tested to tell a missing value or attribute
 			// from a present one, so absent attributes keep their flags off on the result.
-			if(((Un1.CodeType)innerObject).__MixedValue != null)
+			if(((UnqualifiedData.CodeType)innerObject).__MixedValue != null)
 			{
  				// The value is assigned only when present, so an absent value stays null.
- 				outerObject.Value = ((Un1.CodeType)innerObject).__MixedValue;
+ 				outerObject.Value = ((UnqualifiedData.CodeType)innerObject).__MixedValue;
 			}
-			if(((Un1.CodeType)innerObject).__listID != null)
+			if(((UnqualifiedData.CodeType)innerObject).__listID != null)
 			{
 				// Going through the property raises ListIDSet, so an attribute that was read is
 				// written again on output.
-				outerObject.ListID = ((Un1.CodeType)innerObject).listID;
+				outerObject.ListID = ((UnqualifiedData.CodeType)innerObject).listID;
 			}
-			if(((Un1.CodeType)innerObject).__listAgencyID != null)
+			if(((UnqualifiedData.CodeType)innerObject).__listAgencyID != null)
 			{
-				outerObject.ListAgencyID = ((Un1.CodeType)innerObject).listAgencyID;
+				outerObject.ListAgencyID = ((UnqualifiedData.CodeType)innerObject).listAgencyID;
 			}
-			if(((Un1.CodeType)innerObject).__listAgencyName != null)
+			if(((UnqualifiedData.CodeType)innerObject).__listAgencyName != null)
 			{
-				outerObject.ListAgencyName = ((Un1.CodeType)innerObject).listAgencyName;
+				outerObject.ListAgencyName = ((UnqualifiedData.CodeType)innerObject).listAgencyName;
 			}
-			if(((Un1.CodeType)innerObject).__listName != null)
+			if(((UnqualifiedData.CodeType)innerObject).__listName != null)
 			{
-				outerObject.ListName = ((Un1.CodeType)innerObject).listName;
+				outerObject.ListName = ((UnqualifiedData.CodeType)innerObject).listName;
 			}
-			if(((Un1.CodeType)innerObject).__listVersionID != null)
+			if(((UnqualifiedData.CodeType)innerObject).__listVersionID != null)
 			{
-				outerObject.ListVersionID = ((Un1.CodeType)innerObject).listVersionID;
+				outerObject.ListVersionID = ((UnqualifiedData.CodeType)innerObject).listVersionID;
 			}
-			if(((Un1.CodeType)innerObject).__name != null)
+			if(((UnqualifiedData.CodeType)innerObject).__name != null)
 			{
-				outerObject.Name = ((Un1.CodeType)innerObject).name;
+				outerObject.Name = ((UnqualifiedData.CodeType)innerObject).name;
 			}
-			if(((Un1.CodeType)innerObject).__languageID != null)
+			if(((UnqualifiedData.CodeType)innerObject).__languageID != null)
 			{
-				outerObject.LanguageID = ((Un1.CodeType)innerObject).languageID;
+				outerObject.LanguageID = ((UnqualifiedData.CodeType)innerObject).languageID;
 			}
-			if(((Un1.CodeType)innerObject).__listURI != null)
+			if(((UnqualifiedData.CodeType)innerObject).__listURI != null)
 			{
-				outerObject.ListURI = ((Un1.CodeType)innerObject).listURI;
+				outerObject.ListURI = ((UnqualifiedData.CodeType)innerObject).listURI;
 			}
-			if(((Un1.CodeType)innerObject).__listSchemeURI != null)
+			if(((UnqualifiedData.CodeType)innerObject).__listSchemeURI != null)
 			{
-				outerObject.ListSchemeURI = ((Un1.CodeType)innerObject).listSchemeURI;
+				outerObject.ListSchemeURI = ((UnqualifiedData.CodeType)innerObject).listSchemeURI;
 			}
 			return outerObject;
 		}

@@ -6,7 +6,7 @@ using Period = Syberix.Composer.Ubl2.Components.Period;
 using BillingReference = Syberix.Composer.Ubl2.Components.BillingReference;
 using ExchangeRate = Syberix.Composer.Ubl2.Components.ExchangeRate;
 
-using _Value = Syberix.Ubl2.Common.BasicComponents.BalanceBroughtForwardIndicatorType;
+using BalanceBroughtForwardIndicatorType = Syberix.Ubl2.Common.BasicComponents.BalanceBroughtForwardIndicatorType;
 
 using System;
 using System.Collections.Generic;
@@ -442,7 +442,7 @@ namespace Syberix.Composer.Ubl2.Components
             if (_noteSet) ((Text)_note).SetInnerClass(innerObject.Note);
             if (_uuidSet) ((Identifier)_uuid).SetInnerClass(innerObject.UUID);
             // The indicator is written through its MixedValue, cast to the bound bool type.
-            if (_balanceBroughtForwardIndicatorSet) ((_Value)innerObject.BalanceBroughtForwardIndicator).MixedValue = _balanceBroughtForwardIndicator;
+            if (_balanceBroughtForwardIndicatorSet) ((BalanceBroughtForwardIndicatorType)innerObject.BalanceBroughtForwardIndicator).MixedValue = _balanceBroughtForwardIndicator;
             if (_debitLineAmountSet) ((Amount)_debitLineAmount).SetInnerClass(innerObject.DebitLineAmount);
             if (_creditLineAmountSet) ((Amount)_creditLineAmount).SetInnerClass(innerObject.CreditLineAmount);
             if (_accountingCostCodeSet) ((Code)_accountingCostCode).SetInnerClass(innerObject.AccountingCostCode);
@@ -486,7 +486,7 @@ namespace Syberix.Composer.Ubl2.Components
             if (innerObject.__UUID != null) outerObject.UUID = ((Identifier)outerObject.UUID).SetOuterClass(innerObject.__UUID);
             // Tests the backing field but reads the value through the public property; the flag
             // becomes true only when the element is present.
-            if (innerObject.__BalanceBroughtForwardIndicator != null) outerObject.BalanceBroughtForwardIndicator = ((_Value)innerObject.BalanceBroughtForwardIndicator).MixedValue;
+            if (innerObject.__BalanceBroughtForwardIndicator != null) outerObject.BalanceBroughtForwardIndicator = ((BalanceBroughtForwardIndicatorType)innerObject.BalanceBroughtForwardIndicator).MixedValue;
             if (innerObject.__DebitLineAmount != null) outerObject.DebitLineAmount = ((Amount)outerObject.DebitLineAmount).SetOuterClass(innerObject.__DebitLineAmount);
             if (innerObject.__CreditLineAmount != null) outerObject.CreditLineAmount = ((Amount)outerObject.CreditLineAmount).SetOuterClass(innerObject.__CreditLineAmount);
             if (innerObject.__AccountingCostCode != null) outerObject.AccountingCostCode = ((Code)outerObject.AccountingCostCode).SetOuterClass(innerObject.__AccountingCostCode);

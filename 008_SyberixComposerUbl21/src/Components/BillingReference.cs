@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Syberix.Composer.Ubl21.Interfaces;
-using IUblDocumentReference = Syberix.Ubl21.Common.AggregateComponents.BillingReferenceType;
+using BillingReferenceType = Syberix.Ubl21.Common.AggregateComponents.BillingReferenceType;
 using IUblBillingReferenceLine = Syberix.Ubl21.Common.AggregateComponents.BillingReferenceLine;
 
 namespace Syberix.Composer.Ubl21.Components
@@ -403,7 +403,7 @@ namespace Syberix.Composer.Ubl21.Components
 		/// Writes only the flagged references into the XML object; references whose flag is false
 		/// keep whatever the XML object already holds.
 		/// </summary>
-		internal void SetInnerClass(IUblDocumentReference innerObject)
+		internal void SetInnerClass(BillingReferenceType innerObject)
         {
             if (this._invoiceDocumentRefSet)
                 ((DocumentReference)this._invoiceDocumentRef).SetInnerClass(innerObject.InvoiceDocumentReference);
@@ -435,7 +435,7 @@ namespace Syberix.Composer.Ubl21.Components
 		/// Builds a new BillingReference from the XML object; the instance this is called on is
 		/// left unchanged and serves only as an entry point.
 		/// </summary>
-		internal BillingReference SetOuterClass(IUblDocumentReference innerObject)
+		internal BillingReference SetOuterClass(BillingReferenceType innerObject)
         {
             BillingReference billingReference = new BillingReference();
             // The double-underscore members are tested for null so that absent elements stay
