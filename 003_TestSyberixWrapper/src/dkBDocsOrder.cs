@@ -91,18 +91,18 @@ namespace TestSyberixWrapper
             }
 
             this.Seller = null;
-            dkSeller Seler = new dkSeller();
+            dkSeller seller = new dkSeller();
             if (m_SyberixOrder.SellerSupplierPartySet)
             {
                 try
                 {
                     var NewParty = m_SyberixOrder.SellerSupplierParty.Party;
-                    Seler.Id = NewParty.GetPartyIdentification(0).ID.Value;
-                    Seler.Name = NewParty.GetPartyName(0).Name.Value;
+                    seller.Id = NewParty.GetPartyIdentification(0).ID.Value;
+                    seller.Name = NewParty.GetPartyName(0).Name.Value;
                     // Name parts are joined with single spaces, so a missing middle name leaves
                     // two adjacent spaces.
-                    Seler.PersonName = $"{NewParty.PersonFirstName.Value} {NewParty.PersonMiddleName.Value} {NewParty.PersonFamilyName.Value}";
-                    this.Seller = Seler;
+                    seller.PersonName = $"{NewParty.PersonFirstName.Value} {NewParty.PersonMiddleName.Value} {NewParty.PersonFamilyName.Value}";
+                    this.Seller = seller;
                 }
                 catch (Exception ex1)
                 {
