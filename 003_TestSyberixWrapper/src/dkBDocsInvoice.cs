@@ -74,14 +74,14 @@ namespace TestSyberixWrapper
                     // Local DateTime arithmetic; IssueTime's time of day is added to IssueDate, so
                     // an unset IssueTime adds whatever its default TimeOfDay is (midnight for a
                     // default DateTime). Only IssueDateSet is checked, not the time.
-                    DateTime xplsDateTime = m_SyberixInvoice.IssueDate.Add(m_SyberixInvoice.IssueTime.TimeOfDay);
+                    DateTime issueDateTime = m_SyberixInvoice.IssueDate.Add(m_SyberixInvoice.IssueTime.TimeOfDay);
                     // Seconds since the Unix epoch as a string, computed as milliseconds / 1000 so
                     // fractions survive, e.g. "1400000000.5". ToString uses the current culture,
                     // so the decimal separator may be a comma on some machines. A DateTime of Kind
                     // Unspecified is treated as local by ToUniversalTime, so the result shifts
                     // with the machine's time zone.
                     IssueDateSecFromEpoch =
-                        (xplsDateTime.ToUniversalTime()
+                        (issueDateTime.ToUniversalTime()
                             .Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc))
                             .TotalMilliseconds / 1000).ToString();
 
@@ -257,9 +257,9 @@ namespace TestSyberixWrapper
                     ((dkPaymentMeans)PaymentMeans).PayMeansCodeLAId = m_SyberixInvoice.PaymentMeansList[0].PaymentMeansCodeSet ? m_SyberixInvoice.PaymentMeansList[0].PaymentMeansCode.ListAgencyID : "";
                     // PaymentDueDate is converted only when its Set flag is true; an absent due
                     // date gives an empty string.
-                    DateTime xplsDateTime = m_SyberixInvoice.PaymentMeansList[0].PaymentDueDate;
+                    DateTime paymentDueDate = m_SyberixInvoice.PaymentMeansList[0].PaymentDueDate;
                     ((dkPaymentMeans)PaymentMeans).PayDueDate = ((Syberix.Composer.Ubl2.Components.PaymentMeans)m_SyberixInvoice.PaymentMeansList[0]).PaymentDueDateSet
-                        ? (xplsDateTime.ToUniversalTime()
+                        ? (paymentDueDate.ToUniversalTime()
                             .Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc))
                             .TotalMilliseconds / 1000).ToString()
                         : "";
