@@ -46,7 +46,7 @@ namespace TestSyberixWrapper
         {
             OrderParser parser = Billing.ParseOrder(order);
             // Parsing runs first, so the returned text reflects the order after ParseOrder.
-            return ((object)order.GetDocumentAsText()).ToString();
+            return order.GetDocumentAsText().ToString();
         }
     }
 }

@@ -46,7 +46,7 @@ namespace TestSyberixWrapper
             {
                 m_SyberixInvoice = new Invoice();
 
-                m_SyberixInvoice.SetDocument((object)XmlStr);
+                m_SyberixInvoice.SetDocument(XmlStr);
             }
             catch (Exception e)
             {

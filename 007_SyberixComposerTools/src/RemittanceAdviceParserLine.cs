@@ -170,9 +170,8 @@ namespace Syberix.Composer.Tools
         private CustomerParty GetBuyerCustomerParty()
         {
             // Returns null when the buyer party is not set, so callers must null-check before
-            // reaching into Party. The double cast goes through object, so the cast to
-            // CustomerParty is checked only at run time.
-            return !_remittanceAdviceLine.BuyerCustomerPartySet ? null : (CustomerParty)(object)_remittanceAdviceLine.BuyerCustomerParty;
+            // reaching into Party. The cast to CustomerParty is checked only at run time.
+            return !_remittanceAdviceLine.BuyerCustomerPartySet ? null : (CustomerParty)_remittanceAdviceLine.BuyerCustomerParty;
         }
         #endregion
     }

@@ -43,7 +43,7 @@ namespace SyberixWrapper
             try
             {
                 m_SyberixInvoice = new Invoice();
-                m_SyberixInvoice.SetDocument((object)XmlStr);
+                m_SyberixInvoice.SetDocument(XmlStr);
             }
             catch (Exception e)
             {

@@ -29,7 +29,7 @@ namespace SyberixWrapper
             try
             {
                 m_SyberixOrder = new Order();
-                m_SyberixOrder.SetDocument((object)XmlStr);
+                m_SyberixOrder.SetDocument(XmlStr);
             }
             catch (Exception e)
             {

@@ -37,7 +37,7 @@ namespace SyberixWrapper
             try
             {
                 m_SyberixCreditNote = new CreditNote();
-                m_SyberixCreditNote.SetDocument((object)XmlStr);
+                m_SyberixCreditNote.SetDocument(XmlStr);
             }
             catch (Exception e)
             {
