@@ -76,8 +76,7 @@ namespace TestSyberixWrapper
 
                 // The text is read from the original invoice object, which createdInvoice wraps,
                 // so the changes made through createdInvoice must be visible there.
-                var invoiceDocumentText = invoice.GetDocumentAsText() as string;
-                return invoiceDocumentText;
+                return invoice.GetDocumentAsText() as string;
             }
             catch (Exception ex1)
             {
