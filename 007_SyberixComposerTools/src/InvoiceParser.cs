@@ -228,19 +228,19 @@ namespace Syberix.Composer.Tools
             {
                 List<DocumentNumberIssueDatePair> idPairs = new List<DocumentNumberIssueDatePair>();
 
-                foreach (IBillingReference brcr in _invoice.BillingReferenceList)
+                foreach (IBillingReference billingReference in _invoice.BillingReferenceList)
                 {
-                    if (brcr.InvoiceDocumentRefSet)
+                    if (billingReference.InvoiceDocumentRefSet)
                     {
                         // A reference issue date equal to DateTime.MinValue becomes null. Only
                         // references carrying an invoice document are listed.
                         idPairs.Add(new DocumentNumberIssueDatePair
                         {
-                            DocumentNo = brcr.InvoiceDocumentRef.ID.Value,
+                            DocumentNo = billingReference.InvoiceDocumentRef.ID.Value,
                             IssueDate =
-                                brcr.InvoiceDocumentRef.IssueDate == DateTime.MinValue
+                                billingReference.InvoiceDocumentRef.IssueDate == DateTime.MinValue
                                     ? (DateTime?) null
-                                    : brcr.InvoiceDocumentRef.IssueDate
+                                    : billingReference.InvoiceDocumentRef.IssueDate
                         });
                     }
                 }
@@ -255,19 +255,19 @@ namespace Syberix.Composer.Tools
             {
                 List<DocumentNumberIssueDatePair> idPairs = new List<DocumentNumberIssueDatePair>();
 
-                foreach (IBillingReference brin in _invoice.BillingReferenceList)
+                foreach (IBillingReference billingReference in _invoice.BillingReferenceList)
                 {
-                    if (brin.CreditNoteDocumentRefSet)
+                    if (billingReference.CreditNoteDocumentRefSet)
                     {
                         // Credit note references are listed the same way, with DateTime.MinValue
                         // mapped to null.
                         idPairs.Add(new DocumentNumberIssueDatePair
                         {
-                            DocumentNo = brin.CreditNoteDocumentRef.ID.Value,
+                            DocumentNo = billingReference.CreditNoteDocumentRef.ID.Value,
                             IssueDate =
-                                brin.CreditNoteDocumentRef.IssueDate == DateTime.MinValue
+                                billingReference.CreditNoteDocumentRef.IssueDate == DateTime.MinValue
                                     ? (DateTime?) null
-                                    : brin.CreditNoteDocumentRef.IssueDate
+                                    : billingReference.CreditNoteDocumentRef.IssueDate
                         });
                     }
                 }
