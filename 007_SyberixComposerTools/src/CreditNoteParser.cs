@@ -828,9 +828,9 @@ namespace Syberix.Composer.Tools
             {
                 if (_sampleMode) return "Supplier Inc.";
                 if (GetSupplierParty().PartyNameList.Count == 0) return "";
-                PartyName foeName = (PartyName)GetSupplierParty().PartyNameList[0];
-                if (!foeName.NameSet) return "";
-                return foeName.Name.Value;
+                PartyName partyName = (PartyName)GetSupplierParty().PartyNameList[0];
+                if (!partyName.NameSet) return "";
+                return partyName.Name.Value;
             }
         }
 
@@ -1047,9 +1047,9 @@ namespace Syberix.Composer.Tools
             {
                 if (_sampleMode) return "Customer Inc.";
                 if (GetCustomerParty().PartyNameList.Count == 0) return "";
-                PartyName cusName = (PartyName)GetCustomerParty().PartyNameList[0];
-                if (!cusName.NameSet) return "";
-                return cusName.Name.Value;
+                PartyName partyName = (PartyName)GetCustomerParty().PartyNameList[0];
+                if (!partyName.NameSet) return "";
+                return partyName.Name.Value;
             }
         }
 
@@ -1298,14 +1298,14 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "Payee Inc.";
-                var partys = GetPayeeParty();
+                var party = GetPayeeParty();
                 // Each payee getter checks for a missing payee first; GetPayeeParty returns null
                 // in that case.
-                if (partys == null) return "";
-                if (partys.PartyNameList.Count == 0) return "";
-                PartyName mpsPartyName = (PartyName)partys.PartyNameList[0];
-                if (!mpsPartyName.NameSet) return "";
-                return mpsPartyName.Name.Value;
+                if (party == null) return "";
+                if (party.PartyNameList.Count == 0) return "";
+                PartyName partyName = (PartyName)party.PartyNameList[0];
+                if (!partyName.NameSet) return "";
+                return partyName.Name.Value;
             }
         }
 
@@ -1313,10 +1313,10 @@ namespace Syberix.Composer.Tools
         {
             get
             {
-                var partys = GetPayeeParty();
-                if (partys == null) return "";
-                if (partys.PartyIdentificationList.Count <= 0 || !partys.PartyIdentificationList[0].IDSet) return "";
-                return partys.PartyIdentificationList[0].ID.Value;
+                var party = GetPayeeParty();
+                if (party == null) return "";
+                if (party.PartyIdentificationList.Count <= 0 || !party.PartyIdentificationList[0].IDSet) return "";
+                return party.PartyIdentificationList[0].ID.Value;
             }
         }
 
@@ -1324,11 +1324,11 @@ namespace Syberix.Composer.Tools
         {
             get
             {
-                var partys = GetPayeeParty();
-                if (partys == null) return "";
-                if (partys.PartyIdentificationList.Count <= 0 || !partys.PartyIdentificationList[0].IDSet) return "";
-                if (string.IsNullOrEmpty(partys.PartyIdentificationList[0].ID.SchemeID)) return "";
-                return partys.PartyIdentificationList[0].ID.SchemeID;
+                var party = GetPayeeParty();
+                if (party == null) return "";
+                if (party.PartyIdentificationList.Count <= 0 || !party.PartyIdentificationList[0].IDSet) return "";
+                if (string.IsNullOrEmpty(party.PartyIdentificationList[0].ID.SchemeID)) return "";
+                return party.PartyIdentificationList[0].ID.SchemeID;
             }
         }
 
@@ -1337,12 +1337,12 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "IS:KT";
-                var partys = GetPayeeParty();
-                if (partys == null) return "";
-                if (partys.PartyLegalEntityList.Count == 0) return "";
-                var mpspartyLegalEntity = (PartyLegalEntity)partys.PartyLegalEntityList[0];
-                if (!mpspartyLegalEntity.CompanyIDSet) return "";
-                return mpspartyLegalEntity.CompanyID.SchemeID;
+                var party = GetPayeeParty();
+                if (party == null) return "";
+                if (party.PartyLegalEntityList.Count == 0) return "";
+                var partyLegalEntity = (PartyLegalEntity)party.PartyLegalEntityList[0];
+                if (!partyLegalEntity.CompanyIDSet) return "";
+                return partyLegalEntity.CompanyID.SchemeID;
             }
         }
 
@@ -1351,12 +1351,12 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "6655448889";
-                var partys = GetPayeeParty();
-                if (partys == null) return "";
-                if (partys.PartyLegalEntityList.Count == 0) return "";
-                var mpspartyLegalEntity = (PartyLegalEntity)partys.PartyLegalEntityList[0];
-                if (!mpspartyLegalEntity.CompanyIDSet) return "";
-                return mpspartyLegalEntity.CompanyID.Value;
+                var party = GetPayeeParty();
+                if (party == null) return "";
+                if (party.PartyLegalEntityList.Count == 0) return "";
+                var partyLegalEntity = (PartyLegalEntity)party.PartyLegalEntityList[0];
+                if (!partyLegalEntity.CompanyIDSet) return "";
+                return partyLegalEntity.CompanyID.Value;
             }
         }
 
@@ -1365,10 +1365,10 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "IS";
-                var partys = GetPayeeParty();
-                if (partys == null) return "";
-                if (!partys.PostalAddressSet || !partys.PostalAddress.CountrySet) return "";
-                return partys.PostalAddress.Country.IdentificationCode.Value;
+                var party = GetPayeeParty();
+                if (party == null) return "";
+                if (!party.PostalAddressSet || !party.PostalAddress.CountrySet) return "";
+                return party.PostalAddress.Country.IdentificationCode.Value;
             }
         }
 
@@ -1387,10 +1387,10 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "IS:KT";
-                var partys = GetTaxRepresentativeParty();
-                if (partys == null) return "";
-                if (partys.PartyLegalEntityList.Count == 0) return "";
-                var taxpartyLegalEntity = (PartyLegalEntity)partys.PartyLegalEntityList[0];
+                var party = GetTaxRepresentativeParty();
+                if (party == null) return "";
+                if (party.PartyLegalEntityList.Count == 0) return "";
+                var taxpartyLegalEntity = (PartyLegalEntity)party.PartyLegalEntityList[0];
                 if (!taxpartyLegalEntity.CompanyIDSet) return "";
                 return taxpartyLegalEntity.CompanyID.SchemeID;
             }
@@ -1402,10 +1402,10 @@ namespace Syberix.Composer.Tools
             {
                 // The sample value repeats the scheme text instead of an identifier.
                 if (_sampleMode) return "IS:KT";
-                var partys = GetTaxRepresentativeParty();
-                if (partys == null) return "";
-                if (partys.PartyLegalEntityList.Count == 0) return "";
-                var taxpartyLegalEntity = (PartyLegalEntity)partys.PartyLegalEntityList[0];
+                var party = GetTaxRepresentativeParty();
+                if (party == null) return "";
+                if (party.PartyLegalEntityList.Count == 0) return "";
+                var taxpartyLegalEntity = (PartyLegalEntity)party.PartyLegalEntityList[0];
                 if (!taxpartyLegalEntity.CompanyIDSet) return "";
                 return taxpartyLegalEntity.CompanyID.Value;
             }
@@ -1416,10 +1416,10 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "TaxRepresentative Inc.";
-                var partys = GetTaxRepresentativeParty();
-                if (partys == null) return "";
-                if (partys.PartyNameList.Count == 0) return "";
-                PartyName taxPartyName = (PartyName)partys.PartyNameList[0];
+                var party = GetTaxRepresentativeParty();
+                if (party == null) return "";
+                if (party.PartyNameList.Count == 0) return "";
+                PartyName taxPartyName = (PartyName)party.PartyNameList[0];
                 if (!taxPartyName.NameSet) return "";
                 return taxPartyName.Name.Value;
             }
@@ -1430,10 +1430,10 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "TaxRepresentative Street 20";
-                var partys = GetTaxRepresentativeParty();
-                if (partys == null) return "";
-                if (!partys.PostalAddressSet || !partys.PostalAddress.StreetNameSet) return "";
-                return partys.PostalAddress.StreetName.Value;
+                var party = GetTaxRepresentativeParty();
+                if (party == null) return "";
+                if (!party.PostalAddressSet || !party.PostalAddress.StreetNameSet) return "";
+                return party.PostalAddress.StreetName.Value;
             }
         }
 
@@ -1442,10 +1442,10 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "TaxRepresentative City";
-                var partys = GetTaxRepresentativeParty();
-                if (partys == null) return "";
-                if (!partys.PostalAddressSet || !partys.PostalAddress.CityNameSet) return "";
-                return partys.PostalAddress.CityName.Value;
+                var party = GetTaxRepresentativeParty();
+                if (party == null) return "";
+                if (!party.PostalAddressSet || !party.PostalAddress.CityNameSet) return "";
+                return party.PostalAddress.CityName.Value;
             }
         }
 
@@ -1454,10 +1454,10 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "IS-200";
-                var partys = GetTaxRepresentativeParty();
-                if (partys == null) return "";
-                if (!partys.PostalAddressSet || !partys.PostalAddress.PostalZoneSet) return "";
-                return partys.PostalAddress.PostalZone.Value;
+                var party = GetTaxRepresentativeParty();
+                if (party == null) return "";
+                if (!party.PostalAddressSet || !party.PostalAddress.PostalZoneSet) return "";
+                return party.PostalAddress.PostalZone.Value;
             }
         }
 
@@ -1466,10 +1466,10 @@ namespace Syberix.Composer.Tools
             get
             {
                 if (_sampleMode) return "IS";
-                var partys = GetTaxRepresentativeParty();
-                if (partys == null) return "";
-                if (!partys.PostalAddressSet || !partys.PostalAddress.CountrySet) return "";
-                return partys.PostalAddress.Country.IdentificationCode.Value;
+                var party = GetTaxRepresentativeParty();
+                if (party == null) return "";
+                if (!party.PostalAddressSet || !party.PostalAddress.CountrySet) return "";
+                return party.PostalAddress.Country.IdentificationCode.Value;
             }
         }
 
@@ -1477,10 +1477,10 @@ namespace Syberix.Composer.Tools
         {
             get
             {
-                var partys = GetTaxRepresentativeParty();
-                if (partys == null) return "";
-                if (!partys.PostalAddressSet || !partys.PostalAddress.AdditionalStreetNameSet) return "";
-                return partys.PostalAddress.AdditionalStreetName.Value;
+                var party = GetTaxRepresentativeParty();
+                if (party == null) return "";
+                if (!party.PostalAddressSet || !party.PostalAddress.AdditionalStreetNameSet) return "";
+                return party.PostalAddress.AdditionalStreetName.Value;
             }
         }
 
@@ -1488,10 +1488,10 @@ namespace Syberix.Composer.Tools
         {
             get
             {
-                var partys = GetTaxRepresentativeParty();
-                if (partys == null) return "";
-                if (!partys.PostalAddressSet || !partys.PostalAddress.CountrySubentitySet) return "";
-                return partys.PostalAddress.CountrySubentity.Value;
+                var party = GetTaxRepresentativeParty();
+                if (party == null) return "";
+                if (!party.PostalAddressSet || !party.PostalAddress.CountrySubentitySet) return "";
+                return party.PostalAddress.CountrySubentity.Value;
             }
         }
 
@@ -1499,10 +1499,10 @@ namespace Syberix.Composer.Tools
         {
             get
             {
-                var partys = GetTaxRepresentativeParty();
-                if (partys == null) return "";
-                if (!partys.PostalAddressSet || partys.PostalAddress.AddressLineList.Count <= 0 || !partys.PostalAddress.AddressLineList[0].LineSet) return "";
-                return partys.PostalAddress.AddressLineList[0].Line.Value;
+                var party = GetTaxRepresentativeParty();
+                if (party == null) return "";
+                if (!party.PostalAddressSet || party.PostalAddress.AddressLineList.Count <= 0 || !party.PostalAddress.AddressLineList[0].LineSet) return "";
+                return party.PostalAddress.AddressLineList[0].Line.Value;
             }
         }
 
@@ -1510,10 +1510,10 @@ namespace Syberix.Composer.Tools
         {
             get
             {
-                var partys = GetTaxRepresentativeParty();
-                if (partys == null) return "";
-                if (partys.PartyTaxSchemeList.Count <= 0 || !partys.PartyTaxSchemeList[0].CompanyIDSet) return "";
-                return partys.PartyTaxSchemeList[0].CompanyID.Value;
+                var party = GetTaxRepresentativeParty();
+                if (party == null) return "";
+                if (party.PartyTaxSchemeList.Count <= 0 || !party.PartyTaxSchemeList[0].CompanyIDSet) return "";
+                return party.PartyTaxSchemeList[0].CompanyID.Value;
             }
         }
 
@@ -1521,11 +1521,11 @@ namespace Syberix.Composer.Tools
         {
             get
             {
-                var partys = GetTaxRepresentativeParty();
-                if (partys == null) return "";
-                if (partys.PartyTaxSchemeList.Count <= 0 || !partys.PartyTaxSchemeList[0].TaxSchemeSet) return "";
+                var party = GetTaxRepresentativeParty();
+                if (party == null) return "";
+                if (party.PartyTaxSchemeList.Count <= 0 || !party.PartyTaxSchemeList[0].TaxSchemeSet) return "";
                 // Checks that the tax scheme is set, but not that its ID is set.
-                return partys.PartyTaxSchemeList[0].TaxScheme.ID.Value;
+                return party.PartyTaxSchemeList[0].TaxScheme.ID.Value;
             }
         }
 
