@@ -111,11 +111,11 @@ namespace Syberix.Composer.Tools.Utils
                 _unit = Units.Unset;
                 return;
             }
-            foreach (Units duration in Enum.GetValues(typeof(Units)))
+            foreach (Units unit in Enum.GetValues(typeof(Units)))
             {
-                if (code == duration.GetDescription())
+                if (code == unit.GetDescription())
                 {
-                    _unit = duration;
+                    _unit = unit;
                     return;
                 }
             }
