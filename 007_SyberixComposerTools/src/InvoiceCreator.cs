@@ -1042,11 +1042,11 @@ namespace Syberix.Composer.Tools
                 // "S" with 25.00m gives "S25.00", since decimal keeps its scale. 25m and 25.00m
                 // therefore form separate groups, and the text follows the current culture's
                 // decimal separator.
-                string uoId = taxCategoryId + taxPercentage.ToString();
-                if (!taxAmounts.ContainsKey(uoId))
+                string key = taxCategoryId + taxPercentage.ToString();
+                if (!taxAmounts.ContainsKey(key))
                 {
-                    taxAmounts[uoId] = 0;
-                    taxableAmounts[uoId] = 0;
+                    taxAmounts[key] = 0;
+                    taxableAmounts[key] = 0;
                     if (!vats.ContainsKey(taxCategoryId))
                     {
                         vats[taxCategoryId] = new List<decimal> { taxPercentage };
@@ -1061,8 +1061,8 @@ namespace Syberix.Composer.Tools
                 decimal taxableAmount = _codeResolver.FindTaxableAmount(invoiceLine);
                 // Each line is rounded to two decimals before it is added. Two lines of 0.125 each
                 // add 0.13 + 0.13 = 0.26, not round(0.25).
-                taxAmounts[uoId] += Math.Round(taxAmount, 2, MidpointRounding.AwayFromZero);
-                taxableAmounts[uoId] += Math.Round(taxableAmount, 2, MidpointRounding.AwayFromZero);
+                taxAmounts[key] += Math.Round(taxAmount, 2, MidpointRounding.AwayFromZero);
+                taxableAmounts[key] += Math.Round(taxableAmount, 2, MidpointRounding.AwayFromZero);
                 totalTaxExclusiveAmount += Math.Round(taxableAmount, 2, MidpointRounding.AwayFromZero);
                 totalTaxAmount += Math.Round(taxAmount, 2, MidpointRounding.AwayFromZero);
                 // Profiles other than CENBII ver 3 and OIOUBL allow only one percentage per tax
@@ -1482,9 +1482,9 @@ namespace Syberix.Composer.Tools
             {
                 // The comma separator is used only when a street is given, so a bank name alone
                 // has no trailing ", ".
-                string seperator = string.IsNullOrEmpty(bankStreetAndNumber) ? "" : ", ";
+                string separator = string.IsNullOrEmpty(bankStreetAndNumber) ? "" : ", ";
                 if (_codeResolver.ShouldIncludeBankBranchName)
-                    pm.PayeeFinancialAccount.FinancialInstitutionBranch.FinancialInstitution.Name.Value = $"{bankName}{seperator}{bankStreetAndNumber}";
+                    pm.PayeeFinancialAccount.FinancialInstitutionBranch.FinancialInstitution.Name.Value = $"{bankName}{separator}{bankStreetAndNumber}";
             }
             _invoice.PaymentMeansList.Add(pm);
         }
