@@ -1812,12 +1812,12 @@ namespace Syberix.Composer.Tools
                     // The first non-charge entry that has a factor or an amount pair decides the
                     // result; later allowances are ignored.
                     if (allowanceCharge.MultiplierFactorNumericSet)
-                        return _codeResolver.ProfileType == ProfileType.CenBii3 ? (decimal)allowanceCharge.MultiplierFactorNumeric : (decimal)allowanceCharge.MultiplierFactorNumeric * 100;
+                        return _codeResolver.ProfileType == ProfileType.CenBii3 ? allowanceCharge.MultiplierFactorNumeric : allowanceCharge.MultiplierFactorNumeric * 100;
 
                     // Without a factor, the percent is derived from the amounts. Example: an
                     // amount of 50 on a base of 1000 gives 50 / 1000 * 100 = 5.
                     if (allowanceCharge.BaseAmountSet && allowanceCharge.AmountSet)
-                        return ((decimal)allowanceCharge.Amount.Value / (decimal)allowanceCharge.BaseAmount.Value) * 100;
+                        return (allowanceCharge.Amount.Value / allowanceCharge.BaseAmount.Value) * 100;
 
                 }
                 return 0.0M;
