@@ -1,7 +1,7 @@
 namespace Syberix.Ubl21.Types.UnqualifiedData
 {
     /// <summary>
-    /// Holds the handler type that the basic component classes of UBL-CommonBasicComponents-2.0.cs name.
+    /// Holds the handler type that the basic component classes of BasicTypes.Tax-Thr.cs name.
     /// </summary>
     public abstract class BaseType2
     {
