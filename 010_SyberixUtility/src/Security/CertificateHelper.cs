@@ -309,13 +309,14 @@ namespace Syberix.Utility.Security
             if (keyInfoX509Data != null)
             {
                 // The reported certificate is the embedded one whose key verifies the signature.
-                var cert = signingUtil.Signature.KeyInfo.OfType<KeyInfoX509Data>().SelectMany(data => data.Certificates.OfType<X509Certificate2>())
-                    .FirstOrDefault(embedded => signingUtil.CheckSignature(embedded, true)) ?? keyInfoX509Data.Certificates[0] as X509Certificate2;
+                var signer = signingUtil.Signature.KeyInfo.OfType<KeyInfoX509Data>().SelectMany(data => data.Certificates.OfType<X509Certificate2>())
+                    .FirstOrDefault(embedded => signingUtil.CheckSignature(embedded, true));
+                var cert = signer ?? keyInfoX509Data.Certificates[0] as X509Certificate2;
                 if (cert != null)
                 {
                     certificateSubject = cert.Subject;
                     certificateThumbprint = cert.Thumbprint.ToLower(); ;
-                    isSuccess = isSuccess && signingUtil.CheckSignature(cert, true);
+                    isSuccess = isSuccess && signer != null;
                 }
             }
 
