@@ -45,8 +45,8 @@ namespace Syberix.Utility.Xml.Contracts
         /// </summary>
         public string ToJson()
         {
-            return string.Format("{{ \"message\": \"{0}\", \"line-number\": {1}, \"line-position\": {2} }}",
-                EscapeJson(_message), _lineNumber, _linePosition);
+            return string.Format("{{ \"message\": {0}, \"line-number\": {1}, \"line-position\": {2} }}",
+                Newtonsoft.Json.JsonConvert.ToString(_message), _lineNumber, _linePosition);
         }
 
         public string ToHtml()
@@ -64,31 +64,6 @@ namespace Syberix.Utility.Xml.Contracts
         public string ToSimpleText()
         {
             return string.Format("{0} (line:{1}, pos:{2})", _message, _lineNumber, _linePosition);
-        }
-
-        internal static string EscapeJson(string value)
-        {
-            if (value == null)
-                return null;
-            var sb = new System.Text.StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                switch (c)
-                {
-                    case '"': sb.Append("\\\""); break;
-                    case '\\': sb.Append("\\\\"); break;
-                    case '\n': sb.Append("\\n"); break;
-                    case '\r': sb.Append("\\r"); break;
-                    case '\t': sb.Append("\\t"); break;
-                    default:
-                        if (c < ' ')
-                            sb.Append("\\u").Append(((int)c).ToString("x4"));
-                        else
-                            sb.Append(c);
-                        break;
-                }
-            }
-            return sb.ToString();
         }
     }
 }

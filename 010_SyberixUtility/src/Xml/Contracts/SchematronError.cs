@@ -52,8 +52,8 @@ namespace Syberix.Utility.Xml.Contracts
         /// </summary>
         public string ToJson()
         {
-            return string.Format("{{ \"context\": \"{0}\", \"pattern\": \"{1}\", \"description\": \"{2}\", \"xpath\": \"{3}\" }}",
-                SchemaError.EscapeJson(_context), SchemaError.EscapeJson(_pattern), SchemaError.EscapeJson(_description), SchemaError.EscapeJson(_xPath));
+            return string.Format("{{ \"context\": {0}, \"pattern\": {1}, \"description\": {2}, \"xpath\": {3} }}",
+                Newtonsoft.Json.JsonConvert.ToString(_context), Newtonsoft.Json.JsonConvert.ToString(_pattern), Newtonsoft.Json.JsonConvert.ToString(_description), Newtonsoft.Json.JsonConvert.ToString(_xPath));
         }
 
         /// <summary>
