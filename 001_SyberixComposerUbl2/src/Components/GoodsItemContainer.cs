@@ -145,10 +145,10 @@ namespace Syberix.Composer.Ubl2.Components
         internal void SetInnerClass(GoodsItemContainerType innerObject)
         {
             
-            if (_idSet && _id != null)
+            if (_idSet)
                 ((Identifier)_id).SetInnerClass(innerObject.ID);
 
-            if (_quantitySet && _quantity != null)
+            if (_quantitySet)
                 ((Quantity)_quantity).SetInnerClass(innerObject.Quantity);
 
             // The collection is cleared first so that calling this twice does not duplicate
@@ -204,10 +204,10 @@ namespace Syberix.Composer.Ubl2.Components
             GoodsItemContainer myObject = new GoodsItemContainer();
 
             if (_idSet)
-                myObject.ID = _id == null ? null : ((Identifier)_id).Clone();
+                myObject.ID = ((Identifier)_id).Clone();
 
             if (_quantitySet)
-                myObject.Quantity = _quantity == null ? null : ((Quantity)_quantity).Clone();
+                myObject.Quantity = ((Quantity)_quantity).Clone();
 
 
 
