@@ -664,11 +664,11 @@ namespace Syberix.Utility.Xml
                 foreach (var vi in mie.ValidationInfo.Entries)
                 {
                     sb.Append("<umz:MessageValidationEntry>");
-                    sb.Append("<umz:ReferenceKey>" + vi.ReferenceKey + "</umz:ReferenceKey>");
-                    sb.Append("<umz:FriendlyMessage>" + vi.FriendlyMessage + "</umz:FriendlyMessage>");
-                    sb.Append("<umz:DetailMessage>" + vi.DetailMessage + "</umz:DetailMessage>");
-                    sb.Append("<umz:StatusImageTag>" + vi.StatusImageTag + "</umz:StatusImageTag>");
-                    sb.Append("<umz:StatusDescription>" + vi.StatusDescription + "</umz:StatusDescription>");
+                    sb.Append("<umz:ReferenceKey>" + System.Security.SecurityElement.Escape(vi.ReferenceKey) + "</umz:ReferenceKey>");
+                    sb.Append("<umz:FriendlyMessage>" + System.Security.SecurityElement.Escape(vi.FriendlyMessage) + "</umz:FriendlyMessage>");
+                    sb.Append("<umz:DetailMessage>" + System.Security.SecurityElement.Escape(vi.DetailMessage) + "</umz:DetailMessage>");
+                    sb.Append("<umz:StatusImageTag>" + System.Security.SecurityElement.Escape(vi.StatusImageTag) + "</umz:StatusImageTag>");
+                    sb.Append("<umz:StatusDescription>" + System.Security.SecurityElement.Escape(vi.StatusDescription) + "</umz:StatusDescription>");
                     sb.Append("</umz:MessageValidationEntry>");
                 }
                 sb.Append("</umz:Entries><umz:IsValid>" + (mie.ValidationInfo.IsValid ? "true" : "false") + "</umz:IsValid></umz:ValidationInfo>");
@@ -677,9 +677,9 @@ namespace Syberix.Utility.Xml
             if (mie.TransformationInfo != null)
             {
                 sb.Append("<umz:TransformationInfo>");
-                sb.Append("<umz:DocumentTransactionProfile>" + mie.TransformationInfo.DocumentTransactionProfile + "</umz:DocumentTransactionProfile>");
-                sb.Append("<umz:OtherDocumentTransactionProfile>" + mie.TransformationInfo.OtherDocumentTransactionProfile + "</umz:OtherDocumentTransactionProfile>");
-                sb.Append("<umz:OtherDocumentUrl>" + mie.TransformationInfo.OtherDocumentUrl + "</umz:OtherDocumentUrl>");
+                sb.Append("<umz:DocumentTransactionProfile>" + System.Security.SecurityElement.Escape(mie.TransformationInfo.DocumentTransactionProfile) + "</umz:DocumentTransactionProfile>");
+                sb.Append("<umz:OtherDocumentTransactionProfile>" + System.Security.SecurityElement.Escape(mie.TransformationInfo.OtherDocumentTransactionProfile) + "</umz:OtherDocumentTransactionProfile>");
+                sb.Append("<umz:OtherDocumentUrl>" + System.Security.SecurityElement.Escape(mie.TransformationInfo.OtherDocumentUrl) + "</umz:OtherDocumentUrl>");
                 sb.Append($"<umz:DocumentTransformationType>{mie.TransformationInfo.DocumentTransformationType}</umz:DocumentTransformationType>");
                 sb.Append("</umz:TransformationInfo>");
             }

@@ -102,7 +102,8 @@ namespace Syberix.Tests.Utility
         {
             var info = new MessageInfoExtension
             {
-                ValidationInfo = new MessageValidationInfo { IsValid = false, Entries = { new MessageValidationEntry { ReferenceKey = "R1", FriendlyMessage = "Bad total" } } }
+                ValidationInfo = new MessageValidationInfo { IsValid = false, Entries = { new MessageValidationEntry { ReferenceKey = "R1", FriendlyMessage = "Bad total", DetailMessage = "<cbc:PayableAmount> & <cbc:TaxAmount> differ" } } },
+                TransformationInfo = new MessageTransformationInfo { OtherDocumentUrl = "http://localhost/doc?id=1&lang=is" }
             };
 
             var document = Load(XmlProcessor.AddMessageInfoExtension(Invoice(), info));
@@ -112,6 +113,8 @@ namespace Syberix.Tests.Utility
             Assert.Equal("MessageInfo", document.SelectSingleNode("//ext:UBLExtension/cbc:ID", ns).InnerText);
             Assert.Equal("Bad total", document.SelectSingleNode("//umz:MessageValidationEntry/umz:FriendlyMessage", ns).InnerText);
             Assert.Equal("false", document.SelectSingleNode("//umz:ValidationInfo/umz:IsValid", ns).InnerText);
+            Assert.Equal("<cbc:PayableAmount> & <cbc:TaxAmount> differ", document.SelectSingleNode("//umz:MessageValidationEntry/umz:DetailMessage", ns).InnerText);
+            Assert.Equal("http://localhost/doc?id=1&lang=is", document.SelectSingleNode("//umz:TransformationInfo/umz:OtherDocumentUrl", ns).InnerText);
             Assert.Throws<UserException>(() => XmlProcessor.AddMessageInfoExtension(Encoding.UTF8.GetBytes("<a xmlns:cbc=\"x\"><cbc:Other/></a>"), info));
         }
 
