@@ -36,8 +36,8 @@ namespace TestSyberixWrapper
         /// <summary>
         /// Parses the UBL XML string and copies header, parties, payment, totals and lines into
         /// public fields. Runs in three stages: load, header, lines, each wrapped in its own try so
-        /// the error message names the stage. Calling it twice appends lines to the existing Lines
-        /// list and leaves fields from the earlier call where the new document lacks them.
+        /// the error message names the stage. Calling it twice replaces the lines in Lines and
+        /// leaves other fields from the earlier call where the new document lacks them.
         /// </summary>
         public void SetFromUBL(string XmlStr)
         {
@@ -350,6 +350,7 @@ namespace TestSyberixWrapper
             /* Iterating invoice lines */
             try
             {
+                Lines?.Clear();
                 foreach (var xpInvoiceLine in m_SyberixInvoice.InvoiceLineList)
                 {
                     // Lines is created by the constructor, so this only matters if a caller set

@@ -7,8 +7,7 @@ namespace TestSyberixWrapper
 {
     /// <summary>
     /// Flattens a parsed order document into plain fields and exposes them through IdkBDocsOrder
-    /// getters. Fields hold the values of the most recent SetFromUBL call, except OrderLines, which
-    /// keeps growing.
+    /// getters. Fields hold the values of the most recent SetFromUBL call.
     /// </summary>
     public class dkBDocsOrder : IdkBDocsOrder
     {
@@ -111,8 +110,7 @@ namespace TestSyberixWrapper
             }
             try
             {
-                // Lines are appended to OrderLines, which is never cleared, so a second call on
-                // the same instance adds the new lines after the old ones.
+                OrderLines.Clear();
                 foreach (IOrderLine OrderLine in m_SyberixOrder.OrderLineList)
                 {
                     var NewdkBAldevelOrderLine = new dkBDocsOrderLine();

@@ -105,6 +105,7 @@ namespace SyberixWrapper
             /* Iterating invoice lines */
             try
             {
+                Lines.Clear();
                 foreach (var xpInvoiceLine in m_SyberixInvoice.InvoiceLineList)
                     Lines.Add(dkBDocsInvoiceLine.FromUbl(xpInvoiceLine));
             }

@@ -60,6 +60,7 @@ namespace SyberixWrapper
             /* Iterating order lines */
             try
             {
+                OrderLines.Clear();
                 foreach (IOrderLine orderLine in m_SyberixOrder.OrderLineList)
                     OrderLines.Add(dkBDocsOrderLine.FromUbl(orderLine.LineItem));
             }

@@ -81,6 +81,7 @@ namespace SyberixWrapper
             /* Iterating credit note lines */
             try
             {
+                Lines.Clear();
                 foreach (var xpCreditNoteLine in m_SyberixCreditNote.CreditNoteLineList)
                     Lines.Add(dkCreditNoteLine.FromUbl(xpCreditNoteLine));
             }

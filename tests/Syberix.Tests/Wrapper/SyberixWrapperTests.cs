@@ -190,6 +190,11 @@ namespace Syberix.Tests.Wrapper
             Assert.Equal(50, line.GetAllowanceChargeAt(0).GetAmount());
             Assert.Null(invoice.GetLine(1));
             Assert.Null(invoice.GetTaxTotalAt(-1));
+
+            // Read again into the same object, the invoice still has its one line.
+            using (new Licensed())
+                ((dkBDocsInvoice)invoice).SetFromUBL(InvoiceXml);
+            Assert.Equal(1, invoice.GetLineCount());
         }
 
         [Fact]
@@ -219,6 +224,10 @@ namespace Syberix.Tests.Wrapper
             Assert.Equal(1, line.GetPrice().GetBaseQuantity());
             Assert.Equal("Discount", line.GetAllowanceChargeAt(0).GetChargeReason());
             Assert.Null(creditNote.GetLine(5));
+
+            using (new Licensed())
+                ((dkBdocsCreditNote)creditNote).SetFromUBL(CreditNoteXml);
+            Assert.Equal(1, creditNote.GetLineCount());
         }
 
         [Fact]
@@ -246,11 +255,12 @@ namespace Syberix.Tests.Wrapper
             Assert.Equal("Blue widget", line.GetItemDesc());
             Assert.Equal("5701234567891", line.GetStandardItemId());
 
-            // A second order read into the same object, without parties, gives none.
+            // A second order read into the same object, without parties or lines, gives none.
             using (new Licensed())
                 ((dkBDocsOrder)order).SetFromUBL("<Order xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:Order-2\" " + Ns + "><cbc:ID>ORD-4</cbc:ID><cbc:IssueDate>2024-03-02</cbc:IssueDate></Order>");
             Assert.Null(order.GetBuyer());
             Assert.Null(order.GetSeller());
+            Assert.Equal(0, order.GetOrderLineCount());
         }
 
         [Fact]

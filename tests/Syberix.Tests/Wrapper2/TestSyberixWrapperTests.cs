@@ -182,11 +182,14 @@ namespace Syberix.Tests.Wrapper2
             {
                 order.SetFromUBL(OrderXml);
                 order.SetFromUBL("<Order xmlns=\"urn:oasis:names:specification:ubl:schema:xsd:Order-2\" " + Ns + "><cbc:ID>ORD-4</cbc:ID><cbc:IssueDate>2024-03-02</cbc:IssueDate></Order>");
+                invoice.SetFromUBL(InvoiceXml);
                 invoice.SetFromUBL(InvoiceXml.Replace("<cbc:PaymentDueDate>2024-03-31</cbc:PaymentDueDate>", ""));
             }
             Assert.Equal("ORD-4", order.GetOrderId());
             Assert.Null(order.GetBuyer());
             Assert.Null(order.GetSeller());
+            Assert.Equal(0, order.GetOrderLineCount());
+            Assert.Equal(1, invoice.GetLineCount());
             Assert.Equal(new[] { "31", "" }, new[] { invoice.GetPaymentMeans().GetPayMeansCodeVal(), invoice.GetPaymentMeans().GetPayDueDate() });
         }
 
