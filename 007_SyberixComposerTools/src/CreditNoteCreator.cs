@@ -1258,12 +1258,12 @@ namespace Syberix.Composer.Tools
                 totalTaxExclusiveAmount += Math.Round(taxableAmount, 2, MidpointRounding.AwayFromZero);
                 totalTaxAmount += Math.Round(taxAmount, 2, MidpointRounding.AwayFromZero);
 
-                if (false == taxRatesOnTaxCategories[taxCategoryId].Contains(taxPercentage) &&
+                if (taxRatesOnTaxCategories[taxCategoryId].Count > 1 &&
                     _codeResolver.ProfileType != ProfileType.CenBii3 && _codeResolver.ProfileType != ProfileType.OioUbl201)
                 {
                     throw new UserException(string.Format(
                             "Invalid: There are two lines in tax category '{0}' with different percentages ({1} and {2})",
-                            taxCategoryId, taxRatesOnTaxCategories[taxCategoryId], taxPercentage));
+                            taxCategoryId, taxRatesOnTaxCategories[taxCategoryId][0], taxPercentage));
                 }
             }
 

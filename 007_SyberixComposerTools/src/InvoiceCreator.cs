@@ -1068,11 +1068,11 @@ namespace Syberix.Composer.Tools
                 // Profiles other than CENBII ver 3 and OIOUBL allow only one percentage per tax
                 // category. A second percentage for the same category ends the whole calculation
                 // with an exception.
-                if (!vats[taxCategoryId].Contains(taxPercentage)
+                if (vats[taxCategoryId].Count > 1
                     && _codeResolver.ProfileType != ProfileType.CenBii3
                     && _codeResolver.ProfileType != ProfileType.OioUbl201)
                 {
-                    throw new UserException($"Invalid: There are two lines in tax category '{taxCategoryId}' with different percentages ({vats[taxCategoryId]} and {taxPercentage})");
+                    throw new UserException($"Invalid: There are two lines in tax category '{taxCategoryId}' with different percentages ({vats[taxCategoryId][0]} and {taxPercentage})");
                 }
             }
 

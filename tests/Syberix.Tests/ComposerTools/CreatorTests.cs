@@ -257,6 +257,33 @@ namespace Syberix.Tests.ComposerTools
             }
         }
 
+        [Fact]
+        public void TwoPercentagesInOneTaxCategory_AreRefusedUnlessTheProfileAllowsThem()
+        {
+            using (new Licensed())
+            {
+                var invoice = Billing.CreateInvoice(new Invoice(), "NESP5-2.0");
+                invoice.SetHeader("INV-8", new DateTime(2024, 5, 6), "EUR");
+                invoice.SetTaxSummary(invoice.AddLine("SKU-1", "Widget", 1m, new UnitOfMeasure(Units.Piece), 100m), 100m, 25m, 25m, TaxCategoryType.StandardRated);
+                invoice.SetTaxSummary(invoice.AddLine("SKU-2", "Gadget", 1m, new UnitOfMeasure(Units.Piece), 100m), 100m, 15m, 15m, TaxCategoryType.StandardRated);
+                Assert.Contains("different percentages (25 and 15)", Assert.Throws<UserException>(() => invoice.CalculateTotals(0m, 240m)).Message);
+
+                var creditNote = Billing.CreateCreditNote(new CreditNote(), "NESP5-2.0");
+                creditNote.SetHeader("CN-8", new DateTime(2024, 5, 7), "EUR");
+                creditNote.SetTaxSummary(creditNote.AddLine("SKU-1", "Widget", 1m, new UnitOfMeasure(Units.Piece), 100m), 100m, 25m, 25m, TaxCategoryType.StandardRated);
+                creditNote.SetTaxSummary(creditNote.AddLine("SKU-2", "Gadget", 1m, new UnitOfMeasure(Units.Piece), 100m), 100m, 15m, 15m, TaxCategoryType.StandardRated);
+                Assert.Contains("different percentages (25 and 15)", Assert.Throws<UserException>(() => creditNote.CalculateTotals(0m, 240m)).Message);
+
+                var allowed = new Invoice();
+                var creator = Billing.CreateInvoice(allowed, "BISENUBL-3.0");
+                creator.SetHeader("INV-9", new DateTime(2024, 5, 6), "EUR");
+                creator.SetTaxSummary(creator.AddLine("SKU-1", "Widget", 1m, new UnitOfMeasure(Units.Piece), 100m), 100m, 25m, 25m, TaxCategoryType.StandardRated);
+                creator.SetTaxSummary(creator.AddLine("SKU-2", "Gadget", 1m, new UnitOfMeasure(Units.Piece), 100m), 100m, 15m, 15m, TaxCategoryType.StandardRated);
+                creator.CalculateTotals(0m, 240m);
+                Assert.Equal(2, allowed.TaxTotalList[0].TaxSubtotalList.Count);
+            }
+        }
+
         internal static Order NewOrder()
         {
             var order = new Order();
