@@ -473,11 +473,6 @@ namespace Syberix.Composer.Ubl21 {
 		}
 		public void ResetGrossWeightMeasure() { _grossWeightMeasureSet = false; }
 
-		/// <summary>
-		/// Unit code and list version are tracked and cloned, but SetInnerClass below copies only
-		/// the numeric value, so these attributes are not written to the schema object by this
-		/// class.
-		/// </summary>
 		string _grossWeightMeasureUnitCode;
 		bool _grossWeightMeasureUnitCodeSet;
 		public string GrossWeightMeasureUnitCode {
@@ -778,8 +773,7 @@ namespace Syberix.Composer.Ubl21 {
 		public void ResetLineCountNumeric() { _lineCountNumericSet = false; }
 
 		/// <summary>
-		/// Like the measure unit codes, the format is kept and cloned but not passed to the schema
-		/// object in SetInnerClass.
+		/// The format is kept and cloned but not passed to the schema object in SetInnerClass.
 		/// </summary>
 		string _lineCountNumericFormat;
 		bool _lineCountNumericFormatSet;
@@ -1551,12 +1545,24 @@ namespace Syberix.Composer.Ubl21 {
 			if (_grossWeightMeasureSet) {
 				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).GrossWeightMeasure).MixedValue = _grossWeightMeasure;
 			}
+			if (_grossWeightMeasureUnitCodeSet) {
+				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).GrossWeightMeasure).unitCode = _grossWeightMeasureUnitCode;
+			}
+			if (_grossWeightMeasureUnitCodeListVersionIDSet) {
+				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).GrossWeightMeasure).unitCodeListVersionID = _grossWeightMeasureUnitCodeListVersionID;
+			}
 			#endregion
 
 
 			#region MixedContentClass NetWeightMeasure
 			if (_netWeightMeasureSet) {
 				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).NetWeightMeasure).MixedValue = _netWeightMeasure;
+			}
+			if (_netWeightMeasureUnitCodeSet) {
+				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).NetWeightMeasure).unitCode = _netWeightMeasureUnitCode;
+			}
+			if (_netWeightMeasureUnitCodeListVersionIDSet) {
+				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).NetWeightMeasure).unitCodeListVersionID = _netWeightMeasureUnitCodeListVersionID;
 			}
 			#endregion
 
@@ -1565,6 +1571,12 @@ namespace Syberix.Composer.Ubl21 {
 			if (_netNetWeightMeasureSet) {
 				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).NetNetWeightMeasure).MixedValue = _netNetWeightMeasure;
 			}
+			if (_netNetWeightMeasureUnitCodeSet) {
+				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).NetNetWeightMeasure).unitCode = _netNetWeightMeasureUnitCode;
+			}
+			if (_netNetWeightMeasureUnitCodeListVersionIDSet) {
+				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).NetNetWeightMeasure).unitCodeListVersionID = _netNetWeightMeasureUnitCodeListVersionID;
+			}
 			#endregion
 
 
@@ -1572,12 +1584,24 @@ namespace Syberix.Composer.Ubl21 {
 			if (_grossVolumeMeasureSet) {
 				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).GrossVolumeMeasure).MixedValue = _grossVolumeMeasure;
 			}
+			if (_grossVolumeMeasureUnitCodeSet) {
+				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).GrossVolumeMeasure).unitCode = _grossVolumeMeasureUnitCode;
+			}
+			if (_grossVolumeMeasureUnitCodeListVersionIDSet) {
+				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).GrossVolumeMeasure).unitCodeListVersionID = _grossVolumeMeasureUnitCodeListVersionID;
+			}
 			#endregion
 
 
 			#region MixedContentClass NetVolumeMeasure
 			if (_netVolumeMeasureSet) {
 				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).NetVolumeMeasure).MixedValue = _netVolumeMeasure;
+			}
+			if (_netVolumeMeasureUnitCodeSet) {
+				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).NetVolumeMeasure).unitCode = _netVolumeMeasureUnitCode;
+			}
+			if (_netVolumeMeasureUnitCodeListVersionIDSet) {
+				((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).NetVolumeMeasure).unitCodeListVersionID = _netVolumeMeasureUnitCodeListVersionID;
 			}
 			#endregion
 
@@ -2018,12 +2042,24 @@ namespace Syberix.Composer.Ubl21 {
 			if (((OrderResponseType)innerObject).__GrossWeightMeasure != null) {
 						GrossWeightMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).GrossWeightMeasure).MixedValue;
 			}
+			if (((OrderResponseType)innerObject).__GrossWeightMeasure != null && ((OrderResponseType)innerObject).__GrossWeightMeasure.__unitCode != null) {
+						GrossWeightMeasureUnitCode = ((OrderResponseType)innerObject).__GrossWeightMeasure.unitCode;
+			}
+			if (((OrderResponseType)innerObject).__GrossWeightMeasure != null && ((OrderResponseType)innerObject).__GrossWeightMeasure.__unitCodeListVersionID != null) {
+						GrossWeightMeasureUnitCodeListVersionID = ((OrderResponseType)innerObject).__GrossWeightMeasure.unitCodeListVersionID;
+			}
 			#endregion
 
 
 			#region MixedContentClass NetWeightMeasure
 			if (((OrderResponseType)innerObject).__NetWeightMeasure != null) {
 						NetWeightMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).NetWeightMeasure).MixedValue;
+			}
+			if (((OrderResponseType)innerObject).__NetWeightMeasure != null && ((OrderResponseType)innerObject).__NetWeightMeasure.__unitCode != null) {
+						NetWeightMeasureUnitCode = ((OrderResponseType)innerObject).__NetWeightMeasure.unitCode;
+			}
+			if (((OrderResponseType)innerObject).__NetWeightMeasure != null && ((OrderResponseType)innerObject).__NetWeightMeasure.__unitCodeListVersionID != null) {
+						NetWeightMeasureUnitCodeListVersionID = ((OrderResponseType)innerObject).__NetWeightMeasure.unitCodeListVersionID;
 			}
 			#endregion
 
@@ -2032,6 +2068,12 @@ namespace Syberix.Composer.Ubl21 {
 			if (((OrderResponseType)innerObject).__NetNetWeightMeasure != null) {
 						NetNetWeightMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).NetNetWeightMeasure).MixedValue;
 			}
+			if (((OrderResponseType)innerObject).__NetNetWeightMeasure != null && ((OrderResponseType)innerObject).__NetNetWeightMeasure.__unitCode != null) {
+						NetNetWeightMeasureUnitCode = ((OrderResponseType)innerObject).__NetNetWeightMeasure.unitCode;
+			}
+			if (((OrderResponseType)innerObject).__NetNetWeightMeasure != null && ((OrderResponseType)innerObject).__NetNetWeightMeasure.__unitCodeListVersionID != null) {
+						NetNetWeightMeasureUnitCodeListVersionID = ((OrderResponseType)innerObject).__NetNetWeightMeasure.unitCodeListVersionID;
+			}
 			#endregion
 
 
@@ -2039,12 +2081,24 @@ namespace Syberix.Composer.Ubl21 {
 			if (((OrderResponseType)innerObject).__GrossVolumeMeasure != null) {
 						GrossVolumeMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).GrossVolumeMeasure).MixedValue;
 			}
+			if (((OrderResponseType)innerObject).__GrossVolumeMeasure != null && ((OrderResponseType)innerObject).__GrossVolumeMeasure.__unitCode != null) {
+						GrossVolumeMeasureUnitCode = ((OrderResponseType)innerObject).__GrossVolumeMeasure.unitCode;
+			}
+			if (((OrderResponseType)innerObject).__GrossVolumeMeasure != null && ((OrderResponseType)innerObject).__GrossVolumeMeasure.__unitCodeListVersionID != null) {
+						GrossVolumeMeasureUnitCodeListVersionID = ((OrderResponseType)innerObject).__GrossVolumeMeasure.unitCodeListVersionID;
+			}
 			#endregion
 
 
 			#region MixedContentClass NetVolumeMeasure
 			if (((OrderResponseType)innerObject).__NetVolumeMeasure != null) {
 						NetVolumeMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)((OrderResponseType)innerObject).NetVolumeMeasure).MixedValue;
+			}
+			if (((OrderResponseType)innerObject).__NetVolumeMeasure != null && ((OrderResponseType)innerObject).__NetVolumeMeasure.__unitCode != null) {
+						NetVolumeMeasureUnitCode = ((OrderResponseType)innerObject).__NetVolumeMeasure.unitCode;
+			}
+			if (((OrderResponseType)innerObject).__NetVolumeMeasure != null && ((OrderResponseType)innerObject).__NetVolumeMeasure.__unitCodeListVersionID != null) {
+						NetVolumeMeasureUnitCodeListVersionID = ((OrderResponseType)innerObject).__NetVolumeMeasure.unitCodeListVersionID;
 			}
 			#endregion
 

@@ -56,8 +56,7 @@ namespace Syberix.Composer.Ubl21.Components
     private decimal _grossWeightMeasure;
     private bool _grossWeightMeasureSet;
     /// <summary>
-    /// The unit code and list version strings have their own flags. Clone copies them, but
-    /// SetInnerClass and SetOuterClass never touch them.
+    /// The unit code and list version strings have their own flags.
     /// </summary>
     private string _grossWeightMeasureUnitCode;
     private bool _grossWeightMeasureUnitCodeSet;
@@ -3548,11 +3547,19 @@ namespace Syberix.Composer.Ubl21.Components
         ((Amount)this._insurancePremiumAmount).SetInnerClass(innerObject.InsurancePremiumAmount);
       }
 
-      // Only the numeric value goes into the measure. The unit code and list version fields of
-      // this class are not copied onto it.
       if (this._grossWeightMeasureSet)
       {
         ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossWeightMeasure).MixedValue = this._grossWeightMeasure;
+      }
+
+      if (this._grossWeightMeasureUnitCodeSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossWeightMeasure).unitCode = this._grossWeightMeasureUnitCode;
+      }
+
+      if (this._grossWeightMeasureUnitCodeListVersionIDSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossWeightMeasure).unitCodeListVersionID = this._grossWeightMeasureUnitCodeListVersionID;
       }
 
       if (this._netWeightMeasureSet)
@@ -3560,9 +3567,29 @@ namespace Syberix.Composer.Ubl21.Components
         ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetWeightMeasure).MixedValue = this._netWeightMeasure;
       }
 
+      if (this._netWeightMeasureUnitCodeSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetWeightMeasure).unitCode = this._netWeightMeasureUnitCode;
+      }
+
+      if (this._netWeightMeasureUnitCodeListVersionIDSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetWeightMeasure).unitCodeListVersionID = this._netWeightMeasureUnitCodeListVersionID;
+      }
+
       if (this._netNetWeightMeasureSet)
       {
         ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetNetWeightMeasure).MixedValue = this._netNetWeightMeasure;
+      }
+
+      if (this._netNetWeightMeasureUnitCodeSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetNetWeightMeasure).unitCode = this._netNetWeightMeasureUnitCode;
+      }
+
+      if (this._netNetWeightMeasureUnitCodeListVersionIDSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetNetWeightMeasure).unitCodeListVersionID = this._netNetWeightMeasureUnitCodeListVersionID;
       }
 
       if (this._chargeableWeightMeasureSet)
@@ -3570,9 +3597,29 @@ namespace Syberix.Composer.Ubl21.Components
         ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.ChargeableWeightMeasure).MixedValue = this._chargeableWeightMeasure;
       }
 
+      if (this._chargeableWeightMeasureUnitCodeSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.ChargeableWeightMeasure).unitCode = this._chargeableWeightMeasureUnitCode;
+      }
+
+      if (this._chargeableWeightMeasureUnitCodeListVersionIDSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.ChargeableWeightMeasure).unitCodeListVersionID = this._chargeableWeightMeasureUnitCodeListVersionID;
+      }
+
       if (this._grossVolumeMeasureSet)
       {
         ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossVolumeMeasure).MixedValue = this._grossVolumeMeasure;
+      }
+
+      if (this._grossVolumeMeasureUnitCodeSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossVolumeMeasure).unitCode = this._grossVolumeMeasureUnitCode;
+      }
+
+      if (this._grossVolumeMeasureUnitCodeListVersionIDSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossVolumeMeasure).unitCodeListVersionID = this._grossVolumeMeasureUnitCodeListVersionID;
       }
 
       if (this._netVolumeMeasureSet)
@@ -3580,9 +3627,29 @@ namespace Syberix.Composer.Ubl21.Components
         ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetVolumeMeasure).MixedValue = this._netVolumeMeasure;
       }
 
+      if (this._netVolumeMeasureUnitCodeSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetVolumeMeasure).unitCode = this._netVolumeMeasureUnitCode;
+      }
+
+      if (this._netVolumeMeasureUnitCodeListVersionIDSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetVolumeMeasure).unitCodeListVersionID = this._netVolumeMeasureUnitCodeListVersionID;
+      }
+
       if (this._loadingLengthMeasureSet)
       {
         ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.LoadingLengthMeasure).MixedValue = this._loadingLengthMeasure;
+      }
+
+      if (this._loadingLengthMeasureUnitCodeSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.LoadingLengthMeasure).unitCode = this._loadingLengthMeasureUnitCode;
+      }
+
+      if (this._loadingLengthMeasureUnitCodeListVersionIDSet)
+      {
+        ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.LoadingLengthMeasure).unitCodeListVersionID = this._loadingLengthMeasureUnitCodeListVersionID;
       }
 
       ((System.Collections.ArrayList)innerObject.RemarksCollection).Clear();
@@ -4141,27 +4208,69 @@ namespace Syberix.Composer.Ubl21.Components
         outerObject.InsurancePremiumAmount = (Amount)((Amount)outerObject.InsurancePremiumAmount).SetOuterClass(innerObject.__InsurancePremiumAmount);
 
       // The presence test uses __GrossWeightMeasure, but the value is read through the public
-      // GrossWeightMeasure property. Only the number is loaded; the unit code flags stay unset.
+      // GrossWeightMeasure property.
       if ((object)innerObject.__GrossWeightMeasure != null)
         outerObject.GrossWeightMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossWeightMeasure).MixedValue;
+
+      if ((object)innerObject.__GrossWeightMeasure != null && (object)innerObject.__GrossWeightMeasure.__unitCode != null)
+        outerObject.GrossWeightMeasureUnitCode = innerObject.__GrossWeightMeasure.unitCode;
+
+      if ((object)innerObject.__GrossWeightMeasure != null && (object)innerObject.__GrossWeightMeasure.__unitCodeListVersionID != null)
+        outerObject.GrossWeightMeasureUnitCodeListVersionID = innerObject.__GrossWeightMeasure.unitCodeListVersionID;
 
       if ((object)innerObject.__NetWeightMeasure != null)
         outerObject.NetWeightMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetWeightMeasure).MixedValue;
 
+      if ((object)innerObject.__NetWeightMeasure != null && (object)innerObject.__NetWeightMeasure.__unitCode != null)
+        outerObject.NetWeightMeasureUnitCode = innerObject.__NetWeightMeasure.unitCode;
+
+      if ((object)innerObject.__NetWeightMeasure != null && (object)innerObject.__NetWeightMeasure.__unitCodeListVersionID != null)
+        outerObject.NetWeightMeasureUnitCodeListVersionID = innerObject.__NetWeightMeasure.unitCodeListVersionID;
+
       if ((object)innerObject.__NetNetWeightMeasure != null)
         outerObject.NetNetWeightMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetNetWeightMeasure).MixedValue;
+
+      if ((object)innerObject.__NetNetWeightMeasure != null && (object)innerObject.__NetNetWeightMeasure.__unitCode != null)
+        outerObject.NetNetWeightMeasureUnitCode = innerObject.__NetNetWeightMeasure.unitCode;
+
+      if ((object)innerObject.__NetNetWeightMeasure != null && (object)innerObject.__NetNetWeightMeasure.__unitCodeListVersionID != null)
+        outerObject.NetNetWeightMeasureUnitCodeListVersionID = innerObject.__NetNetWeightMeasure.unitCodeListVersionID;
 
       if ((object)innerObject.__ChargeableWeightMeasure != null)
         outerObject.ChargeableWeightMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.ChargeableWeightMeasure).MixedValue;
 
+      if ((object)innerObject.__ChargeableWeightMeasure != null && (object)innerObject.__ChargeableWeightMeasure.__unitCode != null)
+        outerObject.ChargeableWeightMeasureUnitCode = innerObject.__ChargeableWeightMeasure.unitCode;
+
+      if ((object)innerObject.__ChargeableWeightMeasure != null && (object)innerObject.__ChargeableWeightMeasure.__unitCodeListVersionID != null)
+        outerObject.ChargeableWeightMeasureUnitCodeListVersionID = innerObject.__ChargeableWeightMeasure.unitCodeListVersionID;
+
       if ((object)innerObject.__GrossVolumeMeasure != null)
         outerObject.GrossVolumeMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossVolumeMeasure).MixedValue;
+
+      if ((object)innerObject.__GrossVolumeMeasure != null && (object)innerObject.__GrossVolumeMeasure.__unitCode != null)
+        outerObject.GrossVolumeMeasureUnitCode = innerObject.__GrossVolumeMeasure.unitCode;
+
+      if ((object)innerObject.__GrossVolumeMeasure != null && (object)innerObject.__GrossVolumeMeasure.__unitCodeListVersionID != null)
+        outerObject.GrossVolumeMeasureUnitCodeListVersionID = innerObject.__GrossVolumeMeasure.unitCodeListVersionID;
 
       if ((object)innerObject.__NetVolumeMeasure != null)
         outerObject.NetVolumeMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetVolumeMeasure).MixedValue;
 
+      if ((object)innerObject.__NetVolumeMeasure != null && (object)innerObject.__NetVolumeMeasure.__unitCode != null)
+        outerObject.NetVolumeMeasureUnitCode = innerObject.__NetVolumeMeasure.unitCode;
+
+      if ((object)innerObject.__NetVolumeMeasure != null && (object)innerObject.__NetVolumeMeasure.__unitCodeListVersionID != null)
+        outerObject.NetVolumeMeasureUnitCodeListVersionID = innerObject.__NetVolumeMeasure.unitCodeListVersionID;
+
       if ((object)innerObject.__LoadingLengthMeasure != null)
         outerObject.LoadingLengthMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.LoadingLengthMeasure).MixedValue;
+
+      if ((object)innerObject.__LoadingLengthMeasure != null && (object)innerObject.__LoadingLengthMeasure.__unitCode != null)
+        outerObject.LoadingLengthMeasureUnitCode = innerObject.__LoadingLengthMeasure.unitCode;
+
+      if ((object)innerObject.__LoadingLengthMeasure != null && (object)innerObject.__LoadingLengthMeasure.__unitCodeListVersionID != null)
+        outerObject.LoadingLengthMeasureUnitCodeListVersionID = innerObject.__LoadingLengthMeasure.unitCodeListVersionID;
 
       foreach (Remarks innerObjectTemp in (System.Collections.ArrayList)innerObject.__RemarksCollection)
       {

@@ -370,12 +370,17 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 ((Identifier) _attributeID).SetInnerClass(innerObject.AttributeID);
             }
-            // Only the numeric value is written to the XML model; MeasureUnitCode and
-            // MeasureUnitCodeListVersionID are kept on this object and copied by Clone, but they
-            // are not transferred here.
             if (_measureSet)
             {
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.Measure).MixedValue = _measure;
+            }
+            if (_measureUnitCodeSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.Measure).unitCode = _measureUnitCode;
+            }
+            if (_measureUnitCodeListVersionIDSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.Measure).unitCodeListVersionID = _measureUnitCodeListVersionID;
             }
             // The XML collection is emptied first so that writing the same object twice leaves one
             // copy of each description, in list order, rather than appending duplicates.
@@ -392,10 +397,26 @@ namespace Syberix.Composer.Ubl21.Components
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.MinimumMeasure).MixedValue =
                     _minimumMeasure;
             }
+            if (_minimumMeasureUnitCodeSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.MinimumMeasure).unitCode = _minimumMeasureUnitCode;
+            }
+            if (_minimumMeasureUnitCodeListVersionIDSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.MinimumMeasure).unitCodeListVersionID = _minimumMeasureUnitCodeListVersionID;
+            }
             if (_maximumMeasureSet)
             {
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.MaximumMeasure).MixedValue =
                     _maximumMeasure;
+            }
+            if (_maximumMeasureUnitCodeSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.MaximumMeasure).unitCode = _maximumMeasureUnitCode;
+            }
+            if (_maximumMeasureUnitCodeListVersionIDSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.MaximumMeasure).unitCodeListVersionID = _maximumMeasureUnitCodeListVersionID;
             }
         }
 
@@ -418,6 +439,14 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 comp.Measure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.Measure).MixedValue;
             }
+            if (innerObject.__Measure != null && innerObject.__Measure.__unitCode != null)
+            {
+                comp.MeasureUnitCode = innerObject.__Measure.unitCode;
+            }
+            if (innerObject.__Measure != null && innerObject.__Measure.__unitCodeListVersionID != null)
+            {
+                comp.MeasureUnitCodeListVersionID = innerObject.__Measure.unitCodeListVersionID;
+            }
             // Each description is converted and then added through AddDescription, which clones it
             // again, so the list holds its own copies.
             foreach ( Syberix.Ubl21.Common.BasicComponents.Description description in innerObject.__DescriptionCollection )
@@ -429,9 +458,25 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 comp.MinimumMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.MinimumMeasure).MixedValue;
             }
+            if (innerObject.__MinimumMeasure != null && innerObject.__MinimumMeasure.__unitCode != null)
+            {
+                comp.MinimumMeasureUnitCode = innerObject.__MinimumMeasure.unitCode;
+            }
+            if (innerObject.__MinimumMeasure != null && innerObject.__MinimumMeasure.__unitCodeListVersionID != null)
+            {
+                comp.MinimumMeasureUnitCodeListVersionID = innerObject.__MinimumMeasure.unitCodeListVersionID;
+            }
             if (innerObject.__MaximumMeasure != null)
             {
                 comp.MaximumMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.MaximumMeasure).MixedValue;
+            }
+            if (innerObject.__MaximumMeasure != null && innerObject.__MaximumMeasure.__unitCode != null)
+            {
+                comp.MaximumMeasureUnitCode = innerObject.__MaximumMeasure.unitCode;
+            }
+            if (innerObject.__MaximumMeasure != null && innerObject.__MaximumMeasure.__unitCodeListVersionID != null)
+            {
+                comp.MaximumMeasureUnitCodeListVersionID = innerObject.__MaximumMeasure.unitCodeListVersionID;
             }
             return comp;
         }

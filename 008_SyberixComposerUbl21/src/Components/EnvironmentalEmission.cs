@@ -27,10 +27,6 @@ namespace Syberix.Composer.Ubl21.Components
         /// absent.
         /// </summary>
         private bool _environmentalEmissionTypeCodeSet;
-        /// <summary>
-        /// Unit code and list version ID are stored and copied by Clone, but SetInnerClass writes
-        /// neither to the inner measure.
-        /// </summary>
         private decimal _valueMeasure;
         private bool _valueMeasureSet;
         private string _valueMeasureUnitCode;
@@ -329,8 +325,9 @@ namespace Syberix.Composer.Ubl21.Components
         {
             // Unflagged fields are skipped and the inner object keeps its own values for them.
             if (_environmentalEmissionTypeCodeSet) { ((Code)_environmentalEmissionTypeCode).SetInnerClass(innerObject.EnvironmentalEmissionTypeCode); }
-            // Only the number is written, without unit code or list version.
             if (_valueMeasureSet) { ((MeasureType)innerObject.ValueMeasure).MixedValue = _valueMeasure; }
+            if (_valueMeasureUnitCodeSet) { ((MeasureType)innerObject.ValueMeasure).unitCode = _valueMeasureUnitCode; }
+            if (_valueMeasureUnitCodeListVersionIDSet) { ((MeasureType)innerObject.ValueMeasure).unitCodeListVersionID = _valueMeasureUnitCodeListVersionID; }
             ((ArrayList)innerObject.DescriptionCollection).Clear();
             for (int i = 0; i < GetDescriptionCount(); i++)
             {
@@ -354,8 +351,9 @@ namespace Syberix.Composer.Ubl21.Components
         {
             EnvironmentalEmission environmentalEmission = new EnvironmentalEmission();
             if (innerObject.__EnvironmentalEmissionTypeCode != null) { environmentalEmission.EnvironmentalEmissionTypeCode = ((Code)environmentalEmission.EnvironmentalEmissionTypeCode).SetOuterClass(innerObject.__EnvironmentalEmissionTypeCode); }
-            // Only the number is read back; unit code and list version stay unset in the result.
             if (innerObject.__ValueMeasure != null) { environmentalEmission.ValueMeasure = ((MeasureType)innerObject.ValueMeasure).MixedValue; }
+            if (innerObject.__ValueMeasure != null && innerObject.__ValueMeasure.__unitCode != null) { environmentalEmission.ValueMeasureUnitCode = innerObject.__ValueMeasure.unitCode; }
+            if (innerObject.__ValueMeasure != null && innerObject.__ValueMeasure.__unitCodeListVersionID != null) { environmentalEmission.ValueMeasureUnitCodeListVersionID = innerObject.__ValueMeasure.unitCodeListVersionID; }
             foreach (Description description in (ArrayList)innerObject.__DescriptionCollection)
             {
                 Text IText = new Text();

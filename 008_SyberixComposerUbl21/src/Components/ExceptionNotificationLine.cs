@@ -342,10 +342,6 @@ namespace Syberix.Composer.Ubl21.Components
          _comparedValueMeasureSet = false;
       }
 
-      /// <summary>
-      /// The unit code and its list version are kept and cloned here, but SetInnerClass does not
-      /// write them, and SetOuterClass does not read them.
-      /// </summary>
       public string ComparedValueMeasureUnitCode
       {
          get
@@ -743,9 +739,25 @@ namespace Syberix.Composer.Ubl21.Components
          {
             ((MeasureType)innerObject.ComparedValueMeasure).MixedValue = _comparedValueMeasure;
          }
+         if (_comparedValueMeasureUnitCodeSet)
+         {
+            ((MeasureType)innerObject.ComparedValueMeasure).unitCode = _comparedValueMeasureUnitCode;
+         }
+         if (_comparedValueMeasureUnitCodeListVersionIDSet)
+         {
+            ((MeasureType)innerObject.ComparedValueMeasure).unitCodeListVersionID = _comparedValueMeasureUnitCodeListVersionID;
+         }
          if (_sourceValueMeasureSet)
          {
             ((MeasureType)innerObject.SourceValueMeasure).MixedValue = _sourceValueMeasure;
+         }
+         if (_sourceValueMeasureUnitCodeSet)
+         {
+            ((MeasureType)innerObject.SourceValueMeasure).unitCode = _sourceValueMeasureUnitCode;
+         }
+         if (_sourceValueMeasureUnitCodeListVersionIDSet)
+         {
+            ((MeasureType)innerObject.SourceValueMeasure).unitCodeListVersionID = _sourceValueMeasureUnitCodeListVersionID;
          }
          if (_varianceQuantitySet)
          {
@@ -825,9 +837,25 @@ namespace Syberix.Composer.Ubl21.Components
             // known to be present.
             outerObject.ComparedValueMeasure = ((MeasureType)innerObject.ComparedValueMeasure).MixedValue;
          }
+         if (innerObject.__ComparedValueMeasure != null && innerObject.__ComparedValueMeasure.__unitCode != null)
+         {
+            outerObject.ComparedValueMeasureUnitCode = innerObject.__ComparedValueMeasure.unitCode;
+         }
+         if (innerObject.__ComparedValueMeasure != null && innerObject.__ComparedValueMeasure.__unitCodeListVersionID != null)
+         {
+            outerObject.ComparedValueMeasureUnitCodeListVersionID = innerObject.__ComparedValueMeasure.unitCodeListVersionID;
+         }
          if (innerObject.__SourceValueMeasure != null)
          {
             outerObject.SourceValueMeasure = ((MeasureType)innerObject.SourceValueMeasure).MixedValue;
+         }
+         if (innerObject.__SourceValueMeasure != null && innerObject.__SourceValueMeasure.__unitCode != null)
+         {
+            outerObject.SourceValueMeasureUnitCode = innerObject.__SourceValueMeasure.unitCode;
+         }
+         if (innerObject.__SourceValueMeasure != null && innerObject.__SourceValueMeasure.__unitCodeListVersionID != null)
+         {
+            outerObject.SourceValueMeasureUnitCodeListVersionID = innerObject.__SourceValueMeasure.unitCodeListVersionID;
          }
          if (innerObject.__VarianceQuantity != null)
          {

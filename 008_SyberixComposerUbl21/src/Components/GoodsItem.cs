@@ -1534,25 +1534,73 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossWeightMeasure).MixedValue = _grossWeightMeasure;
             }
+            if (_grossWeightMeasureUnitCodeSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossWeightMeasure).unitCode = _grossWeightMeasureUnitCode;
+            }
+            if (_grossWeightMeasureUnitCodeListVersionIDSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossWeightMeasure).unitCodeListVersionID = _grossWeightMeasureUnitCodeListVersionID;
+            }
             if (_netWeightMeasureSet)
             {
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetWeightMeasure).MixedValue = _netWeightMeasure;
+            }
+            if (_netWeightMeasureUnitCodeSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetWeightMeasure).unitCode = _netWeightMeasureUnitCode;
+            }
+            if (_netWeightMeasureUnitCodeListVersionIDSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetWeightMeasure).unitCodeListVersionID = _netWeightMeasureUnitCodeListVersionID;
             }
             if (_netNetWeightMeasureSet)
             {
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetNetWeightMeasure).MixedValue = _netNetWeightMeasure;
             }
+            if (_netNetWeightMeasureUnitCodeSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetNetWeightMeasure).unitCode = _netNetWeightMeasureUnitCode;
+            }
+            if (_netNetWeightMeasureUnitCodeListVersionIDSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetNetWeightMeasure).unitCodeListVersionID = _netNetWeightMeasureUnitCodeListVersionID;
+            }
             if (_chargeableWeightMeasureSet)
             {
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.ChargeableWeightMeasure).MixedValue = _chargeableWeightMeasure;
+            }
+            if (_chargeableWeightMeasureUnitCodeSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.ChargeableWeightMeasure).unitCode = _chargeableWeightMeasureUnitCode;
+            }
+            if (_chargeableWeightMeasureUnitCodeListVersionIDSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.ChargeableWeightMeasure).unitCodeListVersionID = _chargeableWeightMeasureUnitCodeListVersionID;
             }
             if (_grossVolumeMeasureSet)
             {
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossVolumeMeasure).MixedValue = _grossVolumeMeasure;
             }
+            if (_grossVolumeMeasureUnitCodeSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossVolumeMeasure).unitCode = _grossVolumeMeasureUnitCode;
+            }
+            if (_grossVolumeMeasureUnitCodeListVersionIDSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossVolumeMeasure).unitCodeListVersionID = _grossVolumeMeasureUnitCodeListVersionID;
+            }
             if (_netVolumeMeasureSet)
             {
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetVolumeMeasure).MixedValue = _netVolumeMeasure;
+            }
+            if (_netVolumeMeasureUnitCodeSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetVolumeMeasure).unitCode = _netVolumeMeasureUnitCode;
+            }
+            if (_netVolumeMeasureUnitCodeListVersionIDSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetVolumeMeasure).unitCodeListVersionID = _netVolumeMeasureUnitCodeListVersionID;
             }
             if (_quantitySet)
             {
@@ -1738,29 +1786,75 @@ namespace Syberix.Composer.Ubl21.Components
             }
             if ((innerObject.__GrossWeightMeasure != null))
             {
-                // Only the numeric value is read from the inner measure. The unit code and
-                // code-list version fields are not set in this method.
                 outerObject.GrossWeightMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossWeightMeasure).MixedValue;
+            }
+            if ((innerObject.__GrossWeightMeasure != null) && (innerObject.__GrossWeightMeasure.__unitCode != null))
+            {
+                outerObject.GrossWeightMeasureUnitCode = innerObject.__GrossWeightMeasure.unitCode;
+            }
+            if ((innerObject.__GrossWeightMeasure != null) && (innerObject.__GrossWeightMeasure.__unitCodeListVersionID != null))
+            {
+                outerObject.GrossWeightMeasureUnitCodeListVersionID = innerObject.__GrossWeightMeasure.unitCodeListVersionID;
             }
             if ((innerObject.__NetWeightMeasure != null))
             {
                 outerObject.NetWeightMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetWeightMeasure).MixedValue;
             }
+            if ((innerObject.__NetWeightMeasure != null) && (innerObject.__NetWeightMeasure.__unitCode != null))
+            {
+                outerObject.NetWeightMeasureUnitCode = innerObject.__NetWeightMeasure.unitCode;
+            }
+            if ((innerObject.__NetWeightMeasure != null) && (innerObject.__NetWeightMeasure.__unitCodeListVersionID != null))
+            {
+                outerObject.NetWeightMeasureUnitCodeListVersionID = innerObject.__NetWeightMeasure.unitCodeListVersionID;
+            }
             if ((innerObject.__NetNetWeightMeasure != null))
             {
                 outerObject.NetNetWeightMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetNetWeightMeasure).MixedValue;
+            }
+            if ((innerObject.__NetNetWeightMeasure != null) && (innerObject.__NetNetWeightMeasure.__unitCode != null))
+            {
+                outerObject.NetNetWeightMeasureUnitCode = innerObject.__NetNetWeightMeasure.unitCode;
+            }
+            if ((innerObject.__NetNetWeightMeasure != null) && (innerObject.__NetNetWeightMeasure.__unitCodeListVersionID != null))
+            {
+                outerObject.NetNetWeightMeasureUnitCodeListVersionID = innerObject.__NetNetWeightMeasure.unitCodeListVersionID;
             }
             if ((innerObject.__ChargeableWeightMeasure != null))
             {
                 outerObject.ChargeableWeightMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.ChargeableWeightMeasure).MixedValue;
             }
+            if ((innerObject.__ChargeableWeightMeasure != null) && (innerObject.__ChargeableWeightMeasure.__unitCode != null))
+            {
+                outerObject.ChargeableWeightMeasureUnitCode = innerObject.__ChargeableWeightMeasure.unitCode;
+            }
+            if ((innerObject.__ChargeableWeightMeasure != null) && (innerObject.__ChargeableWeightMeasure.__unitCodeListVersionID != null))
+            {
+                outerObject.ChargeableWeightMeasureUnitCodeListVersionID = innerObject.__ChargeableWeightMeasure.unitCodeListVersionID;
+            }
             if ((innerObject.__GrossVolumeMeasure != null))
             {
                 outerObject.GrossVolumeMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossVolumeMeasure).MixedValue;
             }
+            if ((innerObject.__GrossVolumeMeasure != null) && (innerObject.__GrossVolumeMeasure.__unitCode != null))
+            {
+                outerObject.GrossVolumeMeasureUnitCode = innerObject.__GrossVolumeMeasure.unitCode;
+            }
+            if ((innerObject.__GrossVolumeMeasure != null) && (innerObject.__GrossVolumeMeasure.__unitCodeListVersionID != null))
+            {
+                outerObject.GrossVolumeMeasureUnitCodeListVersionID = innerObject.__GrossVolumeMeasure.unitCodeListVersionID;
+            }
             if ((innerObject.__NetVolumeMeasure != null))
             {
                 outerObject.NetVolumeMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.NetVolumeMeasure).MixedValue;
+            }
+            if ((innerObject.__NetVolumeMeasure != null) && (innerObject.__NetVolumeMeasure.__unitCode != null))
+            {
+                outerObject.NetVolumeMeasureUnitCode = innerObject.__NetVolumeMeasure.unitCode;
+            }
+            if ((innerObject.__NetVolumeMeasure != null) && (innerObject.__NetVolumeMeasure.__unitCodeListVersionID != null))
+            {
+                outerObject.NetVolumeMeasureUnitCodeListVersionID = innerObject.__NetVolumeMeasure.unitCodeListVersionID;
             }
             if ((innerObject.__Quantity != null))
             {

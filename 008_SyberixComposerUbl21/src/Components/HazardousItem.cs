@@ -561,8 +561,7 @@ namespace Syberix.Composer.Ubl21.Components
     }
 
     /// <summary>
-    /// Unit codes and list version IDs are plain strings with their own flags. Clone is the only
-    /// place in this file that copies them across.
+    /// Unit codes and list version IDs are plain strings with their own flags.
     /// </summary>
     public string NetWeightMeasureUnitCode
     {
@@ -930,9 +929,12 @@ namespace Syberix.Composer.Ubl21.Components
       if (_lowerOrangeHazardPlacardIDSet) ((Identifier)_lowerOrangeHazardPlacardID).SetInnerClass(innerObject.LowerOrangeHazardPlacardID);
       if (_markingIDSet) ((Identifier)_markingID).SetInnerClass(innerObject.MarkingID);
       if (_hazardClassIDSet) ((Identifier)_hazardClassID).SetInnerClass(innerObject.HazardClassID);
-      // Only the numeric value is written here, through MixedValue.
       if (_netWeightMeasureSet) innerObject.NetWeightMeasure.MixedValue = _netWeightMeasure;
+      if (_netWeightMeasureUnitCodeSet) innerObject.NetWeightMeasure.unitCode = _netWeightMeasureUnitCode;
+      if (_netWeightMeasureUnitCodeListVersionIDSet) innerObject.NetWeightMeasure.unitCodeListVersionID = _netWeightMeasureUnitCodeListVersionID;
       if (_netVolumeMeasureSet) innerObject.NetVolumeMeasure.MixedValue = _netVolumeMeasure;
+      if (_netVolumeMeasureUnitCodeSet) innerObject.NetVolumeMeasure.unitCode = _netVolumeMeasureUnitCode;
+      if (_netVolumeMeasureUnitCodeListVersionIDSet) innerObject.NetVolumeMeasure.unitCodeListVersionID = _netVolumeMeasureUnitCodeListVersionID;
       if (_quantitySet) ((Quantity)_quantity).SetInnerClass(innerObject.Quantity);
       if (_contactPartySet) ((Party)_contactParty).SetInnerClass(innerObject.ContactParty);
       // Cleared and rebuilt for the same reason as AdditionalInformationCollection.
@@ -1032,14 +1034,29 @@ namespace Syberix.Composer.Ubl21.Components
       {
         hazardousItem.HazardClassID = ((Identifier)hazardousItem.HazardClassID).SetOuterClass(innerObject.__HazardClassID);
       }
-      // Only the number is copied back, through MixedValue. The unit code fields stay unset.
       if (innerObject.__NetWeightMeasure != null)
       {
         hazardousItem.NetWeightMeasure = innerObject.NetWeightMeasure.MixedValue;
       }
+      if (innerObject.__NetWeightMeasure != null && innerObject.__NetWeightMeasure.__unitCode != null)
+      {
+        hazardousItem.NetWeightMeasureUnitCode = innerObject.__NetWeightMeasure.unitCode;
+      }
+      if (innerObject.__NetWeightMeasure != null && innerObject.__NetWeightMeasure.__unitCodeListVersionID != null)
+      {
+        hazardousItem.NetWeightMeasureUnitCodeListVersionID = innerObject.__NetWeightMeasure.unitCodeListVersionID;
+      }
       if (innerObject.__NetVolumeMeasure != null)
       {
         hazardousItem.NetVolumeMeasure = innerObject.NetVolumeMeasure.MixedValue;
+      }
+      if (innerObject.__NetVolumeMeasure != null && innerObject.__NetVolumeMeasure.__unitCode != null)
+      {
+        hazardousItem.NetVolumeMeasureUnitCode = innerObject.__NetVolumeMeasure.unitCode;
+      }
+      if (innerObject.__NetVolumeMeasure != null && innerObject.__NetVolumeMeasure.__unitCodeListVersionID != null)
+      {
+        hazardousItem.NetVolumeMeasureUnitCodeListVersionID = innerObject.__NetVolumeMeasure.unitCodeListVersionID;
       }
       if (innerObject.__Quantity != null)
       {

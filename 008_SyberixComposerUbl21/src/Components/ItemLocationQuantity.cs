@@ -556,6 +556,12 @@ namespace Syberix.Composer.Ubl21.Components
                  // set.
                  innerObject.LeadTimeMeasure.MixedValue = _leadTimeMeasure;
             }
+            if (_leadTimeMeasureUnitCodeSet) {
+                innerObject.LeadTimeMeasure.unitCode = _leadTimeMeasureUnitCode;
+            }
+            if (_leadTimeMeasureUnitCodeListVersionIDSet) {
+                innerObject.LeadTimeMeasure.unitCodeListVersionID = _leadTimeMeasureUnitCodeListVersionID;
+            }
             // Component/Attribute
             if (_minimumQuantitySet) {
 			    ((Quantity)_minimumQuantity).SetInnerClass(innerObject.MinimumQuantity);
@@ -635,6 +641,12 @@ namespace Syberix.Composer.Ubl21.Components
             // Element/Primitive
             if (innerObject.__LeadTimeMeasure != null) {
                 newObject.LeadTimeMeasure = innerObject.LeadTimeMeasure.MixedValue;
+            }
+            if (innerObject.__LeadTimeMeasure != null && innerObject.__LeadTimeMeasure.__unitCode != null) {
+                newObject.LeadTimeMeasureUnitCode = innerObject.__LeadTimeMeasure.unitCode;
+            }
+            if (innerObject.__LeadTimeMeasure != null && innerObject.__LeadTimeMeasure.__unitCodeListVersionID != null) {
+                newObject.LeadTimeMeasureUnitCodeListVersionID = innerObject.__LeadTimeMeasure.unitCodeListVersionID;
             }
             // Component/Attribute
             if (innerObject.__MinimumQuantity != null) {

@@ -133,10 +133,6 @@ namespace Syberix.Composer.Ubl21.Components
             _latitudeDegreesMeasureSet = false;
         }
 
-        /// <summary>
-        /// This unit code and its list version are copied by Clone, but SetInnerClass does not read
-        /// them.
-        /// </summary>
         public string LatitudeDegreesMeasureUnitCode
         {
             get { return _latitudeDegreesMeasureUnitCode; }
@@ -503,26 +499,44 @@ namespace Syberix.Composer.Ubl21.Components
             // so it is not replaced here.
             if (_coordinateSystemCodeSet)
                 ((Code) _coordinateSystemCode).SetInnerClass(innerObject.CoordinateSystemCode);
-            // Only the numeric part is written through MixedValue. Unit attributes on the measure
-            // are not touched here.
             if (_latitudeDegreesMeasureSet)
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LatitudeDegreesMeasure).MixedValue =
                     _latitudeDegreesMeasure;
+            if (_latitudeDegreesMeasureUnitCodeSet)
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LatitudeDegreesMeasure).unitCode = _latitudeDegreesMeasureUnitCode;
+            if (_latitudeDegreesMeasureUnitCodeListVersionIDSet)
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LatitudeDegreesMeasure).unitCodeListVersionID = _latitudeDegreesMeasureUnitCodeListVersionID;
             if (_latitudeMinutesMeasureSet)
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LatitudeMinutesMeasure).MixedValue =
                     _latitudeMinutesMeasure;
+            if (_latitudeMinutesMeasureUnitCodeSet)
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LatitudeMinutesMeasure).unitCode = _latitudeMinutesMeasureUnitCode;
+            if (_latitudeMinutesMeasureUnitCodeListVersionIDSet)
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LatitudeMinutesMeasure).unitCodeListVersionID = _latitudeMinutesMeasureUnitCodeListVersionID;
             if (_latitudeDirectionCodeSet)
                 ((LatitudeDirectionCode) _latitudeDirectionCode).SetInnerClass(innerObject.LatitudeDirectionCode);
             if (_longitudeDegreesMeasureSet)
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LongitudeDegreesMeasure).MixedValue =
                     _longitudeDegreesMeasure;
+            if (_longitudeDegreesMeasureUnitCodeSet)
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LongitudeDegreesMeasure).unitCode = _longitudeDegreesMeasureUnitCode;
+            if (_longitudeDegreesMeasureUnitCodeListVersionIDSet)
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LongitudeDegreesMeasure).unitCodeListVersionID = _longitudeDegreesMeasureUnitCodeListVersionID;
             if (_longitudeMinutesMeasureSet)
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LongitudeMinutesMeasure).MixedValue =
                     _longitudeMinutesMeasure;
+            if (_longitudeMinutesMeasureUnitCodeSet)
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LongitudeMinutesMeasure).unitCode = _longitudeMinutesMeasureUnitCode;
+            if (_longitudeMinutesMeasureUnitCodeListVersionIDSet)
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LongitudeMinutesMeasure).unitCodeListVersionID = _longitudeMinutesMeasureUnitCodeListVersionID;
             if (_longitudeDirectionCodeSet)
                 ((LongitudeDirectionCode) _longitudeDirectionCode).SetInnerClass(innerObject.LongitudeDirectionCode);
             if (_altitudeMeasureSet)
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.AltitudeMeasure).MixedValue = _altitudeMeasure;
+            if (_altitudeMeasureUnitCodeSet)
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.AltitudeMeasure).unitCode = _altitudeMeasureUnitCode;
+            if (_altitudeMeasureUnitCodeListVersionIDSet)
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.AltitudeMeasure).unitCodeListVersionID = _altitudeMeasureUnitCodeListVersionID;
         }
 
         /// <summary>
@@ -545,9 +559,17 @@ namespace Syberix.Composer.Ubl21.Components
             if (!ReferenceEquals(innerObject.__LatitudeDegreesMeasure, null))
                 newOuter.LatitudeDegreesMeasure =
                     ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LatitudeDegreesMeasure).MixedValue;
+            if (!ReferenceEquals(innerObject.__LatitudeDegreesMeasure, null) && !ReferenceEquals(innerObject.__LatitudeDegreesMeasure.__unitCode, null))
+                newOuter.LatitudeDegreesMeasureUnitCode = innerObject.__LatitudeDegreesMeasure.unitCode;
+            if (!ReferenceEquals(innerObject.__LatitudeDegreesMeasure, null) && !ReferenceEquals(innerObject.__LatitudeDegreesMeasure.__unitCodeListVersionID, null))
+                newOuter.LatitudeDegreesMeasureUnitCodeListVersionID = innerObject.__LatitudeDegreesMeasure.unitCodeListVersionID;
             if (!ReferenceEquals(innerObject.__LatitudeMinutesMeasure, null))
                 newOuter.LatitudeMinutesMeasure =
                     ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LatitudeMinutesMeasure).MixedValue;
+            if (!ReferenceEquals(innerObject.__LatitudeMinutesMeasure, null) && !ReferenceEquals(innerObject.__LatitudeMinutesMeasure.__unitCode, null))
+                newOuter.LatitudeMinutesMeasureUnitCode = innerObject.__LatitudeMinutesMeasure.unitCode;
+            if (!ReferenceEquals(innerObject.__LatitudeMinutesMeasure, null) && !ReferenceEquals(innerObject.__LatitudeMinutesMeasure.__unitCodeListVersionID, null))
+                newOuter.LatitudeMinutesMeasureUnitCodeListVersionID = innerObject.__LatitudeMinutesMeasure.unitCodeListVersionID;
             // Uses the same pattern as the coordinate system code: the lazily created instance
             // only serves as the call target, and the returned object replaces it.
             if (!ReferenceEquals(innerObject.__LatitudeDirectionCode, null))
@@ -557,17 +579,27 @@ namespace Syberix.Composer.Ubl21.Components
             if (!ReferenceEquals(innerObject.__LongitudeDegreesMeasure, null))
                 newOuter.LongitudeDegreesMeasure =
                     ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LongitudeDegreesMeasure).MixedValue;
+            if (!ReferenceEquals(innerObject.__LongitudeDegreesMeasure, null) && !ReferenceEquals(innerObject.__LongitudeDegreesMeasure.__unitCode, null))
+                newOuter.LongitudeDegreesMeasureUnitCode = innerObject.__LongitudeDegreesMeasure.unitCode;
+            if (!ReferenceEquals(innerObject.__LongitudeDegreesMeasure, null) && !ReferenceEquals(innerObject.__LongitudeDegreesMeasure.__unitCodeListVersionID, null))
+                newOuter.LongitudeDegreesMeasureUnitCodeListVersionID = innerObject.__LongitudeDegreesMeasure.unitCodeListVersionID;
             if (!ReferenceEquals(innerObject.__LongitudeMinutesMeasure, null))
                 newOuter.LongitudeMinutesMeasure =
                     ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.LongitudeMinutesMeasure).MixedValue;
+            if (!ReferenceEquals(innerObject.__LongitudeMinutesMeasure, null) && !ReferenceEquals(innerObject.__LongitudeMinutesMeasure.__unitCode, null))
+                newOuter.LongitudeMinutesMeasureUnitCode = innerObject.__LongitudeMinutesMeasure.unitCode;
+            if (!ReferenceEquals(innerObject.__LongitudeMinutesMeasure, null) && !ReferenceEquals(innerObject.__LongitudeMinutesMeasure.__unitCodeListVersionID, null))
+                newOuter.LongitudeMinutesMeasureUnitCodeListVersionID = innerObject.__LongitudeMinutesMeasure.unitCodeListVersionID;
             if (!ReferenceEquals(innerObject.__LongitudeDirectionCode, null))
                 newOuter.LongitudeDirectionCode =
                     ((LongitudeDirectionCode) newOuter.LongitudeDirectionCode).SetOuterClass(
                         innerObject.__LongitudeDirectionCode);
-            // Unit codes are not read back here. After loading, only the numeric altitude carries
-            // a Set flag.
             if (!ReferenceEquals(innerObject.__AltitudeMeasure, null))
                 newOuter.AltitudeMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType) innerObject.AltitudeMeasure).MixedValue;
+            if (!ReferenceEquals(innerObject.__AltitudeMeasure, null) && !ReferenceEquals(innerObject.__AltitudeMeasure.__unitCode, null))
+                newOuter.AltitudeMeasureUnitCode = innerObject.__AltitudeMeasure.unitCode;
+            if (!ReferenceEquals(innerObject.__AltitudeMeasure, null) && !ReferenceEquals(innerObject.__AltitudeMeasure.__unitCodeListVersionID, null))
+                newOuter.AltitudeMeasureUnitCodeListVersionID = innerObject.__AltitudeMeasure.unitCodeListVersionID;
             return newOuter;
         }
 

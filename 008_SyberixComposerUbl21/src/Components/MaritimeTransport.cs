@@ -28,7 +28,7 @@ namespace Syberix.Composer.Ubl21.Components
         private bool _grossTonnageMeasureSet;
         /// <summary>
         /// The unit code and code list version strings for each tonnage are stored and flagged, and
-        /// Clone copies them. SetInnerClass and SetOuterClass never pass them to or from the model.
+        /// Clone copies them.
         /// </summary>
         private string _grossTonnageMeasureUnitCode;
         private bool _grossTonnageMeasureUnitCodeSet;
@@ -419,15 +419,29 @@ namespace Syberix.Composer.Ubl21.Components
                 ((Text) _shipsRequirementsList[i]).SetInnerClass(newObject);
                 innerObject.ShipsRequirementsCollection.Add(newObject);
             }
-            // Only the numeric value is copied; the unit code and list version fields are not
-            // written here.
             if (_grossTonnageMeasureSet)
             {
                 innerObject.GrossTonnageMeasure.MixedValue = _grossTonnageMeasure;
             }
+            if (_grossTonnageMeasureUnitCodeSet)
+            {
+                innerObject.GrossTonnageMeasure.unitCode = _grossTonnageMeasureUnitCode;
+            }
+            if (_grossTonnageMeasureUnitCodeListVersionIDSet)
+            {
+                innerObject.GrossTonnageMeasure.unitCodeListVersionID = _grossTonnageMeasureUnitCodeListVersionID;
+            }
             if (_netTonnageMeasureSet)
             {
                 innerObject.NetTonnageMeasure.MixedValue = _netTonnageMeasure;
+            }
+            if (_netTonnageMeasureUnitCodeSet)
+            {
+                innerObject.NetTonnageMeasure.unitCode = _netTonnageMeasureUnitCode;
+            }
+            if (_netTonnageMeasureUnitCodeListVersionIDSet)
+            {
+                innerObject.NetTonnageMeasure.unitCodeListVersionID = _netTonnageMeasureUnitCodeListVersionID;
             }
             if (_registryCertificateDocumentRefSet)
             {
@@ -463,15 +477,29 @@ namespace Syberix.Composer.Ubl21.Components
                 var inText = new Text();
                 obj.AddShipsRequirements(inText.SetOuterClass(oShipsRequirements));
             }
-            // Only the numeric tonnage is read back, so the unit code flags stay unset on objects
-            // loaded from a document.
             if (innerObject.__GrossTonnageMeasure != null)
             {
                 obj.GrossTonnageMeasure = innerObject.GrossTonnageMeasure.MixedValue;
             }
+            if (innerObject.__GrossTonnageMeasure != null && innerObject.__GrossTonnageMeasure.__unitCode != null)
+            {
+                obj.GrossTonnageMeasureUnitCode = innerObject.__GrossTonnageMeasure.unitCode;
+            }
+            if (innerObject.__GrossTonnageMeasure != null && innerObject.__GrossTonnageMeasure.__unitCodeListVersionID != null)
+            {
+                obj.GrossTonnageMeasureUnitCodeListVersionID = innerObject.__GrossTonnageMeasure.unitCodeListVersionID;
+            }
             if (innerObject.__NetTonnageMeasure != null)
             {
                 obj.NetTonnageMeasure = innerObject.NetTonnageMeasure.MixedValue;
+            }
+            if (innerObject.__NetTonnageMeasure != null && innerObject.__NetTonnageMeasure.__unitCode != null)
+            {
+                obj.NetTonnageMeasureUnitCode = innerObject.__NetTonnageMeasure.unitCode;
+            }
+            if (innerObject.__NetTonnageMeasure != null && innerObject.__NetTonnageMeasure.__unitCodeListVersionID != null)
+            {
+                obj.NetTonnageMeasureUnitCodeListVersionID = innerObject.__NetTonnageMeasure.unitCodeListVersionID;
             }
             if (innerObject.__RegistryCertificateDocumentReference != null)
             {
@@ -485,8 +513,8 @@ namespace Syberix.Composer.Ubl21.Components
         }
 
         /// <summary>
-        /// Deep copy of every flagged member, including the tonnage unit code fields, which the
-        /// model conversion skips. Object members and list items are cloned, never shared.
+        /// Deep copy of every flagged member, including the tonnage unit code fields. Object members
+        /// and list items are cloned, never shared.
         /// </summary>
         internal MaritimeTransport Clone()
         {

@@ -603,15 +603,30 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 ((Code)this._notificationTypeCode).SetInnerClass(innerObject.NotificationTypeCode);
             }
-            // Only the numeric measure is written here; the inner measure object is expected to
-            // exist already.
+            // The inner measure object is expected to exist already.
             if (this._postEventNotificationDurationMeasureSet)
             {
                 innerObject.PostEventNotificationDurationMeasure.MixedValue = this._postEventNotificationDurationMeasure;
             }
+            if (this._postEventNotificationDurationMeasureUnitCodeSet)
+            {
+                innerObject.PostEventNotificationDurationMeasure.unitCode = this._postEventNotificationDurationMeasureUnitCode;
+            }
+            if (this._postEventNotificationDurationMeasureUnitCodeListVersionIDSet)
+            {
+                innerObject.PostEventNotificationDurationMeasure.unitCodeListVersionID = this._postEventNotificationDurationMeasureUnitCodeListVersionID;
+            }
             if (this._preEventNotificationDurationMeasureSet)
             {
                 innerObject.PreEventNotificationDurationMeasure.MixedValue = this._preEventNotificationDurationMeasure;
+            }
+            if (this._preEventNotificationDurationMeasureUnitCodeSet)
+            {
+                innerObject.PreEventNotificationDurationMeasure.unitCode = this._preEventNotificationDurationMeasureUnitCode;
+            }
+            if (this._preEventNotificationDurationMeasureUnitCodeListVersionIDSet)
+            {
+                innerObject.PreEventNotificationDurationMeasure.unitCodeListVersionID = this._preEventNotificationDurationMeasureUnitCodeListVersionID;
             }
             // The collection is cleared first so that calling this method more than once does not
             // duplicate entries. An empty list therefore empties the inner collection.
@@ -663,9 +678,25 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 outerObject.PostEventNotificationDurationMeasure = innerObject.PostEventNotificationDurationMeasure.MixedValue;
             }
+            if (innerObject.__PostEventNotificationDurationMeasure != null && innerObject.__PostEventNotificationDurationMeasure.__unitCode != null)
+            {
+                outerObject.PostEventNotificationDurationMeasureUnitCode = innerObject.__PostEventNotificationDurationMeasure.unitCode;
+            }
+            if (innerObject.__PostEventNotificationDurationMeasure != null && innerObject.__PostEventNotificationDurationMeasure.__unitCodeListVersionID != null)
+            {
+                outerObject.PostEventNotificationDurationMeasureUnitCodeListVersionID = innerObject.__PostEventNotificationDurationMeasure.unitCodeListVersionID;
+            }
             if (innerObject.__PreEventNotificationDurationMeasure != null )
             {
                 outerObject.PreEventNotificationDurationMeasure = innerObject.PreEventNotificationDurationMeasure.MixedValue;
+            }
+            if (innerObject.__PreEventNotificationDurationMeasure != null && innerObject.__PreEventNotificationDurationMeasure.__unitCode != null)
+            {
+                outerObject.PreEventNotificationDurationMeasureUnitCode = innerObject.__PreEventNotificationDurationMeasure.unitCode;
+            }
+            if (innerObject.__PreEventNotificationDurationMeasure != null && innerObject.__PreEventNotificationDurationMeasure.__unitCodeListVersionID != null)
+            {
+                outerObject.PreEventNotificationDurationMeasureUnitCodeListVersionID = innerObject.__PreEventNotificationDurationMeasure.unitCodeListVersionID;
             }
             // Each element is converted and then added through AddNotifyParty, which clones it
             // once more before storing it.

@@ -186,8 +186,6 @@ namespace Syberix.Composer.Ubl21.Components
         public string DurationMeasureUnitCode
         {
             get {  return _durationMeasureUnitCode; }
-            // The unit code and its list version are tracked and cloned, but SetInnerClass and
-            // SetOuterClass never carry them to or from the inner type.
             set 
             { 
                  _durationMeasureUnitCode = value;
@@ -366,6 +364,16 @@ namespace Syberix.Composer.Ubl21.Components
             innerObject.DurationMeasure.MixedValue = _durationMeasure;
             
             }
+
+            if (_durationMeasureUnitCodeSet)
+            {
+                innerObject.DurationMeasure.unitCode = _durationMeasureUnitCode;
+            }
+
+            if (_durationMeasureUnitCodeListVersionIDSet)
+            {
+                innerObject.DurationMeasure.unitCodeListVersionID = _durationMeasureUnitCodeListVersionID;
+            }
             
             // Clears the collection first, so writing into an inner object that was filled before
             // does not leave duplicate or stale codes. An empty list gives an empty collection.
@@ -417,6 +425,16 @@ namespace Syberix.Composer.Ubl21.Components
             if (innerObject.__DurationMeasure != null)
             {
                 outerObject.DurationMeasure = innerObject.DurationMeasure.MixedValue;
+            }
+
+            if (innerObject.__DurationMeasure != null && innerObject.__DurationMeasure.__unitCode != null)
+            {
+                outerObject.DurationMeasureUnitCode = innerObject.__DurationMeasure.unitCode;
+            }
+
+            if (innerObject.__DurationMeasure != null && innerObject.__DurationMeasure.__unitCodeListVersionID != null)
+            {
+                outerObject.DurationMeasureUnitCodeListVersionID = innerObject.__DurationMeasure.unitCodeListVersionID;
             }
               
             // Items go through AddDescriptionCode, so each converted Code is cloned once more as

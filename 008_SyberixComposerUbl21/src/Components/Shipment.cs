@@ -1387,11 +1387,19 @@ namespace Syberix.Composer.Ubl21.Components
 				innerObject.InformationCollection.Add(information);
 			}
 
-			// Only the measure value is written here. The unit code and code list version held
-			// next to it are not passed to the inner object by this method.
 			if (_grossWeightMeasureSet == true)
 			{
 				innerObject.GrossWeightMeasure.MixedValue = _grossWeightMeasure;
+			}
+
+			if (_grossWeightMeasureUnitCodeSet == true)
+			{
+				innerObject.GrossWeightMeasure.unitCode = _grossWeightMeasureUnitCode;
+			}
+
+			if (_grossWeightMeasureUnitCodeListVersionIDSet == true)
+			{
+				innerObject.GrossWeightMeasure.unitCodeListVersionID = _grossWeightMeasureUnitCodeListVersionID;
 			}
 
 			if (_netWeightMeasureSet == true)
@@ -1399,9 +1407,29 @@ namespace Syberix.Composer.Ubl21.Components
 				innerObject.NetWeightMeasure.MixedValue = _netWeightMeasure;
 			}
 
+			if (_netWeightMeasureUnitCodeSet == true)
+			{
+				innerObject.NetWeightMeasure.unitCode = _netWeightMeasureUnitCode;
+			}
+
+			if (_netWeightMeasureUnitCodeListVersionIDSet == true)
+			{
+				innerObject.NetWeightMeasure.unitCodeListVersionID = _netWeightMeasureUnitCodeListVersionID;
+			}
+
 			if (_netNetWeightMeasureSet == true)
 			{
 				innerObject.NetNetWeightMeasure.MixedValue = _netNetWeightMeasure;
+			}
+
+			if (_netNetWeightMeasureUnitCodeSet == true)
+			{
+				innerObject.NetNetWeightMeasure.unitCode = _netNetWeightMeasureUnitCode;
+			}
+
+			if (_netNetWeightMeasureUnitCodeListVersionIDSet == true)
+			{
+				innerObject.NetNetWeightMeasure.unitCodeListVersionID = _netNetWeightMeasureUnitCodeListVersionID;
 			}
 
 			if (_grossVolumeMeasureSet == true)
@@ -1409,9 +1437,29 @@ namespace Syberix.Composer.Ubl21.Components
 				innerObject.GrossVolumeMeasure.MixedValue = _grossVolumeMeasure;
 			}
 
+			if (_grossVolumeMeasureUnitCodeSet == true)
+			{
+				innerObject.GrossVolumeMeasure.unitCode = _grossVolumeMeasureUnitCode;
+			}
+
+			if (_grossVolumeMeasureUnitCodeListVersionIDSet == true)
+			{
+				innerObject.GrossVolumeMeasure.unitCodeListVersionID = _grossVolumeMeasureUnitCodeListVersionID;
+			}
+
 			if (_netVolumeMeasureSet == true)
 			{
 				innerObject.NetVolumeMeasure.MixedValue = _netVolumeMeasure;
+			}
+
+			if (_netVolumeMeasureUnitCodeSet == true)
+			{
+				innerObject.NetVolumeMeasure.unitCode = _netVolumeMeasureUnitCode;
+			}
+
+			if (_netVolumeMeasureUnitCodeListVersionIDSet == true)
+			{
+				innerObject.NetVolumeMeasure.unitCodeListVersionID = _netVolumeMeasureUnitCodeListVersionID;
 			}
 
 			if (_totalGoodsItemQuantitySet == true)
@@ -1600,10 +1648,20 @@ namespace Syberix.Composer.Ubl21.Components
 			}
 
 			// The null test uses the backing field, and the value is then read through the public
-			// property. Only the numeric value is copied back; unit code and version stay unset.
+			// property.
 			if (innerObject.__GrossWeightMeasure != null)
 			{
 				shipment.GrossWeightMeasure = innerObject.GrossWeightMeasure.MixedValue;
+			}
+
+			if (innerObject.__GrossWeightMeasure != null && innerObject.__GrossWeightMeasure.__unitCode != null)
+			{
+				shipment.GrossWeightMeasureUnitCode = innerObject.__GrossWeightMeasure.unitCode;
+			}
+
+			if (innerObject.__GrossWeightMeasure != null && innerObject.__GrossWeightMeasure.__unitCodeListVersionID != null)
+			{
+				shipment.GrossWeightMeasureUnitCodeListVersionID = innerObject.__GrossWeightMeasure.unitCodeListVersionID;
 			}
 
 			if (innerObject.__NetWeightMeasure != null)
@@ -1611,9 +1669,29 @@ namespace Syberix.Composer.Ubl21.Components
 				shipment.NetWeightMeasure = innerObject.NetWeightMeasure.MixedValue;
 			}
 
+			if (innerObject.__NetWeightMeasure != null && innerObject.__NetWeightMeasure.__unitCode != null)
+			{
+				shipment.NetWeightMeasureUnitCode = innerObject.__NetWeightMeasure.unitCode;
+			}
+
+			if (innerObject.__NetWeightMeasure != null && innerObject.__NetWeightMeasure.__unitCodeListVersionID != null)
+			{
+				shipment.NetWeightMeasureUnitCodeListVersionID = innerObject.__NetWeightMeasure.unitCodeListVersionID;
+			}
+
 			if (innerObject.__NetNetWeightMeasure != null)
 			{
 				shipment.NetNetWeightMeasure = innerObject.NetNetWeightMeasure.MixedValue;
+			}
+
+			if (innerObject.__NetNetWeightMeasure != null && innerObject.__NetNetWeightMeasure.__unitCode != null)
+			{
+				shipment.NetNetWeightMeasureUnitCode = innerObject.__NetNetWeightMeasure.unitCode;
+			}
+
+			if (innerObject.__NetNetWeightMeasure != null && innerObject.__NetNetWeightMeasure.__unitCodeListVersionID != null)
+			{
+				shipment.NetNetWeightMeasureUnitCodeListVersionID = innerObject.__NetNetWeightMeasure.unitCodeListVersionID;
 			}
 
 			if (innerObject.__GrossVolumeMeasure != null)
@@ -1621,9 +1699,29 @@ namespace Syberix.Composer.Ubl21.Components
 				shipment.GrossVolumeMeasure = innerObject.GrossVolumeMeasure.MixedValue;
 			}
 
+			if (innerObject.__GrossVolumeMeasure != null && innerObject.__GrossVolumeMeasure.__unitCode != null)
+			{
+				shipment.GrossVolumeMeasureUnitCode = innerObject.__GrossVolumeMeasure.unitCode;
+			}
+
+			if (innerObject.__GrossVolumeMeasure != null && innerObject.__GrossVolumeMeasure.__unitCodeListVersionID != null)
+			{
+				shipment.GrossVolumeMeasureUnitCodeListVersionID = innerObject.__GrossVolumeMeasure.unitCodeListVersionID;
+			}
+
 			if (innerObject.__NetVolumeMeasure != null)
 			{
 				shipment.NetVolumeMeasure = innerObject.NetVolumeMeasure.MixedValue;
+			}
+
+			if (innerObject.__NetVolumeMeasure != null && innerObject.__NetVolumeMeasure.__unitCode != null)
+			{
+				shipment.NetVolumeMeasureUnitCode = innerObject.__NetVolumeMeasure.unitCode;
+			}
+
+			if (innerObject.__NetVolumeMeasure != null && innerObject.__NetVolumeMeasure.__unitCodeListVersionID != null)
+			{
+				shipment.NetVolumeMeasureUnitCodeListVersionID = innerObject.__NetVolumeMeasure.unitCodeListVersionID;
 			}
 
 			if (innerObject.__TotalGoodsItemQuantity != null)
@@ -1792,8 +1890,7 @@ namespace Syberix.Composer.Ubl21.Components
 				target._informationList.Add((Text) item.Clone());
 			}
 
-			// Scalars are copied by value. Unlike SetInnerClass, the unit code and code list
-			// version are copied too.
+			// Scalars are copied by value.
 			if (_grossWeightMeasureSet == true)
 			{
 				target.GrossWeightMeasure = _grossWeightMeasure;

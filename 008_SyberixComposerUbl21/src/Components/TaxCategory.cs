@@ -201,10 +201,6 @@ namespace Syberix.Composer.Ubl21.Components
 			this._baseUnitMeasureSet = false;
 		}
 
-		/// <summary>
-		/// Like PercentFormat, this is copied by Clone only and is not part of the inner-model
-		/// conversion shown here.
-		/// </summary>
 		public string BaseUnitMeasureUnitCode
 		{
 			get
@@ -501,11 +497,17 @@ namespace Syberix.Composer.Ubl21.Components
 			{
 				((Syberix.Ubl21.Types.CoreComponents.NumericType)innerObject.Percent).MixedValue = this._percent;
 			}
-			// Only the numeric value is written. The unit code and list version fields are not
-			// passed to the inner measure here.
 			if(this._baseUnitMeasureSet)
 			{
 				((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.BaseUnitMeasure).MixedValue = this._baseUnitMeasure;
+			}
+			if(this._baseUnitMeasureUnitCodeSet)
+			{
+				((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.BaseUnitMeasure).unitCode = this._baseUnitMeasureUnitCode;
+			}
+			if(this._baseUnitMeasureUnitCodeListVersionIDSet)
+			{
+				((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.BaseUnitMeasure).unitCodeListVersionID = this._baseUnitMeasureUnitCodeListVersionID;
 			}
 			if(this._perUnitAmountSet)
 			{
@@ -561,6 +563,14 @@ namespace Syberix.Composer.Ubl21.Components
 			if(innerObject.__BaseUnitMeasure != null)
 			{
 				outerObject.BaseUnitMeasure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.BaseUnitMeasure).MixedValue;
+			}
+			if(innerObject.__BaseUnitMeasure != null && innerObject.__BaseUnitMeasure.__unitCode != null)
+			{
+				outerObject.BaseUnitMeasureUnitCode = innerObject.__BaseUnitMeasure.unitCode;
+			}
+			if(innerObject.__BaseUnitMeasure != null && innerObject.__BaseUnitMeasure.__unitCodeListVersionID != null)
+			{
+				outerObject.BaseUnitMeasureUnitCodeListVersionID = innerObject.__BaseUnitMeasure.unitCodeListVersionID;
 			}
 			if(innerObject.__PerUnitAmount != null)
 			{

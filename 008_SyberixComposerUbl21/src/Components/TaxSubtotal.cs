@@ -53,10 +53,6 @@ namespace Syberix.Composer.Ubl21.Components
 		
 		private decimal _baseUnitMeasure;
 		private bool _baseUnitMeasureSet = false;
-        /// <summary>
-        /// Like the Format strings, the unit code and its list version are copied by Clone only;
-        /// SetInnerClass writes just the numeric measure.
-        /// </summary>
         private string _baseUnitMeasureUnitCode;
         private bool _baseUnitMeasureUnitCodeSet = false;
         private string _baseUnitMeasureUnitCodeListVersionID;
@@ -533,6 +529,14 @@ namespace Syberix.Composer.Ubl21.Components
                 ((MeasureType)innerObject.BaseUnitMeasure).MixedValue = _baseUnitMeasure;
 			}
 
+			if ( _baseUnitMeasureUnitCodeSet ) {
+                ((MeasureType)innerObject.BaseUnitMeasure).unitCode = _baseUnitMeasureUnitCode;
+			}
+
+			if ( _baseUnitMeasureUnitCodeListVersionIDSet ) {
+                ((MeasureType)innerObject.BaseUnitMeasure).unitCodeListVersionID = _baseUnitMeasureUnitCodeListVersionID;
+			}
+
 			if ( _perUnitAmountSet ) {
                 ((Amount)(object)_perUnitAmount).SetInnerClass(innerObject.PerUnitAmount);
 			}
@@ -584,6 +588,14 @@ namespace Syberix.Composer.Ubl21.Components
 
 			if ( innerObject.__BaseUnitMeasure != null ) {
                 tmpObject.BaseUnitMeasure = ((MeasureType)innerObject.BaseUnitMeasure).MixedValue;
+			}
+
+			if ( innerObject.__BaseUnitMeasure != null && innerObject.__BaseUnitMeasure.__unitCode != null ) {
+                tmpObject.BaseUnitMeasureUnitCode = innerObject.__BaseUnitMeasure.unitCode;
+			}
+
+			if ( innerObject.__BaseUnitMeasure != null && innerObject.__BaseUnitMeasure.__unitCodeListVersionID != null ) {
+                tmpObject.BaseUnitMeasureUnitCodeListVersionID = innerObject.__BaseUnitMeasure.unitCodeListVersionID;
 			}
 
 			if ( innerObject.__PerUnitAmount != null ) {

@@ -225,6 +225,16 @@ namespace Syberix.Composer.Ubl21.Components
                 ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.Measure).MixedValue = _measure;
             }
 
+            if (_measureUnitCodeSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.Measure).unitCode = _measureUnitCode;
+            }
+
+            if (_measureUnitCodeListVersionIDSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.Measure).unitCodeListVersionID = _measureUnitCodeListVersionID;
+            }
+
             innerObject.DescriptionCollection.Clear();
             for (int i = 0; i < GetDescriptionCount(); i++)
             {
@@ -250,6 +260,16 @@ namespace Syberix.Composer.Ubl21.Components
             if (innerObject.__Measure != null)
             {
                 instance.Measure = ((Syberix.Ubl21.Types.CoreComponents.MeasureType)innerObject.Measure).MixedValue;
+            }
+
+            if (innerObject.__Measure != null && innerObject.__Measure.__unitCode != null)
+            {
+                instance.MeasureUnitCode = innerObject.__Measure.unitCode;
+            }
+
+            if (innerObject.__Measure != null && innerObject.__Measure.__unitCodeListVersionID != null)
+            {
+                instance.MeasureUnitCodeListVersionID = innerObject.__Measure.unitCodeListVersionID;
             }
 
             foreach (Syberix.Ubl21.Common.BasicComponents.Description description in innerObject.__DescriptionCollection)

@@ -447,7 +447,7 @@ namespace Syberix.Composer.Ubl21.Components
 		public void ResetGrossWeightMeasure() { this._grossWeightMeasureSet = false; }
 		/// <summary>
 		/// The unit code and code list version each carry their own Set flag, separate from the
-		/// measure value. Clone copies them, but SetInnerClass does not write them to the model.
+		/// measure value.
 		/// </summary>
 		private String _grossWeightMeasureUnitCode = null;
 		private bool _grossWeightMeasureUnitCodeSet;
@@ -1348,11 +1348,15 @@ namespace Syberix.Composer.Ubl21.Components
 				((Text)this._specialTransportRequirementsList[i4]).SetInnerClass(item);
 				innerObject.SpecialTransportRequirementsCollection.Add(item);
 			}
-			// Only the measure value is written. The unit code and code list version members are
-			// not passed to the model here.
 			if(this._grossWeightMeasureSet) ((Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossWeightMeasure).MixedValue = this._grossWeightMeasure;
+			if(this._grossWeightMeasureUnitCodeSet) ((Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossWeightMeasure).unitCode = this._grossWeightMeasureUnitCode;
+			if(this._grossWeightMeasureUnitCodeListVersionIDSet) ((Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossWeightMeasure).unitCodeListVersionID = this._grossWeightMeasureUnitCodeListVersionID;
 			if(this._grossVolumeMeasureSet) ((Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossVolumeMeasure).MixedValue = this._grossVolumeMeasure;
+			if(this._grossVolumeMeasureUnitCodeSet) ((Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossVolumeMeasure).unitCode = this._grossVolumeMeasureUnitCode;
+			if(this._grossVolumeMeasureUnitCodeListVersionIDSet) ((Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossVolumeMeasure).unitCodeListVersionID = this._grossVolumeMeasureUnitCodeListVersionID;
 			if(this._tareWeightMeasureSet) ((Ubl21.Types.CoreComponents.MeasureType)innerObject.TareWeightMeasure).MixedValue = this._tareWeightMeasure;
+			if(this._tareWeightMeasureUnitCodeSet) ((Ubl21.Types.CoreComponents.MeasureType)innerObject.TareWeightMeasure).unitCode = this._tareWeightMeasureUnitCode;
+			if(this._tareWeightMeasureUnitCodeListVersionIDSet) ((Ubl21.Types.CoreComponents.MeasureType)innerObject.TareWeightMeasure).unitCodeListVersionID = this._tareWeightMeasureUnitCodeListVersionID;
 			if(this._trackingDeviceCodeSet) ((Code)this._trackingDeviceCode).SetInnerClass(innerObject.TrackingDeviceCode);
 			if(this._powerIndicatorSet) ((Ubl21.Types.UnqualifiedData.IndicatorType2)innerObject.PowerIndicator).MixedValue = this._powerIndicator;
 			if(this._traceIDSet) ((Identifier)this._traceID).SetInnerClass(innerObject.TraceID);
@@ -1566,11 +1570,15 @@ namespace Syberix.Composer.Ubl21.Components
 				Text newObjectItem = new Text();
 				newObject.AddSpecialTransportRequirements(newObjectItem.SetOuterClass(item));
 			}
-			// Only the measure value is read here. The unit code and code list version members are
-			// left unset on the result.
 			if((object)innerObject.__GrossWeightMeasure != null) newObject.GrossWeightMeasure = ((Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossWeightMeasure).MixedValue;
+			if((object)innerObject.__GrossWeightMeasure != null && (object)innerObject.__GrossWeightMeasure.__unitCode != null) newObject.GrossWeightMeasureUnitCode = innerObject.__GrossWeightMeasure.unitCode;
+			if((object)innerObject.__GrossWeightMeasure != null && (object)innerObject.__GrossWeightMeasure.__unitCodeListVersionID != null) newObject.GrossWeightMeasureUnitCodeListVersionID = innerObject.__GrossWeightMeasure.unitCodeListVersionID;
 			if((object)innerObject.__GrossVolumeMeasure != null) newObject.GrossVolumeMeasure = ((Ubl21.Types.CoreComponents.MeasureType)innerObject.GrossVolumeMeasure).MixedValue;
+			if((object)innerObject.__GrossVolumeMeasure != null && (object)innerObject.__GrossVolumeMeasure.__unitCode != null) newObject.GrossVolumeMeasureUnitCode = innerObject.__GrossVolumeMeasure.unitCode;
+			if((object)innerObject.__GrossVolumeMeasure != null && (object)innerObject.__GrossVolumeMeasure.__unitCodeListVersionID != null) newObject.GrossVolumeMeasureUnitCodeListVersionID = innerObject.__GrossVolumeMeasure.unitCodeListVersionID;
 			if((object)innerObject.__TareWeightMeasure != null) newObject.TareWeightMeasure = ((Ubl21.Types.CoreComponents.MeasureType)innerObject.TareWeightMeasure).MixedValue;
+			if((object)innerObject.__TareWeightMeasure != null && (object)innerObject.__TareWeightMeasure.__unitCode != null) newObject.TareWeightMeasureUnitCode = innerObject.__TareWeightMeasure.unitCode;
+			if((object)innerObject.__TareWeightMeasure != null && (object)innerObject.__TareWeightMeasure.__unitCodeListVersionID != null) newObject.TareWeightMeasureUnitCodeListVersionID = innerObject.__TareWeightMeasure.unitCodeListVersionID;
 			if((object)innerObject.__TrackingDeviceCode != null) newObject.TrackingDeviceCode = ((Code)newObject.TrackingDeviceCode).SetOuterClass(innerObject.__TrackingDeviceCode);
 			if((object)innerObject.__PowerIndicator != null) newObject.PowerIndicator = ((Ubl21.Types.UnqualifiedData.IndicatorType2)innerObject.PowerIndicator).MixedValue;
 			if((object)innerObject.__TraceID != null) newObject.TraceID = ((Identifier)newObject.TraceID).SetOuterClass(innerObject.__TraceID);

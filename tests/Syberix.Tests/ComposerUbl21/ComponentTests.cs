@@ -73,6 +73,109 @@ namespace Syberix.Tests.ComposerUbl21
             }
         }
 
+        private static void AssertUnit(XElement measure, string unitCode)
+        {
+            Assert.Equal(unitCode, (string)measure.Attribute("unitCode"));
+            Assert.Equal("Rec20", (string)measure.Attribute("unitCodeListVersionID"));
+        }
+
+        [Fact]
+        public void MeasureUnitCodes_AreWrittenAndReadBack()
+        {
+            using (new Licensed())
+            {
+                var invoice = new Invoice();
+                invoice.ID.Value = "INV-3";
+                invoice.AddInvoicePeriod(new Period { DurationMeasure = 30m, DurationMeasureUnitCode = "DAY", DurationMeasureUnitCodeListVersionID = "Rec20" });
+                var subtotal = new TaxSubtotal { BaseUnitMeasure = 1m, BaseUnitMeasureUnitCode = "LTR", BaseUnitMeasureUnitCodeListVersionID = "Rec20" };
+                subtotal.TaxCategory.BaseUnitMeasure = 2m;
+                subtotal.TaxCategory.BaseUnitMeasureUnitCode = "KGM";
+                subtotal.TaxCategory.BaseUnitMeasureUnitCodeListVersionID = "Rec20";
+                var total = Tax(10m);
+                total.AddTaxSubtotal(subtotal);
+                invoice.AddTaxTotal(total);
+                var line = new InvoiceLine();
+                line.ID.Value = "1";
+                line.Item.AddDimension(new Dimension { Measure = 5m, MeasureUnitCode = "MTR", MeasureUnitCodeListVersionID = "Rec20",
+                    MaximumMeasure = 6m, MaximumMeasureUnitCode = "CMT", MaximumMeasureUnitCodeListVersionID = "Rec20" });
+                invoice.AddInvoiceLine(line);
+                var xml = (string)invoice.GetDocumentAsText();
+                var root = XDocument.Parse(xml).Root;
+                AssertUnit(root.Element(Cac + "InvoicePeriod").Element(Cbc + "DurationMeasure"), "DAY");
+                var subtotalXml = root.Element(Cac + "TaxTotal").Element(Cac + "TaxSubtotal");
+                AssertUnit(subtotalXml.Element(Cbc + "BaseUnitMeasure"), "LTR");
+                AssertUnit(subtotalXml.Element(Cac + "TaxCategory").Element(Cbc + "BaseUnitMeasure"), "KGM");
+                var dimensionXml = root.Element(Cac + "InvoiceLine").Element(Cac + "Item").Element(Cac + "Dimension");
+                AssertUnit(dimensionXml.Element(Cbc + "Measure"), "MTR");
+                AssertUnit(dimensionXml.Element(Cbc + "MaximumMeasure"), "CMT");
+
+                var back = new Invoice();
+                back.SetDocument(xml);
+                Assert.Equal("DAY", back.GetInvoicePeriod(0).DurationMeasureUnitCode);
+                Assert.Equal("Rec20", back.GetInvoicePeriod(0).DurationMeasureUnitCodeListVersionID);
+                var subtotalBack = back.GetTaxTotal(0).GetTaxSubtotal(0);
+                Assert.Equal("LTR", subtotalBack.BaseUnitMeasureUnitCode);
+                Assert.Equal("KGM", subtotalBack.TaxCategory.BaseUnitMeasureUnitCode);
+                var dimension = back.GetInvoiceLine(0).Item.GetDimension(0);
+                Assert.Equal("MTR", dimension.MeasureUnitCode);
+                Assert.Equal("CMT", dimension.MaximumMeasureUnitCode);
+                Assert.Equal("Rec20", dimension.MaximumMeasureUnitCodeListVersionID);
+
+                // A document-level measure.
+                var response = new OrderResponse();
+                response.ID.Value = "OR-1";
+                response.GrossWeightMeasure = 12m;
+                response.GrossWeightMeasureUnitCode = "KGM";
+                response.GrossWeightMeasureUnitCodeListVersionID = "Rec20";
+                var responseXml = (string)response.GetDocumentAsText();
+                AssertUnit(XDocument.Parse(responseXml).Root.Element(Cbc + "GrossWeightMeasure"), "KGM");
+                var responseBack = new OrderResponse();
+                responseBack.SetDocument(responseXml);
+                Assert.Equal("KGM", responseBack.GrossWeightMeasureUnitCode);
+                Assert.Equal("Rec20", responseBack.GrossWeightMeasureUnitCodeListVersionID);
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(Consignment))]
+        [InlineData(typeof(Dimension))]
+        [InlineData(typeof(EnvironmentalEmission))]
+        [InlineData(typeof(ExceptionNotificationLine))]
+        [InlineData(typeof(GoodsItem))]
+        [InlineData(typeof(HazardousItem))]
+        [InlineData(typeof(ItemLocationQuantity))]
+        [InlineData(typeof(LocationCoordinate))]
+        [InlineData(typeof(MaritimeTransport))]
+        [InlineData(typeof(NotificationRequirement))]
+        [InlineData(typeof(Period))]
+        [InlineData(typeof(Shipment))]
+        [InlineData(typeof(TaxCategory))]
+        [InlineData(typeof(TaxSubtotal))]
+        [InlineData(typeof(Temperature))]
+        [InlineData(typeof(TransportEquipment))]
+        public void MeasureUnitCodes_GoToTheModelAndBack(Type type)
+        {
+            // Every unit code and list version of the component goes through its own mapping.
+            var units = type.GetProperties().Where(p => p.Name.EndsWith("MeasureUnitCode")).ToList();
+            Assert.NotEmpty(units);
+            var component = Activator.CreateInstance(type);
+            foreach (var unit in units)
+            {
+                unit.SetValue(component, unit.Name);
+                type.GetProperty(unit.Name + "ListVersionID").SetValue(component, "V-" + unit.Name);
+            }
+            var methods = type.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic);
+            var setInner = methods.First(m => m.Name == "SetInnerClass");
+            var inner = Activator.CreateInstance(setInner.GetParameters()[0].ParameterType);
+            setInner.Invoke(component, new[] { inner });
+            var back = methods.First(m => m.Name == "SetOuterClass").Invoke(Activator.CreateInstance(type), new[] { inner });
+            foreach (var unit in units)
+            {
+                Assert.Equal(unit.Name, unit.GetValue(back));
+                Assert.Equal("V-" + unit.Name, type.GetProperty(unit.Name + "ListVersionID").GetValue(back));
+            }
+        }
+
         [Fact]
         public void AppealTerms_AreWrittenAndReadBack()
         {
