@@ -635,6 +635,16 @@ namespace Syberix.Composer.Ubl21.Components
 			{
 				((Price)_price).SetInnerClass(innerObject.Price);
 			}
+
+			if (_unstructuredPricePriceAmountSet)
+			{
+				((Amount)_unstructuredPricePriceAmount).SetInnerClass(innerObject.UnstructuredPrice.PriceAmount);
+			}
+
+			if (_unstructuredPriceTimeAmountSet)
+			{
+				((Text)_unstructuredPriceTimeAmount).SetInnerClass(innerObject.UnstructuredPrice.TimeAmount);
+			}
 		}
 
 		
@@ -704,6 +714,18 @@ namespace Syberix.Composer.Ubl21.Components
 			if (innerObject.__Price != null)
 			{
 				outerObject.Price = ((Price)outerObject.Price).SetOuterClass(innerObject.__Price);
+			}
+			
+			if (innerObject.__UnstructuredPrice != null)
+			{
+				if (innerObject.__UnstructuredPrice.__PriceAmount != null)
+				{
+					outerObject.UnstructuredPricePriceAmount = ((Amount)outerObject.UnstructuredPricePriceAmount).SetOuterClass(innerObject.__UnstructuredPrice.__PriceAmount);
+				}
+				if (innerObject.__UnstructuredPrice.__TimeAmount != null)
+				{
+					outerObject.UnstructuredPriceTimeAmount = ((Text)outerObject.UnstructuredPriceTimeAmount).SetOuterClass(innerObject.__UnstructuredPrice.__TimeAmount);
+				}
 			}
 
             return outerObject;

@@ -659,6 +659,16 @@ namespace Syberix.Composer.Ubl21.Components
                 ((Item)_supplyItemList[count]).SetInnerClass(supplyItem);
                 innerObject.SupplyItemCollection.Add(supplyItem);
             }
+            if (_forecastExceptionCriterionLineForecastPurposeCodeSet)
+                ((Code)_forecastExceptionCriterionLineForecastPurposeCode).SetInnerClass(innerObject.ForecastExceptionCriterionLine.ForecastPurposeCode);
+            if (_forecastExceptionCriterionLineForecastTypeCodeSet)
+                ((Code)_forecastExceptionCriterionLineForecastTypeCode).SetInnerClass(innerObject.ForecastExceptionCriterionLine.ForecastTypeCode);
+            if (_forecastExceptionCriterionLineComparisonDataSourceCodeSet)
+                ((Code)_forecastExceptionCriterionLineComparisonDataSourceCode).SetInnerClass(innerObject.ForecastExceptionCriterionLine.ComparisonDataSourceCode);
+            if (_forecastExceptionCriterionLineDataSourceCodeSet)
+                ((Code)_forecastExceptionCriterionLineDataSourceCode).SetInnerClass(innerObject.ForecastExceptionCriterionLine.DataSourceCode);
+            if (_forecastExceptionCriterionLineTimeDeltaDaysQuantitySet)
+                ((Quantity)_forecastExceptionCriterionLineTimeDeltaDaysQuantity).SetInnerClass(innerObject.ForecastExceptionCriterionLine.TimeDeltaDaysQuantity);
         }
 
         /// <summary>
@@ -699,6 +709,19 @@ namespace Syberix.Composer.Ubl21.Components
                 // Supply items are cloned on add in the same way, and the order of
                 // __SupplyItemCollection is kept.
                 outerObject.AddSupplyItem(outerSupplyItem.SetOuterClass(supplyItem));
+            }
+            if (innerObject.__ForecastExceptionCriterionLine != null)
+            {
+                if (innerObject.__ForecastExceptionCriterionLine.__ForecastPurposeCode != null)
+                    outerObject.ForecastExceptionCriterionLineForecastPurposeCode = ((Code)outerObject.ForecastExceptionCriterionLineForecastPurposeCode).SetOuterClass(innerObject.__ForecastExceptionCriterionLine.__ForecastPurposeCode);
+                if (innerObject.__ForecastExceptionCriterionLine.__ForecastTypeCode != null)
+                    outerObject.ForecastExceptionCriterionLineForecastTypeCode = ((Code)outerObject.ForecastExceptionCriterionLineForecastTypeCode).SetOuterClass(innerObject.__ForecastExceptionCriterionLine.__ForecastTypeCode);
+                if (innerObject.__ForecastExceptionCriterionLine.__ComparisonDataSourceCode != null)
+                    outerObject.ForecastExceptionCriterionLineComparisonDataSourceCode = ((Code)outerObject.ForecastExceptionCriterionLineComparisonDataSourceCode).SetOuterClass(innerObject.__ForecastExceptionCriterionLine.__ComparisonDataSourceCode);
+                if (innerObject.__ForecastExceptionCriterionLine.__DataSourceCode != null)
+                    outerObject.ForecastExceptionCriterionLineDataSourceCode = ((Code)outerObject.ForecastExceptionCriterionLineDataSourceCode).SetOuterClass(innerObject.__ForecastExceptionCriterionLine.__DataSourceCode);
+                if (innerObject.__ForecastExceptionCriterionLine.__TimeDeltaDaysQuantity != null)
+                    outerObject.ForecastExceptionCriterionLineTimeDeltaDaysQuantity = ((Quantity)outerObject.ForecastExceptionCriterionLineTimeDeltaDaysQuantity).SetOuterClass(innerObject.__ForecastExceptionCriterionLine.__TimeDeltaDaysQuantity);
             }
             return outerObject;
         }

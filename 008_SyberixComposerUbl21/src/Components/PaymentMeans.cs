@@ -711,9 +711,59 @@ namespace Syberix.Composer.Ubl21.Components
                 ((FinancialAccount)_payeeFinancialAccount).SetInnerClass(innerObject.PayeeFinancialAccount);
             }
 
+            if (_creditAccountAccountIDSet)
+            {
+                ((Identifier)_creditAccountAccountID).SetInnerClass(innerObject.CreditAccount.AccountID);
+            }
+
             if (_paymentMandateSet)
             {
                 ((PaymentMandate)_paymentMandate).SetInnerClass(innerObject.PaymentMandate);
+            }
+
+            if (_tradeFinancingIDSet || _tradeFinancingFinancingInstrumentCodeSet || _tradeFinancingContractDocumentRefSet || GetTradeFinancingDocumentRefCount() > 0
+                || _tradeFinancingFinancingPartySet || _tradeFinancingFinancingFinancialAccountSet || GetTradeFinancingClauseCount() > 0)
+            {
+                if (_tradeFinancingIDSet)
+                {
+                    ((Identifier)_tradeFinancingID).SetInnerClass(innerObject.TradeFinancing.ID);
+                }
+
+                if (_tradeFinancingFinancingInstrumentCodeSet)
+                {
+                    ((Code)_tradeFinancingFinancingInstrumentCode).SetInnerClass(innerObject.TradeFinancing.FinancingInstrumentCode);
+                }
+
+                if (_tradeFinancingContractDocumentRefSet)
+                {
+                    ((DocumentReference)_tradeFinancingContractDocumentRef).SetInnerClass(innerObject.TradeFinancing.ContractDocumentReference);
+                }
+
+                innerObject.TradeFinancing.DocumentReferenceCollection.Clear();
+                for (int i = 0; i < GetTradeFinancingDocumentRefCount(); i++)
+                {
+                    var documentReference = new Syberix.Ubl21.Common.AggregateComponents.DocumentReference();
+                    ((DocumentReference)_tradeFinancingDocumentRefList[i]).SetInnerClass(documentReference);
+                    innerObject.TradeFinancing.DocumentReferenceCollection.Add(documentReference);
+                }
+
+                if (_tradeFinancingFinancingPartySet)
+                {
+                    ((Party)_tradeFinancingFinancingParty).SetInnerClass(innerObject.TradeFinancing.FinancingParty);
+                }
+
+                if (_tradeFinancingFinancingFinancialAccountSet)
+                {
+                    ((FinancialAccount)_tradeFinancingFinancingFinancialAccount).SetInnerClass(innerObject.TradeFinancing.FinancingFinancialAccount);
+                }
+
+                innerObject.TradeFinancing.ClauseCollection.Clear();
+                for (int i = 0; i < GetTradeFinancingClauseCount(); i++)
+                {
+                    var clause = new Syberix.Ubl21.Common.AggregateComponents.Clause();
+                    ((Clause)_tradeFinancingClauseList[i]).SetInnerClass(clause);
+                    innerObject.TradeFinancing.ClauseCollection.Add(clause);
+                }
             }
 
         }
@@ -790,9 +840,54 @@ namespace Syberix.Composer.Ubl21.Components
                 outerObject.PayeeFinancialAccount = ((FinancialAccount)outerObject.PayeeFinancialAccount).SetOuterClass(innerObject.__PayeeFinancialAccount);
             }
 
+            if (innerObject.__CreditAccount != null && innerObject.__CreditAccount.__AccountID != null)
+            {
+                outerObject.CreditAccountAccountID = ((Identifier)outerObject.CreditAccountAccountID).SetOuterClass(innerObject.__CreditAccount.__AccountID);
+            }
+
             if (innerObject.__PaymentMandate != null)
             {
                 outerObject.PaymentMandate = ((PaymentMandate)outerObject.PaymentMandate).SetOuterClass(innerObject.__PaymentMandate);
+            }
+
+            if (innerObject.__TradeFinancing != null)
+            {
+                if (innerObject.__TradeFinancing.__ID != null)
+                {
+                    outerObject.TradeFinancingID = ((Identifier)outerObject.TradeFinancingID).SetOuterClass(innerObject.__TradeFinancing.__ID);
+                }
+
+                if (innerObject.__TradeFinancing.__FinancingInstrumentCode != null)
+                {
+                    outerObject.TradeFinancingFinancingInstrumentCode = ((Code)outerObject.TradeFinancingFinancingInstrumentCode).SetOuterClass(innerObject.__TradeFinancing.__FinancingInstrumentCode);
+                }
+
+                if (innerObject.__TradeFinancing.__ContractDocumentReference != null)
+                {
+                    outerObject.TradeFinancingContractDocumentRef = ((DocumentReference)outerObject.TradeFinancingContractDocumentRef).SetOuterClass(innerObject.__TradeFinancing.__ContractDocumentReference);
+                }
+
+                foreach (Syberix.Ubl21.Common.AggregateComponents.DocumentReference item in innerObject.__TradeFinancing.__DocumentReferenceCollection)
+                {
+                    var documentReferenceName = new DocumentReference();
+                    outerObject.AddTradeFinancingDocumentRef(documentReferenceName.SetOuterClass(item));
+                }
+
+                if (innerObject.__TradeFinancing.__FinancingParty != null)
+                {
+                    outerObject.TradeFinancingFinancingParty = ((Party)outerObject.TradeFinancingFinancingParty).SetOuterClass(innerObject.__TradeFinancing.__FinancingParty);
+                }
+
+                if (innerObject.__TradeFinancing.__FinancingFinancialAccount != null)
+                {
+                    outerObject.TradeFinancingFinancingFinancialAccount = ((FinancialAccount)outerObject.TradeFinancingFinancingFinancialAccount).SetOuterClass(innerObject.__TradeFinancing.__FinancingFinancialAccount);
+                }
+
+                foreach (Syberix.Ubl21.Common.AggregateComponents.Clause item in innerObject.__TradeFinancing.__ClauseCollection)
+                {
+                    var clauseName = new Clause();
+                    outerObject.AddTradeFinancingClause(clauseName.SetOuterClass(item));
+                }
             }
 
             return outerObject;

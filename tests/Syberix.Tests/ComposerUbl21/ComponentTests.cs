@@ -1,7 +1,9 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
+using System.Xml.Serialization;
 using Syberix.Composer.Ubl21;
 using Syberix.Composer.Ubl21.Components;
 using Xunit;
@@ -173,6 +175,94 @@ namespace Syberix.Tests.ComposerUbl21
             {
                 Assert.Equal(unit.Name, unit.GetValue(back));
                 Assert.Equal("V-" + unit.Name, type.GetProperty(unit.Name + "ListVersionID").GetValue(back));
+            }
+        }
+
+        // Writes the component into a new TInner, serializes it, reads the XML back and maps it to a new component.
+        private static TOuter RoundTrip<TOuter, TInner>(TOuter component, out XElement written) where TInner : new()
+        {
+            const BindingFlags Internal = BindingFlags.Instance | BindingFlags.NonPublic;
+            var inner = new TInner();
+            typeof(TOuter).GetMethod("SetInnerClass", Internal).Invoke(component, new object[] { inner });
+            var serializer = new XmlSerializer(typeof(TInner));
+            var xml = new StringWriter();
+            serializer.Serialize(xml, inner);
+            written = XElement.Parse(xml.ToString());
+            var read = serializer.Deserialize(new StringReader(xml.ToString()));
+            return (TOuter)typeof(TOuter).GetMethod("SetOuterClass", Internal).Invoke(Activator.CreateInstance<TOuter>(), new[] { read });
+        }
+
+        [Fact]
+        public void NestedFlatFields_AreWrittenAndReadBack()
+        {
+            // Utility statements and exception criteria cannot be licensed here, so their lines are mapped directly.
+            var consumptionLine = new ConsumptionLine();
+            consumptionLine.ID.Value = "1";
+            consumptionLine.UnstructuredPricePriceAmount.Value = 0.25m;
+            consumptionLine.UnstructuredPricePriceAmount.CurrencyID = "EUR";
+            consumptionLine.UnstructuredPriceTimeAmount.Value = "Night";
+            var lineBack = RoundTrip<ConsumptionLine, Syberix.Ubl21.Common.AggregateComponents.ConsumptionLine>(consumptionLine, out var lineXml);
+            var price = lineXml.Element(Cac + "UnstructuredPrice");
+            Assert.Equal(0.25m, (decimal)price.Element(Cbc + "PriceAmount"));
+            Assert.Equal("Night", (string)price.Element(Cbc + "TimeAmount"));
+            Assert.Equal(0.25m, lineBack.UnstructuredPricePriceAmount.Value);
+            Assert.Equal("EUR", lineBack.UnstructuredPricePriceAmount.CurrencyID);
+            Assert.Equal("Night", lineBack.UnstructuredPriceTimeAmount.Value);
+
+            var criteriaLine = new ExceptionCriteriaLine();
+            criteriaLine.ID.Value = "1";
+            criteriaLine.ForecastExceptionCriterionLineForecastPurposeCode.Value = "SALES_FORECAST";
+            criteriaLine.ForecastExceptionCriterionLineForecastTypeCode.Value = "BASE";
+            criteriaLine.ForecastExceptionCriterionLineComparisonDataSourceCode.Value = "BUYER";
+            criteriaLine.ForecastExceptionCriterionLineDataSourceCode.Value = "SELLER";
+            criteriaLine.ForecastExceptionCriterionLineTimeDeltaDaysQuantity.Value = 7m;
+            var criteriaBack = RoundTrip<ExceptionCriteriaLine, Syberix.Ubl21.Common.AggregateComponents.ExceptionCriteriaLine>(criteriaLine, out var criteriaXml);
+            Assert.Equal(new[] { "SALES_FORECAST", "BASE", "BUYER", "SELLER", "7" },
+                criteriaXml.Element(Cac + "ForecastExceptionCriterionLine").Elements().Select(e => e.Value).ToArray());
+            Assert.Equal("SALES_FORECAST", criteriaBack.ForecastExceptionCriterionLineForecastPurposeCode.Value);
+            Assert.Equal("BASE", criteriaBack.ForecastExceptionCriterionLineForecastTypeCode.Value);
+            Assert.Equal("BUYER", criteriaBack.ForecastExceptionCriterionLineComparisonDataSourceCode.Value);
+            Assert.Equal("SELLER", criteriaBack.ForecastExceptionCriterionLineDataSourceCode.Value);
+            Assert.Equal(7m, criteriaBack.ForecastExceptionCriterionLineTimeDeltaDaysQuantity.Value);
+
+            using (new Licensed())
+            {
+                // Payment means: CreditAccount and TradeFinancing.
+                var invoice = new Invoice();
+                invoice.ID.Value = "INV-3";
+                var means = new PaymentMeans();
+                means.CreditAccountAccountID.Value = "CA-9";
+                means.TradeFinancingID.Value = "TF-1";
+                means.TradeFinancingFinancingInstrumentCode.Value = "LC";
+                means.TradeFinancingContractDocumentRef.ID.Value = "C-1";
+                var reference = new DocumentReference();
+                reference.ID.Value = "D-1";
+                means.AddTradeFinancingDocumentRef(reference);
+                var bank = new PartyName();
+                bank.Name.Value = "Trade Bank";
+                means.TradeFinancingFinancingParty.AddPartyName(bank);
+                means.TradeFinancingFinancingFinancialAccount.ID.Value = "ACC-1";
+                var clause = new Clause();
+                clause.ID.Value = "CL-1";
+                means.AddTradeFinancingClause(clause);
+                invoice.AddPaymentMeans(means);
+                var invoiceXml = (string)invoice.GetDocumentAsText();
+                var meansXml = XDocument.Parse(invoiceXml).Root.Element(Cac + "PaymentMeans");
+                Assert.Equal("CA-9", (string)meansXml.Element(Cac + "CreditAccount").Element(Cbc + "AccountID"));
+                var financing = meansXml.Element(Cac + "TradeFinancing");
+                Assert.Equal(new[] { "ID", "FinancingInstrumentCode", "ContractDocumentReference", "DocumentReference", "FinancingParty", "FinancingFinancialAccount", "Clause" },
+                    financing.Elements().Select(e => e.Name.LocalName).ToArray());
+                var invoiceBack = new Invoice();
+                invoiceBack.SetDocument(invoiceXml);
+                var meansBack = invoiceBack.GetPaymentMeans(0);
+                Assert.Equal("CA-9", meansBack.CreditAccountAccountID.Value);
+                Assert.Equal("TF-1", meansBack.TradeFinancingID.Value);
+                Assert.Equal("LC", meansBack.TradeFinancingFinancingInstrumentCode.Value);
+                Assert.Equal("C-1", meansBack.TradeFinancingContractDocumentRef.ID.Value);
+                Assert.Equal("D-1", meansBack.GetTradeFinancingDocumentRef(0).ID.Value);
+                Assert.Equal("Trade Bank", meansBack.TradeFinancingFinancingParty.GetPartyName(0).Name.Value);
+                Assert.Equal("ACC-1", meansBack.TradeFinancingFinancingFinancialAccount.ID.Value);
+                Assert.Equal("CL-1", meansBack.GetTradeFinancingClause(0).ID.Value);
             }
         }
 
