@@ -100,7 +100,7 @@ namespace Syberix.Tests.ComposerTools
         }
 
         [Fact]
-        public void CreditNote_OioLineWithoutQuantity_GivesItsPrice()
+        public void OioLineWithoutQuantity_GivesItsPrice()
         {
             using (new Licensed())
             {
@@ -112,6 +112,15 @@ namespace Syberix.Tests.ComposerTools
                 creator.SetPercentageLineDiscount(line, 10m, "Damaged");
 
                 Assert.Equal(180m, Assert.Single(Billing.ParseCreditNote(creditNote).BillingLines).PriceAmount);
+
+                var invoice = new Invoice();
+                var invoiceCreator = Billing.CreateInvoice(invoice, "OIO-BS-1.0-2.02");
+                invoiceCreator.SetHeader("INV-5", new DateTime(2024, 5, 9), "DKK");
+                var invoiceLine = invoiceCreator.AddLine("SKU-2", "Gadget", 0m, new UnitOfMeasure("C62"), 200m);
+                invoiceCreator.SetTaxSummary(invoiceLine, 0m, 0m, 25m, TaxCategoryType.StandardRated);
+                invoiceCreator.SetPercentageLineDiscount(invoiceLine, 10m, "Damaged");
+
+                Assert.Equal(180m, Assert.Single(Billing.ParseInvoice(invoice).BillingLines).PriceAmount);
             }
         }
 
