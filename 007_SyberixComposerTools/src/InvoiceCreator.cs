@@ -514,10 +514,8 @@ namespace Syberix.Composer.Tools
         public void SetSupplierPartyIdentification(string abbreviatedIdentifierType, string identifier)
         {
             // Party identification is skipped for profiles that do not support it.
-            if (!string.IsNullOrEmpty(abbreviatedIdentifierType) &&
-                !_codeResolver.IsPartyIdentificationSupported &&
-                string.IsNullOrEmpty(abbreviatedIdentifierType) &&
-                !_codeResolver.IsPartyIdentificationWithNoSchemeSupported)
+            if ((!string.IsNullOrEmpty(abbreviatedIdentifierType) && !_codeResolver.IsPartyIdentificationSupported) ||
+                (string.IsNullOrEmpty(abbreviatedIdentifierType) && !_codeResolver.IsPartyIdentificationWithNoSchemeSupported))
             {
                 return;
             }
@@ -574,10 +572,8 @@ namespace Syberix.Composer.Tools
 
         public void SetCustomerPartyIdentification(string abbreviatedIdentifierType, string identifier)
         {
-            if (!string.IsNullOrEmpty(abbreviatedIdentifierType) &&
-                !_codeResolver.IsPartyIdentificationSupported &&
-                string.IsNullOrEmpty(abbreviatedIdentifierType) &&
-                !_codeResolver.IsPartyIdentificationWithNoSchemeSupported)
+            if ((!string.IsNullOrEmpty(abbreviatedIdentifierType) && !_codeResolver.IsPartyIdentificationSupported) ||
+                (string.IsNullOrEmpty(abbreviatedIdentifierType) && !_codeResolver.IsPartyIdentificationWithNoSchemeSupported))
             {
                 return;
             }

@@ -284,6 +284,24 @@ namespace Syberix.Tests.ComposerTools
             }
         }
 
+        [Fact]
+        public void PartyIdentification_IsLeftOutWhereTheProfileHasNone()
+        {
+            using (new Licensed())
+            {
+                var invoice = new Invoice();
+                var creator = Billing.CreateInvoice(invoice, "NESP5-2.0");
+                creator.SetSupplierPartyIdentification("", "5790000435975");
+                creator.SetCustomerPartyIdentification("GLN", "5790000435982");
+                Assert.Equal(0, invoice.AccountingSupplierParty.Party.PartyIdentificationList.Count);
+                Assert.Equal(0, invoice.AccountingCustomerParty.Party.PartyIdentificationList.Count);
+
+                var supported = new Invoice();
+                Billing.CreateInvoice(supported, "BISENUBL-3.0").SetSupplierPartyIdentification("", "5790000435975");
+                Assert.Equal("5790000435975", supported.AccountingSupplierParty.Party.PartyIdentificationList[0].ID.Value);
+            }
+        }
+
         internal static Order NewOrder()
         {
             var order = new Order();
