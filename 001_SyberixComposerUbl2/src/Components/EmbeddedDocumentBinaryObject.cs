@@ -67,8 +67,8 @@ namespace Syberix.Composer.Ubl2.Components
         }
 
         /// <summary>
-        /// The getter returns the external form of the stored internal code, so what is read back
-        /// may differ in spelling from what was assigned.
+        /// The getter returns the external form of the stored internal code, the mime type as the
+        /// code list writes it.
         /// </summary>
         public string MimeCode
         {

@@ -300,6 +300,24 @@ namespace Syberix.Tests.ComposerUbl2
         }
 
         [Fact]
+        public void AttachmentMimeCode_ReadsBackAsWritten()
+        {
+            using (new Licensed())
+            {
+                var invoice = BuildInvoice();
+                var reference = new DocumentReference { ID = new Identifier { Value = "DOC-1" } };
+                reference.Attachment.EmbeddedDocumentBinaryObject.Value = new byte[] { 1, 2 };
+                reference.Attachment.EmbeddedDocumentBinaryObject.MimeCode = "application/vnd.ms-excel";
+                invoice.AddAdditionalDocumentRef(reference);
+                Assert.Equal("application/vnd.ms-excel", invoice.GetAdditionalDocumentRef(0).Attachment.EmbeddedDocumentBinaryObject.MimeCode);
+
+                var read = new Invoice();
+                read.SetDocument(invoice.GetDocumentAsText());
+                Assert.Equal("application/vnd.ms-excel", read.GetAdditionalDocumentRef(0).Attachment.EmbeddedDocumentBinaryObject.MimeCode);
+            }
+        }
+
+        [Fact]
         public void NullAssignment_LeavesThePartOut()
         {
             using (new Licensed())

@@ -1,3 +1,7 @@
+using System;
+using System.Xml.Serialization;
+using Syberix.Ubl2.Lists.MediaTypes;
+
 namespace Syberix.Composer.Shared
 {
     public class Enumerations
@@ -14,8 +18,8 @@ namespace Syberix.Composer.Shared
                 return internalMimeCode;
 
             // Every one of the four separators becomes '_'. For example "application/vnd.ms-excel"
-            // gives "application_vnd_ms_excel". Because the mapping is lossy, FromInternalMimeCode
-            // cannot always restore the original.
+            // gives "application_vnd_ms_excel". The mapping is lossy, so FromInternalMimeCode
+            // restores the original from the code list member's XML name.
             string ret = internalMimeCode.Replace("/", "_");
             ret = ret.Replace("+", "_");
             ret = ret.Replace("-", "_");
@@ -31,6 +35,12 @@ namespace Syberix.Composer.Shared
         /// <returns></returns>
         public static string FromInternalMimeCode(string mimeCode)
         {
+            // A code that names a code list member gives that member's mime type as written in XML.
+            var member = typeof(BinaryObjectMimeCodeContentType).GetField(mimeCode);
+            var xmlEnum = member == null ? null : (XmlEnumAttribute)Attribute.GetCustomAttribute(member, typeof(XmlEnumAttribute));
+            if (xmlEnum != null)
+                return xmlEnum.Name;
+
             // Only the first '_' becomes '/'. Input with no '_' returns an empty string, since ret
             // keeps its initial value.
             string ret = "";
@@ -42,9 +52,7 @@ namespace Syberix.Composer.Shared
                 ret = ret.Insert(sep, "/");
             }
 
-            // The remaining underscores become '.' for vnd subtypes and '-' otherwise. For example
-            // "application_vnd_ms_excel" gives "application/vnd.ms.excel", and "image_svg_xml"
-            // gives "image/svg-xml".
+            // Other codes: the remaining underscores become '.' for vnd subtypes and '-' otherwise.
             if( ret.Contains("/vnd"))
             {
                 return ret.Replace("_", ".");
