@@ -130,6 +130,7 @@ namespace Syberix.Tests.ComposerTools
             Assert.Equal("Discount", new InvoiceParser().DocumentLevelDiscountReason);
             Assert.Equal("Discount", new CreditNoteParser().DocumentLevelDiscountReason);
             Assert.Equal("Discount", new CreditNoteParserLine().DiscountReason);
+            Assert.Equal("Discount", new InvoiceParserLine().DiscountReason);
             var advice = new RemittanceAdviceParser();
             Assert.Equal(("", "", ""), (advice.PayerNo, advice.InvoicingPartyNo, advice.PayeePartyIdentification));
             Assert.Equal("", new RemittanceAdviceParserLine(1).BuyerIdentificationType);
