@@ -84,14 +84,16 @@ namespace AlneRel
         }
 
         /// <summary>
-        /// A closed client cannot be opened again, so after a call has closed the claims client a
-        /// fresh one is built with the same binding, address and credentials before opening.
+        /// A closed or faulted client cannot be opened again, so after a call has closed or faulted
+        /// the claims client, it is aborted and a fresh one is built with the same binding, address
+        /// and credentials before opening.
         /// </summary>
         private void OpenIOBSClient()
         {
-            if (IOBSClient.State == System.ServiceModel.CommunicationState.Closed)
+            if (IOBSClient.State == System.ServiceModel.CommunicationState.Closed || IOBSClient.State == System.ServiceModel.CommunicationState.Faulted)
             {
                 var closedClient = IOBSClient;
+                closedClient.Abort();
                 IOBSClient = new AlneRel.serv.torrivex.iobs.IcelandicOnlineBankingClaimsSoapClient(myBinding, closedClient.Endpoint.Address);
                 IOBSClient.ChannelFactory.Credentials.UserName.UserName = closedClient.ChannelFactory.Credentials.UserName.UserName;
                 IOBSClient.ChannelFactory.Credentials.UserName.Password = closedClient.ChannelFactory.Credentials.UserName.Password;
@@ -105,9 +107,10 @@ namespace AlneRel
         /// </summary>
         private void OpenBasicClient()
         {
-            if (BasicClient.State == System.ServiceModel.CommunicationState.Closed)
+            if (BasicClient.State == System.ServiceModel.CommunicationState.Closed || BasicClient.State == System.ServiceModel.CommunicationState.Faulted)
             {
                 var closedClient = BasicClient;
+                closedClient.Abort();
                 BasicClient = new AlneRel.serv.torrivex.basic.TorrivexBasicServiceClient(myBinding, closedClient.Endpoint.Address);
                 BasicClient.ChannelFactory.Credentials.UserName.UserName = closedClient.ChannelFactory.Credentials.UserName.UserName;
                 BasicClient.ChannelFactory.Credentials.UserName.Password = closedClient.ChannelFactory.Credentials.UserName.Password;
@@ -164,7 +167,7 @@ namespace AlneRel
             finally
             {
                 // Closing happens only when the client is in the Opened state. After a fault the
-                // client stays faulted, and later calls attempt Open on that same instance.
+                // client stays faulted until the next call replaces it with a fresh one.
                 if (IOBSClient.State == System.ServiceModel.CommunicationState.Opened)
                     IOBSClient.Close();
             }

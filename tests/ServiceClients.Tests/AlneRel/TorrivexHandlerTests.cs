@@ -19,10 +19,10 @@ namespace ServiceClients.Tests.AlneRel
             this.standIn = standIn;
         }
 
-        TorrivexHandler Handler(string password = StandInHost.Password, string timeout = "30") => new TorrivexHandler(new JsonObject
+        TorrivexHandler Handler(string password = StandInHost.Password, string timeout = "30", StandInHost host = null) => new TorrivexHandler(new JsonObject
         {
             ["Username"] = StandInHost.User, ["Password"] = password,
-            ["BasicURL"] = standIn.Address("/torrivex/basic"), ["IOBSURL"] = standIn.Address("/torrivex/iobs"),
+            ["BasicURL"] = (host ?? standIn.Host).Address("/torrivex/basic"), ["IOBSURL"] = (host ?? standIn.Host).Address("/torrivex/iobs"),
             ["OpenTimeout"] = timeout, ["SendTimeout"] = timeout, ["ReceiveTimeout"] = timeout, ["CloseTimeout"] = timeout, ["InactivityTimeout"] = timeout,
         }.ToJsonString());
 
@@ -289,6 +289,25 @@ namespace ServiceClients.Tests.AlneRel
                 Ok(handler.AddPayment(new JsonObject { ["Key"] = Key("4101010190", "A1"), ["Amount"] = amount, ["SplitCoef"] = "0" }.ToJsonString()));
 
             Assert.Equal("400", (string)Ok(handler.QueryClaim(Key("4101010190", "A1").ToJsonString()))["TotalAmountDue"]);
+        }
+
+        [Fact]
+        public void OneHandler_ServesCallsAgainAfterTheServiceWasUnreachable()
+        {
+            var service = StandInHost.Start();
+            var handler = Handler(host: service);
+            service.Dispose();
+            var payment = new JsonObject { ["Key"] = Key("4101010200", "A1"), ["Amount"] = "200", ["SplitCoef"] = "0" }.ToJsonString();
+
+            Assert.False(handler.CreateClaim(Claim("4101010200", "A1", "700").ToJsonString()).Success);
+            Assert.False(handler.AddPayment(payment).Success);
+
+            using (StandInHost.Start(service.Port))
+            {
+                Ok(handler.CreateClaim(Claim("4101010200", "A1", "700").ToJsonString()));
+                Ok(handler.AddPayment(payment));
+                Assert.Equal("500", (string)Ok(handler.QueryClaim(Key("4101010200", "A1").ToJsonString()))["TotalAmountDue"]);
+            }
         }
 
         [Fact]
