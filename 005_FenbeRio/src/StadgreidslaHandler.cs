@@ -46,10 +46,12 @@ namespace FenbeRio
 
         private void OpenClient()
         {
-            // A closed client cannot be opened again, so a fresh one is built with the same settings.
-            if (StadgreidslaClient.State == CommunicationState.Closed)
+            // A closed or faulted client cannot be opened again, so it is aborted and a fresh one is
+            // built with the same settings.
+            if (StadgreidslaClient.State == CommunicationState.Closed || StadgreidslaClient.State == CommunicationState.Faulted)
             {
                 var closedClient = StadgreidslaClient;
+                closedClient.Abort();
                 StadgreidslaClient = new FenbeRio.service.cydetra.stadgreidsla.StadgreidslaVefskilClient(basicBinding, closedClient.Endpoint.Address);
                 StadgreidslaClient.ClientCredentials.UserName.UserName = closedClient.ClientCredentials.UserName.UserName;
                 StadgreidslaClient.ClientCredentials.UserName.Password = closedClient.ClientCredentials.UserName.Password;
@@ -81,9 +83,8 @@ namespace FenbeRio
 
             try
             {
-                // Opening is skipped if the channel is already open. A client that has faulted
-                // cannot be reopened, so after a fault every later call fails and reports it
-                // through Message.
+                // Opening is skipped if the channel is already open. A client that has closed or
+                // faulted is replaced by a fresh one first.
                 OpenClient();
 
                 FenbeRio.service.cydetra.stadgreidsla.NaIForsendurTimabilsInntak inntakWs = WrapperConverters.ConvertToNaIForsendurTimabilsInntak(inntak);

@@ -65,14 +65,16 @@ namespace CalsaTix
         }
 
         /// <summary>
-        /// A closed client cannot be opened again, so after a call has closed it a fresh one is
-        /// built with the same binding, address and credentials before opening.
+        /// A closed or faulted client cannot be opened again, so after a call has closed or faulted
+        /// the client, it is aborted and a fresh one is built with the same binding, address and
+        /// credentials before opening.
         /// </summary>
         private void OpenDORLATOClient()
         {
-            if (DORLATOClient.State == System.ServiceModel.CommunicationState.Closed)
+            if (DORLATOClient.State == System.ServiceModel.CommunicationState.Closed || DORLATOClient.State == System.ServiceModel.CommunicationState.Faulted)
             {
                 var closedClient = DORLATOClient;
+                closedClient.Abort();
                 DORLATOClient = new dorlatoClient(myBinding, endPoint);
                 DORLATOClient.ChannelFactory.Credentials.UserName.UserName = closedClient.ChannelFactory.Credentials.UserName.UserName;
                 DORLATOClient.ChannelFactory.Credentials.UserName.Password = closedClient.ChannelFactory.Credentials.UserName.Password;

@@ -78,6 +78,24 @@ namespace ServiceClients.Tests.CalsaTix
         }
 
         [Fact]
+        public void OneHandler_ServesCallsAgainAfterTheServiceWasUnreachable()
+        {
+            var service = StandInHost.Start();
+            var handler = new DORLATOHandler(service.Address("/dorlato"), StandInHost.User, StandInHost.Password);
+            service.Dispose();
+
+            Assert.False(handler.Profun("HG-1").Result.Success);
+
+            using (StandInHost.Start(service.Port))
+            {
+                var result = handler.GreidsluStada(new WrapperTypes.Inntak { sendandi = "HG-1", kennitala = "0504472009", dagsetning = new DateTime(2025, 1, 1) });
+
+                Assert.True(result.Result.Success, result.Result.Message);
+                Assert.Equal("L", result.GreidsluStada.stada);
+            }
+        }
+
+        [Fact]
         public void WrongPassword_GivesSuccessFalseWithTheMessage()
         {
             var result = Handler("wrong").Profun("HG-1");
