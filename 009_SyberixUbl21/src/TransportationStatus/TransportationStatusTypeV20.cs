@@ -32,10 +32,10 @@ namespace Syberix.Ubl21.TransportationStatus
 		[EditorBrowsable(EditorBrowsableState.Advanced)]public ProfileID __ProfileID;
 		[XmlElement(Type = typeof(ID), ElementName = "ID", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]public ID __ID;
-		[XmlElement(Type = typeof(UUID), ElementName = "UUID", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
-		[EditorBrowsable(EditorBrowsableState.Advanced)]public UUID __UUID;
 		[XmlElement(Type = typeof(CopyIndicator), ElementName = "CopyIndicator", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]public CopyIndicator __CopyIndicator;
+		[XmlElement(Type = typeof(UUID), ElementName = "UUID", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]public UUID __UUID;
 		[XmlElement(Type = typeof(IssueDate), ElementName = "IssueDate", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
 		[EditorBrowsable(EditorBrowsableState.Advanced)]public IssueDate __IssueDate;
 		[XmlElement(Type = typeof(IssueTime), ElementName = "IssueTime", IsNullable = false, Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
