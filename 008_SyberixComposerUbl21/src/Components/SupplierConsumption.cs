@@ -841,6 +841,13 @@ namespace Syberix.Composer.Ubl21.Components
                 ((Party)_utilityCustomerParty).SetInnerClass(innerObject.UtilityCustomerParty);
             }
 
+            // The consumption values are written into one Consumption element, which is created
+            // only when at least one of them is set or holds items.
+            if (ConsumptionValuesSet())
+            {
+                SetInnerConsumption(innerObject.Consumption);
+            }
+
             if (_contractSet)
             {
 
@@ -892,6 +899,13 @@ namespace Syberix.Composer.Ubl21.Components
                 outerObject.UtilityCustomerParty = ((Party)outerObject.UtilityCustomerParty).SetOuterClass(innerObject.__UtilityCustomerParty);
             }
 
+            // Consumption values are read only when the document carries a Consumption element;
+            // each absent value stays unset.
+            if (innerObject.__Consumption != null)
+            {
+                outerObject.SetOuterConsumption(innerObject.__Consumption);
+            }
+
             // Same pattern as the parties: an absent contract leaves ContractSet false.
             if (innerObject.__Contract != null)
             {
@@ -906,6 +920,166 @@ namespace Syberix.Composer.Ubl21.Components
                 outerObject.AddConsumptionLine(outerConsumptionLine.SetOuterClass(innerConsumptionLine));
             }
             return outerObject;
+        }
+
+        /// <summary>
+        /// Tells whether one of the consumption values is set or holds items.
+        /// </summary>
+        internal bool ConsumptionValuesSet()
+        {
+            return _consumptionUtilityStatementTypeCodeSet || _consumptionMainPeriodSet || GetConsumptionAllowanceChargeCount() > 0 || GetConsumptionTaxTotalCount() > 0
+                || GetConsumptionEnergyWaterSupplyConsumptionReportCount() > 0 || GetConsumptionEnergyWaterSupplyEnergyTaxReportCount() > 0
+                || GetConsumptionEnergyWaterSupplyConsumptionAverageCount() > 0 || GetConsumptionEnergyWaterSupplyEnergyWaterConsumptionCorrectionCount() > 0
+                || _consumptionTelecommunicationsSupplySet || _consumptionLegalMonetaryTotalSet;
+        }
+
+        /// <summary>
+        /// Writes the consumption values into a document Consumption element. Single values are
+        /// written only when set; the collections are cleared and rebuilt.
+        /// </summary>
+        internal void SetInnerConsumption(UBL21_CAC.ConsumptionType innerConsumption)
+        {
+            if (_consumptionUtilityStatementTypeCodeSet)
+            {
+                ((Code)_consumptionUtilityStatementTypeCode).SetInnerClass(innerConsumption.UtilityStatementTypeCode);
+            }
+
+            if (_consumptionMainPeriodSet)
+            {
+                ((Period)_consumptionMainPeriod).SetInnerClass(innerConsumption.MainPeriod);
+            }
+
+            innerConsumption.AllowanceChargeCollection.Clear();
+            for (int i = 0; i < this.GetConsumptionAllowanceChargeCount(); i++)
+            {
+                UBL21_CAC.AllowanceCharge innerAllowanceCharge = new UBL21_CAC.AllowanceCharge();
+                ((AllowanceCharge)_consumptionAllowanceChargeList[i]).SetInnerClass(innerAllowanceCharge);
+                innerConsumption.AllowanceChargeCollection.Add(innerAllowanceCharge);
+            }
+
+            innerConsumption.TaxTotalCollection.Clear();
+            for (int i = 0; i < this.GetConsumptionTaxTotalCount(); i++)
+            {
+                UBL21_CAC.TaxTotal innerTaxTotal = new UBL21_CAC.TaxTotal();
+                ((TaxTotal)_consumptionTaxTotalList[i]).SetInnerClass(innerTaxTotal);
+                innerConsumption.TaxTotalCollection.Add(innerTaxTotal);
+            }
+
+            if (GetConsumptionEnergyWaterSupplyConsumptionReportCount() > 0 || GetConsumptionEnergyWaterSupplyEnergyTaxReportCount() > 0
+                || GetConsumptionEnergyWaterSupplyConsumptionAverageCount() > 0 || GetConsumptionEnergyWaterSupplyEnergyWaterConsumptionCorrectionCount() > 0)
+            {
+                UBL21_CAC.EnergyWaterSupplyType innerSupply = innerConsumption.EnergyWaterSupply;
+
+                innerSupply.ConsumptionReportCollection.Clear();
+                for (int i = 0; i < this.GetConsumptionEnergyWaterSupplyConsumptionReportCount(); i++)
+                {
+                    UBL21_CAC.ConsumptionReport innerReport = new UBL21_CAC.ConsumptionReport();
+                    ((ConsumptionReport)_consumptionEnergyWaterSupplyConsumptionReportList[i]).SetInnerClass(innerReport);
+                    innerSupply.ConsumptionReportCollection.Add(innerReport);
+                }
+
+                innerSupply.EnergyTaxReportCollection.Clear();
+                for (int i = 0; i < this.GetConsumptionEnergyWaterSupplyEnergyTaxReportCount(); i++)
+                {
+                    UBL21_CAC.EnergyTaxReport innerReport = new UBL21_CAC.EnergyTaxReport();
+                    ((EnergyTaxReport)_consumptionEnergyWaterSupplyEnergyTaxReportList[i]).SetInnerClass(innerReport);
+                    innerSupply.EnergyTaxReportCollection.Add(innerReport);
+                }
+
+                innerSupply.ConsumptionAverageCollection.Clear();
+                for (int i = 0; i < this.GetConsumptionEnergyWaterSupplyConsumptionAverageCount(); i++)
+                {
+                    UBL21_CAC.ConsumptionAverage innerAverage = new UBL21_CAC.ConsumptionAverage();
+                    ((ConsumptionAverage)_consumptionEnergyWaterSupplyConsumptionAverageList[i]).SetInnerClass(innerAverage);
+                    innerSupply.ConsumptionAverageCollection.Add(innerAverage);
+                }
+
+                innerSupply.EnergyWaterConsumptionCorrectionCollection.Clear();
+                for (int i = 0; i < this.GetConsumptionEnergyWaterSupplyEnergyWaterConsumptionCorrectionCount(); i++)
+                {
+                    UBL21_CAC.EnergyWaterConsumptionCorrection innerCorrection = new UBL21_CAC.EnergyWaterConsumptionCorrection();
+                    ((ConsumptionCorrection)_consumptionEnergyWaterSupplyEnergyWaterConsumptionCorrectionList[i]).SetInnerClass(innerCorrection);
+                    innerSupply.EnergyWaterConsumptionCorrectionCollection.Add(innerCorrection);
+                }
+            }
+
+            if (_consumptionTelecommunicationsSupplySet)
+            {
+                ((TelecommunicationsSupply)_consumptionTelecommunicationsSupply).SetInnerClass(innerConsumption.TelecommunicationsSupply);
+            }
+
+            if (_consumptionLegalMonetaryTotalSet)
+            {
+                ((MonetaryTotal)_consumptionLegalMonetaryTotal).SetInnerClass(innerConsumption.LegalMonetaryTotal);
+            }
+        }
+
+        /// <summary>
+        /// Reads the consumption values of a document Consumption element into this object. Absent
+        /// values stay unset and items are appended to the lists.
+        /// </summary>
+        internal void SetOuterConsumption(UBL21_CAC.ConsumptionType innerConsumption)
+        {
+            if (innerConsumption.__UtilityStatementTypeCode != null)
+            {
+                this.ConsumptionUtilityStatementTypeCode = ((Code)this.ConsumptionUtilityStatementTypeCode).SetOuterClass(innerConsumption.__UtilityStatementTypeCode);
+            }
+
+            if (innerConsumption.__MainPeriod != null)
+            {
+                this.ConsumptionMainPeriod = ((Period)this.ConsumptionMainPeriod).SetOuterClass(innerConsumption.__MainPeriod);
+            }
+
+            foreach (UBL21_CAC.AllowanceCharge innerAllowanceCharge in innerConsumption.AllowanceChargeCollection)
+            {
+                AllowanceCharge outerAllowanceCharge = new AllowanceCharge();
+                this.AddConsumptionAllowanceCharge(outerAllowanceCharge.SetOuterClass(innerAllowanceCharge));
+            }
+
+            foreach (UBL21_CAC.TaxTotal innerTaxTotal in innerConsumption.TaxTotalCollection)
+            {
+                TaxTotal outerTaxTotal = new TaxTotal();
+                this.AddConsumptionTaxTotal(outerTaxTotal.SetOuterClass(innerTaxTotal));
+            }
+
+            if (innerConsumption.__EnergyWaterSupply != null)
+            {
+                UBL21_CAC.EnergyWaterSupplyType innerSupply = innerConsumption.__EnergyWaterSupply;
+
+                foreach (UBL21_CAC.ConsumptionReport innerReport in innerSupply.ConsumptionReportCollection)
+                {
+                    ConsumptionReport outerReport = new ConsumptionReport();
+                    this.AddConsumptionEnergyWaterSupplyConsumptionReport(outerReport.SetOuterClass(innerReport));
+                }
+
+                foreach (UBL21_CAC.EnergyTaxReport innerReport in innerSupply.EnergyTaxReportCollection)
+                {
+                    EnergyTaxReport outerReport = new EnergyTaxReport();
+                    this.AddConsumptionEnergyWaterSupplyEnergyTaxReport(outerReport.SetOuterClass(innerReport));
+                }
+
+                foreach (UBL21_CAC.ConsumptionAverage innerAverage in innerSupply.ConsumptionAverageCollection)
+                {
+                    ConsumptionAverage outerAverage = new ConsumptionAverage();
+                    this.AddConsumptionEnergyWaterSupplyConsumptionAverage(outerAverage.SetOuterClass(innerAverage));
+                }
+
+                foreach (UBL21_CAC.EnergyWaterConsumptionCorrection innerCorrection in innerSupply.EnergyWaterConsumptionCorrectionCollection)
+                {
+                    ConsumptionCorrection outerCorrection = new ConsumptionCorrection();
+                    this.AddConsumptionEnergyWaterSupplyEnergyWaterConsumptionCorrection(outerCorrection.SetOuterClass(innerCorrection));
+                }
+            }
+
+            if (innerConsumption.__TelecommunicationsSupply != null)
+            {
+                this.ConsumptionTelecommunicationsSupply = ((TelecommunicationsSupply)this.ConsumptionTelecommunicationsSupply).SetOuterClass(innerConsumption.__TelecommunicationsSupply);
+            }
+
+            if (innerConsumption.__LegalMonetaryTotal != null)
+            {
+                this.ConsumptionLegalMonetaryTotal = ((MonetaryTotal)this.ConsumptionLegalMonetaryTotal).SetOuterClass(innerConsumption.__LegalMonetaryTotal);
+            }
         }
 
         /// <summary>
