@@ -1375,6 +1375,41 @@ namespace Syberix.Composer.Ubl21.Components
                 innerObject.ProcessJustificationCollection.Add(obj);
             }
 
+            if (GetEconomicOperatorShortListLimitationDescriptionCount() > 0 || _economicOperatorShortListExpectedQuantitySet || _economicOperatorShortListMaximumQuantitySet
+                || _economicOperatorShortListMinimumQuantitySet || GetEconomicOperatorShortListPreSelectedPartyCount() > 0)
+            {
+                innerObject.EconomicOperatorShortList.LimitationDescriptionCollection.Clear();
+                for (var i = 0; i < GetEconomicOperatorShortListLimitationDescriptionCount(); i++)
+                {
+                    var obj = new Syberix.Ubl21.Common.BasicComponents.LimitationDescription();
+                    ((Text) _economicOperatorShortListLimitationDescriptionList[i]).SetInnerClass(obj);
+                    innerObject.EconomicOperatorShortList.LimitationDescriptionCollection.Add(obj);
+                }
+
+                if (_economicOperatorShortListExpectedQuantitySet)
+                {
+                    ((Quantity) _economicOperatorShortListExpectedQuantity).SetInnerClass(innerObject.EconomicOperatorShortList.ExpectedQuantity);
+                }
+
+                if (_economicOperatorShortListMaximumQuantitySet)
+                {
+                    ((Quantity) _economicOperatorShortListMaximumQuantity).SetInnerClass(innerObject.EconomicOperatorShortList.MaximumQuantity);
+                }
+
+                if (_economicOperatorShortListMinimumQuantitySet)
+                {
+                    ((Quantity) _economicOperatorShortListMinimumQuantity).SetInnerClass(innerObject.EconomicOperatorShortList.MinimumQuantity);
+                }
+
+                innerObject.EconomicOperatorShortList.PreSelectedPartyCollection.Clear();
+                for (var i = 0; i < GetEconomicOperatorShortListPreSelectedPartyCount(); i++)
+                {
+                    var obj = new Syberix.Ubl21.Common.AggregateComponents.PreSelectedParty();
+                    ((Party) _economicOperatorShortListPreSelectedPartyList[i]).SetInnerClass(obj);
+                    innerObject.EconomicOperatorShortList.PreSelectedPartyCollection.Add(obj);
+                }
+            }
+
             innerObject.OpenTenderEventCollection.Clear();
             for (var i = 0; i < GetOpenTenderEventCount(); i++)
             {
@@ -1386,6 +1421,49 @@ namespace Syberix.Composer.Ubl21.Components
             if (_auctionTermsSet)
             {
                 ((AuctionTerms) _auctionTerms).SetInnerClass(innerObject.AuctionTerms);
+            }
+
+            if (_frameworkAgreementExpectedOperatorQuantitySet || _frameworkAgreementMaximumOperatorQuantitySet || GetFrameworkAgreementJustificationCount() > 0
+                || GetFrameworkAgreementFrequencyCount() > 0 || _frameworkAgreementDurationPeriodSet || GetFrameworkAgreementSubsequentProcessTenderRequirementCount() > 0)
+            {
+                if (_frameworkAgreementExpectedOperatorQuantitySet)
+                {
+                    ((Quantity) _frameworkAgreementExpectedOperatorQuantity).SetInnerClass(innerObject.FrameworkAgreement.ExpectedOperatorQuantity);
+                }
+
+                if (_frameworkAgreementMaximumOperatorQuantitySet)
+                {
+                    ((Quantity) _frameworkAgreementMaximumOperatorQuantity).SetInnerClass(innerObject.FrameworkAgreement.MaximumOperatorQuantity);
+                }
+
+                innerObject.FrameworkAgreement.JustificationCollection.Clear();
+                for (var i = 0; i < GetFrameworkAgreementJustificationCount(); i++)
+                {
+                    var obj = new Syberix.Ubl21.Common.BasicComponents.Justification();
+                    ((Text) _frameworkAgreementJustificationList[i]).SetInnerClass(obj);
+                    innerObject.FrameworkAgreement.JustificationCollection.Add(obj);
+                }
+
+                innerObject.FrameworkAgreement.FrequencyCollection.Clear();
+                for (var i = 0; i < GetFrameworkAgreementFrequencyCount(); i++)
+                {
+                    var obj = new Syberix.Ubl21.Common.BasicComponents.Frequency();
+                    ((Text) _frameworkAgreementFrequencyList[i]).SetInnerClass(obj);
+                    innerObject.FrameworkAgreement.FrequencyCollection.Add(obj);
+                }
+
+                if (_frameworkAgreementDurationPeriodSet)
+                {
+                    ((Period) _frameworkAgreementDurationPeriod).SetInnerClass(innerObject.FrameworkAgreement.DurationPeriod);
+                }
+
+                innerObject.FrameworkAgreement.SubsequentProcessTenderRequirementCollection.Clear();
+                for (var i = 0; i < GetFrameworkAgreementSubsequentProcessTenderRequirementCount(); i++)
+                {
+                    var obj = new Syberix.Ubl21.Common.AggregateComponents.SubsequentProcessTenderRequirement();
+                    ((TenderRequirement) _frameworkAgreementSubsequentProcessTenderRequirementList[i]).SetInnerClass(obj);
+                    innerObject.FrameworkAgreement.SubsequentProcessTenderRequirementCollection.Add(obj);
+                }
             }
         }
 
@@ -1443,14 +1521,53 @@ namespace Syberix.Composer.Ubl21.Components
                 var item =  new ProcessJustification();
                 outerObject.AddProcessJustification(item.SetOuterClass(obj));
             }
+            if (innerObject.__EconomicOperatorShortList != null)
+            {
+                var shortList = innerObject.__EconomicOperatorShortList;
+                foreach(Syberix.Ubl21.Common.BasicComponents.LimitationDescription obj in shortList.LimitationDescriptionCollection)
+                {
+                    var item =  new Text();
+                    outerObject.AddEconomicOperatorShortListLimitationDescription(item.SetOuterClass(obj));
+                }
+                if (shortList.__ExpectedQuantity != null) outerObject.EconomicOperatorShortListExpectedQuantity = ((Quantity) outerObject.EconomicOperatorShortListExpectedQuantity).SetOuterClass(shortList.__ExpectedQuantity);
+                if (shortList.__MaximumQuantity != null) outerObject.EconomicOperatorShortListMaximumQuantity = ((Quantity) outerObject.EconomicOperatorShortListMaximumQuantity).SetOuterClass(shortList.__MaximumQuantity);
+                if (shortList.__MinimumQuantity != null) outerObject.EconomicOperatorShortListMinimumQuantity = ((Quantity) outerObject.EconomicOperatorShortListMinimumQuantity).SetOuterClass(shortList.__MinimumQuantity);
+                foreach(Syberix.Ubl21.Common.AggregateComponents.PreSelectedParty obj in shortList.PreSelectedPartyCollection)
+                {
+                    var item =  new Party();
+                    outerObject.AddEconomicOperatorShortListPreSelectedParty(item.SetOuterClass(obj));
+                }
+            }
             foreach(Syberix.Ubl21.Common.AggregateComponents.OpenTenderEvent obj in innerObject.__OpenTenderEventCollection)
             {
                 var item =  new Event();
                 outerObject.AddOpenTenderEvent(item.SetOuterClass(obj));
             }
-            // Auction terms are converted last. The order here does not matter, because each
-            // member is independent of the others.
+            // Auction terms and the framework agreement are converted last. The order here does
+            // not matter, because each member is independent of the others.
             if (innerObject.__AuctionTerms != null) outerObject.AuctionTerms = ((AuctionTerms) outerObject.AuctionTerms).SetOuterClass(innerObject.__AuctionTerms);
+            if (innerObject.__FrameworkAgreement != null)
+            {
+                var framework = innerObject.__FrameworkAgreement;
+                if (framework.__ExpectedOperatorQuantity != null) outerObject.FrameworkAgreementExpectedOperatorQuantity = ((Quantity) outerObject.FrameworkAgreementExpectedOperatorQuantity).SetOuterClass(framework.__ExpectedOperatorQuantity);
+                if (framework.__MaximumOperatorQuantity != null) outerObject.FrameworkAgreementMaximumOperatorQuantity = ((Quantity) outerObject.FrameworkAgreementMaximumOperatorQuantity).SetOuterClass(framework.__MaximumOperatorQuantity);
+                foreach(Syberix.Ubl21.Common.BasicComponents.Justification obj in framework.JustificationCollection)
+                {
+                    var item =  new Text();
+                    outerObject.AddFrameworkAgreementJustification(item.SetOuterClass(obj));
+                }
+                foreach(Syberix.Ubl21.Common.BasicComponents.Frequency obj in framework.FrequencyCollection)
+                {
+                    var item =  new Text();
+                    outerObject.AddFrameworkAgreementFrequency(item.SetOuterClass(obj));
+                }
+                if (framework.__DurationPeriod != null) outerObject.FrameworkAgreementDurationPeriod = ((Period) outerObject.FrameworkAgreementDurationPeriod).SetOuterClass(framework.__DurationPeriod);
+                foreach(Syberix.Ubl21.Common.AggregateComponents.SubsequentProcessTenderRequirement obj in framework.SubsequentProcessTenderRequirementCollection)
+                {
+                    var item =  new TenderRequirement();
+                    outerObject.AddFrameworkAgreementSubsequentProcessTenderRequirement(item.SetOuterClass(obj));
+                }
+            }
             return outerObject;
         }
 
