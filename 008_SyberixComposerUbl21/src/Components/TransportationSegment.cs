@@ -317,11 +317,14 @@ namespace Syberix.Composer.Ubl21.Components
         /// <param name="innerObject">UBL belge sınıfı</param>
         internal void SetInnerClass(Syberix.Ubl21.Common.AggregateComponents.TransportationSegmentType innerObject)
         {
-            // SequenceNumericFormat has no branch here. Only the numeric value is written to the
-            // serialization object.
             if (_sequenceNumericSet)
             {
                 ((Syberix.Ubl21.Types.CoreComponents.NumericType)innerObject.SequenceNumeric).MixedValue = _sequenceNumeric;
+            }
+            // The format is the numeric element's format attribute.
+            if (_sequenceNumericFormatSet)
+            {
+                ((Syberix.Ubl21.Types.CoreComponents.NumericType)innerObject.SequenceNumeric).format = _sequenceNumericFormat;
             }
             // Each nested object is written only when flagged. Unset fields leave the target's
             // existing content alone.
@@ -360,13 +363,17 @@ namespace Syberix.Composer.Ubl21.Components
         /// <param name="innerObject">UBL belge sınıfı</param>
         internal TransportationSegment SetOuterClass(Syberix.Ubl21.Common.AggregateComponents.TransportationSegmentType innerObject)
         {
-            // Returns a new object. SequenceNumericFormat is never filled from the document, so it
-            // stays unset and null in the result.
+            // Returns a new object.
             TransportationSegment outerObject = new TransportationSegment();
             // A missing element leaves SequenceNumeric unset instead of setting it to 0.
             if (innerObject.__SequenceNumeric != null)
             {
                 outerObject.SequenceNumeric = ((Syberix.Ubl21.Types.CoreComponents.NumericType)innerObject.SequenceNumeric).MixedValue;
+                // A missing format attribute leaves SequenceNumericFormat unset.
+                if (innerObject.__SequenceNumeric.__format != null)
+                {
+                    outerObject.SequenceNumericFormat = innerObject.__SequenceNumeric.__format;
+                }
             }
             if (innerObject.__TransportExecutionPlanReferenceID != null)
             {

@@ -267,6 +267,64 @@ namespace Syberix.Tests.ComposerUbl21
         }
 
         [Fact]
+        public void ConsumptionShortListFrameworkAndSequenceFormat_AreWrittenAndReadBack()
+        {
+            // A supplier consumption without consumption values writes no Consumption element.
+            var plain = new Syberix.Ubl21.Common.AggregateComponents.SupplierConsumption();
+            typeof(SupplierConsumption).GetMethod("SetInnerClass", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new SupplierConsumption(), new object[] { plain });
+            Assert.Null(plain.__Consumption);
+
+            var supplier = new SupplierConsumption();
+            supplier.ConsumptionUtilityStatementTypeCode.Value = "ELECTRICITY";
+            supplier.ConsumptionMainPeriod.StartDate = new DateTime(2024, 1, 1);
+            supplier.AddConsumptionTaxTotal(Tax(5m));
+            supplier.ConsumptionLegalMonetaryTotal.PayableAmount.Value = 55m;
+            var supplierBack = RoundTrip<SupplierConsumption, Syberix.Ubl21.Common.AggregateComponents.SupplierConsumption>(supplier, out var supplierXml);
+            var consumption = supplierXml.Element(Cac + "Consumption");
+            Assert.Equal("ELECTRICITY", (string)consumption.Element(Cbc + "UtilityStatementTypeCode"));
+            Assert.Equal("2024-01-01", (string)consumption.Element(Cac + "MainPeriod").Element(Cbc + "StartDate"));
+            Assert.Equal(5m, (decimal)consumption.Element(Cac + "TaxTotal").Element(Cbc + "TaxAmount"));
+            Assert.Equal(55m, (decimal)consumption.Element(Cac + "LegalMonetaryTotal").Element(Cbc + "PayableAmount"));
+            Assert.Equal("ELECTRICITY", supplierBack.ConsumptionUtilityStatementTypeCode.Value);
+            Assert.Equal(new DateTime(2024, 1, 1), supplierBack.ConsumptionMainPeriod.StartDate);
+            Assert.Equal(5m, supplierBack.GetConsumptionTaxTotal(0).TaxAmount.Value);
+            Assert.Equal(55m, supplierBack.ConsumptionLegalMonetaryTotal.PayableAmount.Value);
+
+            var process = new TenderingProcess();
+            process.AddEconomicOperatorShortListLimitationDescription(new Text { Value = "Five at most" });
+            process.EconomicOperatorShortListMaximumQuantity.Value = 5m;
+            var builder = new PartyName();
+            builder.Name.Value = "Builder AS";
+            var party = new Party();
+            party.AddPartyName(builder);
+            process.AddEconomicOperatorShortListPreSelectedParty(party);
+            process.FrameworkAgreementMaximumOperatorQuantity.Value = 3m;
+            process.AddFrameworkAgreementJustification(new Text { Value = "Recurring need" });
+            process.FrameworkAgreementDurationPeriod.StartDate = new DateTime(2024, 6, 1);
+            var processBack = RoundTrip<TenderingProcess, Syberix.Ubl21.Common.AggregateComponents.TenderingProcess>(process, out var processXml);
+            var shortList = processXml.Element(Cac + "EconomicOperatorShortList");
+            Assert.Equal("Five at most", (string)shortList.Element(Cbc + "LimitationDescription"));
+            Assert.Equal(5m, (decimal)shortList.Element(Cbc + "MaximumQuantity"));
+            Assert.Equal("Builder AS", shortList.Element(Cac + "PreSelectedParty").Value);
+            var framework = processXml.Element(Cac + "FrameworkAgreement");
+            Assert.Equal(3m, (decimal)framework.Element(Cbc + "MaximumOperatorQuantity"));
+            Assert.Equal("Recurring need", (string)framework.Element(Cbc + "Justification"));
+            Assert.Equal("2024-06-01", (string)framework.Element(Cac + "DurationPeriod").Element(Cbc + "StartDate"));
+            Assert.Equal("Five at most", processBack.GetEconomicOperatorShortListLimitationDescription(0).Value);
+            Assert.Equal(5m, processBack.EconomicOperatorShortListMaximumQuantity.Value);
+            Assert.Equal("Builder AS", processBack.GetEconomicOperatorShortListPreSelectedParty(0).GetPartyName(0).Name.Value);
+            Assert.Equal(3m, processBack.FrameworkAgreementMaximumOperatorQuantity.Value);
+            Assert.Equal("Recurring need", processBack.GetFrameworkAgreementJustification(0).Value);
+            Assert.Equal(new DateTime(2024, 6, 1), processBack.FrameworkAgreementDurationPeriod.StartDate);
+
+            var segment = new TransportationSegment { SequenceNumeric = 2m, SequenceNumericFormat = "0.00" };
+            var segmentBack = RoundTrip<TransportationSegment, Syberix.Ubl21.Common.AggregateComponents.TransportationSegment>(segment, out var segmentXml);
+            Assert.Equal("0.00", (string)segmentXml.Element(Cbc + "SequenceNumeric").Attribute("format"));
+            Assert.Equal("0.00", segmentBack.SequenceNumericFormat);
+            Assert.Equal(2m, segmentBack.SequenceNumeric);
+        }
+
+        [Fact]
         public void AppealTerms_AreWrittenAndReadBack()
         {
             // No tendering document can be licensed here, so the component's own mapping is called.
