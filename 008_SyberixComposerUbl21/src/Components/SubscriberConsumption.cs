@@ -215,8 +215,7 @@ namespace Syberix.Composer.Ubl21.Components
         /// </summary>
         public Interfaces.IIdentifier UtilityConsumptionPointID
         {
-            // A read marks the member as set. SetInnerClass does not write this member to the
-            // document, but Clone copies it.
+            // A read marks the member as set.
             get
             {
                 if (_utilityConsumptionPointID == null)
@@ -1020,10 +1019,8 @@ namespace Syberix.Composer.Ubl21.Components
         }
 
         /// <summary>
-        /// Copies this object into the bill-document class. Only ConsumptionID,
-        /// SpecificationTypeCode, TotalMeteredQuantity, SubscriberParty, notes, on-account payments
-        /// and supplier consumptions are written here. A scalar member is written only when its Set
-        /// flag is true, and it is written into the member instance innerObject already holds.
+        /// Copies this object into the bill-document class. A scalar member is written only when its
+        /// Set flag is true, and it is written into the member instance innerObject already holds.
         /// </summary>
         internal void SetInnerClass(Syberix.Ubl21.Common.AggregateComponents.SubscriberConsumptionType innerObject)
         {
@@ -1063,6 +1060,77 @@ namespace Syberix.Composer.Ubl21.Components
                 ((Party)_subscriberParty).SetInnerClass(innerObject.SubscriberParty);
             }
 
+            //UtilityConsumptionPoint
+            // Written only when one of its values is set or holds items, so an untouched object
+            // writes no empty consumption point.
+            if (_utilityConsumptionPointIDSet || GetUtilityConsumptionPointDescriptionCount() > 0 || _utilityConsumptionPointSubscriberIDSet
+                || _utilityConsumptionPointSubscriberTypeSet || _utilityConsumptionPointSubscriberTypeCodeSet || _utilityConsumptionPointTotalDeliveredQuantitySet
+                || _utilityConsumptionPointAddressSet || _utilityConsumptionPointWebSiteAccessURISet || _utilityConsumptionPointWebSiteAccessPasswordSet
+                || _utilityConsumptionPointWebSiteAccessLoginSet || GetUtilityConsumptionPointUtilityMeterCount() > 0)
+            {
+                var point = innerObject.UtilityConsumptionPoint;
+                if (_utilityConsumptionPointIDSet)
+                {
+                    ((Identifier)_utilityConsumptionPointID).SetInnerClass(point.ID);
+                }
+
+                point.DescriptionCollection.Clear();
+                for (var i = 0; i < GetUtilityConsumptionPointDescriptionCount(); i++)
+                {
+                    var description = new Syberix.Ubl21.Common.BasicComponents.Description();
+                    ((Text)_utilityConsumptionPointDescriptionList[i]).SetInnerClass(description);
+                    point.DescriptionCollection.Add(description);
+                }
+
+                if (_utilityConsumptionPointSubscriberIDSet)
+                {
+                    ((Identifier)_utilityConsumptionPointSubscriberID).SetInnerClass(point.SubscriberID);
+                }
+
+                if (_utilityConsumptionPointSubscriberTypeSet)
+                {
+                    ((Text)_utilityConsumptionPointSubscriberType).SetInnerClass(point.SubscriberType);
+                }
+
+                if (_utilityConsumptionPointSubscriberTypeCodeSet)
+                {
+                    ((Code)_utilityConsumptionPointSubscriberTypeCode).SetInnerClass(point.SubscriberTypeCode);
+                }
+
+                if (_utilityConsumptionPointTotalDeliveredQuantitySet)
+                {
+                    ((Quantity)_utilityConsumptionPointTotalDeliveredQuantity).SetInnerClass(point.TotalDeliveredQuantity);
+                }
+
+                if (_utilityConsumptionPointAddressSet)
+                {
+                    ((Address)_utilityConsumptionPointAddress).SetInnerClass(point.Address);
+                }
+
+                if (_utilityConsumptionPointWebSiteAccessURISet)
+                {
+                    ((Identifier)_utilityConsumptionPointWebSiteAccessURI).SetInnerClass(point.WebSiteAccess.URI);
+                }
+
+                if (_utilityConsumptionPointWebSiteAccessPasswordSet)
+                {
+                    ((Text)_utilityConsumptionPointWebSiteAccessPassword).SetInnerClass(point.WebSiteAccess.Password);
+                }
+
+                if (_utilityConsumptionPointWebSiteAccessLoginSet)
+                {
+                    ((Text)_utilityConsumptionPointWebSiteAccessLogin).SetInnerClass(point.WebSiteAccess.Login);
+                }
+
+                point.UtilityMeterCollection.Clear();
+                for (var i = 0; i < GetUtilityConsumptionPointUtilityMeterCount(); i++)
+                {
+                    var utilityMeter = new Syberix.Ubl21.Common.AggregateComponents.UtilityMeter();
+                    ((Meter)_utilityConsumptionPointUtilityMeterList[i]).SetInnerClass(utilityMeter);
+                    point.UtilityMeterCollection.Add(utilityMeter);
+                }
+            }
+
             //OnAccountPaymentCollection
             innerObject.OnAccountPaymentCollection.Clear();
             for (var i = 0; i < GetOnAccountPaymentCount(); i++)
@@ -1070,6 +1138,14 @@ namespace Syberix.Composer.Ubl21.Components
                 var onAccountPayment = new Syberix.Ubl21.Common.AggregateComponents.OnAccountPayment();
                 ((OnAccountPayment)_onAccountPaymentList[i]).SetInnerClass(onAccountPayment);
                 innerObject.OnAccountPaymentCollection.Add(onAccountPayment);
+            }
+
+            //Consumption
+            // Written only when one of the consumption values is set or holds items.
+            var consumption = ConsumptionValues();
+            if (consumption.ConsumptionValuesSet())
+            {
+                consumption.SetInnerConsumption(innerObject.Consumption);
             }
 
             //SupplierConsumptionCollection
@@ -1127,12 +1203,84 @@ namespace Syberix.Composer.Ubl21.Components
                 outerObject.SubscriberParty = ((Party)outerObject.SubscriberParty).SetOuterClass(innerObject.__SubscriberParty);
             }         
 
+            //UtilityConsumptionPoint
+            if (innerObject.__UtilityConsumptionPoint != null)
+            {
+                var point = innerObject.__UtilityConsumptionPoint;
+                if (point.__ID != null)
+                {
+                    outerObject.UtilityConsumptionPointID = ((Identifier)outerObject.UtilityConsumptionPointID).SetOuterClass(point.__ID);
+                }
+
+                foreach (Syberix.Ubl21.Common.BasicComponents.Description description in point.DescriptionCollection)
+                {
+                    var text = new Text();
+                    outerObject.AddUtilityConsumptionPointDescription(text.SetOuterClass(description));
+                }
+
+                if (point.__SubscriberID != null)
+                {
+                    outerObject.UtilityConsumptionPointSubscriberID = ((Identifier)outerObject.UtilityConsumptionPointSubscriberID).SetOuterClass(point.__SubscriberID);
+                }
+
+                if (point.__SubscriberType != null)
+                {
+                    outerObject.UtilityConsumptionPointSubscriberType = ((Text)outerObject.UtilityConsumptionPointSubscriberType).SetOuterClass(point.__SubscriberType);
+                }
+
+                if (point.__SubscriberTypeCode != null)
+                {
+                    outerObject.UtilityConsumptionPointSubscriberTypeCode = ((Code)outerObject.UtilityConsumptionPointSubscriberTypeCode).SetOuterClass(point.__SubscriberTypeCode);
+                }
+
+                if (point.__TotalDeliveredQuantity != null)
+                {
+                    outerObject.UtilityConsumptionPointTotalDeliveredQuantity = ((Quantity)outerObject.UtilityConsumptionPointTotalDeliveredQuantity).SetOuterClass(point.__TotalDeliveredQuantity);
+                }
+
+                if (point.__Address != null)
+                {
+                    outerObject.UtilityConsumptionPointAddress = ((Address)outerObject.UtilityConsumptionPointAddress).SetOuterClass(point.__Address);
+                }
+
+                if (point.__WebSiteAccess != null)
+                {
+                    var access = point.__WebSiteAccess;
+                    if (access.__URI != null)
+                    {
+                        outerObject.UtilityConsumptionPointWebSiteAccessURI = ((Identifier)outerObject.UtilityConsumptionPointWebSiteAccessURI).SetOuterClass(access.__URI);
+                    }
+                    if (access.__Password != null)
+                    {
+                        outerObject.UtilityConsumptionPointWebSiteAccessPassword = ((Text)outerObject.UtilityConsumptionPointWebSiteAccessPassword).SetOuterClass(access.__Password);
+                    }
+                    if (access.__Login != null)
+                    {
+                        outerObject.UtilityConsumptionPointWebSiteAccessLogin = ((Text)outerObject.UtilityConsumptionPointWebSiteAccessLogin).SetOuterClass(access.__Login);
+                    }
+                }
+
+                foreach (Syberix.Ubl21.Common.AggregateComponents.UtilityMeter utilityMeter in point.UtilityMeterCollection)
+                {
+                    var meter = new Meter();
+                    outerObject.AddUtilityConsumptionPointUtilityMeter(meter.SetOuterClass(utilityMeter));
+                }
+            }
+
             //OnAccountPaymentCollection
             foreach (Syberix.Ubl21.Common.AggregateComponents.OnAccountPayment onAccountPayment in innerObject.__OnAccountPaymentCollection)
             {
                 var onAccountPaymentO = new OnAccountPayment();
                 outerObject.AddOnAccountPayment(onAccountPaymentO.SetOuterClass(onAccountPayment));
             }                           
+
+            //Consumption
+            if (innerObject.__Consumption != null)
+            {
+                var consumption = new SupplierConsumption();
+                consumption.SetOuterConsumption(innerObject.__Consumption);
+                outerObject.TakeConsumptionValues(consumption);
+            }
 
             //SupplierConsumptionCollection
             foreach (Syberix.Ubl21.Common.AggregateComponents.SupplierConsumption supplierConsumption in innerObject.__SupplierConsumptionCollection)
@@ -1142,6 +1290,68 @@ namespace Syberix.Composer.Ubl21.Components
             }
 
             return outerObject;
+        }
+
+        /// <summary>
+        /// A SupplierConsumption holding this object's consumption values (the same objects, not
+        /// copies), which maps them to the document's Consumption element.
+        /// </summary>
+        private SupplierConsumption ConsumptionValues()
+        {
+            var consumption = new SupplierConsumption();
+            if (_consumptionUtilityStatementTypeCodeSet)
+            {
+                consumption.ConsumptionUtilityStatementTypeCode = _consumptionUtilityStatementTypeCode;
+            }
+            if (_consumptionMainPeriodSet)
+            {
+                consumption.ConsumptionMainPeriod = _consumptionMainPeriod;
+            }
+            consumption.ConsumptionAllowanceChargeList.AddRange(_consumptionAllowanceChargeList);
+            consumption.ConsumptionTaxTotalList.AddRange(_consumptionTaxTotalList);
+            consumption.ConsumptionEnergyWaterSupplyConsumptionReportList.AddRange(_consumptionEnergyWaterSupplyConsumptionReportList);
+            consumption.ConsumptionEnergyWaterSupplyEnergyTaxReportList.AddRange(_consumptionEnergyWaterSupplyEnergyTaxReportList);
+            consumption.ConsumptionEnergyWaterSupplyConsumptionAverageList.AddRange(_consumptionEnergyWaterSupplyConsumptionAverageList);
+            consumption.ConsumptionEnergyWaterSupplyEnergyWaterConsumptionCorrectionList.AddRange(_consumptionEnergyWaterSupplyEnergyWaterConsumptionCorrectionList);
+            if (_consumptionTelecommunicationsSupplySet)
+            {
+                consumption.ConsumptionTelecommunicationsSupply = _consumptionTelecommunicationsSupply;
+            }
+            if (_consumptionLegalMonetaryTotalSet)
+            {
+                consumption.ConsumptionLegalMonetaryTotal = _consumptionLegalMonetaryTotal;
+            }
+            return consumption;
+        }
+
+        /// <summary>
+        /// Takes the consumption values that a SupplierConsumption read from the document's
+        /// Consumption element; values it does not hold stay as they are.
+        /// </summary>
+        private void TakeConsumptionValues(SupplierConsumption consumption)
+        {
+            if (consumption.ConsumptionUtilityStatementTypeCodeSet)
+            {
+                ConsumptionUtilityStatementTypeCode = consumption.ConsumptionUtilityStatementTypeCode;
+            }
+            if (consumption.ConsumptionMainPeriodSet)
+            {
+                ConsumptionMainPeriod = consumption.ConsumptionMainPeriod;
+            }
+            _consumptionAllowanceChargeList.AddRange(consumption.ConsumptionAllowanceChargeList);
+            _consumptionTaxTotalList.AddRange(consumption.ConsumptionTaxTotalList);
+            _consumptionEnergyWaterSupplyConsumptionReportList.AddRange(consumption.ConsumptionEnergyWaterSupplyConsumptionReportList);
+            _consumptionEnergyWaterSupplyEnergyTaxReportList.AddRange(consumption.ConsumptionEnergyWaterSupplyEnergyTaxReportList);
+            _consumptionEnergyWaterSupplyConsumptionAverageList.AddRange(consumption.ConsumptionEnergyWaterSupplyConsumptionAverageList);
+            _consumptionEnergyWaterSupplyEnergyWaterConsumptionCorrectionList.AddRange(consumption.ConsumptionEnergyWaterSupplyEnergyWaterConsumptionCorrectionList);
+            if (consumption.ConsumptionTelecommunicationsSupplySet)
+            {
+                ConsumptionTelecommunicationsSupply = consumption.ConsumptionTelecommunicationsSupply;
+            }
+            if (consumption.ConsumptionLegalMonetaryTotalSet)
+            {
+                ConsumptionLegalMonetaryTotal = consumption.ConsumptionLegalMonetaryTotal;
+            }
         }
 
         /// <summary>
@@ -1188,8 +1398,6 @@ namespace Syberix.Composer.Ubl21.Components
             }
             
             
-            // The consumption-point members are copied here even though SetInnerClass does not
-            // write them, so a clone keeps them.
             if (_utilityConsumptionPointIDSet)
             {
                 clone.UtilityConsumptionPointID = ((Identifier)_utilityConsumptionPointID).Clone();
