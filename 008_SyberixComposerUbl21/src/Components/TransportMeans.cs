@@ -628,6 +628,39 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 ((Code)_tradeServiceCode).SetInnerClass(innerObject.TradeServiceCode);
             }
+            // Stowage is written only when its location ID is set or it has measurement
+            // dimensions. Stowage locations are not written: the document's stowage Location is a
+            // text, not a location aggregate.
+            if (_stowageLocationIDSet || GetStowageMeasurementDimensionCount() > 0)
+            {
+                if (_stowageLocationIDSet)
+                {
+                    ((Identifier)_stowageLocationID).SetInnerClass(innerObject.Stowage.LocationID);
+                }
+                innerObject.Stowage.MeasurementDimensionCollection.Clear();
+                for (var i = 0; i < GetStowageMeasurementDimensionCount(); i++)
+                {
+                    var item = new global::Syberix.Ubl21.Common.AggregateComponents.MeasurementDimension();
+                    ((Dimension) _stowageMeasurementDimensionList[i]).SetInnerClass(item);
+                    innerObject.Stowage.MeasurementDimensionCollection.Add(item);
+                }
+            }
+            if (_airTransportAircraftIDSet)
+            {
+                ((Identifier)_airTransportAircraftID).SetInnerClass(innerObject.AirTransport.AircraftID);
+            }
+            if (_roadTransportLicensePlateIDSet)
+            {
+                ((Identifier)_roadTransportLicensePlateID).SetInnerClass(innerObject.RoadTransport.LicensePlateID);
+            }
+            if (_railTransportTrainIDSet)
+            {
+                ((Identifier)_railTransportTrainID).SetInnerClass(innerObject.RailTransport.TrainID);
+            }
+            if (_railTransportRailCarIDSet)
+            {
+                ((Identifier)_railTransportRailCarID).SetInnerClass(innerObject.RailTransport.RailCarID);
+            }
             if (_maritimeTransportSet)
 			{
 				((MaritimeTransport)_maritimeTransport).SetInnerClass(innerObject.MaritimeTransport);
@@ -683,6 +716,37 @@ namespace Syberix.Composer.Ubl21.Components
             if (!ReferenceEquals(innerObject.__TradeServiceCode, null))
             {
                 outerObject.TradeServiceCode = ((Code)outerObject.TradeServiceCode).SetOuterClass(innerObject.__TradeServiceCode);
+            }
+            if (!ReferenceEquals(innerObject.__Stowage, null))
+            {
+                if (!ReferenceEquals(innerObject.__Stowage.__LocationID, null))
+                {
+                    outerObject.StowageLocationID = ((Identifier)outerObject.StowageLocationID).SetOuterClass(innerObject.__Stowage.__LocationID);
+                }
+                foreach (global::Syberix.Ubl21.Common.AggregateComponents.MeasurementDimension item in innerObject.__Stowage.MeasurementDimensionCollection)
+                {
+                    var measurementDimension = new Dimension();
+                    outerObject.AddStowageMeasurementDimension(measurementDimension.SetOuterClass(item));
+                }
+            }
+            if (!ReferenceEquals(innerObject.__AirTransport, null) && !ReferenceEquals(innerObject.__AirTransport.__AircraftID, null))
+            {
+                outerObject.AirTransportAircraftID = ((Identifier)outerObject.AirTransportAircraftID).SetOuterClass(innerObject.__AirTransport.__AircraftID);
+            }
+            if (!ReferenceEquals(innerObject.__RoadTransport, null) && !ReferenceEquals(innerObject.__RoadTransport.__LicensePlateID, null))
+            {
+                outerObject.RoadTransportLicensePlateID = ((Identifier)outerObject.RoadTransportLicensePlateID).SetOuterClass(innerObject.__RoadTransport.__LicensePlateID);
+            }
+            if (!ReferenceEquals(innerObject.__RailTransport, null))
+            {
+                if (!ReferenceEquals(innerObject.__RailTransport.__TrainID, null))
+                {
+                    outerObject.RailTransportTrainID = ((Identifier)outerObject.RailTransportTrainID).SetOuterClass(innerObject.__RailTransport.__TrainID);
+                }
+                if (!ReferenceEquals(innerObject.__RailTransport.__RailCarID, null))
+                {
+                    outerObject.RailTransportRailCarID = ((Identifier)outerObject.RailTransportRailCarID).SetOuterClass(innerObject.__RailTransport.__RailCarID);
+                }
             }
             if (!ReferenceEquals(innerObject.__MaritimeTransport, null))
             {
