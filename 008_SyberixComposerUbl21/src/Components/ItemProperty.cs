@@ -910,6 +910,14 @@ namespace Syberix.Composer.Ubl21.Components
 			{
 				((Dimension)this._rangeDimension).SetInnerClass(innerObject.RangeDimension);
 			}
+			if (this._itemPropertyRangeMinimumValueSet)
+			{
+				((Text)this._itemPropertyRangeMinimumValue).SetInnerClass(innerObject.ItemPropertyRange.MinimumValue);
+			}
+			if (this._itemPropertyRangeMaximumValueSet)
+			{
+				((Text)this._itemPropertyRangeMaximumValue).SetInnerClass(innerObject.ItemPropertyRange.MaximumValue);
+			}
 		}
 
 		/// <summary>
@@ -983,6 +991,17 @@ namespace Syberix.Composer.Ubl21.Components
 			if (innerObject.__RangeDimension != null)
 			{
 				outerObject.RangeDimension = ((Dimension)outerObject.RangeDimension).SetOuterClass(innerObject.__RangeDimension);
+			}
+			if (innerObject.__ItemPropertyRange != null)
+			{
+				if (innerObject.__ItemPropertyRange.__MinimumValue != null)
+				{
+					outerObject.ItemPropertyRangeMinimumValue = ((Text)outerObject.ItemPropertyRangeMinimumValue).SetOuterClass(innerObject.__ItemPropertyRange.__MinimumValue);
+				}
+				if (innerObject.__ItemPropertyRange.__MaximumValue != null)
+				{
+					outerObject.ItemPropertyRangeMaximumValue = ((Text)outerObject.ItemPropertyRangeMaximumValue).SetOuterClass(innerObject.__ItemPropertyRange.__MaximumValue);
+				}
 			}
 
 			return outerObject;
