@@ -1441,6 +1441,20 @@ namespace Syberix.Composer.Ubl21 {
             if (_promotionalEventSet) {
                 ((Components.PromotionalEvent)(_promotionalEvent)).SetInnerClass(((Syberix.Ubl21.RetailEvent.RetailEventType)(innerObject)).PromotionalEvent);
             }
+            // The miscellaneous event is written only when its type code is set or it has line
+            // items.
+            if ((_miscellaneousEventMiscellaneousEventTypeCodeSet || (this.GetMiscellaneousEventEventLineItemCount() > 0))) {
+                Syberix.Ubl21.Common.AggregateComponents.MiscellaneousEvent miscellaneousEvent = ((Syberix.Ubl21.RetailEvent.RetailEventType)(innerObject)).MiscellaneousEvent;
+                if (_miscellaneousEventMiscellaneousEventTypeCodeSet) {
+                    ((Components.Code)(_miscellaneousEventMiscellaneousEventTypeCode)).SetInnerClass(miscellaneousEvent.MiscellaneousEventTypeCode);
+                }
+                ((System.Collections.ArrayList)(miscellaneousEvent.EventLineItemCollection)).Clear();
+                for (int index = 0; (index < this.GetMiscellaneousEventEventLineItemCount()); index = (index + 1)) {
+                    Syberix.Ubl21.Common.AggregateComponents.EventLineItem newMemberInnerObject_5 = new Syberix.Ubl21.Common.AggregateComponents.EventLineItem();
+                    ((Components.EventLineItem)(_miscellaneousEventEventLineItemList[index])).SetInnerClass(newMemberInnerObject_5);
+                    miscellaneousEvent.EventLineItemCollection.Add(newMemberInnerObject_5);
+                }
+            }
         }
         
         /// <summary>
@@ -1537,6 +1551,16 @@ namespace Syberix.Composer.Ubl21 {
             }
             if ((((Syberix.Ubl21.RetailEvent.RetailEventType)(innerObject)).__PromotionalEvent != null)) {
                 this.PromotionalEvent = ((Components.PromotionalEvent)(this.PromotionalEvent)).SetOuterClass(((Syberix.Ubl21.RetailEvent.RetailEventType)(innerObject)).__PromotionalEvent);
+            }
+            if ((((Syberix.Ubl21.RetailEvent.RetailEventType)(innerObject)).__MiscellaneousEvent != null)) {
+                Syberix.Ubl21.Common.AggregateComponents.MiscellaneousEvent miscellaneousEvent = ((Syberix.Ubl21.RetailEvent.RetailEventType)(innerObject)).__MiscellaneousEvent;
+                if ((miscellaneousEvent.__MiscellaneousEventTypeCode != null)) {
+                    this.MiscellaneousEventMiscellaneousEventTypeCode = ((Components.Code)(this.MiscellaneousEventMiscellaneousEventTypeCode)).SetOuterClass(miscellaneousEvent.__MiscellaneousEventTypeCode);
+                }
+                foreach (Syberix.Ubl21.Common.AggregateComponents.EventLineItem newMemberInnerObject_5 in ((System.Collections.ArrayList)(miscellaneousEvent.EventLineItemCollection))) {
+                    Components.EventLineItem newMember_5 = new Components.EventLineItem();
+                    this.AddMiscellaneousEventEventLineItem(newMember_5.SetOuterClass(newMemberInnerObject_5));
+                }
             }
         }
         

@@ -225,6 +225,42 @@ namespace Syberix.Tests.ComposerUbl21
             Assert.Equal("SELLER", criteriaBack.ForecastExceptionCriterionLineDataSourceCode.Value);
             Assert.Equal(7m, criteriaBack.ForecastExceptionCriterionLineTimeDeltaDaysQuantity.Value);
 
+            var subscriber = new SubscriberConsumption();
+            subscriber.UtilityConsumptionPointID.Value = "CP-1";
+            subscriber.UtilityConsumptionPointWebSiteAccessLogin.Value = "user";
+            subscriber.ConsumptionLegalMonetaryTotal.PayableAmount.Value = 80m;
+            var subscriberBack = RoundTrip<SubscriberConsumption, Syberix.Ubl21.Common.AggregateComponents.SubscriberConsumption>(subscriber, out var subscriberXml);
+            var point = subscriberXml.Element(Cac + "UtilityConsumptionPoint");
+            Assert.Equal("CP-1", (string)point.Element(Cbc + "ID"));
+            Assert.Equal("user", (string)point.Element(Cac + "WebSiteAccess").Element(Cbc + "Login"));
+            Assert.Equal(80m, (decimal)subscriberXml.Element(Cac + "Consumption").Element(Cac + "LegalMonetaryTotal").Element(Cbc + "PayableAmount"));
+            Assert.Equal("CP-1", subscriberBack.UtilityConsumptionPointID.Value);
+            Assert.Equal("user", subscriberBack.UtilityConsumptionPointWebSiteAccessLogin.Value);
+            Assert.Equal(80m, subscriberBack.ConsumptionLegalMonetaryTotal.PayableAmount.Value);
+
+            var transportMeans = new TransportMeans();
+            transportMeans.StowageLocationID.Value = "HOLD-2";
+            transportMeans.AirTransportAircraftID.Value = "LN-ABC";
+            transportMeans.RoadTransportLicensePlateID.Value = "AB 12345";
+            transportMeans.RailTransportTrainID.Value = "T-7";
+            transportMeans.RailTransportRailCarID.Value = "C-3";
+            var transportBack = RoundTrip<TransportMeans, Syberix.Ubl21.Common.AggregateComponents.TransportMeans>(transportMeans, out var transportXml);
+            Assert.Equal(new[] { "HOLD-2", "LN-ABC", "AB 12345", "T-7C-3" }, transportXml.Elements().Select(e => e.Value).ToArray());
+            Assert.Equal("HOLD-2", transportBack.StowageLocationID.Value);
+            Assert.Equal("LN-ABC", transportBack.AirTransportAircraftID.Value);
+            Assert.Equal("AB 12345", transportBack.RoadTransportLicensePlateID.Value);
+            Assert.Equal("T-7", transportBack.RailTransportTrainID.Value);
+            Assert.Equal("C-3", transportBack.RailTransportRailCarID.Value);
+
+            var property = new ItemProperty();
+            property.Name.Value = "Grade";
+            property.ItemPropertyRangeMinimumValue.Value = "B";
+            property.ItemPropertyRangeMaximumValue.Value = "A";
+            var propertyBack = RoundTrip<ItemProperty, Syberix.Ubl21.Common.AggregateComponents.AdditionalItemProperty>(property, out var propertyXml);
+            Assert.Equal("BA", propertyXml.Element(Cac + "ItemPropertyRange").Value);
+            Assert.Equal("B", propertyBack.ItemPropertyRangeMinimumValue.Value);
+            Assert.Equal("A", propertyBack.ItemPropertyRangeMaximumValue.Value);
+
             using (new Licensed())
             {
                 // Payment means: CreditAccount and TradeFinancing.
