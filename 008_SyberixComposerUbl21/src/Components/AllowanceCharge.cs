@@ -298,8 +298,8 @@ namespace Syberix.Composer.Ubl21.Components
         {
             get
             {
-                // The format string is stored, cloned and flagged only. It is not used by
-                // MultiplierFactorNumericText or by SetInnerClass.
+                // The format string is not used by MultiplierFactorNumericText; SetInnerClass
+                // writes it as the numeric element's format attribute.
                 return _multiplierFactorNumericFormat;
             }
             set
@@ -821,6 +821,7 @@ namespace Syberix.Composer.Ubl21.Components
                 NumericType a = innerObject.MultiplierFactorNumeric;
                 a.MixedValue = _multiplierFactorNumeric;
             }
+            if (_multiplierFactorNumericFormatSet) innerObject.MultiplierFactorNumeric.format = _multiplierFactorNumericFormat;
             if (_prepaidIndicatorSet)
             {
                 IndicatorType2 a = innerObject.PrepaidIndicator;
@@ -831,6 +832,7 @@ namespace Syberix.Composer.Ubl21.Components
                 NumericType a = innerObject.SequenceNumeric;
                 a.MixedValue = _sequenceNumeric;
             }
+            if (_sequenceNumericFormatSet) innerObject.SequenceNumeric.format = _sequenceNumericFormat;
             if (_amountSet) ((Amount)_amount).SetInnerClass(innerObject.Amount);
             if (_baseAmountSet) ((Amount)_baseAmount).SetInnerClass(innerObject.BaseAmount);
             if (_accountingCostCodeSet) ((Code)_accountingCostCode).SetInnerClass(innerObject.AccountingCostCode);
@@ -879,6 +881,7 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 NumericType a = innerObject.MultiplierFactorNumeric;
                 outerObject.MultiplierFactorNumeric = a.MixedValue;
+                if (a.__format != null) outerObject.MultiplierFactorNumericFormat = a.__format;
             }
             if (innerObject.__PrepaidIndicator != null)
             {
@@ -889,6 +892,7 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 NumericType a = innerObject.SequenceNumeric;
                 outerObject.SequenceNumeric = a.MixedValue;
+                if (a.__format != null) outerObject.SequenceNumericFormat = a.__format;
             }
             if (innerObject.__Amount != null) outerObject.Amount = ((Amount)outerObject.Amount).SetOuterClass(innerObject.__Amount);
             if (innerObject.__BaseAmount != null) outerObject.BaseAmount = ((Amount)outerObject.BaseAmount).SetOuterClass(innerObject.__BaseAmount);

@@ -1151,6 +1151,10 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 ((iUBLType.Types.CoreComponents.NumericType)innerObject.OrderQuantityIncrementNumeric).MixedValue = this._orderQuantityIncrementNumeric;
             }
+            if (this._orderQuantityIncrementNumericFormatSet)
+            {
+                ((iUBLType.Types.CoreComponents.NumericType)innerObject.OrderQuantityIncrementNumeric).format = this._orderQuantityIncrementNumericFormat;
+            }
             if (this._minimumOrderQuantitySet)
             {
                 ((Quantity)this._minimumOrderQuantity).SetInnerClass(innerObject.MinimumOrderQuantity);
@@ -1335,12 +1339,15 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 outerObject.ContentUnitQuantity = ((Quantity)outerObject.ContentUnitQuantity).SetOuterClass(innerObject.__ContentUnitQuantity);
             }
-            // The value is copied straight into the decimal field.
-            // OrderQuantityIncrementNumericFormat is not touched here, so its flag stays false on
-            // the result.
+            // The value is copied straight into the decimal field, and the format attribute, when
+            // present, into OrderQuantityIncrementNumericFormat.
             if (innerObject.__OrderQuantityIncrementNumeric != null)
             {
                 outerObject.OrderQuantityIncrementNumeric = ((iUBLType.Types.CoreComponents.NumericType)innerObject.OrderQuantityIncrementNumeric).MixedValue;
+                if (innerObject.__OrderQuantityIncrementNumeric.__format != null)
+                {
+                    outerObject.OrderQuantityIncrementNumericFormat = innerObject.__OrderQuantityIncrementNumeric.__format;
+                }
             }
             if (innerObject.__MinimumOrderQuantity != null)
             {

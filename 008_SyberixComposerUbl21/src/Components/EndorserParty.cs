@@ -141,8 +141,6 @@ namespace Syberix.Composer.Ubl21.Components
             set
             {
                 this._sequenceNumericFormat = value;
-                // Only this class stores the format; SetInnerClass never writes it, but Clone
-                // copies it.
                 _sequenceNumericFormatSet = true;
             }
         }
@@ -259,6 +257,7 @@ namespace Syberix.Composer.Ubl21.Components
             if (_roleCodeSet) { ((Code)_roleCode).SetInnerClass(innerObject.RoleCode); }
             // The decimal goes into the inner numeric wrapper's MixedValue.
             if (_sequenceNumericSet) { ((NumericType)innerObject.SequenceNumeric).MixedValue = _sequenceNumeric; }
+            if (_sequenceNumericFormatSet) { ((NumericType)innerObject.SequenceNumeric).format = _sequenceNumericFormat; }
             if (_partySet) { ((Party)_party).SetInnerClass(innerObject.Party); }
             if (_signatoryContactSet) { ((Contact)_signatoryContact).SetInnerClass(innerObject.SignatoryContact); }
         }
@@ -273,6 +272,7 @@ namespace Syberix.Composer.Ubl21.Components
             if (innerObject.__RoleCode != null) { endorserParty.RoleCode = ((Code)endorserParty.RoleCode).SetOuterClass(innerObject.__RoleCode); }
             // The null test reads __SequenceNumeric but the value is read through SequenceNumeric.
             if (innerObject.__SequenceNumeric != null) { endorserParty.SequenceNumeric = ((NumericType)innerObject.SequenceNumeric).MixedValue; }
+            if (innerObject.__SequenceNumeric != null && innerObject.__SequenceNumeric.__format != null) { endorserParty.SequenceNumericFormat = innerObject.__SequenceNumeric.__format; }
             if (innerObject.__Party != null) { endorserParty.Party = ((Party)endorserParty.Party).SetOuterClass(innerObject.__Party); }
             if (innerObject.__SignatoryContact != null) { endorserParty.SignatoryContact = ((Contact)endorserParty.SignatoryContact).SetOuterClass(innerObject.__SignatoryContact); }
             return endorserParty;

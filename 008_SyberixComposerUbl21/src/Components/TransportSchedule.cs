@@ -350,6 +350,10 @@ namespace Syberix.Composer.Ubl21.Components
             {
                innerObject.SequenceNumeric.MixedValue = _sequenceNumeric;
             }
+            if (_sequenceNumericFormatSet)
+            {
+               innerObject.SequenceNumeric.format = _sequenceNumericFormat;
+            }
             if (_referenceDateSet)
             {
                innerObject.ReferenceDate.MixedValue = _referenceDate;
@@ -422,6 +426,10 @@ namespace Syberix.Composer.Ubl21.Components
             if (innerObject.__SequenceNumeric != null)
             {
                 outerObject.SequenceNumeric = innerObject.SequenceNumeric.MixedValue;
+                if (innerObject.__SequenceNumeric.__format != null)
+                {
+                    outerObject.SequenceNumericFormat = innerObject.__SequenceNumeric.__format;
+                }
             }
 
             if (innerObject.__ReferenceDate != null)
@@ -497,8 +505,7 @@ namespace Syberix.Composer.Ubl21.Components
             {
                 theClone.SequenceNumeric = this._sequenceNumeric;
             }
-            // The format strings are copied here even though SetInnerClass does not write them to
-            // the schema-bound object.
+            // The format string is copied with its flag.
             if(_sequenceNumericFormatSet)
             {
                 theClone.SequenceNumericFormat = this._sequenceNumericFormat;

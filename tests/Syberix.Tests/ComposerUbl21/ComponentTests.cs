@@ -358,6 +358,11 @@ namespace Syberix.Tests.ComposerUbl21
             Assert.Equal("0.00", (string)segmentXml.Element(Cbc + "SequenceNumeric").Attribute("format"));
             Assert.Equal("0.00", segmentBack.SequenceNumericFormat);
             Assert.Equal(2m, segmentBack.SequenceNumeric);
+
+            var charge = new AllowanceCharge { MultiplierFactorNumeric = 0.1m, MultiplierFactorNumericFormat = "0.0" };
+            var chargeBack = RoundTrip<AllowanceCharge, Syberix.Ubl21.Common.AggregateComponents.AllowanceCharge>(charge, out var chargeXml);
+            Assert.Equal("0.0", (string)chargeXml.Element(Cbc + "MultiplierFactorNumeric").Attribute("format"));
+            Assert.Equal("0.0", chargeBack.MultiplierFactorNumericFormat);
         }
 
         [Fact]
