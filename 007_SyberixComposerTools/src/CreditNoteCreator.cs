@@ -403,6 +403,8 @@ namespace Syberix.Composer.Tools
             string contentType, string documentDescription, string identifierSchemeId)
         {
             var documentRef = new DocumentReference();
+            documentRef.Attachment.EmbeddedDocumentBinaryObject.MimeCode = contentType;
+            documentRef.Attachment.EmbeddedDocumentBinaryObject.Filename = fileName;
 
             AddAdditionalDocumentInfo(documentRef, type, id, documentDescription, identifierSchemeId);
         }
@@ -1214,6 +1216,7 @@ namespace Syberix.Composer.Tools
         {
             totalTaxExclusiveAmount = 0.0M;
             totalTaxAmount = 0.0M;
+            _creditNote.TaxTotalList.Clear();
 
             // Maps each category to every percentage seen for it, in first-seen order, which sets
             // the order of the subtotals that are written.
@@ -2044,8 +2047,8 @@ namespace Syberix.Composer.Tools
                 }
                 if (_codeResolver.ProfileType == ProfileType.CenBii3)
                 {
-                    allowanceCharge.BaseAmount = SetAmount(creditQuantity * unitPrice*creditNoteLine.CreditedQuantity.Value, currencyCode, 2);
-                    allowanceCharge.Amount = SetAmount(creditQuantity * unitPrice * factor*creditNoteLine.CreditedQuantity.Value, currencyCode, 2);
+                    allowanceCharge.BaseAmount = SetAmount(creditQuantity * unitPrice, currencyCode, 2);
+                    allowanceCharge.Amount = SetAmount(creditQuantity * unitPrice * factor, currencyCode, 2);
                 }
                 else
                 {

@@ -323,6 +323,8 @@ namespace Syberix.Composer.Tools
         public void AddAdditionalDocument(AdditionalDocumentType type, string id, string fileName, string contentType, string documentDescription, string identifierSchemeId)
         {
             var documentRef = new DocumentReference();
+            documentRef.Attachment.EmbeddedDocumentBinaryObject.MimeCode = contentType;
+            documentRef.Attachment.EmbeddedDocumentBinaryObject.Filename = fileName;
             AddAdditionalDocumentInfo(documentRef, type, id, documentDescription, identifierSchemeId);
         }
 
@@ -1027,6 +1029,7 @@ namespace Syberix.Composer.Tools
         {
             totalTaxAmount = new decimal();
             totalTaxExclusiveAmount = new decimal();
+            _invoice.TaxTotalList.Clear();
             Dictionary<string, List<decimal>> vats = new Dictionary<string, List<decimal>>();
             Dictionary<string, decimal> taxableAmounts = new Dictionary<string, decimal>();
             Dictionary<string, decimal> taxAmounts = new Dictionary<string, decimal>();
@@ -1138,8 +1141,7 @@ namespace Syberix.Composer.Tools
                     {
                         // These profiles keep a single TaxTotal that holds every subtotal, and
                         // each further group adds its tax to that total. Other profiles get one
-                        // TaxTotal per category and percentage. Calling this twice appends the
-                        // subtotals again rather than replacing them.
+                        // TaxTotal per category and percentage.
                         if (_invoice.TaxTotalList.Count == 0)
                         {
                             _invoice.TaxTotalList.Add(taxTotal);
@@ -1898,8 +1900,8 @@ namespace Syberix.Composer.Tools
                 }
                 if (_codeResolver.ProfileType == ProfileType.CenBii3)
                 {
-                    allowanceCharge.BaseAmount = SetAmount(qty * priceAmount * invoiceLine.InvoicedQuantity.Value, currencyCode, 2);
-                    allowanceCharge.Amount = SetAmount(qty * priceAmount * fraction * invoiceLine.InvoicedQuantity.Value, currencyCode, 2);
+                    allowanceCharge.BaseAmount = SetAmount(qty * priceAmount, currencyCode, 2);
+                    allowanceCharge.Amount = SetAmount(qty * priceAmount * fraction, currencyCode, 2);
                 }
                 else
                 {

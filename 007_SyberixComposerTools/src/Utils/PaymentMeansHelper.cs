@@ -241,11 +241,11 @@ namespace Syberix.Composer.Tools.Utils
 
         public bool IsPaymentMeansSepa(List<IPaymentMeans> paymentMeansList)
         {
-            // An empty list, or a first entry without a code, is reported as SEPA (true).
+            // An empty list, or a first entry without a code, is not SEPA (false).
             // Otherwise the result is true only when some entry has code "58".
             if (paymentMeansList.Count == 0 || !paymentMeansList[0].PaymentMeansCodeSet)
             {
-                return true;
+                return false;
             }
             if (ContainsPaymentMeans(paymentMeansList, "58"))
             {

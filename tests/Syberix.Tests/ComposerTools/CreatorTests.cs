@@ -285,6 +285,46 @@ namespace Syberix.Tests.ComposerTools
         }
 
         [Fact]
+        public void TaxTotalsCalculatedTwice_AreWrittenOnce()
+        {
+            using (new Licensed())
+            {
+                var invoice = new Invoice();
+                var creator = Billing.CreateInvoice(invoice, "NESP5-2.0");
+                creator.SetHeader("INV-8", new DateTime(2024, 5, 6), "EUR");
+                creator.SetTaxSummary(creator.AddLine("SKU-1", "Widget", 1m, new UnitOfMeasure(Units.Piece), 100m), 100m, 25m, 25m, TaxCategoryType.StandardRated);
+                creator.CalculateTaxTotals();
+                creator.CalculateTotals(0m, 125m);
+                Assert.Equal(25m, Assert.Single(invoice.TaxTotalList).TaxAmount.Value);
+
+                var creditNote = new CreditNote();
+                var credit = Billing.CreateCreditNote(creditNote, "OIO-BS-1.0-2.02");
+                credit.SetHeader("CN-8", new DateTime(2024, 5, 7), "DKK");
+                credit.SetTaxSummary(credit.AddLine("SKU-2", "Gadget", 1m, new UnitOfMeasure(Units.Piece), 80m), 80m, 20m, 25m, TaxCategoryType.StandardRated);
+                credit.CalculateTaxTotals();
+                credit.CalculateTotals(0m, 100m);
+                var taxTotal = Assert.Single(creditNote.TaxTotalList);
+                Assert.Equal((20m, 1), (taxTotal.TaxAmount.Value, taxTotal.TaxSubtotalList.Count));
+            }
+        }
+
+        [Fact]
+        public void AdditionalDocumentByFileName_CarriesNameAndContentType()
+        {
+            using (new Licensed())
+            {
+                var invoice = new Invoice();
+                Billing.CreateInvoice(invoice, "BIS4A-2.0").AddAdditionalDocument(AdditionalDocumentType.Other, "DOC-3", "sheet.pdf", "application/pdf", "Time sheet", "");
+                var creditNote = new CreditNote();
+                Billing.CreateCreditNote(creditNote, "BISENUBL-3.0").AddAdditionalDocument(AdditionalDocumentType.Other, "DOC-3", "sheet.pdf", "application/pdf", "Time sheet", "");
+
+                var embedded = "cac:AdditionalDocumentReference/cac:Attachment/cbc:EmbeddedDocumentBinaryObject";
+                foreach (var xml in new[] { Xml.Root(invoice.GetDocumentAsText()), Xml.Root(creditNote.GetDocumentAsText()) })
+                    Assert.Equal("sheet.pdf application/pdf", xml.Attribute(embedded, "filename") + " " + xml.Attribute(embedded, "mimeCode"));
+            }
+        }
+
+        [Fact]
         public void PartyIdentification_IsLeftOutWhereTheProfileHasNone()
         {
             using (new Licensed())

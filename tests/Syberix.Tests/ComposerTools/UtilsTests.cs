@@ -78,6 +78,8 @@ namespace Syberix.Tests.ComposerTools
             Assert.False(Helper("BIS4A-2.0").IsPaymentMeansClaim(Means("9", "1")));
             Assert.True(Helper("BIS4A-2.0").IsPaymentMeansClaim(Means("49", "1")));
             Assert.True(Helper("BIS4A-2.0").IsPaymentMeansUndefined(new List<IPaymentMeans>()));
+            Assert.False(Helper("BIS4A-2.0").IsPaymentMeansSepa(new List<IPaymentMeans>()));
+            Assert.True(Helper("BIS4A-2.0").IsPaymentMeansSepa(Means("58", "1")));
             Assert.True(Helper("BIS4A-2.0").IsPaymentMeansMutuallyAgreed(Means("97", "1")));
             Assert.False(Helper("BIS4A-2.0").IsPaymentMeansSwiftPayment(Means("42", "1")));
         }
