@@ -180,7 +180,8 @@ namespace Syberix.Utility
             {
                 string detailedError = exc.GetDetailedError(false);
                 string subject = String.Format("{0} from eefacta Server Gateway: {1}",
-                    Enum.GetName(typeof(Enumerations.LogSeverity), severity), exc.Message);
+                    Enum.GetName(typeof(Enumerations.LogSeverity), severity),
+                    String.Join(" ", exc.Message.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)));
 
                 var body = new StringBuilder();
                 body.AppendLine("An error was reported by eefacta Server Gateway");

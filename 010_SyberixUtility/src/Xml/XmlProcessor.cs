@@ -64,7 +64,7 @@ namespace Syberix.Utility.Xml
         /// <returns></returns>
         public static bool FindNamespaceAndEncoding(XmlDocument xml, out string @namespace, out string encoding)
         {
-            @namespace = xml.NamespaceURI;
+            @namespace = xml.DocumentElement.NamespaceURI;
             encoding = "";
 
             if (xml.FirstChild.NodeType == XmlNodeType.XmlDeclaration)

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using netDumbster.smtp;
 using Syberix.Utility;
 using Syberix.Utility.Exceptions;
@@ -21,11 +22,13 @@ namespace Syberix.Tests.Utility
                 Configure(port, "Error");
 
                 MailDispatcher.ReportException("Importer", LogSeverity.Error, new InvalidOperationException("boom"));
+                MailDispatcher.ReportException("Importer", LogSeverity.Error, new InvalidOperationException("two\r\nlines"));
 
-                var mail = Assert.Single(server.ReceivedEmail);
+                var mail = server.ReceivedEmail.Single(m => m.Subject.EndsWith("boom"));
                 Assert.Equal("Error from eefacta Server Gateway: boom", mail.Subject);
                 Assert.Contains("Source: Importer", mail.MessageParts[0].BodyData);
                 Assert.Equal("admin@test.local", mail.ToAddresses[0].Address);
+                Assert.Contains(server.ReceivedEmail, m => m.Subject == "Error from eefacta Server Gateway: two lines");
             }
         }
 

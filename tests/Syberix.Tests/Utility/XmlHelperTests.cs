@@ -53,6 +53,8 @@ namespace Syberix.Tests.Utility
             Assert.Equal(CacNs, XmlProcessor.FindNamespaceDeclarationByPrefix(invoice, "cac"));
             Assert.True(XmlProcessor.FindNamespaceAndEncoding(invoice, out var ns, out var encoding));
             Assert.Equal(InvoiceNs + " utf-8", ns + " " + encoding);
+            Assert.True(XmlProcessor.FindNamespaceAndEncoding(Load(invoice), out ns, out encoding));
+            Assert.Equal(InvoiceNs + " utf-8", ns + " " + encoding);
         }
 
         [Fact]
